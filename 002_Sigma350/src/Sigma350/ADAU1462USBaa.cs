@@ -1,0 +1,36 @@
+using System.Xml.Serialization;
+using System.Collections.Specialized;
+using Analog.BaseLib.Pin;
+using Analog.FixInt;
+using Analog.BaseLib.Channel;
+using Analog.BaseLib.IC;
+using ADAU145X;
+
+namespace Sigma350 
+{
+    [PCprotocol("AARDVARK")]
+    [PartProtocol("All","SPI")]
+    [PartNumber("ADAU1462")]
+    [PartAddresses(112, 114, 116, 118)]
+    public class ADAU1462USBaa : AardvarkHWDriver
+    {
+        /// <summary>
+        /// Runs once, before first use. The values match the sibling drivers, so their constructor
+        /// order has no effect.
+        /// </summary>
+        static ADAU1462USBaa()
+        {
+            Lsb = BitVector32.CreateSection(255);
+            // Msb is built from Lsb and lands in bits 8-15, so this line must follow the one
+            // above.
+            Msb = BitVector32.CreateSection(255, Lsb);
+            // A 32767 mask keeps bits 0-14.
+            All = BitVector32.CreateSection(32767);
+        }
+
+        public override void ProtocolInit(RegisterGroup reg) { }
+        protected override bool SafeLoad(Package pack) { return true; }
+        protected override bool WriteSafeLoad(int pageNum, int numWordinPage, int zeroPading, byte[] addresses, params Package[] packs) { return true; }
+        protected override byte[] GetAddresses(Package pack, int pages, bool safeLoad) { return null; }
+    }
+}

@@ -1,0 +1,36 @@
+using System.Xml.Serialization;
+using System.Collections.Specialized;
+using Analog.BaseLib.Pin;
+using Analog.FixInt;
+using Analog.BaseLib.Channel;
+using Analog.BaseLib.IC;
+using ADAU145X;
+
+namespace Sigma350 
+{
+    [PCprotocol("AARDVARK")]
+    [PartProtocol("All","SPI")]
+    [PartNumber("ADAU1463")]
+    [PartAddresses(112, 114, 116, 118)]
+    public class ADAU1463USBaa : AardvarkHWDriver
+    {
+        /// <summary>
+        /// Sets the same sections as the other Sigma350 drivers, once per type and before first
+        /// use.
+        /// </summary>
+        static ADAU1463USBaa()
+        {
+            // For 0x0102, Lsb reads 0x02 and Msb reads 0x01, since Msb sits in bits 8-15 right
+            // after Lsb.
+            Lsb = BitVector32.CreateSection(255);
+            Msb = BitVector32.CreateSection(255, Lsb);
+            // Bits 0-14 only, so bit 15 of a word is outside All.
+            All = BitVector32.CreateSection(32767);
+        }
+
+        public override void ProtocolInit(RegisterGroup reg) { }
+        protected override bool SafeLoad(Package pack) { return true; }
+        protected override bool WriteSafeLoad(int pageNum, int numWordinPage, int zeroPading, byte[] addresses, params Package[] packs) { return true; }
+        protected override byte[] GetAddresses(Package pack, int pages, bool safeLoad) { return null; }
+    }
+}

@@ -1,0 +1,35 @@
+using System.Xml.Serialization;
+using System.Collections.Specialized;
+using Analog.BaseLib.Pin;
+using Analog.FixInt;
+using Analog.BaseLib.Channel;
+using Analog.BaseLib.IC;
+using ADAU145X;
+
+namespace Sigma350 
+{
+    [PCprotocol("AARDVARK")]
+    [PartProtocol("All","SPI")]
+    [PartNumber("ADAU1467")]
+    [PartAddresses(112, 114, 116, 118)]
+    public class ADAU1467USBaa : AardvarkHWDriver
+    {
+        /// <summary>
+        /// These are the same three sections the sibling drivers assign, so it does not matter
+        /// which static constructor runs first.
+        /// </summary>
+        static ADAU1467USBaa()
+        {
+            // Lsb takes bits 0-7 and Msb the next eight, so 0x1234 splits into 0x34 and 0x12.
+            Lsb = BitVector32.CreateSection(255);
+            Msb = BitVector32.CreateSection(255, Lsb);
+            // All masks bits 0-14, giving 0 to 32767.
+            All = BitVector32.CreateSection(32767);
+        }
+
+        public override void ProtocolInit(RegisterGroup reg) { }
+        protected override bool SafeLoad(Package pack) { return true; }
+        protected override bool WriteSafeLoad(int pageNum, int numWordinPage, int zeroPading, byte[] addresses, params Package[] packs) { return true; }
+        protected override byte[] GetAddresses(Package pack, int pages, bool safeLoad) { return null; }
+    }
+}

@@ -1,0 +1,272 @@
+namespace EvviNex.ADAU145X.Sources
+{
+    using System;
+    using System.Collections;
+    #region "Using Directives"
+    using System.Runtime.Serialization;
+    using Analog.BaseLib.Algorithm;
+    using Analog.BaseLib.Cell;
+    using Analog.BaseLib.Pin;
+    using Analog.BaseLib.Device;
+    using Analog.BaseLib.Utility;
+    #endregion
+
+    /// <summary>
+    /// No pin-name attribute is given, so the single output pin gets whatever name the base class
+    /// assigns. This is the non-obsolete square variant, with gain instead of on/off.
+    /// </summary>
+    [Serializable()]
+    [AlgFriendlyName("Square Oscillator")]
+    [TreeToolBoxAtt("Oscillators"),
+    Pins(0, 1)]
+    public class SquareWithPhaseAmpAlgS300 : BaseAlgorithm, IInput, ISqureWithPhaseGainAlg, IDspSigma300
+    {
+        #region "Constructors"
+
+        /// <summary>Deafult constructor</summary>
+        public SquareWithPhaseAmpAlgS300()
+        {
+        }
+
+        /// <summary>Constructor obverload</summary>
+        /// <param name="info">Serializationinfo</param>
+        /// <param name="context">Serializationcontext</param>
+        public SquareWithPhaseAmpAlgS300(SerializationInfo info, StreamingContext context)
+        {
+        }
+        #endregion
+
+        #region "Overrides"
+
+        /// <summary>This function is called once all Cells on the canvas have been intializaed.</summary>
+        /// <param name="cell">Our parent cell</param>
+        /// <param name="sDspName">The name of the selected dsp</param>
+        public override void Initialize(BaseCell cell, string sDspName, Int32 iAlgCellIdx)
+        {
+        }
+
+        /// <summary>Nothing.</summary>
+        public override void ReceiveData(ArrayList paramarr, Int32 repcount)
+        {
+        }
+        #endregion
+
+        #region "ISquareLookUpWithPhaseGain Methods"
+
+        ///<summary>Receive a new value from the frequency edit control..</summary>
+        /// <param name="freq">The new value</param>
+        public void ReceiveFrequency(double freq)
+        {
+        }
+        
+        /// <summary>Receive a new gain value </summary>
+        /// <param name="rep">The index associated with the control</param>
+        /// <param name="gain">The gain value</param>
+        public void ReceiveGain(int rep, double gain)
+        {
+        }
+       
+        /// <summary>
+        /// Intentionally empty: the phase values are not read, so a null or empty array is ignored.
+        /// </summary>
+        public void ReceivePhase(int rep, double[] phase)
+        {
+        }               
+
+
+        /// <summary>This algorithm has no associated IOResource.</summary>
+        /// <returns>Always true.</returns>
+        public override bool ReserveResources(int a)
+        {
+            // Always succeeds, so this block can never make resource reservation fail.
+            return (true);
+        }
+
+        /// <summary>Do nothing</summary>
+        public override void ReturnResources()
+        {            
+        }
+
+        /// <summary>
+        /// Left empty, so no transfer function is computed for this block.
+        /// </summary>
+        public override void CalculateTF()
+        {
+        }
+
+        /// <summary>
+        /// Set the framesize of the algorithm
+        /// </summary>
+        public override bool SetFS()
+        {
+            // Always reports success without changing any frame size.
+            return true;
+        }
+
+        /// <summary>
+        /// Selects the c-code generation
+        /// </summary>
+        /// <param name="bInput">Receive as input or as output</param>
+        public override void DuplicatePins(bool bInput)
+        {
+        }
+        #endregion
+
+        /// <summary> Overriden "Cascaded " properties.</summary>
+        /// <value>Cpp ArrayList.</value>   
+        public override ArrayList Code
+        {
+            // Null, not an empty list, is returned, so callers must check for null before
+            // iterating.
+            get
+            {
+                // Returning null means this block contributes no generated code.
+                return (null);
+            }
+        }        
+
+        /// <summary>
+        /// Set initial sampling rate for the 145X Family
+        /// </summary>
+        /// <param name="samplingrate"></param>
+        public void SetInitialSamplingRate(int samplingrate)
+        {
+            // Stores the value as given, with no range check; zero or a negative value is kept
+            // unchanged.
+            this.rate_ = samplingrate;
+        }
+    }
+
+    /// <summary>
+    /// Obsolete on/off square variant, kept serializable so that stored designs still load; new
+    /// blocks should use the gain class above.
+    /// </summary>
+    [Serializable()]    
+    [AlgFriendlyName("Square Oscillator")]
+    [TreeToolBoxAtt("Oscillators"),
+    Pins(0, 1)]
+    [Obsolete]
+    public class SquareWithPhaseAlgS300 : BaseAlgorithm, IInput, ISquareLookUpWithPhaseAlg, IDspSigma300
+    {
+        #region "Constructors"
+
+        /// <summary>Deafult constructor</summary>
+        public SquareWithPhaseAlgS300()
+        {
+        }
+
+        /// <summary>Constructor obverload</summary>
+        /// <param name="info">Serializationinfo</param>
+        /// <param name="context">Serializationcontext</param>
+        public SquareWithPhaseAlgS300(SerializationInfo info, StreamingContext context)
+        {
+        }
+
+        #endregion
+
+        #region "Overrides"
+
+        /// <summary>This function is called once all Cells on the canvas have been intializaed.</summary>
+        /// <param name="cell">Our parent cell</param>
+        /// <param name="sDspName">The name of the selected dsp</param>
+        public override void Initialize(BaseCell cell, string sDspName, Int32 iAlgCellIdx)
+        {
+        }
+
+        /// <summary>
+        /// Intentionally empty: there are no input pins to supply data.
+        /// </summary>
+        public override void ReceiveData(ArrayList paramarr, Int32 repcount)
+        {
+        }
+        #endregion
+
+
+        #region "ISquareLookUp Methods"
+
+        /// <summary>
+        /// Intentionally empty: a new frequency value is discarded.
+        /// </summary>
+        public void ReceiveFrequency(double freq)
+        {
+        }
+
+        /// <summary>
+        /// Intentionally empty: rep selects the control instance, and the on/off state is
+        /// discarded.
+        /// </summary>
+        public void ReceiveOnOff(int rep, bool ison)
+        {
+        }
+
+
+        /// <summary>
+        /// Intentionally empty: the phase array is not read, so null is ignored.
+        /// </summary>
+        public void ReceivePhase(int rep, double[] phase)
+        {
+        }
+
+
+        /// <summary>This algorithm has no associated IOResource.</summary>
+        /// <returns>Always true.</returns>
+        public override bool ReserveResources(int a)
+        {
+            // Always succeeds, so this block can never make resource reservation fail.
+            return (true);
+        }
+
+        /// <summary>Do nothing</summary>
+        public override void ReturnResources()
+        {
+        }
+
+        /// <summary>
+        /// Left empty, so no transfer function is computed for this block.
+        /// </summary>
+        public override void CalculateTF()
+        {
+        }
+
+        /// <summary>
+        /// Set the framesize of the algorithm
+        /// </summary>
+        public override bool SetFS()
+        {
+            // Always reports success without changing any frame size.
+            return true;
+        }
+
+        /// <summary>
+        /// Selects the c-code generation
+        /// </summary>
+        /// <param name="bInput">Receive as input or as output</param>
+        public override void DuplicatePins(bool bInput)
+        {
+        }
+        #endregion
+
+        /// <summary> Overriden "Cascaded " properties.</summary>
+        /// <value>Cpp ArrayList.</value>   
+        public override ArrayList Code
+        {
+            // Null, not an empty list, is returned, so callers must check for null before
+            // iterating.
+            get
+            {
+                // Returning null means this block contributes no generated code.
+                return (null);
+            }
+        }
+
+        /// <summary>
+        /// Set initial sampling rate for the adau145x family
+        /// </summary>
+        /// <param name="samplingrate"></param>
+        public void SetInitialSamplingRate(int samplingrate)
+        {
+            // Stores the value as given, with no range check.
+            this.rate_ = samplingrate;
+        }
+    }
+}

@@ -1,0 +1,103 @@
+using System;
+using System.Collections;
+using System.Windows.Forms;
+using System.Runtime.Serialization;
+
+using Analog.BaseLib.Pin;
+using Analog.BaseLib.Cell;
+using Analog.BaseLib;
+using Analog.BaseLib.Algorithm;
+using Analog.Data;
+
+
+namespace EvviNex.GPIO
+{
+	/// <summary>
+	/// Mono GPIO multiplexer algorithm with one input and one output pin.
+	/// </summary>
+	[Serializable]
+	[PinsAttribute(1,1)]
+	[AlgFriendlyName("Mono")]
+	public class GPIOmuxAlg : BaseAlgorithm, IDspSigma100, IDsp1940, IGPIOmuxAlg
+	{	
+		#region c'tor
+		public GPIOmuxAlg() : base()
+		{
+		}
+		#endregion	
+		#region Serialization
+		// deserialize the algorithm
+		public GPIOmuxAlg(SerializationInfo info, StreamingContext context): base (info, context)
+		{
+		}
+		#endregion	
+		#region IAlgorithm Members
+		/// <summary>
+		/// The base class is initialized first so that cell and DSP state exist before the
+		/// parameter pack is inserted.
+		/// </summary>
+		public override void Initialize(BaseCell cell, string sDspName, int iAlgCellIdx)
+		{
+			base.Initialize(cell, sDspName, iAlgCellIdx);
+			InsertPack(paramarr);
+		}
+		
+		/// <summary>
+		/// Incoming parameter data is ignored.
+		/// </summary>
+		public override void ReceiveData(ArrayList paramarr, int repcount)
+		{
+		
+		}
+
+		/// <summary>
+		/// Always succeeds; no DSP resources are claimed.
+		/// </summary>
+		public override bool ReserveResources(int a)
+		{
+			return true;
+		}
+
+		public override void ReturnResources()
+		{
+		}
+		#endregion
+
+		#region IDsp1940 Members
+
+		/// <summary>
+		/// No transfer function is calculated.
+		/// </summary>
+		public override void CalculateTF()
+		{
+
+			
+		}
+
+        /// <summary>
+        /// No pin is built here; callers receive null.
+        /// </summary>
+        public override BasePin MakePin(BasePin.PinDirection dir, BasePin.PinSignal signal, BasePin.PinData data)
+        {
+            return null;
+        }
+
+        #endregion
+
+
+
+        #region IAlgorithmCode Members
+
+		/// <summary>
+		/// No program code is produced; callers receive null.
+		/// </summary>
+		public override ArrayList Code 
+		{
+			get 
+			{
+				return null;
+			}
+		}
+        #endregion
+    }
+}

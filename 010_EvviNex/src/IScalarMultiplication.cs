@@ -1,0 +1,10 @@
+namespace EvviNex
+{
+	/// <summary>
+	/// Write-only block size for scalar multiplication.
+	/// </summary>
+	public interface IScalarMultiplication
+	{
+        int BlockSize { set; }
+	}
+}

@@ -1,0 +1,16 @@
+using EvviNex.ADAU145X;
+using CustomRALDARENControls;
+
+
+namespace EvviNex
+{
+    /// <summary>
+    /// Reports free resources and accepts the external delay settings for download.
+    /// </summary>
+    public interface IVCExternalDelay
+    {
+        int GetAvailableResources();
+        void SetDownloadData(ExternalDelayProperites properties);
+
+    }
+}

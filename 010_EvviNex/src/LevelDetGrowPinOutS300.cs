@@ -1,0 +1,110 @@
+using System;
+using System.Collections;
+using System.Runtime.Serialization;
+using System.Windows.Forms;
+
+using Analog.BaseLib.Algorithm;
+using Analog.BaseLib.IC;
+using Analog.BaseLib.Pin;
+
+namespace EvviNex
+{	
+	/// <summary>
+	/// One input and one output, listed under multi-band level detectors as RTA to Output.
+	/// </summary>
+	[
+		Serializable,
+		AlgFriendlyName("RTA to output"),
+		Pins(1, 1),
+		TreeToolBoxAtt("Level Detectors.Multiple Bands.RTA to Output")		
+	]
+	public class LevelDetGrowPinOutS300 : BaseAlgorithm, IBandDetectorG,IDspSigma300
+	{
+		#region Constructors
+		public LevelDetGrowPinOutS300() : base()
+		{
+
+		}
+		/// <summary>
+		/// Serialization constructor; the base restores saved state from info and context.
+		/// </summary>
+		public LevelDetGrowPinOutS300(SerializationInfo info, StreamingContext context)
+			: base(info, context)
+		{
+
+		}
+		#endregion
+
+       
+		#region Pin Methods
+		public override bool ReserveResources(int a)
+		{
+			// Always true, so reserving resources never fails.
+			return true;
+		}
+
+		public override void ReturnResources()
+		{
+
+		}
+
+		public override BasePin MakePin(BasePin.PinDirection dir, BasePin.PinSignal signal, BasePin.PinData data)
+		{
+			// Always null whatever is requested; callers must check before use.
+			return null;
+		}
+		#endregion
+
+		#region Public Methods
+
+		/// <summary>
+		/// The IBandDetectorG send methods discard their arguments; null arrays or any index are
+		/// accepted without error.
+		/// </summary>
+		public void SendInitData(double[] data)
+		{
+			
+		}
+
+        public void SendDecay(double decay)
+        {
+            
+        }
+
+        public void SendTC(double timeconstant)
+        {
+            
+        }
+
+        public void SendNewFilterCoeff(double[] coeff, int index)
+        {
+            
+        }
+
+		public override void ReceiveData(ArrayList arr, int repcount)
+		{
+            
+		}
+		
+		/// <summary>
+		/// Read results passed in are ignored.
+		/// </summary>
+		public override void ReadCallBack(PackageReturn packs)
+		{
+            
+		}
+		public override ArrayList Code
+		{
+			get
+			{
+
+				// A new empty list is returned on each read, never null.
+				ArrayList al = new ArrayList();
+
+				return al;
+			}
+		}	
+		#endregion
+
+	}
+}

@@ -1,0 +1,149 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Windows.Forms;
+using System.Runtime.Serialization;
+
+
+
+
+using EvviNexResource;
+
+using Analog.BaseLib;
+using Analog.BaseLib.Pin;
+using Analog.BaseLib.Cell;
+
+using Analog.BaseLib.Algorithm;
+using Analog.Data;
+using Analog.SETestCommands;
+using Analog.SigmaControl;
+
+
+namespace EvviNex.Others
+{
+	/// <summary>
+	/// Obsolete two-channel, single-precision second-order equalizer. It remains a class so that
+	/// projects that use it can still be loaded.
+	/// </summary>
+	[Serializable]
+	[PinsAttribute(2,2)]
+	[TreeToolBoxAtt("Second Order.Single Precision.Optimized.2 Ch")]
+	[AlgFriendlyName("2 Channel - Single Precision, Optimized")]
+	[PinNameAtt(new string[] {"Filter In1","Filter In2"}, new string[] {"Filter Out1","Filter Out2"})]    
+	[System.Obsolete]
+	public class EQwSubDual : BaseAlgorithm, IEQ, IDspSigma200, IDspSigmaLP1, IDspSigmaLP2
+	{
+		#region c'tor
+		public EQwSubDual() : base()
+		{
+		}
+		#endregion
+		#region Serialization
+		// deserialize the algorithm
+		public EQwSubDual(SerializationInfo info, StreamingContext context): base (info, context)
+		{
+		}
+		#endregion
+		#region IAlgorithm Members
+
+		// Always succeeds; nothing is reserved, so ReturnResources has nothing to release.
+		public override bool ReserveResources(int b)
+		{
+			return true;
+		}
+			
+		public override void ReturnResources()
+		{
+		}
+		
+		#region other
+		// No pack is initialized for any repeat count.
+		public void InitializePack(int rep)
+		{
+		}
+		#endregion
+
+
+		#endregion
+		#region IDsp Members
+
+
+		// Incoming parameter data is ignored.
+		public override void ReceiveData(ArrayList rarr, int repcount) 
+		{
+		}
+		#endregion
+		#region ISigmaDsp Members
+
+		// No transfer function is calculated.
+		public override void CalculateTF()
+		{
+
+
+		}
+
+		// Sample-rate changes are always accepted.
+		public override bool SetFS() 
+		{
+			return true;
+		}
+
+
+		#endregion
+		#region IAlgorithmCode Members
+
+		public override ArrayList Code 
+		{
+			get 
+			{
+				return null;
+			}
+		}
+		#endregion
+
+		#region ISigmaStages Members
+
+
+		// No subroutines are supplied; callers receive null.
+		public override List<Subroutine> Subroutines
+		{
+			get
+			{
+				return null;
+			}
+		}
+
+
+		// Zero recursive calls, so this block adds no recursive code.
+		public override long MaxNumberofRecursiveCalls
+		{
+			get
+			{
+				return 0;
+			}
+		}
+
+		// No recursive instructions are counted.
+		public override long AmountOfRecursiveInstructions
+		{
+			get
+			{
+				return 0;
+			}
+		}
+
+		// No overhead instructions are counted.
+		public override long NumberOfOverheadInstructionsForRecursiveCode
+		{
+			get
+			{
+				return 0;
+			}
+		}
+
+		private class AlgDataStructure
+		{
+		}
+		#endregion
+	}
+}

@@ -1,0 +1,101 @@
+using System;
+using System.Collections;
+using System.Windows.Forms;
+
+using System.Runtime.Serialization;
+using System.Runtime.Serialization.Formatters.Binary;
+using System.Net.Sockets;
+
+using Analog;
+using Analog.BaseLib.Cell;
+using Analog.Controls;
+using Analog.BaseLib.Wires;
+using Analog.BaseLib.Pin;
+using Analog.BaseLib.Algorithm;
+using Analog.BaseLib.IC;
+using Analog.BaseLib;
+
+using Northwoods.Go;
+using Analog.Properties;
+using ADIUSBComms;
+
+using Analog.FixInt;
+
+namespace EvviNex
+{
+	/// <summary>
+	/// Readback algorithm for the 1940 and Sigma100 families; ReadBackAlgSigma200 covers the
+	/// others.
+	/// </summary>
+	[Serializable]
+
+	[TreeToolBoxAtt("DSP Functions")]
+	[PinNameAtt(new string[] { "Input" },
+		new string[] { "Output" })]
+	[AlgFriendlyName("Data Capture Register Readback")]
+	[PinsAttribute(1, 1)]
+	public class ReadBackAlg : BaseAlgorithm, IDsp1940, IReadBack, IDspSigma100
+	{
+
+		[System.Runtime.CompilerServices.MethodImpl(
+		System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		public ReadBackAlg()
+			: base()
+		{
+
+		}
+
+
+		[System.Runtime.CompilerServices.MethodImpl(
+		System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		public ReadBackAlg(SerializationInfo info, StreamingContext context)
+			: base(info, context)
+		{
+		}
+		[System.Runtime.CompilerServices.MethodImpl(
+		System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		public override void ReceiveData(ArrayList arra, int repcount)
+		{
+
+		}
+
+		[System.Runtime.CompilerServices.MethodImpl(
+		System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		public override bool ReserveResources(int a)
+		{
+			// Always reports success, so placement never fails on resources.
+			return true;
+		}
+		[System.Runtime.CompilerServices.MethodImpl(
+		System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		public override void ReturnResources()
+	{
+		}
+
+		[System.Runtime.CompilerServices.MethodImpl(
+		System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		public override void CalculateTF()
+		{
+
+
+
+		}
+		[System.Runtime.CompilerServices.MethodImpl(
+		System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		public override void ReadCallBack(PackageReturn packs)
+		{
+		}
+
+		public override ArrayList Code
+		{
+			[System.Runtime.CompilerServices.MethodImpl(
+			System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			get
+			{
+
+				// No program code is emitted; callers of Code must handle null.
+				return (null);
+			}
+		}
+	}
+}

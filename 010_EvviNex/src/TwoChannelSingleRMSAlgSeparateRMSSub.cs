@@ -1,0 +1,77 @@
+using Analog.BaseLib.Algorithm;
+using Analog.BaseLib.Pin;
+using Analog.Data;
+using System;
+using System.Collections;
+using System.Runtime.Serialization;
+
+namespace EvviNex 
+{
+        #region 1D3454_TwoChnnlSingleRMSAlgSepRMSSub
+        /// <summary>
+        /// Sub part of a separate-RMS stereo pair for the 1953/54 chips, with three inputs and two
+        /// outputs; it has no toolbox path, so it is not placed in the tree.
+        /// </summary>
+        [Serializable]
+        [AlgFriendlyName("1953/54 Stereo Separate RMS (Sub) (No Post Gain)"), PinsAttribute(3, 2)]
+        public class TwoChannelSingleRMSAlgSeparateRMSSub : BaseAlgorithm, IDsp1953, ICompressorAlgNoGain
+        {
+            #region PublicFunctions
+
+            public TwoChannelSingleRMSAlgSeparateRMSSub()
+                : base()
+            { }
+
+            public TwoChannelSingleRMSAlgSeparateRMSSub(SerializationInfo info, StreamingContext context)
+                : base(info, context)
+            {}
+
+            #endregion
+
+            #region PublicUtilityMethods
+
+            public override void ReceiveData(ArrayList arr, int repcount)
+            {
+                base.ReceiveData(arr, repcount);
+            }
+
+            public override bool ReserveResources(int a)
+            {
+                return true;
+            }
+
+            public override void ReturnResources()
+            {
+                return;
+            }
+
+            /// <summary>
+            /// No pin customisation; the base class makes every pin.
+            /// </summary>
+            public override BasePin MakePin(BasePin.PinDirection dir, BasePin.PinSignal signal, BasePin.PinData data)
+            {
+                return base.MakePin(dir, signal, data);
+            }
+
+            #endregion
+
+            #region PublicAlgImplementation
+
+            public override ArrayList Code
+            {
+                get { return BaseAlgorithm.AlgCode; }
+            }
+
+            /// <summary>
+            /// Always returns null; no hardware parameter string is supplied.
+            /// </summary>
+            public string GetHwParam()
+            {
+                return null;
+            }
+
+            #endregion
+
+        }
+        #endregion
+}

@@ -1,0 +1,175 @@
+namespace Analog.BaseLib.Channel
+{
+    using Analog.BaseLib.Algorithm;
+    using Analog.BaseLib.IC;
+    using Analog.FixInt;
+    using System.Collections.Specialized;
+
+    /// <summary>
+    /// Subclasses must supply link setup plus read and write for both single packages and batches.
+    /// </summary>
+    public abstract class BaseHWdriver
+    {
+        protected int _address_byte_length;
+        protected int _chipAddress;
+        protected int _partProtocol;
+        /// <summary>
+        /// byte0, byte1 and byte2 cover bits 0-7, 8-15 and 16-23. For 0x123456 they give 0x56, 0x34
+        /// and 0x12.
+        /// </summary>
+        protected static BitVector32.Section byte0 = BitVector32.CreateSection(0xff);
+        /// <summary>
+        /// Chained after byte0, so it must be declared after it, since static fields initialize in
+        /// order.
+        /// </summary>
+        protected static BitVector32.Section byte1 = BitVector32.CreateSection(0xff, byte0);
+        protected static BitVector32.Section byte2 = BitVector32.CreateSection(0xff, byte1);
+        protected string _pcProtocol;
+        protected int portAddress;
+        protected int portNumber;
+        protected object port;
+
+        public BaseHWdriver()
+        {
+        }
+
+        /// <summary>
+        /// The base version takes any port by ref and always returns true.
+        /// </summary>
+        public virtual bool DoCommunicationInit(ref object port)
+        {
+            return true;
+        }
+
+        public abstract bool DoCommunicationInit();
+
+        public abstract bool Write(Package pack);
+
+        public abstract bool Write(Package[] packs);
+
+        public abstract PackageReturn Read(Package pack);
+
+        public abstract PackageReturn Read(Package[] packs);
+
+        public string GetDefaultProtocol()
+        {
+            return null;
+        }
+
+        public int GetPartAddress(int selection)
+        {
+            return 0;
+        }
+
+        public int[] GetPartAddressSupported()
+        {
+            return null;
+        }
+
+        public string[] GetPartAddressSupportedToString()
+        {
+            return null;
+        }
+
+        public string GetPartProtocol()
+        {
+            return null;
+        }
+
+        /// <summary>
+        /// Virtual with no body here, so drivers without halt support can leave it out.
+        /// </summary>
+        public virtual void Halt(bool OnOff)
+        {
+        }
+
+        public virtual void Halt(bool OnOff, string sICName)
+        {
+        }
+
+        /// <summary>
+        /// registersToPreserve is params, so callers may pass no registers at all.
+        /// </summary>
+        public virtual void InitChannel(int portAddr, int portNum, int chipAddress, string protocol, params Package[] registersToPreserve)
+        {
+        }
+
+        public virtual void ProtocolInit(RegisterGroup reg)
+        {
+        }
+
+        protected void DefinePreservedRegValues(Package[] packs)
+        {
+        }
+
+        protected void PreservedRegValues(Package pack)
+        {
+        }
+
+        public virtual PackageReturn ReadWrite(Package[] packs)
+        {
+            return null;
+        }
+
+        /// <summary>
+        /// The base version always returns true.
+        /// </summary>
+        public virtual bool Reset()
+        {
+            return true;
+        }
+
+        protected void SetPackPartProtocol(Package pack)
+        {
+        }
+
+        protected void SetPackPartProtocol(Package[] packs)
+        {
+        }
+
+        /// <summary>
+        /// The base version always returns true.
+        /// </summary>
+        public virtual bool ThreadInit()
+        {
+            return true;
+        }
+
+        public virtual string GetActiveProtocol()
+        {
+            return null;
+        }
+        public int ChipAddress
+        {
+            get
+            {
+                return 0;
+            }
+            set
+            {
+            }
+        }
+
+        public int AddressByteLength
+        {
+            get
+            {
+                return 0;
+            }
+            set
+            {
+            }
+        }
+        public string PCProtocol
+        {
+            get
+            {
+                return null;
+            }
+        }
+
+        public virtual void setChipAddress(int chipAddress)
+        {
+        }
+    }
+}

@@ -1,0 +1,16 @@
+using System.Runtime.Serialization;
+using System.Windows.Forms;
+
+namespace AutoFilterDesigner
+{
+    public partial class BandDesign : UserControl, ISerializable
+    {
+        /// <summary>
+        /// Runs once before first use, so every instance shares this dialog.
+        /// </summary>
+        static BandDesign()
+        {
+            openFileDialog1 = new OpenFileDialog();
+        }
+    }
+}

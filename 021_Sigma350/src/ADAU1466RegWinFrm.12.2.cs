@@ -1,0 +1,34 @@
+using System;
+using System.Windows.Forms;
+using Analog.Data;
+using Analog;
+using Common.Controls;
+using Utilities;
+using System.Runtime.CompilerServices;
+using ADAUCommon;
+
+namespace Sigma350
+{
+    [Serializable]
+    [UIable]
+    [UISerializable]
+    public partial class ADAU1466RegWinFrm : Form
+    {
+        private System.ComponentModel.IContainer components;
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        protected override void Dispose(bool disposing)
+        {
+            // Managed resources are released only on explicit disposal, not during finalization.
+            if (disposing)
+                DisposeGraphics();
+
+            if (disposing && components != null)
+                components.Dispose();
+
+            // Base cleanup runs last, after this form's own graphics and components are released,
+            // so the standard window teardown always completes.
+            base.Dispose(disposing);
+        }
+    }
+}

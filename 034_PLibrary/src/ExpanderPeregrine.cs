@@ -1,0 +1,390 @@
+using System;
+using System.Runtime.Serialization;
+using System.Windows.Forms;
+
+using Analog.BaseLib;
+using Analog.BaseLib.Algorithm;
+using Analog.BaseLib.Cell;
+using Analog.BaseLib.Pin;
+using Analog.ComplexN;
+using Analog.Data;
+using Analog.Filter;
+using EventManager;
+using CompPeregrine.Base;
+using CustomADIControls;
+using EvviNex;
+using EvviNex.ADAU145X.Algorithms;
+using EvviNex.Sigma_DSP;
+using EvviNex.ADAU145X.Basic_DSP;
+
+using FixInt;
+using ADIControl;
+using ADIhardware;
+using System.Collections;
+
+using IndependentPacking;
+using ADICommunication;
+using ADI.Package;
+using Peregrine;
+using Peregrine.FIR_Filter_Class.Filter_Algorithms;
+
+namespace PLibrary
+{
+    /// <summary>
+    /// One input and one output. It is listed under Expander.Standard in the toolbox.
+    /// </summary>
+    [Serializable()]
+    [TreeToolBoxAtt("Expander.Standard")]
+    [AlgFriendlyName("Expander")]
+    [PinsAttribute(1, 1)]
+    public class ExpanderPeregrine : PeregrineBaseAlgorithm, IExpander, IADAU1787F, ILimiterExpanderIndPack
+	{
+        private SourceDestination src = null;
+        private double val;
+        private ComplexArr arr;
+
+		public ExpanderPeregrine()
+		{
+            arr = new ComplexArr();
+        }
+
+		/// <summary>
+		/// arr stays null on this path, because only the parameterless constructor creates it. Code
+		/// that uses arr has to allow for both ways of construction.
+		/// </summary>
+		public ExpanderPeregrine(SerializationInfo info, StreamingContext context) : base(info, context)
+		{
+		}
+
+		/// <summary>
+		/// base.GetObjectData is not called, so this override adds nothing to info.
+		/// </summary>
+		public override void GetObjectData(SerializationInfo info, System.Runtime.Serialization.StreamingContext context)
+		{
+		}
+
+        ///Recieve data from upstream
+		public override void ReceiveData(ArrayList uiArray, int repcount)
+		{
+		}
+
+        public void ReceiveIndividualData(Analog.Data.IUIGroup uisRep, string parameterName, string bankIndex)
+        {
+        }
+
+		#region Add context menu operations
+		public override void AddAlgorithmMenuItemContextMenu(ContextMenu cm)
+		{
+		}
+		#endregion
+
+		public override void CalculateTF()
+		{
+		}
+
+        #region ReserveReturnResources
+        /// <summary>
+        /// Always true, because the expander holds no hardware resources.
+        /// </summary>
+        public override bool ReserveResources(int a)
+        {
+            return true;
+        }
+        #endregion
+
+        #region Save Info for hardware writing
+        public override void ReturnResources()
+        {
+           
+        }
+
+        public override ArrayList Code
+        {
+            get
+            {
+                return null;
+            }
+        }
+#endregion
+
+    }
+    /// <summary>
+    /// Two inputs, the signal and a side-chain detector signal, and one output. It is listed under
+    /// Expander.External Detect.
+    /// </summary>
+    [Serializable()]
+    [TreeToolBoxAtt("Expander.External Detect")]
+    [AlgFriendlyName("Expander with Side Chain")]
+    [PinsAttribute(2, 1)]
+    public class ExpanderSideChainMonoPeregrine : PeregrineBaseAlgorithm, IExpander, IADAU1787F, ILimiterExpanderIndPack
+    {
+        private SourceDestination src = null;
+        private double val;
+        private ComplexArr arr;
+
+        public ExpanderSideChainMonoPeregrine()
+        {
+            arr = new ComplexArr();
+        }
+
+        public ExpanderSideChainMonoPeregrine(SerializationInfo info, StreamingContext context)
+            : base(info, context)
+        {
+        }
+
+        public override void GetObjectData(SerializationInfo info, System.Runtime.Serialization.StreamingContext context)
+        {
+        }
+
+        /// <summary>
+        /// Side-chain pins are built as ChainTypePin, with a plot model picked by direction. All
+        /// other signals go to the base factory.
+        /// </summary>
+        public override BasePin MakePin(BasePin.PinDirection dir, BasePin.PinSignal signal, BasePin.PinData data)
+        {
+
+            if (signal == BasePin.PinSignal.SideChain){
+                ChainTypePin p = new ChainTypePin(dir, signal, data);
+                if (dir == BasePin.PinDirection.Input)
+                {
+                    // Input side-chain pins use plot model 0 with both flags off and the Mid
+                    // colour. Output pins use model 2 with both flags on and the DownStream
+                    // colour.
+                    p.Plot = new PlotModel(0, false, false, LinearColor.Mid);
+                }
+                else
+                {
+                    p.Plot = new PlotModel(2, true, true, LinearColor.DownStream);
+                }
+                return p;
+            }
+            else
+                return base.MakePin(dir, signal, data);
+        }
+        ///Recieve data from upstream
+        public override void ReceiveData(ArrayList uiArray, int repcount)
+        {
+        }
+
+        public void ReceiveIndividualData(Analog.Data.IUIGroup uisRep, string parameterName, string bankIndex)
+        {
+            ;
+        }
+
+        #region Add Context Menu
+        public override void AddAlgorithmMenuItemContextMenu(ContextMenu cm)
+        {
+        }
+        #endregion
+
+        public override void CalculateTF()
+        {
+        }
+
+        #region ReserveReturnResources
+        public override bool ReserveResources(int a)
+        {
+            return true;
+        }
+        #endregion
+
+        #region Save Info for hardware writing
+        public override void ReturnResources()
+        {
+
+        }
+
+        public override ArrayList Code
+        {
+            get
+            {
+                return null;
+            }
+        }
+        #endregion
+
+    }
+    /// <summary>
+    /// Same one-in, one-out layout as ExpanderPeregrine. It sits under the External HW Trigger
+    /// branch of Expander.Standard.
+    /// </summary>
+    [Serializable()]
+    [TreeToolBoxAtt("Expander.Standard.External HW Trigger")]
+    [AlgFriendlyName("Expander External HW Trigger")]
+    [PinsAttribute(1, 1)]
+    public class ExpanderPeregrineExtHWTrig : PeregrineBaseAlgorithm, IExpander, IADAU1787F, ILimiterExpanderIndPack
+    {
+        private SourceDestination src = null;
+        private double val;
+        private ComplexArr arr;
+
+        public ExpanderPeregrineExtHWTrig()
+        {
+            arr = new ComplexArr();
+        }
+
+        public ExpanderPeregrineExtHWTrig(SerializationInfo info, StreamingContext context)
+            : base(info, context)
+        {
+        }
+
+        public override void GetObjectData(SerializationInfo info, System.Runtime.Serialization.StreamingContext context)
+        {
+        }
+
+        ///Recieve data from upstream
+        public override void ReceiveData(ArrayList uiArray, int repcount)
+        {
+        }
+        public void ReceiveIndividualData(Analog.Data.IUIGroup uisRep, string parameterName, string bankIndex)
+        {
+            ;
+        }
+
+
+        #region Add context menu operations
+        public override void AddAlgorithmMenuItemContextMenu(ContextMenu cm)
+        {
+        }
+        #endregion
+
+        public override void CalculateTF()
+        {
+        }
+
+     
+        #region ReserveReturnResources
+        public override bool ReserveResources(int a)
+        {
+            return true;
+        }
+        #endregion
+
+        #region Save Info for hardware writing
+        public override void ReturnResources()
+        {
+           
+        }
+
+        public override ArrayList Code
+        {
+            get
+            {
+                return null;
+            }
+        }
+        #endregion
+
+    }
+    /// <summary>
+    /// Side-chain layout, two inputs and one output, under the External HW Trigger branch of
+    /// External Detect.
+    /// </summary>
+    [Serializable()]
+    [TreeToolBoxAtt("Expander.External Detect.External HW Trigger")]
+    [AlgFriendlyName("Expander with Side Chain External HW Trigger")]
+    [PinsAttribute(2, 1)]
+    public class ExpanderSideChainMonoPeregrineExtHWTrig : PeregrineBaseAlgorithm, IExpander, IADAU1787F, ILimiterExpanderIndPack
+    {
+        private SourceDestination src = null;
+        private double val;
+        private ComplexArr arr;
+
+        public ExpanderSideChainMonoPeregrineExtHWTrig()
+        {
+            arr = new ComplexArr();
+        }
+
+        public ExpanderSideChainMonoPeregrineExtHWTrig(SerializationInfo info, StreamingContext context)
+            : base(info, context)
+        {
+        }
+
+        public override void GetObjectData(SerializationInfo info, System.Runtime.Serialization.StreamingContext context)
+        {
+        }
+
+        /// <summary>
+        /// Side-chain pins are taken from HostLib's pool when it has one. A new pin gets a plot
+        /// model chosen by direction. A pooled pin is reset with SetPin and marked "Floating", but
+        /// its Plot is not reassigned.
+        /// </summary>
+        public override BasePin MakePin(BasePin.PinDirection dir, BasePin.PinSignal signal, BasePin.PinData data)
+        {
+
+            if (signal == BasePin.PinSignal.SideChain)
+            {
+                ChainTypePin p;
+                // The "as" cast gives null both when the pool returns nothing and when it returns
+                // another type. Either way a new ChainTypePin is built.
+                if ((p = HostLib.ReturnPinFromPool(typeof(ChainTypePin), dir, signal, data) as ChainTypePin) == null)
+                {
+                    p = new ChainTypePin(dir, signal, data);
+                    if (dir == BasePin.PinDirection.Input)
+                    {
+                        p.Plot = new PlotModel(0, false, false, LinearColor.Mid);
+                    }
+                    else
+                    {
+                        p.Plot = new PlotModel(2, true, true, LinearColor.DownStream);
+                    }
+                    return p;
+                }
+                else
+                {
+                    p.SetPin(dir, signal, data);
+                    // Only pooled pins get this subtype. Newly built pins keep whatever SubType
+                    // they start with.
+                    p.SubType = "Floating";
+                    return p;
+                }
+            }
+            else
+                return base.MakePin(dir, signal, data);
+        }
+
+        public override void ReceiveData(ArrayList uiArray, int repcount)
+        {
+        }
+
+
+        public void ReceiveIndividualData(Analog.Data.IUIGroup uisRep, string parameterName, string bankIndex)
+        {
+            ;
+        }
+
+        #region Add context menu operations
+        public override void AddAlgorithmMenuItemContextMenu(ContextMenu cm)
+        {
+        }
+        #endregion
+     
+        public override void CalculateTF()
+        {
+        }
+
+
+        #region ReserveReturnResources
+        public override bool ReserveResources(int a)
+        {
+            return true;
+        }
+        #endregion
+
+        #region Save Info for hardware writing
+        public override void ReturnResources()
+        {
+
+        }
+
+        public override ArrayList Code
+        {
+            get
+            {
+                return null;
+            }
+        }
+        #endregion
+
+    }
+}

@@ -1,0 +1,117 @@
+using System;
+using System.Collections;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+using Analog.BaseLib.Cell;
+using Analog.BaseLib.LibraryEnums;
+using Analog.BaseLib.Mapping;
+using Analog.BaseLib.OctaveEngine;
+using Analog.BaseLib.Symbols;
+using Analog.BaseLib.Controls;
+using Analog.ADILib.Conn;
+using Analog.ADILib.BaseClasses;
+using Analog.ADILib.Cell;
+using Analog.BaseLib.Value;
+
+namespace PLibrary
+{
+    [Serializable]
+    [Analog.BaseLib.Cell.RequiredAlgIntfAttribute(new System.Type[] { typeof(IHClipFast) })]
+
+	[Analog.Data.UISerializable()]
+	[Analog.Data.UIable()]
+	[Category("Non Linear DSP"), Description("Standard Clip"), DisplayName("Hard clips the input signal to a desired threshold")]
+	[ToolboxItem(false)]
+    [ToolboxBitmap(typeof(HClipperFast), "Icons.Clipper.ico")]
+    [Analog.BaseLib.Cell.StackingAttribute(Analog.BaseLib.Cell.StackingAttribute.StackDir.Any)]
+	[CellFriendlyName("HardClip")]
+    public class HClipperFast : BaseCell
+	{
+	
+		// Holds the threshold read during deserialization; it stays empty for a newly constructed
+		// cell.
+		private ArrayList ControlValues = null;
+        private ClipperCtrlFast clipperCtrl = null;
+
+		public HClipperFast() : base()
+		{
+			ControlValues = new ArrayList();
+		}
+
+		public HClipperFast(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context)
+		{
+			// Created before the read so the list exists even when the stored threshold cannot be
+			// read.
+			ControlValues = new ArrayList();
+            //This will just set things to default instead of crashing everything.
+            try
+            {
+                // A missing or unreadable entry leaves ControlValues empty and the cell loads with
+                // default settings instead of failing.
+                ControlValues.Add((decimal)info.GetValue("ControlValues", typeof(decimal)));
+            }
+            catch
+            {
+            }
+			
+		}
+
+		public override void GetObjectData(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context)
+		{
+			base.GetObjectData(info, context);
+            // The saved threshold is read from the live control in controlarr, not from
+            // ControlValues, so this control must exist when the design is saved.
+            info.AddValue("ControlValues", ((NumericUpDown)(controlarr[0] as ClipperCtrlFast).ClipValueTxt).Value);
+		}
+
+		public override void FinishDeserialize()
+		{
+			(AlgStack[0] as IIndPackHClipFast).FinishSerializing();
+		}
+
+        public override System.Windows.Forms.Control CreateAlgCtrl(int a)
+        {
+            clipperCtrl = new ClipperCtrlFast();
+            DefineUInoBinding(a, "ClipValue", 1.0);
+            return clipperCtrl;
+        }
+
+        public override void PackData(object sender, EventArgs evt)
+        {
+            ArrayList ar = new ArrayList();
+            ar.Add(0);
+
+            SendData(sender, ar);
+
+
+        }
+
+ 
+        protected override bool copyCellAttributes(BaseCell cellNew, bool bPasting)
+        {
+            HClipperFast cell = cellNew as HClipperFast;
+
+            if (clipperCtrl != null)
+            {
+                //copy the control
+                if (cell.clipperCtrl != null)
+                {
+                    ((NumericUpDown)cell.clipperCtrl.ClipValueTxt).Value = ((NumericUpDown)clipperCtrl.ClipValueTxt).Value;
+                }
+            }
+            else
+            {
+                // A source without a control has only the threshold it read at deserialization, so
+                // that stored value is copied instead.
+                if (cell.clipperCtrl != null)
+                {
+                    ((NumericUpDown)cell.clipperCtrl.ClipValueTxt).Value = (decimal)ControlValues[0];
+                }
+            }
+            return true;
+
+        }
+
+    }
+}

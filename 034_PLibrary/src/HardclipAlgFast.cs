@@ -1,0 +1,320 @@
+using System;
+using System.Collections;
+using System.Runtime.Serialization;
+using System.Windows.Forms;
+
+using Analog.BaseLib.Pin;
+using Analog.BaseLib;
+using CompPeregrine.Base;
+using CustomADIControls;
+using EvviNex;
+using EvviNex.ADAU145X.Controls;
+using EvviNex.ADAU145X.Algorithms;
+using EvviNex.Sigma_DSP;
+using EvviNex.ADAU145X.Basic_DSP;
+
+using Analog.BaseLib.Algorithm;
+using Analog.BaseLib.Cell;
+using Analog.BaseLib.TransFunc;
+using Analog.ComplexN;
+using Analog.Filter;
+using Core;
+using InternalData;
+using Peregrine;
+using Peregrine.FIR_Filter_Class.Filter_Algorithms;
+using PeregrineLib;
+using Pin;
+using ADI.Package;
+using Analog.Data;
+using IndependentPacking;
+
+namespace PLibrary
+{
+    /// <summary>
+    /// One input and one output. Parameters are held in the UI store under the key "Parameters".
+    /// </summary>
+    [Serializable()]
+    [TreeToolBoxAtt("Clippers.Hard Clip")]
+    [AlgFriendlyName("Hard Clip")]
+    [PinsAttribute(1, 1)]
+    [PinNameAtt(new string[] {"Input",},new string[] {"Clipped Output"})]
+    [UISerializable()]
+    [UIable]
+    public class HardClipAlgFast : PeregrineBaseAlgorithm, IHClipFast, IADAU1787F, IIndPackHClipFast
+    {
+        private SourceDestination src = null;
+        private Analog.Data.IUIGroup uisRep;
+
+        private System.Collections.Generic.List<ClipperCtrlFast> ClipperArrayCtrls;
+        public bool _isBankSelected;
+        private int ParamIndex=4;
+
+        #region constructors
+
+        public HardClipAlgFast()
+        {
+        }
+
+        // This whole block runs only when no UI store was restored. The order is: create the
+        // store, point _myUIs at it, define the interface only if "Parameters" is absent, set the
+        // diagram, hook DataChanged, then FinishSerializing. A restored store gets none of these
+        // steps and no handler.
+        public HardClipAlgFast(SerializationInfo info, StreamingContext context)
+            : base(info, context)
+        {
+
+            if (Control_Info.UISerial == null)
+            {
+                Control_Info.UISerial = new Analog.Data.UISerializable();
+                _myUIs = Control_Info.UISerial;
+                if (Control_Info.UISerial.GetData("Parameters") == null)
+                {
+                    DefineInterface();
+                }
+
+                _intImplDiagram = _intTransFuncDiagram;
+
+                // The handler is attached only to a store created here.
+                Control_Info.UISerial.DataChanged += new EventHandler(NumTxtClipValueChanged);
+
+                FinishSerializing();
+            }
+
+
+
+            // This runs on both paths, so it reads whatever "Parameters" holds at this point,
+            // whether restored or just defined.
+            ClipperArrayCtrls =
+                Analog.Data.UISerializable.ReplaceArrayDescendingString<ClipperCtrlFast>(
+                    Control_Info.UISerial.GetData("Parameters"));
+        }
+
+        public void FinishSerializing()
+        {
+        }
+        #endregion
+
+        #region Adding in Cell
+        // The connected cell is cast to BaseCell before it is notified. Nothing happens when
+        // output pin 0 is unconnected. Always returns null.
+        public override BaseCell AlgorithmImplementationFinished()
+        {
+            if (DownStreamPin(0) != null)
+                ((BaseCell)DownStreamPin(0).ConnectedCell).AlgorithmImplementationFinished();
+            return null;
+        }
+
+        private void HardClipAlgFast_Disposed(object sender, System.EventArgs e)
+        {
+        }
+        #endregion
+
+        #region UI Events
+
+        void BankDataChanged(object sender, System.EventArgs e)
+        {
+        }
+
+        private void ChangeBankSelection()
+        {
+        }
+
+        #region parameter events
+        private void NumTxtClipValueChanged(object sender, System.EventArgs e)
+        {            
+        }
+        #endregion
+        #endregion
+
+        public void ModifySingleParameter(object sender)
+        {
+        }
+
+        public override void ReceiveData(ArrayList arra, int repcount)
+        {
+        }
+
+        private double GetParam0Value(int paramIndex)
+        {
+            return 0;
+        }
+
+        #region Add context menu operations
+        public override void AddAlgorithmMenuItemContextMenu(ContextMenu cm)
+        {
+        }
+
+        #endregion
+
+        private int GetCurrentRegisterBankSelection()
+        {
+            return 0;
+        }
+
+        private void BankASelect(Object sender, EventArgs e)
+        {
+        }
+
+        private void BankBSelect(Object sender, EventArgs e)
+        {
+        }
+
+        private void BankCSelect(object sender, EventArgs e)
+        {
+        }
+
+        #region ReserveReturnResources
+        public override bool ReserveResources(int a)
+        {
+            return true;
+        }
+        #endregion
+        #region Save Info for hardware writing
+        public override void ReturnResources()
+        {
+
+        }
+
+        public override ArrayList Code
+        {
+            get
+            {
+                return null;
+            }
+        }
+        #endregion
+
+    }
+	#region hardClip with external input
+	/// <summary>
+	/// this algorithm is a variant of the HardClipAlgFast Algorithm
+	/// There are four inputs available: 
+	/// 0 = input signal
+	/// 1 = bank a source
+	/// 2 = bank b source
+	/// 3 = bank c source
+	/// </summary>
+    [Serializable()]
+    [TreeToolBoxAtt("Clippers.Hard Clip.External Input")]
+    [AlgFriendlyName("Hard Clip Ext Input")]
+    [PinsAttribute(4, 1)]
+    [PinNameAtt(new string[] {
+		"Input",
+		"Bank A Source",
+		"Bank B Source",
+		"Bank C Source"
+	}, new string[] {"Clipped Output"})]
+    [UISerializable()]
+    [UIable]
+    public class HardClipAlgFastExtInp : PeregrineBaseAlgorithm, IHClipFast, IADAU1787F, IIndPackHClipFast
+    {
+        private SourceDestination src = null;
+        public bool _isBankSelected;
+        #region constructors
+        public HardClipAlgFastExtInp()
+        {
+        }
+        // The two paths exclude each other. A restored store gets BankDataChanged hooked and
+        // FinishSerializing called, then the constructor returns early. Only a missing store is
+        // replaced with a new one, which gets no handler and no FinishSerializing call.
+        public HardClipAlgFastExtInp(SerializationInfo info, StreamingContext context)
+            : base(info, context)
+        {
+            if (Control_Info.UISerial != null)
+            {
+                Control_Info.UISerial.DataChanged += new EventHandler(BankDataChanged);
+                FinishSerializing();
+                return;
+            }
+
+            Control_Info.UISerial = new Analog.Data.UISerializable();
+            _myUIs = Control_Info.UISerial;
+        }
+        #endregion
+        public void FinishSerializing()
+        {
+        }
+        #region Adding in Cell
+        public override BaseCell AlgorithmImplementationFinished()
+        {
+            // Only the cell on output pin 0 is notified, and only when that pin is connected.
+            if (DownStreamPin(0) != null)
+                DownStreamPin(0).ConnectedCell.AlgorithmImplementationFinished();
+            return null;
+        }
+        private void HardClipAlgFast_Disposed(object sender, System.EventArgs e)
+        {
+        }
+        #endregion
+        #region UI Events
+        private void BankDataChanged(object sender, System.EventArgs e)
+        {
+        }
+        private void ChangeBankSelection()
+        {
+        }
+        #endregion
+        public override void ReceiveData(ArrayList arra, int repcount)
+        {
+        }
+        #region Add context menu operations
+        public override void AddAlgorithmMenuItemContextMenu(ContextMenu cm)
+        {
+        }
+
+        #endregion
+        private int GetCurrentRegisterBankSelection()
+        {
+            return 0;
+        }
+        private void BankASelect(Object sender, EventArgs e)
+        {
+        }
+        private void BankBSelect(Object sender, EventArgs e)
+        {
+        }
+
+        private void BankCSelect(object sender, EventArgs e)
+        {
+        }
+
+        #region ReserveReturnResources
+        public override bool ReserveResources(int a)
+        {
+            return true;
+        }
+        #endregion
+
+        #region Save Info for hardware writing
+        public override void ReturnResources()
+        {
+
+        }
+        #endregion
+
+            #region Make Pin
+            // Only double_complex pins are built, as InputPin with the direction that was passed
+            // in. Any other data type gives null.
+            public override BasePin MakePin(BasePin.PinDirection dir, BasePin.PinSignal signal, BasePin.PinData data)
+            {
+                if (data == BasePin.PinData.double_complex)
+                {
+
+                        return new InputPin(dir, signal, data);
+
+
+                }
+                return null;
+            }
+            #endregion
+
+        public override ArrayList Code
+        {
+            get
+            { 
+                return null;
+            }
+        }
+        #endregion
+    }
+}

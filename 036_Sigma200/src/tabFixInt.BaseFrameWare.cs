@@ -1,0 +1,438 @@
+using System;
+using System.Collections;
+using System.Collections.Specialized;
+using System.Collections.Generic;
+using System.Windows.Forms;
+using System.Xml;
+using Analog.FixInt.fp;
+using Analog.FixInt;
+using CustomControls;
+using LinkLib;
+using Sigma200Compiler;
+using RALDARENControls ;
+
+
+namespace Sigma200 {
+    /// <summary>
+    /// This class provides the basic framework for proper order of module
+    /// download. Developers should create a class that inherits from BaseFrameWare
+    /// and for each new class assembly file regeneration is needed to include
+    /// new version.
+    /// </summary>
+    public abstract class BaseFrameWare {
+        #region Class Variables
+
+        //  BeginningCode
+
+        //coll will return a List of Module Code (strings)
+        protected StringCollection beginningCode ;
+        /// <summary>
+        /// Holds the code placed after parameter code, as beginningCode holds the code placed
+        /// before it. The constructor leaves both null.
+        /// </summary>
+        protected StringCollection endCode ;
+
+        public bool NumLoadVariableNameChanged = false;
+
+        protected bool _hasAlgInitCode = true;
+
+
+        /// <summary>
+        /// Begin-side XML state: a flag, the file path and the document text. The three fields
+        /// after it hold the same state for the end code.
+        /// </summary>
+        private bool _begin = false;
+        private string _beginXmlPath;
+        private string _xmlBeginDoc;
+        private bool _end = false;
+        private string _endXmlPath;
+        private string _xmlEndDoc;
+
+        #endregion
+
+        #region Constructor
+        public BaseFrameWare() {
+        }
+        #endregion
+
+        #region Abstract Methods
+
+        /// <summary>
+        /// Every framework must supply default start and end code. The Sigma200FrameWare overrides
+        /// return null, so callers must accept a null collection.
+        /// </summary>
+        public abstract StringCollection DefaultBeginningCode(bool initAlgorithm);
+        public abstract StringCollection DefaultEndCode(bool initAlgorithm);
+        #endregion
+
+        #region Public Methods
+        /// <summary>
+        /// The base keeps nothing from modules, and GetFrameWareModules returns null. A framework
+        /// that stores module code therefore overrides both.
+        /// </summary>
+        public virtual void Set(HybridDictionary modules) {
+        }
+
+        public virtual HybridDictionary GetFrameWareModules() {
+            return null;
+        }
+
+        /// <summary>
+        /// Does nothing in the base, so only an override can restore a module's default code.
+        /// </summary>
+        public virtual void SetToDefaultCode(String moduleName) {
+        }
+        /// <summary>
+        /// Clean up, prior to rebuilding framework
+        /// </summary>
+        public void ClearAll() {
+        }  // End method ClearAll
+
+        /// <summary>
+        /// ClearAll is not virtual, so derived frameworks add their own cleanup by overriding this
+        /// method.
+        /// </summary>
+        public virtual void Clean() {
+        }
+        /// <summary>
+        /// Build the Framework resource
+        /// </summary>
+        /// <returns>ArrayList return value not currently used</returns>
+        public virtual ArrayList Build() {
+            // The result is not consumed. The base returns null, so no caller should index into
+            // it.
+            return null;
+        }  // End method Build
+
+        /// <summary>
+        /// Find the index of the Algorithm module from which to start
+        /// building starting at the user suggested module
+        /// </summary>
+        /// <param name="startAtModule"></param>
+        /// <returns></returns>
+        private int IndexOfInitAlgorithm(int startAtModule) { return 0; }
+
+        /// <summary>
+        /// Flatten the list of code defined for each module
+        /// into the Assembly Ordered List of Modules.
+        /// </summary>
+        /// <returns>ArrayList return currently ignored (empty list)</returns>
+        public ArrayList FlatAssemblyLineList(int initIndex) {
+            // Returns null rather than an empty list, so callers must test for null before
+            // iterating.
+            return null;
+        }
+
+        /// <summary>
+        /// Insert the algorithme code after the algorithm has been
+        /// properly parsed and the I/B interrupt linked.
+        /// </summary>
+        /// <param name="algCode">Initialization algorithm</param>
+        /// <param name="customerDeveloper"></param>
+        public virtual void AddAlgLinkedCode(LinkElement algCode, bool customerDeveloper) {
+        }
+
+        /// <summary>
+        /// Yields true for every combination of its three flags.
+        /// </summary>
+        private bool Protected(bool customerDeveloper, bool visible, bool visibleAlg) {
+            return true;
+        }
+
+        /// <summary>
+        /// Convert the code into assembly lines for parsing.
+        /// </summary>
+        /// <param name="code">code to be parsed</param>
+        /// <param name="originator">Singel line comment to include in code path for debug</param>
+        /// <returns>SigmaDSPAssemblyLine[] code parsed into an assembly line format</returns>
+        public SigmaDSPAssemblyLine[] CodeToAssemplyLines(IList code
+            , string originator
+            , bool protectedLine) { return null; }
+
+
+        /// <summary>
+        /// Get the full ASM format code to be included prior to any paramter code
+        /// </summary>
+        /// <returns>the beginning StringCollection</returns>
+        public StringCollection GetBeginningCode(bool initAlgorithm) { return null; }  // End method GetBeginningCode
+
+
+        /// <summary>
+        /// Get the full ASM format code included after paramter code
+        /// </summary>
+        /// <returns>the end StringCollection</returns>
+        public StringCollection GetEndCode(bool initAlgorithm) { return null; }  // End method GetEndCode
+
+        /// <summary>
+        /// Convert a String[] sequence of code into one linear string
+        /// </summary>
+        /// <param name="colText">the StringCollection to be converted to text</param>
+        /// <returns>the string with each line separated by a CRLF</returns>
+        public static string ConvertStringCollectionToText(StringCollection colText) { return null; }
+
+        /// <summary>
+        /// Get the textcode for the object.
+        /// </summary>
+        /// <returns></returns>
+        public virtual string GetText(string moduleName) { return null; }
+
+        /// <summary>
+        /// Set the text in the module
+        /// </summary>
+        /// <param name="moduleName">what's the module called?</param>
+        /// <param name="textCode">Assigned the string's collection as text which include = CRLF</param>
+        public virtual string[] SetText(string moduleName, string textCode) { return null; }
+        #endregion
+
+        #region Public Properties
+        public bool HasAlgInitCode { get { return true; } }
+
+        public bool BeginXMLExists {
+            get { return true; } set { }
+        }
+
+        public string BeginXMLPath {
+            get { return null; }
+            set { }
+        }
+
+        public string XMLBeginDocument {
+            get { return null; }
+            set { }
+        }
+
+        public bool EndXMLExists {
+            get { return true; }
+            set { }
+        }
+
+        public string EndXMLPath {
+            get { return null; }
+            set { }
+        }
+
+        public string XMLEndDocument {
+            get { return null; }
+            set { }
+        }
+
+        protected StringCollection GetXMLBeginCode() { return null; } // End method GetXMLBeginCode
+
+        protected StringCollection GetXMLEndCode() { return null; } // End method GetXMLEndCode
+        #endregion
+
+    } // End Class BaseFrameWare  
+
+
+    /// <summary>
+    /// This class inherits from BaseFrameWare and provides the basic framework
+    /// for proper order of module download. Developers should create a
+    /// class that inherits from BaseFrameWare and for each new class assembly
+    /// file regeneration is needed to include new version.
+    /// </summary>
+    public class Sigma200FrameWare
+        : BaseFrameWare {
+        #region Class Variables
+
+        private string TheFile = null;
+        private string CurrentDirectory = null;
+        private string XMLSafeloadDocument = null;
+        private string TrimExtension = null;
+        private string TheXMLPath = null;
+
+        protected StringCollection safeLoadCode;
+
+        /// <summary>
+        /// Default names of the address map and data map files.
+        /// </summary>
+        protected string _addressMapName = "Address_Map_File.txt";
+        protected string _dataMapName = "Data_Map_File.txt";
+        protected int _maxSafeLoadSize = 0;
+        protected string _workingpath;
+
+        // address-table support
+        private bool _fixedAddressTableEnabled = false;
+        /// <summary>
+        /// The table spans Base through Base + Length - 1. For example, Base 100 with Length 8
+        /// covers addresses 100 to 107.
+        /// </summary>
+        private int _fixedAddressTableBase = 0;
+        private int _fixedAddressTableLength = 0;
+        // readable parameter values added to all safeload instead of just address table (hence the name)
+        private ArrayList _fixedAddressTableReadIndices = new ArrayList();
+
+        #endregion
+
+        #region Constructors
+        /// <summary>
+        /// Assigns nothing, so the string fields above and safeLoadCode stay null until filled.
+        /// </summary>
+        public Sigma200FrameWare() : base() { } // End Constructor
+
+        #endregion
+
+        #region Public Methods
+        public override HybridDictionary GetFrameWareModules() { return null; }
+
+        public override void Set(HybridDictionary modules) { }
+
+        public override void SetToDefaultCode(String moduleName) {
+        }
+
+        /// <summary>
+        /// Cleanup before building module
+        /// </summary>
+        public override void Clean() {
+        }
+
+        public override ArrayList Build() { return null; }
+        // End method Build
+
+        /// <summary>
+        /// Adds an algorithm to the framework resource
+        /// </summary>
+        /// <param name="algCode">Initialization algorithm</param>
+        /// <param name="customerDeveloper"></param>
+        public override void AddAlgLinkedCode(LinkElement algCode, bool customerDeveloper) { }
+
+        /// <summary>
+        /// Get the full ASM format code of the named module
+        /// </summary>
+        public override string GetText(string moduleName) { return null; }  // End method GetText
+
+        /// <summary>
+        /// Call into a child module with the modified text
+        /// </summary>
+        /// <param name="moduleName"></param>
+        /// <param name="text"></param>
+        /// <returns></returns>
+        public override string[] SetText(string moduleName, string text) { return null; }
+
+        /// <summary>
+        /// Return the safeload code.  SafeLoad code is a special purpose 
+        /// block of code that holds a list of instructions to read/write to the Control Port.
+        /// All parameter values are written with SafeLoad if the chip exceeds max number of instructions.
+        /// The list of the address and data holders can be changed to represent a new address-table
+        /// where the mapping of address to data is contained.
+        /// </summary>
+        /// <param name="numLoad">The max number of instructions to be safe loaded</param>
+        /// <param name="addressMapName">The name of the address map instance</param>
+        /// <param name="dataMapName"></param>
+        /// <returns></returns>
+        public StringCollection GetSafeLoadCode(int numLoad, string addressMapName, string dataMapName) { return null; } // End method GetSafeLoadCode
+
+        //Check XML file for FrameWork Exists
+        private bool XMLFileExists() { return true; }
+
+        private string GetTheFilewExtension(string filename) { return null; }
+
+        //Check currenty working directory for SafeLoad
+        private bool XMLSafeloadPathExists() { return true; } // End method XMLSafeloadPathExists
+
+        private void RecurseXmlDocument(XmlNode root, int indent) { } // End method RecurseXmlDocument
+
+        protected StringCollection GetXMLSafeLoadCode() { return null; } // End method GetXMLSafeLoadCode
+        #endregion
+
+        #region Initialization Algorithm methods
+
+        public override StringCollection DefaultBeginningCode(bool initAlgorithm) {
+            return null;
+        }
+
+        /// <summary>
+        /// Not an override. The abstract contract reaches only DefaultBeginningCode, so a caller
+        /// holding a BaseFrameWare reference cannot get this code.
+        /// </summary>
+        public StringCollection OldBeginningCode(bool initAlgorithm) {
+            return null;
+        }
+
+        /// <summary>
+        /// Return the safeload code.  SafeLoad code is a special purpose 
+        /// block of code that holds a list of instructions to read/write to the Control Port.
+        /// All parameter values are written with SafeLoad if the chip exceeds max number of instructions.
+        /// The list of the address and data holders can be changed to represent a new address-table
+        /// where the mapping of address to data is contained.
+        /// </summary>
+        /// <param name="numLoad">The max number of instructions to be safe loaded</param>
+        /// <param name="addressMapName">The name of the address map instance</param>
+        /// <param name="dataMapName"></param>
+        /// <returns></returns>
+        public virtual StringCollection DefaultSafeLoadCode(int numLoad, string addressMapName, string dataMapName) {
+            // Virtual so a derived framework can replace the safe-load block. The base returns
+            // null.
+            return null;
+        } // End method DefaultSafeLoadCode
+
+        /// <summary>
+        /// Default code included after parameter code
+        /// </summary>
+        /// <param name="initAlgorithmHere"></param>
+        /// <returns></returns>
+        public override StringCollection DefaultEndCode(bool initAlgorithmHere) {
+            // The parameter is named initAlgorithmHere, while the base declares initAlgorithm. C#
+            // resolves named arguments against the static type, so a named call through
+            // Sigma200FrameWare needs this name and one through BaseFrameWare needs the other.
+            return null;
+        } // End method DefaultEndCode
+        #endregion
+
+        #region Public properties
+        public string AddressMapName {
+            get { return null; }
+        }
+
+        public string DataMapName {
+            get { return null; }
+        }
+
+        public int MaxSafeLoadSize {
+            get { return 0; }
+        }
+
+        public string WorkingPath {
+            get { return null; }
+            set { }
+        }
+
+        /// <summary>
+        /// True to create a fixed address table.  Indices into
+        /// this table are the "address-table" which defines the address
+        /// into the SafeLoad registers; the associated data value is the actual
+        /// "fixed address".
+        /// </summary>
+        public bool FixedAddressTableEnabled {
+            get { return true; }
+            set { }
+        }
+
+        /// <summary>
+        /// The address in the DSP memory where the fixed address table begins
+        /// </summary>
+        public int FixedAddressTableBase {
+            get { return 0; }
+            set { }
+        }
+
+        /// <summary>
+        /// The number of address indices in the DSP memory the fixed address table contains
+        /// </summary>
+        public int FixedAddressTableLength {
+            get { return 0; }
+            set { }
+        }
+
+        /// <summary>
+        /// A list of indices into the fixed address table which are to be
+        /// included along with the full write address table
+        /// </summary>
+        public ArrayList FixedAddressTableReadIndices {
+            // Write-only: with no getter, the index list can be replaced but never read back
+            // through this property.
+            set { }
+        }
+        #endregion
+    }  // End class Sigma200FrameWare 
+
+}  // End namespace Sigma200

@@ -1,0 +1,114 @@
+using System;
+using System.Drawing;
+using SigmaLP3.Controls;
+using Analog.BaseLib.Pin;
+using System.Windows.Forms;
+using Analog.BaseLib.Cell;
+using System.Drawing.Design;
+using System.ComponentModel;
+using System.Security.Permissions;
+using System.Runtime.Serialization;
+using Analog.BaseLib.Algorithm;
+using System.Runtime.CompilerServices;
+using SigmaLP3.LP3;
+using EvviNex;
+
+namespace SigmaLP3
+{
+	/// <summary>
+	/// Input cell for the SRC IN block.
+	/// </summary>
+	[
+	RequiredAlgIntfAttribute(new Type[] { typeof(ISRCIN_IN) }),
+	StackingAttribute(StackingAttribute.StackDir.VERTICAL),
+	Category("IO"),
+	Description("SRC IN"),
+	CellFriendlyName("SRC IN IN"),
+	DisplayName("SRC IN Input"),
+	ToolboxItem(false),
+	ToolboxBitmap(typeof(EvviNex.ICInput), "Icons.inputcell.ico"),
+	Serializable
+	]
+	public class SRCININCell : Analog.BaseLib.Cell.BaseCell
+	{
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public SRCININCell()
+		{
+		}
+
+		// Serialization constructor. Nothing is read from info, so a restored cell holds only what
+		// base construction and field defaults give it.
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public SRCININCell(SerializationInfo info, StreamingContext context)
+		{
+		}
+
+		// The LinkDemand limits direct callers to code granted the serialization formatter
+		// permission.
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[SecurityPermission(SecurityAction.LinkDemand, Flags = SecurityPermissionFlag.SerializationFormatter)]
+		public override void GetObjectData(SerializationInfo info, StreamingContext context)
+		{
+			// Only base state is written, since this cell adds no fields of its own.
+			base.GetObjectData(info, context);
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public override void FinishDeserialize()
+		{
+		}
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public override Control CreateAlgCtrl(int a)
+        {
+            // The argument is not used, and every call returns a new InputCtrl.
+            return new EvviNex.InputCtrl();
+        }
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public void t_CheckedChanged(object sender, EventArgs evt)
+		{
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private void ChangeLabelColors(BaseAlgorithm a)
+		{
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public override BaseAlgorithm AddAlgorithm(Type tAlg, string sDspName)
+		{
+            // No algorithm is created for any type or name, so callers get null.
+            return null;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public override void PackData(object sender, EventArgs evt)
+		{
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		protected override bool copyCellAttributes(BaseCell cellNew, bool bPasting)
+		{
+			// Reports success for both pasting and copying, with nothing copied onto cellNew.
+			return true;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public override void LayoutPins(BaseCell.LayoutPinEnumType LayoutType, int inputp, int outputp)
+		{
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		protected override float LayoutAlgPins(BaseAlgorithm algCalc, BasePin.PinDirection dirCalc, PointF ptSrc, float fSrc)
+		{
+			return 0;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		protected override int LayoutAlgPins2(BaseAlgorithm algCalc, BasePin.PinDirection dirCalc, PointF ptSrc, int pinn, int inpinn, int outpinn)
+		{
+            return 0;
+		}
+	}
+}
