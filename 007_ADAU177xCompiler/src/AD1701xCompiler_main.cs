@@ -1,7 +1,6 @@
 using System;
 using System.IO.Ports;
 using System.Windows.Forms;
-using LinkLib;
 
 namespace ADAU177xCompiler
 {

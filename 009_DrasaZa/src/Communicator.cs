@@ -1,6 +1,4 @@
 using DrasaZa;
-using DrasaZa.Methods;
-using DrasaZa.Properties;
 
 namespace DrasaZa
 {

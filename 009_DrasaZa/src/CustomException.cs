@@ -19,7 +19,7 @@ namespace DrasaZa
         /// </summary>
         /// <param name="source">The source.</param>
         /// <param name="message">The message that describes the error.</param>
-        public ADIPortException(object source, string message)
+        public ADIPortException(object source, string message) : base(message)
         {
         }
     }
@@ -41,7 +41,7 @@ namespace DrasaZa
         /// </summary>
         /// <param name="source">The source.</param>
         /// <param name="message">The message.</param>
-        public ADIDriverException(object source, string message)
+        public ADIDriverException(object source, string message) : base(message)
         {
         }
     }

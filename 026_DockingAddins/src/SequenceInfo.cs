@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Windows;
 using System.Windows.Forms;
-using BaseLib;
-using DataLib;
 
 namespace Docking_Addins
 {
