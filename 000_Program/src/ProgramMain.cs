@@ -10,7 +10,7 @@ using System.Text;
 /// creates the parts' own classes the way the editor would and prints what they computed. With a
 /// command it runs host-only (no windows).
 /// </summary>
-public static class ProgramMain
+public static partial class ProgramMain
 {
 	/// <summary>
 	/// True while the program runs without its editor windows (a command from the command line).

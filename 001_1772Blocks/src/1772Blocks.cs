@@ -21,7 +21,6 @@ using Analog.BaseLib.PinCol;
 using Analog.BaseLib.Pin;
 using Analog.BaseLib.Algorithm;
 
-using CustomControls;
 using System.Numerics;
 using FixIntLib;
 

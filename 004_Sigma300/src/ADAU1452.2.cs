@@ -3,11 +3,8 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.ComponentModel;
 using Analog.BaseLib;
-using Analog.BaseLib.App;
 using Analog.BaseLib.Channel;
-using Analog.BaseLib.SystemHandling;
 using Analog.BaseLib.IC;
-using Analog.BaseLib.Material;
 using System.Runtime.Serialization;
 
 

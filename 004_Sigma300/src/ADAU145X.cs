@@ -9,7 +9,6 @@ using Analog.BaseLib.IC;
 using System.Drawing;
 using System.Runtime.Serialization;
 using EvviNex; 
-using ADIControls;
 
 namespace Sigma300
 {
@@ -89,16 +88,25 @@ namespace Sigma300
     {
         public ADAU1451()
         {
+            dspinfo = new CoreInformation1451();
+            Init();
         }
 
-        public ADAU1451(SerializationInfo info, StreamingContext context)
+        public ADAU1451(SerializationInfo info, StreamingContext context) : base(info, context)
         {
+            dspinfo = new CoreInformation1451();
+            Init();
+            loadFrameWork(info, context);
         }
     }
 
-    public class ADAU145XSpecMap : SigmaSpiSpecMap
+    public partial class ADAU145XSpecMap : SigmaSpiSpecMap
     {
-        public ADAU145XSpecMap()
+        /// <summary>
+        /// The memory spaces of the family; the constructor in ADAU145XSpecMap.Core.cs calls this
+        /// first.
+        /// </summary>
+        void SetMemSpaces()
         {
             // The seven MemSpaceInfo arguments are passed positionally to a constructor not shown
             // here, so keep their order exactly as written when changing one.

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using Analog.FixInt;
 using Analog.BaseLib;
 using Analog.BaseLib.IC;
-using Analog.FixInt.Verification;
 using Analog.Data;
 
 namespace Sigma300

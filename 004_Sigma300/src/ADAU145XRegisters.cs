@@ -2,11 +2,7 @@ namespace Sigma300
 {
     using System.Windows.Forms;
     using Analog.BaseLib;
-    using Analog.BaseLib.Signals;
-    using Analog.BaseLib.Dapi;
     using Analog.BaseLib.IC;
-    using Analog.BaseLib.Peripherals;
-    using Analog.BaseLib.Utils;
     using Analog.FixInt;
 
     public partial class ADAU145XRegisters : Analog.BaseLib.SigmaRegisters

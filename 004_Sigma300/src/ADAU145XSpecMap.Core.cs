@@ -10,7 +10,7 @@ namespace Sigma300
     /// <summary>
     /// Provides a mapping from the SPI registers and memory addresses to the object model fields.
     /// </summary>
-    public class ADAU145XSpecMap : SigmaSpiSpecMap
+    public partial class ADAU145XSpecMap : SigmaSpiSpecMap
     {
         /// <summary>
         /// The data and program memory ranges below are read from this one core description, so
@@ -27,6 +27,7 @@ namespace Sigma300
         /// </summary>
         public ADAU145XSpecMap()
         {
+            SetMemSpaces();
             // The no-operation code is four zero bytes, the same width as the four-byte memory
             // fields below.
             this.NopCode = new byte[] {0, 0, 0, 0}; 

@@ -3,7 +3,6 @@ using System.Collections;
 using System.Runtime.Serialization;
 using Analog.BaseLib.Algorithm;
 using Analog.BaseLib.IC;
-using Analog.BaseLib.MouseInfo;
 using EvviNex;
 
 namespace Sigma300

@@ -4,7 +4,6 @@ using Antlr.Runtime.Tree;
 
 using IList           = System.Collections.IList;
 using ArrayList       = System.Collections.ArrayList;
-using Stack           = Antlr.Runtime.Collections.StackList;
 
 using IDictionary     = System.Collections.IDictionary;
 using Hashtable       = System.Collections.Hashtable;
@@ -15,8 +14,7 @@ using Hashtable       = System.Collections.Hashtable;
 /// inside these rule methods are skipped under Just My Code; remove the attribute before debugging
 /// a rule here.
 /// </summary>
-[System.Diagnostics.DebuggerNonUserCode]
-public class S300Parser : Sigma300.SigmaParser 
+public partial class S300Parser : Sigma300.SigmaParser 
 {
     /// <summary>
     /// Return types are nested in the per-group classes such as S300_S300RealParallel or

@@ -7,8 +7,7 @@ using System.Runtime.CompilerServices;
 /// DebuggerNonUserCode marks the whole class as non-user code. With Just My Code enabled, the
 /// debugger steps over these members instead of stopping in them.
 /// </summary>
-[DebuggerNonUserCode]
-public class S300Parser : Sigma300.SigmaParser
+public partial class S300Parser : Sigma300.SigmaParser
 {
     /// <summary>
     /// NoInlining stops the JIT from folding this body into its callers. That keeps each rule a

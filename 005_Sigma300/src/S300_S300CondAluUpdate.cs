@@ -2,7 +2,6 @@ using System.Windows.Forms;
 using Antlr.Runtime;
 using IList 			= System.Collections.IList;
 using ArrayList 		= System.Collections.ArrayList;
-using Stack 			= Antlr.Runtime.Collections.StackList;
 using IDictionary		= System.Collections.IDictionary;
 using Hashtable 		= System.Collections.Hashtable;
 
@@ -374,7 +373,7 @@ public partial class S300_S300CondAluUpdate : global::Sigma300.SigmaParser
 	/// Every rule has its own return scope type so the rule methods keep distinct signatures. Tree
 	/// here always reads null and ignores writes.
 	/// </summary>
-	public class condition_return : global::Antlr.Runtime.ParserRuleReturnScope
+	public class condition_return : ParserRuleReturnScope
 	{
 		public override object Tree
 		{
@@ -389,7 +388,7 @@ public partial class S300_S300CondAluUpdate : global::Sigma300.SigmaParser
 		}
 	}
 
-	public class alu_a_cond_return : global::Antlr.Runtime.ParserRuleReturnScope
+	public class alu_a_cond_return : ParserRuleReturnScope
 	{
 		public override object Tree
 		{
@@ -404,7 +403,7 @@ public partial class S300_S300CondAluUpdate : global::Sigma300.SigmaParser
 		}
 	}
 
-	public class alu_b_cond_return : global::Antlr.Runtime.ParserRuleReturnScope
+	public class alu_b_cond_return : ParserRuleReturnScope
 	{
 		public override object Tree
 		{
@@ -419,7 +418,7 @@ public partial class S300_S300CondAluUpdate : global::Sigma300.SigmaParser
 		}
 	}
 
-	public class single_cond_return : global::Antlr.Runtime.ParserRuleReturnScope
+	public class single_cond_return : ParserRuleReturnScope
 	{
 		public override object Tree
 		{
@@ -434,7 +433,7 @@ public partial class S300_S300CondAluUpdate : global::Sigma300.SigmaParser
 		}
 	}
 
-	public class dual_cond_return : global::Antlr.Runtime.ParserRuleReturnScope
+	public class dual_cond_return : ParserRuleReturnScope
 	{
 		public override object Tree
 		{
@@ -449,7 +448,7 @@ public partial class S300_S300CondAluUpdate : global::Sigma300.SigmaParser
 		}
 	}
 
-	public class left_a_dual_return : global::Antlr.Runtime.ParserRuleReturnScope
+	public class left_a_dual_return : ParserRuleReturnScope
 	{
 		public override object Tree
 		{
@@ -464,7 +463,7 @@ public partial class S300_S300CondAluUpdate : global::Sigma300.SigmaParser
 		}
 	}
 
-	public class right_b_dual_return : global::Antlr.Runtime.ParserRuleReturnScope
+	public class right_b_dual_return : ParserRuleReturnScope
 	{
 		public override object Tree
 		{
@@ -479,7 +478,7 @@ public partial class S300_S300CondAluUpdate : global::Sigma300.SigmaParser
 		}
 	}
 
-	public class dual_alu_src_return : global::Antlr.Runtime.ParserRuleReturnScope
+	public class dual_alu_src_return : ParserRuleReturnScope
 	{
 		public override object Tree
 		{
@@ -494,7 +493,7 @@ public partial class S300_S300CondAluUpdate : global::Sigma300.SigmaParser
 		}
 	}
 
-	public class left_a_return : global::Antlr.Runtime.ParserRuleReturnScope
+	public class left_a_return : ParserRuleReturnScope
 	{
 		public override object Tree
 		{
@@ -509,7 +508,7 @@ public partial class S300_S300CondAluUpdate : global::Sigma300.SigmaParser
 		}
 	}
 
-	public class right_b_return : global::Antlr.Runtime.ParserRuleReturnScope
+	public class right_b_return : ParserRuleReturnScope
 	{
 		public override object Tree
 		{
@@ -524,7 +523,7 @@ public partial class S300_S300CondAluUpdate : global::Sigma300.SigmaParser
 		}
 	}
 
-	public class alu_src_return : global::Antlr.Runtime.ParserRuleReturnScope
+	public class alu_src_return : ParserRuleReturnScope
 	{
 		public override object Tree
 		{
@@ -539,7 +538,7 @@ public partial class S300_S300CondAluUpdate : global::Sigma300.SigmaParser
 		}
 	}
 
-	public class alu_val_return : global::Antlr.Runtime.ParserRuleReturnScope
+	public class alu_val_return : ParserRuleReturnScope
 	{
 		public override object Tree
 		{

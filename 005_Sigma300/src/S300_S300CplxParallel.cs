@@ -442,7 +442,7 @@ public partial class S300_S300CplxParallel : global::Sigma300.SigmaParser
     /// type carries the rule's Start and Stop tokens, and the class adds the Tree property for the
     /// built subtree.
     /// </summary>
-    public class cplx_parallel_return : global::Antlr.Runtime.ParserRuleReturnScope
+    public class cplx_parallel_return : ParserRuleReturnScope
     {
         public override object Tree
         {
@@ -461,7 +461,7 @@ public partial class S300_S300CplxParallel : global::Sigma300.SigmaParser
         return null;
     }
 
-    public class cplx_parll_ops_return : global::Antlr.Runtime.ParserRuleReturnScope
+    public class cplx_parll_ops_return : ParserRuleReturnScope
     {
         public override object Tree
         {
@@ -481,7 +481,7 @@ public partial class S300_S300CplxParallel : global::Sigma300.SigmaParser
         return null;
     }
 
-    public class parll_seperator_return : global::Antlr.Runtime.ParserRuleReturnScope
+    public class parll_seperator_return : ParserRuleReturnScope
     {
         public override object Tree
         {
@@ -499,7 +499,7 @@ public partial class S300_S300CplxParallel : global::Sigma300.SigmaParser
         
         return null;
     }
-    public class alu_inst_prll_return : global::Antlr.Runtime.ParserRuleReturnScope
+    public class alu_inst_prll_return : ParserRuleReturnScope
     {
         public override object Tree
         {
@@ -514,7 +514,7 @@ public partial class S300_S300CplxParallel : global::Sigma300.SigmaParser
         return null;
     }
 
-    public class single_alu_prll_return : global::Antlr.Runtime.ParserRuleReturnScope
+    public class single_alu_prll_return : ParserRuleReturnScope
     {
         public override object Tree
         {
@@ -533,7 +533,7 @@ public partial class S300_S300CplxParallel : global::Sigma300.SigmaParser
         return null;
     }
 
-    public class cpx_alu_op_return : global::Antlr.Runtime.ParserRuleReturnScope
+    public class cpx_alu_op_return : ParserRuleReturnScope
     {
         public override object Tree
         {
@@ -551,7 +551,7 @@ public partial class S300_S300CplxParallel : global::Sigma300.SigmaParser
 
         return null;
     }
-    public class dual_alu_prll_return : global::Antlr.Runtime.ParserRuleReturnScope
+    public class dual_alu_prll_return : ParserRuleReturnScope
     {
         public override object Tree
         {
@@ -570,7 +570,7 @@ public partial class S300_S300CplxParallel : global::Sigma300.SigmaParser
         return null;
     }
 
-    public class mac_inst_prll_return : global::Antlr.Runtime.ParserRuleReturnScope
+    public class mac_inst_prll_return : ParserRuleReturnScope
     {
         public override object Tree
         {
@@ -588,7 +588,7 @@ public partial class S300_S300CplxParallel : global::Sigma300.SigmaParser
         
         return null;
     }
-    public class cplx_mac_op_return : global::Antlr.Runtime.ParserRuleReturnScope
+    public class cplx_mac_op_return : ParserRuleReturnScope
     {
         public override object Tree
         {
@@ -607,7 +607,7 @@ public partial class S300_S300CplxParallel : global::Sigma300.SigmaParser
         return null;
     }
 
-    public class load_store_inst_return : global::Antlr.Runtime.ParserRuleReturnScope
+    public class load_store_inst_return : ParserRuleReturnScope
     {
         public override object Tree
         {
@@ -626,7 +626,7 @@ public partial class S300_S300CplxParallel : global::Sigma300.SigmaParser
         return null;
     }
 
-    public class cplx_prll_dags_return : global::Antlr.Runtime.ParserRuleReturnScope
+    public class cplx_prll_dags_return : ParserRuleReturnScope
     {
         public override object Tree
         {
@@ -642,7 +642,7 @@ public partial class S300_S300CplxParallel : global::Sigma300.SigmaParser
     {
         return null;
     }
-    public class cplx_prll_rb_dags_return : global::Antlr.Runtime.ParserRuleReturnScope
+    public class cplx_prll_rb_dags_return : ParserRuleReturnScope
     {
         public override object Tree
         {
@@ -660,7 +660,7 @@ public partial class S300_S300CplxParallel : global::Sigma300.SigmaParser
         return null;
     }
 
-    public class cplx_ldst_dm0_return : global::Antlr.Runtime.ParserRuleReturnScope
+    public class cplx_ldst_dm0_return : ParserRuleReturnScope
     {
         public override object Tree
         {
@@ -678,7 +678,7 @@ public partial class S300_S300CplxParallel : global::Sigma300.SigmaParser
         return null;
     }
 
-    public class cplx_ldst_dm1_return : global::Antlr.Runtime.ParserRuleReturnScope
+    public class cplx_ldst_dm1_return : ParserRuleReturnScope
     {
         public override object Tree
         {
@@ -696,7 +696,7 @@ public partial class S300_S300CplxParallel : global::Sigma300.SigmaParser
         return null;
     }
 
-    public class cplx_load_dm0_return : global::Antlr.Runtime.ParserRuleReturnScope
+    public class cplx_load_dm0_return : ParserRuleReturnScope
     {
         public override object Tree
         {
@@ -714,7 +714,7 @@ public partial class S300_S300CplxParallel : global::Sigma300.SigmaParser
         return null;
     }
 
-    public class cplx_load_dm1_return : global::Antlr.Runtime.ParserRuleReturnScope
+    public class cplx_load_dm1_return : ParserRuleReturnScope
     {
         public override object Tree
         {
@@ -732,7 +732,7 @@ public partial class S300_S300CplxParallel : global::Sigma300.SigmaParser
         return null;
     }
 
-    public class cplx_prll_ld_return : global::Antlr.Runtime.ParserRuleReturnScope
+    public class cplx_prll_ld_return : ParserRuleReturnScope
     {
         public override object Tree
         {
@@ -750,7 +750,7 @@ public partial class S300_S300CplxParallel : global::Sigma300.SigmaParser
         return null;
     }
 
-    public class cplx_store_dm0_return : global::Antlr.Runtime.ParserRuleReturnScope
+    public class cplx_store_dm0_return : ParserRuleReturnScope
     {
         public override object Tree
         {
@@ -769,7 +769,7 @@ public partial class S300_S300CplxParallel : global::Sigma300.SigmaParser
         return null;
     }
 
-    public class cplx_store_dm1_return : global::Antlr.Runtime.ParserRuleReturnScope
+    public class cplx_store_dm1_return : ParserRuleReturnScope
     {
         public override object Tree
         {
@@ -787,7 +787,7 @@ public partial class S300_S300CplxParallel : global::Sigma300.SigmaParser
         return null;
     }
 
-    public class cplx_prll_dm0_return : global::Antlr.Runtime.ParserRuleReturnScope
+    public class cplx_prll_dm0_return : ParserRuleReturnScope
     {
         public override object Tree
         {
@@ -804,7 +804,7 @@ public partial class S300_S300CplxParallel : global::Sigma300.SigmaParser
         return null;
     }
 
-    public class cplx_prll_dm1_return : global::Antlr.Runtime.ParserRuleReturnScope
+    public class cplx_prll_dm1_return : ParserRuleReturnScope
     {
         public override object Tree
         {
@@ -818,7 +818,7 @@ public partial class S300_S300CplxParallel : global::Sigma300.SigmaParser
         return null;
     }
 
-    public class ptr_mod_cp_return : global::Antlr.Runtime.ParserRuleReturnScope
+    public class ptr_mod_cp_return : ParserRuleReturnScope
     {
         public override object Tree
         {
@@ -837,7 +837,7 @@ public partial class S300_S300CplxParallel : global::Sigma300.SigmaParser
         return null;
     }
 
-    public class cplx_post_increment_return : global::Antlr.Runtime.ParserRuleReturnScope
+    public class cplx_post_increment_return : ParserRuleReturnScope
     {
         public override object Tree
         {
@@ -856,7 +856,7 @@ public partial class S300_S300CplxParallel : global::Sigma300.SigmaParser
         return null;
     }
 
-    public class cplx_post_inc_return : global::Antlr.Runtime.ParserRuleReturnScope
+    public class cplx_post_inc_return : ParserRuleReturnScope
     {
         public override object Tree
         {
@@ -874,7 +874,7 @@ public partial class S300_S300CplxParallel : global::Sigma300.SigmaParser
 
         return null;
     }
-    public class cplx_norm_inc_return : global::Antlr.Runtime.ParserRuleReturnScope
+    public class cplx_norm_inc_return : ParserRuleReturnScope
     {
         public override object Tree
         {
@@ -887,7 +887,7 @@ public partial class S300_S300CplxParallel : global::Sigma300.SigmaParser
     {
         return null;
     }
-    public class cplx_rb_inc_return : global::Antlr.Runtime.ParserRuleReturnScope
+    public class cplx_rb_inc_return : ParserRuleReturnScope
     {
         public override object Tree
         {
@@ -905,7 +905,7 @@ public partial class S300_S300CplxParallel : global::Sigma300.SigmaParser
         
         return null;
     }
-    public class cplx_inc_mod_return : global::Antlr.Runtime.ParserRuleReturnScope
+    public class cplx_inc_mod_return : ParserRuleReturnScope
     {
         public override object Tree
         {
@@ -923,7 +923,7 @@ public partial class S300_S300CplxParallel : global::Sigma300.SigmaParser
         return null;
     }
 
-    public class cplx_inc_dec_return : global::Antlr.Runtime.ParserRuleReturnScope
+    public class cplx_inc_dec_return : ParserRuleReturnScope
     {
         public override object Tree
         {
@@ -941,7 +941,7 @@ public partial class S300_S300CplxParallel : global::Sigma300.SigmaParser
         return null;
     }
 
-    public class cplx_prll_str_return : global::Antlr.Runtime.ParserRuleReturnScope
+    public class cplx_prll_str_return : ParserRuleReturnScope
     {
         public override object Tree
         {
@@ -958,7 +958,7 @@ public partial class S300_S300CplxParallel : global::Sigma300.SigmaParser
         return null;
     }
 
-    public class cplx_accum_fld__return : global::Antlr.Runtime.ParserRuleReturnScope
+    public class cplx_accum_fld__return : ParserRuleReturnScope
     {
         public override object Tree
         {

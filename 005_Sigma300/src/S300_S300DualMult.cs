@@ -6,10 +6,7 @@ public partial class S300_S300DualMult : SigmaParser
 {
         #region General initialization and utility code
 
-	public ITreeAdaptor TreeAdaptor { get { return null; } set { } }
 
-	public override string[] TokenNames { get { return null; } } 
-	public override string GrammarFileName { get { return null; } }
 
 	public dualmult_a_return dualmult_a() { return null; }
 	public dualmult_b_return dualmult_b() { return null; }

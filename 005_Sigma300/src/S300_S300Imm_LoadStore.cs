@@ -2,11 +2,6 @@ using System.Text;
 using Antlr.Runtime;
 using Antlr.Runtime.Tree;
 using Hashtable = System.Collections.Hashtable;
-using DebugException = DataLib.DebugException;
-using ExceptionId = DataLib.ExceptionId;
-using ExceptionLevel = DataLib.ExceptionLevel;
-using ExceptionType = DataLib.ExceptionType;
-using AssemblerException = DataLib.AssemblerException;
 
 
 /// <summary>
@@ -169,7 +164,7 @@ public partial class S300_S300Imm_LoadStore : global::Sigma300.SigmaParser {
         DFA17_special = Antlr.Runtime.DFA.UnpackEncodedString(Bootstrap.EmbeddedPayloadDecryptor.GetString(39714));
         // Must run after DFA17_transitionS is filled above. Reading the array earlier would unpack
         // a null reference.
-        DFA17_transition = Antlr.Runtime.DFA.UnpackEncodedStringArray(DFA17_transitionS);
+        DFA17_transition = DFA.UnpackEncodedStringArray(DFA17_transitionS);
         // After the target register of a load, only token type 16 may follow. That is the bit also
         // set after CLOSEBRAC in every store rule, which is where ASSIGN stands there.
         FOLLOW_pointer_in_mov_reg_load_imm40 = new BitSet(new ulong[] {
@@ -614,7 +609,7 @@ public partial class S300_S300Imm_LoadStore : global::Sigma300.SigmaParser {
     private void InitializeCyclicDFAs() {
     }
     
-    public class mov_reg_load_imm_return : Antlr.Runtime.ParserRuleReturnScope {
+    public class mov_reg_load_imm_return : ParserRuleReturnScope {
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public mov_reg_load_imm_return() {
@@ -631,7 +626,7 @@ public partial class S300_S300Imm_LoadStore : global::Sigma300.SigmaParser {
         }
     }
     
-    public class mov_reg_store_imm_return : Antlr.Runtime.ParserRuleReturnScope {
+    public class mov_reg_store_imm_return : ParserRuleReturnScope {
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public mov_reg_store_imm_return() {
@@ -648,7 +643,7 @@ public partial class S300_S300Imm_LoadStore : global::Sigma300.SigmaParser {
         }
     }
     
-    public class pointer_load_imm_return : Antlr.Runtime.ParserRuleReturnScope {
+    public class pointer_load_imm_return : ParserRuleReturnScope {
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public pointer_load_imm_return() {
@@ -665,7 +660,7 @@ public partial class S300_S300Imm_LoadStore : global::Sigma300.SigmaParser {
         }
     }
     
-    public class pointer_store_imm_return : Antlr.Runtime.ParserRuleReturnScope {
+    public class pointer_store_imm_return : ParserRuleReturnScope {
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public pointer_store_imm_return() {
@@ -682,7 +677,7 @@ public partial class S300_S300Imm_LoadStore : global::Sigma300.SigmaParser {
         }
     }
     
-    public class accum_load_imm_return : Antlr.Runtime.ParserRuleReturnScope {
+    public class accum_load_imm_return : ParserRuleReturnScope {
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public accum_load_imm_return() {
@@ -699,7 +694,7 @@ public partial class S300_S300Imm_LoadStore : global::Sigma300.SigmaParser {
         }
     }
     
-    public class accum_store_imm_return : Antlr.Runtime.ParserRuleReturnScope {
+    public class accum_store_imm_return : ParserRuleReturnScope {
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public accum_store_imm_return() {
@@ -716,7 +711,7 @@ public partial class S300_S300Imm_LoadStore : global::Sigma300.SigmaParser {
         }
     }
     
-    public class xym_load_imm_return : Antlr.Runtime.ParserRuleReturnScope {
+    public class xym_load_imm_return : ParserRuleReturnScope {
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public xym_load_imm_return() {
@@ -733,7 +728,7 @@ public partial class S300_S300Imm_LoadStore : global::Sigma300.SigmaParser {
         }
     }
     
-    public class xym_store_imm_return : Antlr.Runtime.ParserRuleReturnScope {
+    public class xym_store_imm_return : ParserRuleReturnScope {
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public xym_store_imm_return() {
@@ -750,7 +745,7 @@ public partial class S300_S300Imm_LoadStore : global::Sigma300.SigmaParser {
         }
     }
     
-    public class cplx_ld_ab_imm_return : Antlr.Runtime.ParserRuleReturnScope {
+    public class cplx_ld_ab_imm_return : ParserRuleReturnScope {
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public cplx_ld_ab_imm_return() {
@@ -767,7 +762,7 @@ public partial class S300_S300Imm_LoadStore : global::Sigma300.SigmaParser {
         }
     }
     
-    public class cplx_st_ab_imm_return : Antlr.Runtime.ParserRuleReturnScope {
+    public class cplx_st_ab_imm_return : ParserRuleReturnScope {
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public cplx_st_ab_imm_return() {
@@ -784,7 +779,7 @@ public partial class S300_S300Imm_LoadStore : global::Sigma300.SigmaParser {
         }
     }
     
-    public class cplx_ld_xy_imm_return : Antlr.Runtime.ParserRuleReturnScope {
+    public class cplx_ld_xy_imm_return : ParserRuleReturnScope {
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public cplx_ld_xy_imm_return() {
@@ -801,7 +796,7 @@ public partial class S300_S300Imm_LoadStore : global::Sigma300.SigmaParser {
         }
     }
     
-    public class cplx_st_xy_imm_return : Antlr.Runtime.ParserRuleReturnScope {
+    public class cplx_st_xy_imm_return : ParserRuleReturnScope {
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public cplx_st_xy_imm_return() {
@@ -818,7 +813,7 @@ public partial class S300_S300Imm_LoadStore : global::Sigma300.SigmaParser {
         }
     }
     
-    public class immt_return : Antlr.Runtime.ParserRuleReturnScope {
+    public class immt_return : ParserRuleReturnScope {
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public immt_return() {
@@ -835,7 +830,7 @@ public partial class S300_S300Imm_LoadStore : global::Sigma300.SigmaParser {
         }
     }
     
-    public class imm_addr_return : Antlr.Runtime.ParserRuleReturnScope {
+    public class imm_addr_return : ParserRuleReturnScope {
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public imm_addr_return() {
@@ -852,7 +847,7 @@ public partial class S300_S300Imm_LoadStore : global::Sigma300.SigmaParser {
         }
     }
     
-    public class imm_var_return : Antlr.Runtime.ParserRuleReturnScope {
+    public class imm_var_return : ParserRuleReturnScope {
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public imm_var_return() {
@@ -869,7 +864,7 @@ public partial class S300_S300Imm_LoadStore : global::Sigma300.SigmaParser {
         }
     }
     
-    public class imm_memory_return : Antlr.Runtime.ParserRuleReturnScope {
+    public class imm_memory_return : ParserRuleReturnScope {
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public imm_memory_return() {
@@ -886,7 +881,7 @@ public partial class S300_S300Imm_LoadStore : global::Sigma300.SigmaParser {
         }
     }
     
-    public class imm_offset_return : Antlr.Runtime.ParserRuleReturnScope {
+    public class imm_offset_return : ParserRuleReturnScope {
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public imm_offset_return() {
@@ -903,7 +898,7 @@ public partial class S300_S300Imm_LoadStore : global::Sigma300.SigmaParser {
         }
     }
     
-    public class reg_xym_imm_return : Antlr.Runtime.ParserRuleReturnScope {
+    public class reg_xym_imm_return : ParserRuleReturnScope {
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public reg_xym_imm_return() {
@@ -920,7 +915,7 @@ public partial class S300_S300Imm_LoadStore : global::Sigma300.SigmaParser {
         }
     }
     
-    public class xy_wide_imm_return : Antlr.Runtime.ParserRuleReturnScope {
+    public class xy_wide_imm_return : ParserRuleReturnScope {
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public xy_wide_imm_return() {

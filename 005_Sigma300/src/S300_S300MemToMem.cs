@@ -3,7 +3,6 @@ using Antlr.Runtime;
 using Antlr.Runtime.Tree;
 using Hashtable = System.Collections.Hashtable;
 using IDictionary = System.Collections.IDictionary;
-using Stack = Antlr.Runtime.Collections.StackList;
 
 public partial class S300_S300MemToMem : global::Sigma300.SigmaParser {
 	public ITreeAdaptor TreeAdaptor {

@@ -6,7 +6,7 @@ using Antlr.Runtime.Debug;
 /// Each nested class holds a grammar rule's result and keeps no syntax tree. A rule result only
 /// carries the inherited start and stop tokens of its match.
 /// </summary>
-public class S300_S300RealParallel : Sigma300.SigmaParser
+public partial class S300_S300RealParallel : Sigma300.SigmaParser
 {
 	#region Rule return scopes
 	/// <summary>

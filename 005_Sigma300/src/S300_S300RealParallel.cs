@@ -1,8 +1,6 @@
 using Antlr.Runtime;
 using System.Linq.Expressions;
 using Antlr.Runtime.Tree;
-using DataLib;
-using LinkLib;
 using Sigma300;
 using ITreeAdaptor = Antlr.Runtime.Tree.ITreeAdaptor;
 using CommonTreeAdaptor = Antlr.Runtime.Tree.CommonTreeAdaptor;
@@ -12,7 +10,7 @@ using CommonTreeAdaptor = Antlr.Runtime.Tree.CommonTreeAdaptor;
 /// rule method returns its own type so callers can read the start and stop tokens and the tree that
 /// rule built.
 /// </summary>
-public class S300_S300RealParallel : SigmaParser
+public partial class S300_S300RealParallel : SigmaParser
 {
 	#region Nested type: real_parallel_return
 

@@ -1,7 +1,6 @@
 using Antlr.Runtime;
 using IList 		= System.Collections.IList;
 using ArrayList 	= System.Collections.ArrayList;
-using Stack 		= Antlr.Runtime.Collections.StackList;
 
 using IDictionary	= System.Collections.IDictionary;
 using Hashtable 	= System.Collections.Hashtable;
@@ -377,7 +376,7 @@ public partial class S300_S300RegToRegMoves : Sigma300.SigmaParser
             // Builds one transition row per encoded state string. The order must match the state
             // numbering used by accept, special, min and max.
             int numStates = DFA12_transitionS.Length;
-            this.transition = new int[numStates][];
+            this.transition = new short[numStates][];
             for ( int i=0; i < numStates; i++ )
             {
                 transition[i] = DFA.UnpackEncodedString(DFA12_transitionS[i]);

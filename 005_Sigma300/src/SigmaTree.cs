@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 
-using SigmaStudioFW;
-using DspHWControl;
 using System.Collections;
 
 using Northwoods.Go;
@@ -482,7 +480,9 @@ public partial class S300_S300Ctrl_Inst_G2 : global::Sigma300.SigmaParser
     	{
             // The DFA tables are empty strings, so Predict depends entirely on what the runtime
             // does with empty transitions. The rule description names the two alternatives.
-            int alt1 = dfa1.Predict(input);
+            // With no tables the decision is taken from its first token, as the description
+            // says: IF starts if_cond JUMP, anything else jmp_or_call.
+            int alt1 = DFA1_special.Length > 0 ? dfa1.Predict(input) : (input.LA(1) == IF ? 1 : 2);
             switch (alt1) 
             {
                 case 1 :

@@ -8,7 +8,6 @@ namespace ADAU1777
   using Analog.BaseLib.IC;
   using Analog.Data.UI;
   using Analog.FixInt;
-  using CustomControls;
   using Northwoods.Go;
   using System;
   using System.Collections;

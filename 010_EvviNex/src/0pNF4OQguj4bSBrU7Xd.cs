@@ -5,12 +5,8 @@ using System.Runtime.Serialization;
 using System.ComponentModel;
 
 using Analog.Data;
-using Analog.UI.Controls;
-using Analog.UI.Controls.dsplist;
-using Analog.Communication;
 using Analog.BaseLib.Cell;
 using Analog.BaseLib.Algorithm;
-using Analog.UI.Controls.Dialogs;
 
 namespace EvviNex
 {
@@ -21,7 +17,7 @@ namespace EvviNex
     [Category("ADI Algorithms")]
     [CellFriendlyName("SPhat")]
     [DisplayName("3D Stereo Spreading Enhancement for Playback")]
-    [StackingAttribute(StackingAttribute.StackDir.Right)]
+    [StackingAttribute(StackingAttribute.StackDir.Horizontal)]
     [RequiredAlgIntf(typeof(ISuperPhat))]
     [UIable]
     public class SuperPhatCell : BaseCell, ISerializable

@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using Analog.BaseLib.Algorithm;
-using Analog.BaseLib.Core;
 using Analog.BaseLib.Cell;
 namespace EvviNex
 {

@@ -3,9 +3,7 @@ using System.Windows.Forms;
 using System.Runtime.Serialization;
 using System.ComponentModel;
 
-using Analog.Communication;
 using Analog.BaseLib.Cell;
-using Analog.UI.Controls;
 
 namespace EvviNex
 {
@@ -16,7 +14,7 @@ namespace EvviNex
     [Category("Basic DSP")]
     [CellFriendlyName("CONJ")]
     [DisplayName("Converts complex to Complex conjugate.")]
-    [StackingAttribute(StackingAttribute.StackDir.Down)]
+    [StackingAttribute(StackingAttribute.StackDir.Vertical)]
     [RequiredAlgIntf(typeof(IComplexConjugate))]
     [ToolboxItem(false)]
     public class ComplexConjugateCell : BaseCell, ISerializable
@@ -78,7 +76,7 @@ namespace EvviNex
     [Category("Basic DSP")]
     [CellFriendlyName("CmplxMagnitude")]
     [DisplayName("Magnitude Of Complex Number.")]
-    [StackingAttribute(StackingAttribute.StackDir.Down)]
+    [StackingAttribute(StackingAttribute.StackDir.Vertical)]
     [RequiredAlgIntf(typeof(IComplexMagnitude))]
     [ToolboxItem(false)]
     internal class ComplexMagnitudeCell : BaseCell, ISerializable

@@ -6,7 +6,6 @@ using System.Collections.Generic;
 
 using Analog.Data;
 using Analog.BaseLib.Algorithm ;
-using Analog.BaseLib.Compiler ;
 using Analog.BaseLib.Cell ;
 using System.ComponentModel;
 using Analog.BaseLib.IC;
@@ -95,7 +94,7 @@ namespace EvviNex
     [UIable]
 	[Serializable]
     [RequiredAlgIntf(typeof(EvviNex.IASRCInputWithGain))]
-    [StackingAttribute(StackingAttribute.StackDir.VERTICAL)]
+    [StackingAttribute(StackingAttribute.StackDir.Vertical)]
     [ToolboxItem(false)]
 	[DescriptionAttribute("Asrc Input with Gain")]
 	[CategoryAttribute("IO")]

@@ -5,15 +5,9 @@ using System.Drawing.Design;
 using System.Runtime.Serialization;
 using System.Windows.Forms;
 
-using Analog.RALDARENLib;
 using Analog.BaseLib.Algorithm;
 using Analog.BaseLib.Cell;
-using Analog.BaseLib.Lib;
 using Analog.BaseLib.Pin;
-using Analog.CustomControls;
-using Analog.MatLib;
-using Analog.MyFixedPointLib;
-using Analog.MyFixedPointLib.Bm;
 using Analog.ComplexN;
 
 namespace EvviNex

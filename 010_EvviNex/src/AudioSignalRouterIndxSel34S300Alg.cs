@@ -8,14 +8,9 @@ using System.Runtime.Serialization;
 using System.Windows.Forms;
 
 using Analog.ComplexN;
-using Analog.Utils;
-using Analog.ADILib;
 using Analog.BaseLib.Algorithm;
 using Analog.BaseLib.Cell;
-using Analog.BaseLib.Control;
-using Analog.DspToDotNet;
 
-using SigmaCompiler;
 
 #endregion
 

@@ -8,8 +8,6 @@ using System.Windows.Forms;
 using Analog.BaseLib.Algorithm;
 using System.Xml.Serialization;
 using System.Drawing;
-using FixInt;
-using Analog.PropertyGridLib;
 
 using System.Runtime.Serialization;
 
@@ -22,7 +20,7 @@ namespace EvviNex
     [Description("Audio Signal Router (Cross Gain)")]
     [ToolboxItem(false)]
     [UIable]
-    [Stacking(StackDir.Vertical)]
+    [Stacking(StackingAttribute.StackDir.Vertical)]
     [RequiredAlgIntf(typeof(IAudioSignalRouterMix16Alg))]
     public partial class AudioSignalRouterMix16Cell : BaseCell
     {

@@ -10,14 +10,9 @@ using System.Drawing.Design;
 
 using Analog.BaseLib.Algorithm;
 using Analog.BaseLib.Cell;
-using Analog.BaseLib.Config;
-using Analog.BaseLib.Report;
 
-using Analog.Schematic;
 using Analog.Data;
-using Analog.Schematic.Config;
 
-using CustomControls;
 
 namespace EvviNex
 {
@@ -32,7 +27,7 @@ namespace EvviNex
     [CellFriendlyName("Router")]
     [Description("Audio Signal Router No Slew (Cross Gain)")]
     [DisplayName("Mix 'N' inputs to 'M' outputs\nThe number of Inputs and outputs are independent.")]
-    [StackingAttribute(StackingAttribute.StackDir.HORIZONTAL)]
+    [StackingAttribute(StackingAttribute.StackDir.Horizontal)]
     [UIable]
     [RequiredAlgIntfAttribute(new[] { typeof(IAudioSignalRouterMix16NoSlewAlg) })]
     public class AudioSignalRouterMix16NoSlewCell : BaseCell

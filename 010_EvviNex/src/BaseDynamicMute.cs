@@ -1,10 +1,8 @@
 using System;
 using System.Xml.Serialization;
 using System.Windows.Forms;
-using Analog.BaseLib.DSP;
 using Analog.BaseLib.Algorithm;
 using Analog.BaseLib.Pin;
-using Analog.BaseLib.Signal;
 using Analog.BaseLib;
 using Analog.BaseLib.IC;
 using System.Numerics;

@@ -16,7 +16,7 @@ using Analog.Data;
 using Analog.BaseLib.Algorithm;
 using Analog.BaseLib;
 
-using CustomRALDARENControls;
+using CustomADIControls;
 
 using Guard = eDyvLNuENDt5Xi1U2C.eMkRAGiwWjoDYbbEc1;
 
@@ -32,7 +32,7 @@ namespace EvviNex
     [CellFriendlyName("BiquadPool")]
     [RequiredAlgIntfAttribute(typeof(IBiquadPoolAlg))]
     [Serializable]
-    [StackingAttribute(StackingAttribute.StackDir.NONE)]
+    [StackingAttribute(StackingAttribute.StackDir.None)]
     [ToolboxBitmap(typeof(Surround), "Icons.ParamEQ.ico")]
     public class BiquadPoolCell : BaseCell
     {

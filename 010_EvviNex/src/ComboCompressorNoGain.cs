@@ -3,24 +3,10 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using System.Numerics;
 using System.Runtime.Serialization;
-using Analog.Addresses;
-using Analog.Attributes;
-using Analog.AlgLIB;
 using Analog.BaseLib.Algorithm;
 using Analog.BaseLib.Cell;
-using Analog.BaseLib.Converter;
 using Analog.BaseLib.Pin;
-using Analog.BaseLib.Tile;
-using Analog.Converters;
 using Analog.Data;
-using Analog.Data.ExcelIO;
-using Analog.Controls;
-using Analog.Sigma;
-using Analog.UtilityLib;
-using Analog.Utility;
-using Analog.BaseLib.Multicore;
-using GoWare.Core;
-using CustomControls;
 
 namespace EvviNex
 {

@@ -2,8 +2,6 @@ using System;
 using System.Collections;
 using Analog.BaseLib.Algorithm;
 using Analog.BaseLib.Pin;
-using Analog.BaseLib.Signal;
-using Analog.BaseLib.DSP;
 using RTNode = Analog.BaseLib.DSP.DSPFilter.RTNode;
 using System.Numerics;
 using System.Runtime.Serialization;

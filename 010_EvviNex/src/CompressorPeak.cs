@@ -3,10 +3,6 @@ using System;
 using Analog.BaseLib.Cell;
 using Analog.BaseLib.Algorithm;
 using Analog.Data;
-using Analog.DataLib;
-using Analog.Global;
-using Analog.Interfaces;
-using Analog.LinkLib;
 
 using System.Linq;
 using System.Windows.Forms;
@@ -20,7 +16,7 @@ namespace EvviNex
 	/// <summary>
 	/// peak compressor cell
 	/// </summary>
-	[Serializable, ToolboxItem(false), Category("Dynamics Processors"), Description("Peak (gain)"), DisplayName("Peak Detection with gain."), RequiredAlgIntf(typeof(EvviNex.IPeakingComp)), CellFriendlyName("Compressor"), Stacking(StackingAttribute.StackDir.Right), UIable]
+	[Serializable, ToolboxItem(false), Category("Dynamics Processors"), Description("Peak (gain)"), DisplayName("Peak Detection with gain."), RequiredAlgIntf(typeof(EvviNex.IPeakingComp)), CellFriendlyName("Compressor"), Stacking(StackingAttribute.StackDir.Horizontal), UIable]
 	public class CompressorPeak : BaseCell
 		{
 		/// <summary>

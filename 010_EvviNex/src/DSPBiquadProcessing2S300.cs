@@ -6,25 +6,9 @@ using System.Windows.Forms ;
 using System.Runtime.Serialization;
 
 using Analog.BaseLib;
-using Analog.BaseLib.Asm;
-using Analog.BaseLib.Core;
-using Analog.BaseLib.DSP;
-using Analog.BaseLib.Process;
 using Analog.BaseLib.Algorithm;
-using Analog.BaseLib.Device;
-using Analog.BaseLib.Asm.Descriptors;
 using Analog.FixInt;
 using Analog.ComplexN;
-using Analog.FP;
-using Analog.Sigma.SigmaDSP;
-using Analog.BaseLib.Plotting;
-using Analog.BaseLib.Script;
-using Analog.HardwareCoCo;
-using Analog.BaseCtrls;
-using Analog.Sigma;
-using Analog.DrasaZa;
-using Analog.BaseLib.Conversion;
-using Analog.Sigma.ProductLibrary;
 
 namespace EvviNex
 {

@@ -5,14 +5,9 @@ using System.Windows.Forms;
 using Microsoft.Win32;
 
 using Analog.BaseLib.Algorithm;
-using Analog.BaseLib.Data;
-using Analog.BaseLib.AD;
-using ADI.Sigma;
 using NW = Northwoods.Go;
 
-using ADI.DAMN.Algorithm;
 
-using Newtonsoft.Json.Linq;
 
 namespace EvviNex
 {

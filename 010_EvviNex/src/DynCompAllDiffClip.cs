@@ -5,15 +5,10 @@ using System.Windows.Forms;
 
 using Northwoods.Go;
 
-using Analog.BaseLib.Assembly;
 using Analog.BaseLib.Algorithm;
 using Analog.BaseLib.Cell;
-using Analog.BaseLib.Grid;
 using Analog.BaseLib.Pin;
 using Analog.Data;
-using Analog.DSP.Algorithm;
-using Analog.DSP.Algorithm.AlgorithmGroupTypes;
-using Analog.DSP.Chip;
 using EvviNex;
 
 namespace EvviNex

@@ -3,12 +3,9 @@ using System.Collections.Generic;
 using System.Collections;
 using Analog.BaseLib.Pin;
 using Analog.ComplexN;
-using Analog.Utilities;
 using Analog.BaseLib.Algorithm;
-using Analog.BaseLib.Math;
-using CustomRALDARENControls;
+using CustomADIControls;
 using Analog.BaseLib.IC;
-using Analog.BaseLib.HardwareDescription;
 using System.Windows.Forms;
 using System.Runtime.Serialization;
 namespace EvviNex

@@ -4,11 +4,8 @@ using System.Collections;
 using Analog.BaseLib.Algorithm;
 using Analog.BaseLib.Pin;
 using Analog.ComplexN;
-using Analog.Utilities;
-using Analog.BaseLib.Math;
-using CustomRALDARENControls;
+using CustomADIControls;
 using Analog.BaseLib.IC;
-using Analog.BaseLib.HardwareDescription;
 using System.Windows.Forms;
 using System.Runtime.Serialization;
 namespace EvviNex

@@ -1,6 +1,5 @@
 using System;
 using Analog.BaseLib.Algorithm;
-using Analog.BaseLib.Axis;
 using Analog.BaseLib.IC;
 using Analog.BaseLib.Pin;
 using System.Collections;
@@ -147,7 +146,7 @@ namespace EvviNex
                 code.Add("//Code Variables Delay Control [ " + Text + " HOLD ] ");
                 // algcontrols[0] must be a VoltageDelay control. A null selection adds nothing to
                 // the string.
-                code.Add("HOLD: dm(io(8) +" + ((CustomRALDARENControls.VoltageDelay)algcontrols[0]).ComboB.SelectedItem);
+                code.Add("HOLD: dm(io(8) +" + ((CustomADIControls.VoltageDelay)algcontrols[0]).ComboB.SelectedItem);
                 code.Add("    jump MODIFY_" + Text + " ;");
                 code.Add("INCR_MODIFY: dm(io(8)) = incr;");
                 code.Add("MODIFY: dm(temp) = modify(temp, 0x0, DATASPACE_mod );");

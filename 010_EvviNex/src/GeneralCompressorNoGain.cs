@@ -1,15 +1,10 @@
 using System;
 using System.ComponentModel;
 using System.Runtime.Serialization;
-using Analog.UI;
 using Analog.BaseLib.Cell;
-using Analog.BaseLib.Control;
 using Analog.BaseLib.Pin;
 using Analog.BaseLib.Algorithm;
-using Analog.BaseLib.Type;
-using Analog.BaseLib.Algorithm.Dsp;
 using Analog.Data;
-using Analog.UserControls;
 
 #pragma warning disable 1591
 

@@ -6,8 +6,6 @@ using System.Security.Permissions;
 using Analog.Data;
 using Analog.BaseLib;
 using Analog.BaseLib.Cell;
-using Analog.BaseLib.Diag;
-using Analog.BaseLib.Tree;
 using Analog.BaseLib.UI;
 using EvviNex;
 
@@ -19,7 +17,7 @@ namespace EvviNex
     /// </summary>
     [Serializable()]
     [UIable]
-    [DisplayName("HiFi BlkIn"), Category("IO"), Description("HiFi BlkIn"), Stacking(StackingAttribute.StackDir.none)]
+    [DisplayName("HiFi BlkIn"), Category("IO"), Description("HiFi BlkIn"), Stacking(StackingAttribute.StackDir.None)]
     [CellFriendlyName("HiFiBlkIn"), RequiredAlgIntfAttribute(new Type[] { typeof(IHiFiBlkIn) }), ToolboxItem(false)]
     public class HiFiBlkInCell : BaseCell {
         // Parameterless constructor used when the cell is created fresh rather than loaded; it

@@ -6,8 +6,6 @@ using System.ComponentModel;
 using Analog.Data;
 using Analog.BaseLib;
 using Analog.BaseLib.Cell;
-using Analog.BaseLib.Diag;
-using Analog.BaseLib.Tree;
 using Analog.BaseLib.UI;
 using EvviNex;
 
@@ -19,7 +17,7 @@ namespace EvviNex
     /// </summary>
     [Serializable()]
     [UIable]
-    [DisplayName("HiFi Blk Out"), Category("IO"), Description("HiFi Blk Out"), Stacking(StackingAttribute.StackDir.none)]
+    [DisplayName("HiFi Blk Out"), Category("IO"), Description("HiFi Blk Out"), Stacking(StackingAttribute.StackDir.None)]
     [CellFriendlyName("HiFiBlkOut"), RequiredAlgIntfAttribute(new Type[] { typeof(IHiFiBlkOut) }), ToolboxItem(false)]
     public class HiFiBlkOutCell : BaseCell
     {

@@ -6,8 +6,6 @@ using System.ComponentModel;
 using Analog.Data;
 using Analog.BaseLib;
 using Analog.BaseLib.Cell;
-using Analog.BaseLib.Diag;
-using Analog.BaseLib.Tree;
 using Analog.BaseLib.UI;
 using EvviNex;
 
@@ -19,7 +17,7 @@ namespace EvviNex
     /// HiFi input.
     /// </summary>
     [Serializable(), UIable()]
-    [DisplayName("HiFi Input"), Category("IO"), Description("HiFi Input"), Stacking(StackingAttribute.StackDir.none)]
+    [DisplayName("HiFi Input"), Category("IO"), Description("HiFi Input"), Stacking(StackingAttribute.StackDir.None)]
     [CellFriendlyName("HiFiIn"), RequiredAlgIntfAttribute(new Type[] { typeof(IHiFiInput) })]
     [ToolboxItem(false)]
     public class HiFiInputCell : BaseCell {

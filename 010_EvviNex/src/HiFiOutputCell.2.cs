@@ -1,17 +1,11 @@
-using Analog.RALDARENLib;
-using EvviNex.Properties;
 using System;
 using System.Collections;
 using System.ComponentModel;
 using System.Drawing;
-using Analog.RALDARENInstrument;
 using System.Windows.Forms;
 using Analog.BaseLib;
 using Analog.BaseLib.Cell;
-using Analog.BaseLib.Compiler;
-using Analog.Controls;
 using Analog.Data;
-using Analog.LinkLib;
 using System.Runtime.Serialization;
 namespace EvviNex
 {
@@ -27,7 +21,7 @@ namespace EvviNex
     DisplayName("HiFi Output"),
     CellFriendlyName("HiFiOut"),
     RequiredAlgIntf(typeof(IHiFiOutput)),
-    Stacking(StackingAttribute.StackDir.RightStackLeftIOBlock)]
+    Stacking(StackingAttribute.StackDir.Horizontal)]
 
     [UIable]
     public class HiFiOutputCell : BaseCell

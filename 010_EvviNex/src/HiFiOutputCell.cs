@@ -6,8 +6,6 @@ using System.ComponentModel;
 using Analog.Data;
 using Analog.BaseLib;
 using Analog.BaseLib.Cell;
-using Analog.BaseLib.Diag;
-using Analog.BaseLib.Tree;
 using Analog.BaseLib.UI;
 using EvviNex;
 
@@ -19,7 +17,7 @@ namespace EvviNex
     /// HiFi Output.
     /// </summary>
     [Serializable(), UIable()]
-    [DisplayName("HiFi Output"), Category("IO"), Description("HiFi Output"), Stacking(StackingAttribute.StackDir.none)]
+    [DisplayName("HiFi Output"), Category("IO"), Description("HiFi Output"), Stacking(StackingAttribute.StackDir.None)]
     [CellFriendlyName("HiFiOut"), RequiredAlgIntfAttribute(new Type[] { typeof(IHiFiOutput) })]
     [ToolboxItem(false)]
     public class HiFiOutputCell : BaseCell {

@@ -8,20 +8,13 @@ using System.Xml.Schema;
 
 using Analog.BaseLib.Algorithm;
 using Analog.BaseLib.Cell;
-using Analog.BaseLib.Config;
-using Analog.BaseLib.Report;
 
-using Analog.Schematic;
 using Analog.Data;
-using Analog.Schematic.Config;
 
-using CustomControls;
 
 // for big graph popup
 
-using dgmGraphPkg;
 
-using Analog.BaseLib.AnGraph;
 
 namespace EvviNex
 {
@@ -35,7 +28,7 @@ namespace EvviNex
     [CellFriendlyName("HiFiGeneric1101x")]
     [Description("Generic1101x")]
     [DisplayName("Generic1101x")]
-    [StackingAttribute(StackingAttribute.StackDir.VERTICAL)]
+    [StackingAttribute(StackingAttribute.StackDir.Vertical)]
     [RequiredAlgIntfAttribute(new[] { typeof(IGeneric1101) })]
     class HifiGeneric1101x : BaseCell
     {

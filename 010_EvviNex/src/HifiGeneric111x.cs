@@ -8,14 +8,9 @@ using System.Xml.Schema;
 
 using Analog.BaseLib.Algorithm;
 using Analog.BaseLib.Cell;
-using Analog.BaseLib.Config;
-using Analog.BaseLib.Report;
 
-using Analog.Schematic;
 using Analog.Data;
-using Analog.Schematic.Config;
 
-using CustomControls;
 
 namespace EvviNex
 {
@@ -29,7 +24,7 @@ namespace EvviNex
     [CellFriendlyName("HiFiGeneric111x")]
     [Description("Generic111x")]
     [DisplayName("Generic111x")]
-    [StackingAttribute(StackingAttribute.StackDir.VERTICAL)]
+    [StackingAttribute(StackingAttribute.StackDir.Vertical)]
     [RequiredAlgIntfAttribute(new[] { typeof(IGeneric111) })]
     public class HifiGeneric111x : BaseCell
     {

@@ -4,11 +4,9 @@ using Analog.BaseLib;
 using Analog.BaseLib.Pin;
 using Analog.BaseLib.Cell;
 using Analog.BaseLib.Algorithm;
-using Analog.BaseLib.Signal;
 using System.Runtime.Serialization;
 using Analog.Data;
 using System.ComponentModel;
-using ADIUSBi;
 
 
 namespace EvviNex
@@ -24,7 +22,7 @@ namespace EvviNex
     [DisplayName("Generic11x")]
     [Category("Generics")]
     [RequiredAlgIntfAttribute(typeof(IGeneric11))]
-    [Stacking(StackingAttribute.StackDir.horizontal)]
+    [Stacking(StackingAttribute.StackDir.Horizontal)]
 
     
     public class HifiGeneric11x : BaseCell

@@ -6,13 +6,9 @@ using System.Windows.Forms;
 using System.Runtime.Serialization;
 
 using Analog.BaseLib.Algorithm;
-using Analog.BaseLib.Controls;
 using Analog.BaseLib.Cell;
 using Analog.BaseLib.Pin;
-using Analog.BaseLib.Resource;
 using Analog.Data;
-using WeldeLin;
-using DataLib;
 
 
 namespace EvviNex
@@ -101,7 +97,7 @@ namespace EvviNex
     [Category("Filters")]
     [Description("Graphic EQ - Lookup Table (Still testing)")]
     [DisplayName("Single precision graphic EQ based on Holters' design and uses lookup tables.\nUser controls # of bands (by growing algorithm), center frequencies of the first/last bands, as well as the gain of each band.\n")]
-    [RequiredAlgIntfAttribute(new System.Type[] { typeof(IHoltersSinglePrecGraphicLUT) }), StackingAttribute(StackingAttribute.StackDir.VERTICAL)]
+    [RequiredAlgIntfAttribute(new System.Type[] { typeof(IHoltersSinglePrecGraphicLUT) }), StackingAttribute(StackingAttribute.StackDir.Vertical)]
     [UIable()]
     public class HoltersSinglePrecGraphicLUT : BaseCell
     {
@@ -342,7 +338,7 @@ namespace EvviNex
     [Category("Filters")]
     [Description("Eight Order Shelving (freq/BW ctrl)")]
     [DisplayName("Single precision parametric EQ based on Holters/Zolzer's design.\nUser controls center frequency and bandwidth.\n")]
-    [RequiredAlgIntfAttribute(new System.Type[] { typeof(IHoltersSinglePrecParametric) }), StackingAttribute(StackingAttribute.StackDir.VERTICAL)]
+    [RequiredAlgIntfAttribute(new System.Type[] { typeof(IHoltersSinglePrecParametric) }), StackingAttribute(StackingAttribute.StackDir.Vertical)]
     [UIable()]
     public class HoltersSinglePrecParametricBW : BaseCell
     {
@@ -457,7 +453,7 @@ namespace EvviNex
     [Category("Filters")]
     [Description("Eight Order Shelving (lower/upper freq ctrl)")]
     [DisplayName("Single precision parametric EQ based on Holters/Zolzer's design.\nUser controls lower cutoff frequency and upper cutoff frequency.\n")]
-    [RequiredAlgIntfAttribute(new System.Type[] { typeof(IHoltersSinglePrecParametric) }), StackingAttribute(StackingAttribute.StackDir.VERTICAL)]
+    [RequiredAlgIntfAttribute(new System.Type[] { typeof(IHoltersSinglePrecParametric) }), StackingAttribute(StackingAttribute.StackDir.Vertical)]
     [UIable()]
     public class HoltersSinglePrecParametricfLfU : BaseCell
     {

@@ -7,7 +7,6 @@ using System.Runtime.Serialization;
 using Analog.BaseLib.Cell;
 using Analog.BaseLib.Algorithm;
 using Analog.Data;
-using WeldeZo;
 
 namespace EvviNex
 {
@@ -22,7 +21,7 @@ namespace EvviNex
     [DisplayName("Single precision graphic EQ based on Holters/Zolzer's design.\nUser controls # of bands (by growing algorithm),\ncenter frequencies of the first/last bands, as well as the gain of each band.\n")]
     [Category("Filters")]
     [RequiredAlgIntfAttribute(new System.Type[] { typeof(IHoltersSinglePrecGraphic) })]
-    [StackingAttribute(StackingAttribute.StackDir.VERTICAL)]
+    [StackingAttribute(StackingAttribute.StackDir.Vertical)]
     [UIable()]
     public class HoltersSinglePrecGraphic : BaseCell
     {

@@ -3,7 +3,6 @@ using System;
 using System.Runtime.Serialization;
 using Analog.BaseLib.Pin;
 using Analog.BaseLib.Cell;
-using Analog.BaseLib.Interface;
 using Analog.BaseLib.Algorithm;
 
 namespace EvviNex

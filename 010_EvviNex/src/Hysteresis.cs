@@ -5,14 +5,7 @@ using System.Windows.Forms;
 using Northwoods.Go;
 
 using Analog.BaseLib.Cell;
-using Analog.BaseLib.Assembly;
-using Analog.BaseLib.Grid;
 using Analog.BaseLib.Pin;
-using Analog.DSP.Chip;
-using Analog.DSP.Algorithm;
-using Analog.DSP.Algorithm.AlgorithmGroupTypes;
-using Analog.DSP.Algorithm.Group.Chip;
-using Analog.DSP.Algorithm.Group.Advanced;
 using Analog.Data;
 
 namespace EvviNex

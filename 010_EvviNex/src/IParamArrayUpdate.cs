@@ -1,5 +1,5 @@
 using System.Collections.Generic;
-using CustomRALDARENControls;
+using CustomADIControls;
 namespace EvviNex
 {
     /// <summary>

@@ -1,5 +1,5 @@
 using EvviNex.ADAU145X;
-using CustomRALDARENControls;
+using CustomADIControls;
 
 
 namespace EvviNex

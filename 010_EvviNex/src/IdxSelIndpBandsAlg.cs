@@ -6,7 +6,6 @@ namespace EvviNex {
     using System.Runtime.CompilerServices;
     using System.Collections;
     using Analog.Data;
-    using ADIUSB;
     using Analog.BaseLib.Cell;
     using Analog.BaseLib.Pin;
     using System.Collections.Generic;
@@ -203,7 +202,6 @@ namespace EvviNex {
     using System.Runtime.CompilerServices;
     using System.Collections;
     using Analog.Data;
-    using ADIUSB;
     using Analog.BaseLib.Cell;
     using Analog.BaseLib.Pin;
     using System.Collections.Generic;
@@ -393,7 +391,6 @@ namespace EvviNex {
     using System.Runtime.CompilerServices;
     using System.Collections;
     using Analog.Data;
-    using ADIUSB;
     using Analog.BaseLib.Cell;
     using Analog.BaseLib.Pin;
     using System.Collections.Generic;

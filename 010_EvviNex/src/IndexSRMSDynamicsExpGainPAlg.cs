@@ -3,19 +3,9 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Runtime.Serialization;
 using Analog.BaseLib.Algorithm;
-using Analog.BaseLib.Parser;
 using Analog.BaseLib.Pin;
 using Analog.BaseLib.Cell;
 using System.Runtime.CompilerServices;
-using Analog.Attributes;
-using Analog.Utility;
-using Analog.UtilityLib;
-using Analog.Addresses;
-using Analog.AlgLIB;
-using Analog.Converters;
-using Analog.Controls;
-using Analog.Data.ExcelIO;
-using Analog.Sigma;
 using Analog.Data;
 
 namespace EvviNex

@@ -2,23 +2,19 @@ using System;
 using System.ComponentModel;
 using System.Runtime.Serialization;
 using System.Windows.Forms;
-using ADIUSBi;
 using Analog.BaseLib;
 using Analog.BaseLib.Algorithm;
 using Analog.BaseLib.Cell;
 using Analog.BaseLib.Pin;
-using Analog.BaseLib.Signal;
 using Analog.Data;
 using Northwoods.Go;
-using Northwoods.Go.Draw;
-using Northwoods.Go.Tools;
 namespace EvviNex
 {
     /// <summary>
     /// Base-10 logarithm cell tied to ILog10 algorithms, stacking horizontally when repeated.
     /// </summary>
     [Serializable]
-    [Stacking(StackingAttribute.StackDir.horizontal)]
+    [Stacking(StackingAttribute.StackDir.Horizontal)]
     [CellFriendlyName("Log10")]
     [ToolboxItem(false)]
     [Category("Basic DSP")]

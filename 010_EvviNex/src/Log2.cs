@@ -6,14 +6,8 @@ using System.Runtime.Serialization;
 using Analog.BaseLib;
 using Analog.BaseLib.Algorithm;
 using Analog.BaseLib.Pin;
-using Analog.BaseLib.Step;
-using Analog.BaseLib.BaseAlgStep;
 using Analog.BaseLib.Cell;
-using Analog.BaseLib.Signal;
 using Northwoods.Go;
-using Northwoods.Go.Draw;
-using Northwoods.Go.Tools;
-using ADIUSBi;
 using Analog.Data;
 using System.Drawing.Drawing2D;
 

@@ -8,13 +8,8 @@ using System.Runtime.Serialization;
 using Analog.BaseLib;
 using Analog.BaseLib.IC;
 using Analog.BaseLib.UI;
-using Analog.CustomControls;
 using Analog.BaseLib.Algorithm;
 using Analog.BaseLib.Pin;
-using Analog.DataLib;
-using ADI.EvviNex;
-using Analog.BaseLib.Sigma;
-using LDebug = Analog.BaseLib.DebugLog;
 
 
 namespace EvviNex
@@ -22,8 +17,8 @@ namespace EvviNex
 	/// <summary>
     /// The algorithm 
 	/// </summary>
-	[PinsAttribute(2, 1), PinNameAtt(pinNames1: new string[] {"External Control Volume", "Input Signal"},
-        pinNames2: new string[] { "Loudness Output" }),
+	[PinsAttribute(2, 1), PinNameAtt(InpinNames: new string[] {"External Control Volume", "Input Signal"},
+        OutpinNames: new string[] { "Loudness Output" }),
         AlgVersion("A44", 1.02, "Loudness (Low&Hi) ext control algorithm with filter type selection second version", "4.2 Release"),
 	TreeToolBoxAtt("Loudness.Full Freq.Clickless SW Slew"),
 	AlgFriendlyName("L&H Loudness w/Ext Vol Ctrl"),

@@ -6,16 +6,8 @@ using System.Runtime.Serialization.Formatters.Binary;
 using Analog.BaseLib;
 using System.Runtime.Serialization;
 using Analog.BaseLib.Algorithm;
-using Analog.BaseLib.Serialize;
 using Analog.BaseLib.Pin;
-using Analog.CustomControls.MassProperty;
-using Analog.FixLib;
-using Northwoods.GoXWrapper;
-using Analog.CustomControls;
 using DrasaZa;
-using ADIUSBi;
-using Analog.MasterControl;
-using Analog.DataLib;
 
 namespace EvviNex
 {

@@ -5,7 +5,7 @@ using System.Linq;
 using Analog.BaseLib.Algorithm;
 using Analog.BaseLib.Pin;
 using Analog.BaseLib.IC;
-using CustomRALDARENControls;
+using CustomADIControls;
 using System.Windows.Forms;
 
 namespace EvviNex
@@ -26,7 +26,7 @@ namespace EvviNex
 
         // This property sets the current mode of operation of MFxLMS alg.
         // Training or Runtime
-        CustomRALDARENControls.MFxLMSProperties.MFxLMSMode Mode { set; }
+        CustomADIControls.MFxLMSProperties.MFxLMSMode Mode { set; }
 
         //This function Sets the Current Output Number
         //Used during coefficient write back
@@ -127,7 +127,7 @@ namespace EvviNex
         /// <summary>
         /// This function sets the current mode of alg.
         /// </summary>
-        public CustomRALDARENControls.MFxLMSProperties.MFxLMSMode Mode { set { } }
+        public CustomADIControls.MFxLMSProperties.MFxLMSMode Mode { set { } }
 
         /// <summary>
         /// This function Sets the Current Output Number

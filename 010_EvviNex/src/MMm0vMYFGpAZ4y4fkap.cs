@@ -5,11 +5,8 @@ using System.ComponentModel;
 using System.Runtime.Serialization;
 using System.Windows.Forms;
 
-using Analog.Communication;
-using Analog.UI.Controls;
 using Analog.BaseLib.Cell;
 using Analog.BaseLib.Algorithm;
-using Analog.Carbonite.Tools;
 
 namespace EvviNex
 {
@@ -18,7 +15,7 @@ namespace EvviNex
     [Serializable()]
     [Category("ADI Algorithms")]
     [Description("Mono2Stereo")]
-    [StackingAttribute(StackingAttribute.StackDir.Right)]
+    [StackingAttribute(StackingAttribute.StackDir.Horizontal)]
     [RequiredAlgIntf(typeof(IMon2St))]
     [ToolboxItem(false)]
     [CellFriendlyName("Mon2St")]

@@ -8,8 +8,6 @@ using System.Drawing;
 
 using Analog.Data;
 using Analog.BaseLib.Cell;
-using Analog.AlgLib;
-using Analog.Device.Interfaces;
 
 namespace EvviNex
 {

@@ -5,17 +5,12 @@ using System.Runtime.Serialization;
 using System.Runtime.CompilerServices;
 
 using EvviNex.ADAU145X;
-using SailLib;
 using Analog.BaseLib;
 using Analog.BaseLib.Pin;
-using Analog.BaseLib.Logging;
-using Analog.BaseLib.Debugger;
 using Analog.BaseLib.Algorithm;
 using Analog.BaseLib.Cell;
 using Analog.FixInt;
 using Analog.Data;
-using EvviNex.HWCtrls;
-using ADISigmaCompiler;
 
 namespace EvviNex
 {

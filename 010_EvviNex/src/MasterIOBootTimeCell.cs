@@ -15,7 +15,7 @@ namespace EvviNex
     /// RequiredAlgIntf asks for IMasterIOBootAlg, which MasterIOMultiSlaveAlg and
     /// MasterIOMultiSlaveNewAlg implement.
     /// </summary>
-    [Serializable, CellFriendlyName("ControlPort1"), StackingAttribute(StackingAttribute.StackDir.NONE), ToolboxItem(false)]
+    [Serializable, CellFriendlyName("ControlPort1"), StackingAttribute(StackingAttribute.StackDir.None), ToolboxItem(false)]
     [UIable, UISerializable]
     [DisplayName("Read or Write data to an external device on the mastr I2C control port.")]
     [Category("Master Control Port"), Description("Master Control Port IO")]

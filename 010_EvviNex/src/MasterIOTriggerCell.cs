@@ -2,18 +2,13 @@ using System;
 using System.Windows.Forms;
 using System.Runtime.Serialization;
 using System.Runtime.CompilerServices;
-using SailLib;
 using Analog.BaseLib;
 using Analog.BaseLib.Cell;
 using Analog.BaseLib.Pin;
 using Analog.BaseLib.Algorithm;
-using Analog.BaseLib.Debugger;
 using Analog.Data;
 using Northwoods.Go;
 using Analog.FixInt;
-using EvviNex.HWCtrls;
-using Newtonsoft.Json;
-using ADISigmaCompiler;
 using EvviNex.ADAU145X;
 using System.Reflection;
 using System.ComponentModel;
@@ -24,7 +19,7 @@ using System.IO;
 namespace EvviNex
 {
     #region Cell
-    [Serializable, CellFriendlyName("ControlPort1"), StackingAttribute(StackingAttribute.StackDir.NONE), ToolboxItem(false)]
+    [Serializable, CellFriendlyName("ControlPort1"), StackingAttribute(StackingAttribute.StackDir.None), ToolboxItem(false)]
     [UIable, UISerializable]
     [DisplayName("Read or Write data to an external device on the mastr I2C control port.")]
     [Category("Master Control Port"), Description("Master Control Port IO Ext. Trigger")]

@@ -4,13 +4,10 @@ using Analog.BaseLib;
 using Analog.BaseLib.Pin;
 using Analog.BaseLib.Cell;
 using Analog.BaseLib.Algorithm;
-using Analog.BaseLib.Signal;
 using System.Runtime.Serialization;
-using Northwoods.Go.Tools;
 using Northwoods.Go;
 using Analog.Data;
 using System.ComponentModel;
-using Northwoods.Go.Draw;
 
 
 namespace EvviNex
@@ -21,7 +18,7 @@ namespace EvviNex
     /// </summary>
     [Serializable]
     [UISerializable]
-    [Stacking(StackingAttribute.StackDir.invalid)]
+    [Stacking(StackingAttribute.StackDir.None)]
     [UIable]
     [RequiredAlgIntfAttribute(typeof(IMinMaxLimit))]
     [CellFriendlyName("MinMaxLimit")]

@@ -4,12 +4,9 @@ using Analog.BaseLib;
 using Analog.BaseLib.Pin;
 using Analog.BaseLib.Cell;
 using Analog.BaseLib.Algorithm;
-using Analog.BaseLib.Signal;
 using System.Runtime.Serialization;
-using Northwoods.Go.Tools;
 using Northwoods.Go;
 using System.ComponentModel;
-using ADIUSBi;
 using Analog.Data;
 
 namespace EvviNex
@@ -18,7 +15,7 @@ namespace EvviNex
     /// Internal cell choosing per sample between two input signals; only algorithms implementing
     /// IMinOrMax can be attached, and it cannot be stacked.
     /// </summary>
-    [Stacking(StackingAttribute.StackDir.invalid)]
+    [Stacking(StackingAttribute.StackDir.None)]
     [UIable]
     [UISerializable]
     [RequiredAlgIntfAttribute(typeof(IMinOrMax))]

@@ -4,13 +4,10 @@ using Analog.BaseLib;
 using Analog.BaseLib.Pin;
 using Analog.BaseLib.Cell;
 using Analog.BaseLib.Algorithm;
-using Analog.BaseLib.Signal;
 using System.Runtime.Serialization;
-using Northwoods.Go.Tools;
 using Northwoods.Go;
 using Analog.Data;
 using System.ComponentModel;
-using Northwoods.Go.Draw;
 
 namespace EvviNex
 {
@@ -19,7 +16,7 @@ namespace EvviNex
     /// is marked for UI serialization.
     /// </summary>
     [Serializable]
-    [Stacking(StackingAttribute.StackDir.invalid)]
+    [Stacking(StackingAttribute.StackDir.None)]
     [UISerializable]
     [UIable]
     [RequiredAlgIntfAttribute(typeof(IMinOrMaxLimit))]

@@ -3,10 +3,7 @@ using System.Collections.Generic;
 using System.Collections;
 using System.Runtime.Serialization;
 using Analog.BaseLib.Algorithm;
-using Analog.BaseLib.Parameters;
 using Analog.BaseLib.Cell;
-using Analog.BaseLib.Supports;
-using Analog.BaseLib.Algorithm.Param;
 using Analog.ComplexN;
 
 namespace EvviNex

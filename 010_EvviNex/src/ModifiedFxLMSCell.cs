@@ -5,7 +5,6 @@ using System.Collections.Generic;
 
 using Analog.Data;
 using Analog.BaseLib.Algorithm ;
-using Analog.BaseLib.Compiler ;
 using Analog.BaseLib.Cell ;
 using System.ComponentModel;
 using Analog.BaseLib.IC;
@@ -20,7 +19,7 @@ namespace EvviNex
 	[UISerializable]
 	[Serializable]
 	[RequiredAlgIntf(typeof(EvviNex.IMFxLMS))]
-	[StackingAttribute(StackingAttribute.StackDir.VERTICAL)]
+	[StackingAttribute(StackingAttribute.StackDir.Vertical)]
 	[DescriptionAttribute("MFxLMS")]
 	[CategoryAttribute("Filters")]
 	[DisplayNameAttribute("Modified FX-LMS Filter")]

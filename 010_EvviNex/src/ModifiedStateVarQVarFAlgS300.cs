@@ -4,12 +4,7 @@ using System.Runtime.Serialization;
 using System.Runtime.Serialization.Formatters.Binary;
 using Analog.BaseLib.Algorithm;
 using Analog.BaseLib.Pin;
-using EvviNex.Resources;
-using Analog.Interface.ClassExtensions;
-using Analog.SigmaStudio.Compiler;
-using Analog.Interface;
 using Analog.BaseLib.Cell;
-using Analog.Utility;
 
 namespace EvviNex
 {

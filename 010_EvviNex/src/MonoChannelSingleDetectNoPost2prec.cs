@@ -4,8 +4,6 @@ using System.Runtime.Serialization;
 using System.Windows.Forms;
 using System.Xml.Serialization;
 using Analog.BaseLib.Algorithm;
-using Analog.BaseLib.CustomContextMenu;
-using Analog.BaseLib.Controls;
 using Analog.BaseLib.Pin;
 using EvviNex;
 using EvviNex.Compressor.Peak_NoPost;

@@ -1,11 +1,8 @@
 using System;
 using System.Windows.Forms;
 using System.Collections;
-using Analog.BaseLib.Helpers;
 using Analog.BaseLib.Pin;
 using Analog.BaseLib.Algorithm;
-using Analog.BaseLib.Expression;
-using Analog.BaseLib.Toolbox;
 
 namespace EvviNex
 {

@@ -2,13 +2,8 @@ using System;
 using System.Collections;
 using System.Runtime.Serialization;
 using Analog.BaseLib.Cell;
-using Analog.UI;
 using Analog.BaseLib.Pin;
-using Analog.BaseLib.Control;
 using Analog.BaseLib.Algorithm;
-using Analog.BaseLib.Type;
-using Analog.BaseLib.Algorithm.Dsp;
-using Analog.UserControls;
 using Analog.Data;
 
 #pragma warning disable 1591

@@ -6,20 +6,13 @@ using System.Runtime.Serialization;
 
 using Analog;
 using Analog.BaseLib.Cell;
-using Analog.Controls;
-using Analog.BaseLib.Wires;
 using Analog.BaseLib.Pin;
 using Analog.BaseLib.Algorithm;
 using Analog.BaseLib.IC;
-using Analog.DspFloatLib;
 using Analog.BaseLib;
 
-using Analog.MathParse;
-using SigmaCompile;
 using Analog.FixInt;
 
-using Analog.BaseLib.LinkLib;
-using Analog.BaseLib.Bulk;
 
 namespace EvviNex
 {
@@ -39,7 +32,7 @@ namespace EvviNex
 
 		)]
 
-	[StackingAttribute(StackingAttribute.StackDir.E)]
+	[StackingAttribute(StackingAttribute.StackDir.Horizontal)]
 	[CellFriendlyName( "X")]
 	[DisplayName("Multiplies two signals.")]
 	public class Mult : BaseCell

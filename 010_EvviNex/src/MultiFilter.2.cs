@@ -5,10 +5,8 @@ using System.Runtime.CompilerServices;
 using System.Runtime.Serialization;
 
 using Analog;
-using Analog.Common;
 using Analog.Data;
 using Analog.BaseLib;
-using Analog.Sigma;
 
 #pragma warning disable 1591
 
@@ -20,7 +18,7 @@ namespace EvviNex
     /// implementing IMultiEQ.
     /// </summary>
     [Analog.Data.UIable,
-    Analog.BaseLib.Cell.Stacking(Analog.BaseLib.Cell.StackingAttribute.StackDir.eVertical)]
+    Analog.BaseLib.Cell.Stacking(Analog.BaseLib.Cell.StackingAttribute.StackDir.Vertical)]
     [Analog.Data.UISerializable]
     [Cell.RequiredAlgIntfAttribute(typeof(IMultiEQ))]
     [System.Serializable()]

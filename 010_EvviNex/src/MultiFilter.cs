@@ -7,8 +7,6 @@ using Analog.BaseLib.Cell;
 using Analog.BaseLib.Algorithm;
 using Analog.BaseLib.Pin;
 using Analog.Data;
-using Analog.User.ControlLib;
-using EvviNex.Resources;
 
 namespace EvviNex
 {
@@ -20,7 +18,7 @@ namespace EvviNex
 	/// should then be inserted into a generic cell from the tool box 
 	/// </summary>
 	[Serializable()]
-	[StackingAttribute(StackingAttribute.StackDir.Down)]
+	[StackingAttribute(StackingAttribute.StackDir.Vertical)]
 	[Category("Filters")]
 	[ToolboxItem(false)]
 	[CellFriendlyName("Gen Filter")]

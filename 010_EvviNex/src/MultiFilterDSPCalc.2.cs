@@ -25,7 +25,7 @@ namespace EvviNex
 
 
 
-    [Stacking(StackingAttribute.StackDir.Any)]
+    [Stacking(StackingAttribute.StackDir.Both)]
 
     public class MultiFilterDSPCalc : Filter
     {

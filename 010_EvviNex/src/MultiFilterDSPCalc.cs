@@ -15,7 +15,7 @@ namespace EvviNex
 	DisplayName("General 2nd order IIR filter algorithms. General LP/HP/BP/BS"),
 	Description("General Eq (2nd order) with Coeff Calc"),
 	RequiredAlgIntfAttribute(typeof(IFilterCoeffCalc)),
-	Stacking(StackingAttribute.StackDir.HORIZONTAL),
+	Stacking(StackingAttribute.StackDir.Horizontal),
 	Category("Filters"),
 	ToolboxItem(false),
 	Serializable,

@@ -8,8 +8,6 @@ using Analog.BaseLib.Cell;
 using Analog.BaseLib.Algorithm;
 using Analog.BaseLib.Pin;
 using Analog.Data;
-using Analog.User.ControlLib;
-using EvviNex.Resources;
 
 namespace EvviNex
 {
@@ -17,7 +15,7 @@ namespace EvviNex
 	/// Custom filter - all the 2nd order algorithms
 	/// </summary>
 	[Serializable()]
-	[StackingAttribute(StackingAttribute.StackDir.Down)]
+	[StackingAttribute(StackingAttribute.StackDir.Vertical)]
 	[Category("Filters")]
 	[ToolboxItem(false)]
 	[CellFriendlyName("Mid Filter")]

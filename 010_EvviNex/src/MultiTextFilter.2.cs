@@ -8,7 +8,6 @@ using System.Xml.Serialization;
 using Analog.Data;
 using Analog;
 using Analog.BaseLib.Cell;
-using SigmaCompiler;
 
 namespace EvviNex
 {

@@ -7,8 +7,6 @@ using Analog.BaseLib.Cell;
 using Analog.BaseLib.Algorithm;
 using Analog.BaseLib.Pin;
 using Analog.Data;
-using Analog.User.ControlLib;
-using EvviNex.Resources;
 
 namespace EvviNex
 {
@@ -16,7 +14,7 @@ namespace EvviNex
 	/// Text-in - All the 2nd order algorithms
 	/// </summary>
 	[Serializable()]
-	[StackingAttribute(StackingAttribute.StackDir.Down)]
+	[StackingAttribute(StackingAttribute.StackDir.Vertical)]
 	[RequiredAlgIntfAttribute(typeof(IMultiEQ))]
     [UIable]
     [UISerializable]

@@ -9,7 +9,7 @@ using System.Windows.Forms;
 using System.Drawing.Design;
 
 using Northwoods.Go;
-using CustomRALDARENControls;
+using CustomADIControls;
 
 using System.Runtime.Serialization;
 

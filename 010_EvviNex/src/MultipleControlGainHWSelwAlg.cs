@@ -1,6 +1,5 @@
 using System;
 using Analog.BaseLib.Algorithm;
-using Analog.FixIntLib;
 using Analog.BaseLib;
 
 

@@ -2,11 +2,6 @@ using System;
 using Analog.BaseLib;
 using Analog.BaseLib.Algorithm;
 using DrasaZa;
-using ADIUSBi.DeviceCore;
-using ADIUSBi.DeviceCore.Errors;
-using ADIUSBi.FixedFunctions.RingModeBlocks;
-using Analog.FixIntLib;
-using Analog.DataLib;
 
 namespace EvviNex
     {

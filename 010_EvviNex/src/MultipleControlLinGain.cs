@@ -2,7 +2,6 @@ using Analog.BaseLib;
 using Analog.BaseLib.Algorithm;
 using Analog.BaseLib.Cell;
 using Analog.BaseLib.Pin;
-using Analog.BaseLib.Signal;
 using Analog.Data;
 using Northwoods.Go;
 using System;
@@ -21,7 +20,7 @@ namespace EvviNex
     [ToolboxItem(false)]
     [Category("Basic DSP")]
     [Description("Multiple Control Linear Gain")]
-    [Stacking(StackingAttribute.StackDir.invalid)]
+    [Stacking(StackingAttribute.StackDir.None)]
     [UIable]
     [RequiredAlgIntfAttribute(typeof(IMultipleControlGain))]
     [DisplayName("Multiplies the input by the desired value.")]

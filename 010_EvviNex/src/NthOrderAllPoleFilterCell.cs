@@ -2,11 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Runtime.Serialization;
 using Analog.BaseLib.Cell;
-using Analog.BaseLib.Interface;
-using Analog.BaseLib.Pin.Declaration;
 using Analog.BaseLib.Pin;
-using Analog.BaseLib.Structure;
-using Analog.BaseLib.ILibWrapper;
 using Analog.BaseLib.Algorithm;
 using System.Windows.Forms;
 

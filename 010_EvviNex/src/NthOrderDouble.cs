@@ -3,13 +3,8 @@ using System.Collections;
 using System.Runtime.Serialization;
 using System.Runtime.Versioning;
 using Analog.BaseLib.Algorithm;
-using Analog.BaseLib.Interface;
-using Analog.BaseLib.Pin.Declaration;
 using Analog.BaseLib.Pin;
-using Analog.BaseLib.Structure;
 using Analog.BaseLib.Cell;
-using Analog.BaseLib.ILibWrapper;
-using Analog.BaseLib.BrdIntfc;
 
 
 namespace EvviNex

@@ -9,8 +9,6 @@ using System.Windows.Forms.ComponentModel;
 using System.Runtime.Serialization;
 
 using Analog.BaseLib.Algorithm;
-using Analog.BaseLib.HardwareTypes;
-using Analog.UsbInfo;
 #endregion
 
 namespace EvviNex

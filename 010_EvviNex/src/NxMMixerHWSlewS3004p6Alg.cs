@@ -4,7 +4,6 @@ using System.Collections;
 using System.Collections.Generic;
 using Analog.BaseLib.Algorithm;
 using Analog.BaseLib.Cell;
-using Analog.BaseLib.Helpers;
 using System.Windows.Forms;
 using System.Runtime.CompilerServices;
 using System.Runtime.Serialization;

@@ -2,13 +2,9 @@ using System;
 using System.Runtime.CompilerServices;
 using Analog.BaseLib.Algorithm;
 using System.Collections;
-using Analog.BaseLib.SigmaEEPROM;
-using Analog.BaseLib.TimeDomain;
-using Analog.BaseLib.FreqDomain;
 using System.Windows.Forms;
 using System.Runtime.Serialization;
 using Analog.BaseLib.Pin;
-using Analog.BaseLib.ModelBase;
 
 namespace EvviNex
 {

@@ -1,8 +1,5 @@
 using Analog.BaseLib.Algorithm;
 using System.Collections;
-using Analog.BaseLib.SigmaEEPROM;
-using Analog.BaseLib.TimeDomain;
-using Analog.BaseLib.FreqDomain;
 using System;
 using System.Windows.Forms;
 using System.Runtime.Serialization;

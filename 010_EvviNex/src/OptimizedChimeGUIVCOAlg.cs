@@ -1,9 +1,6 @@
 using System;
 using Analog.BaseLib.Algorithm;
 using System.Collections;
-using Analog.BaseLib.SigmaEEPROM;
-using Analog.BaseLib.TimeDomain;
-using Analog.BaseLib.FreqDomain;
 using Analog.BaseLib.Pin;
 using System.Windows.Forms;
 using System.Runtime.Serialization;

@@ -18,7 +18,7 @@ namespace EvviNex
     [UIable]
     [ToolboxItem(false)]
     [RequiredAlgIntfAttribute(new Type[] { typeof(IPack16Bit) })]
-    [Stacking(StackingAttribute.StackDir.Vert)]
+    [Stacking(StackingAttribute.StackDir.Vertical)]
     [Category("IO")]
     public class Pack16BitCell : BaseCell
     {

@@ -1,21 +1,15 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using Newtonsoft.Json;
 
-using BaseLib;
 using Analog.BaseLib.Algorithm;
 using Analog.BaseLib.IC;
 using Analog.BaseLib.Pin;
 
-using FixIntLib.Fixed;
 
-using DataLib.StandAlone;
 
-using EvviNex.AD2147X;
 using System.Windows.Forms;
-using SigmaStudioInterface;
-using CustomRALDARENControls;
+using CustomADIControls;
 
 namespace EvviNex
 {

@@ -2,29 +2,11 @@ using System;
 using System.Windows.Forms;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
-using Newtonsoft.Json;
 using Northwoods.Go;
-using Analog.AppHelper;
-using Analog.Global;
 using Analog.BaseLib;
 using Analog.BaseLib.Cell;
 using Analog.BaseLib.Algorithm;
-using Analog.BaseLib.Connection;
-using Analog.RALDARENLinkDll;
-using Analog.BaseLib.LogTable;
-using Myris.Collections;
-using Myris.Diagnostic;
-using Myris.Geometry;
-using Myris.Graphics;
-using Myris.Application;
-using Myris.TextOperation;
-using Analog.BaseLib.CellAlgorithm;
-using CustomRALDARENControls;
-using Analog.BaseLib.Property;
-using Analog.BaseLib.AlgCtrl;
-using FixedIntLib.Algorithms;
-using FixedIntLib.Data;
-using DataLib;
+using CustomADIControls;
 
 namespace EvviNex
 {
@@ -33,7 +15,7 @@ namespace EvviNex
 	[global::System.ComponentModel.Category("Basic DSP")]
 	[global::System.ComponentModel.Description("Parameter Ext out")]
 	[global::System.ComponentModel.DisplayName("Updates the selected parameter.")]
-	[global::Analog.BaseLib.Cell.Stacking(global::Analog.BaseLib.Cell.StackingAttribute.StackDir.LeftToRight)]
+	[global::Analog.BaseLib.Cell.Stacking(global::Analog.BaseLib.Cell.StackingAttribute.StackDir.Horizontal)]
 	[global::Analog.BaseLib.Cell.RequiredAlgIntf(new global::System.Type[]
 	{
 		typeof(global::EvviNex.IParamExtOut)

@@ -6,13 +6,8 @@ using System.Windows.Forms;
 
 using Analog.BaseLib.Algorithm;
 using Analog.BaseLib.Cell;
-using Analog.BaseLib.Grid;
 using Analog.BaseLib.Pin;
 using Analog.Data;
-using Analog.DSP.Algorithm.Advanced;
-using Analog.DSP.Algorithm.AlgorithmGroupTypes;
-using Analog.DSP.Chip;
-using Analog.DSP.Type;
 
 using EvviNex;
 

@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using System.Runtime.Serialization;
 using Analog.BaseLib.Algorithm;
-using Analog.BaseLib.Parser;
 using Analog.BaseLib.Pin;
 using Analog.BaseLib.Cell;
 

@@ -2,12 +2,8 @@ namespace EvviNex
 {
 	using Analog.BaseLib.Algorithm;
 	using Analog.BaseLib.Cell;
-	using Analog.DspResMngr;
-	using SigmaStudioFW;
-	using Analog.SigmaStudioServerDotNet;
 	using Analog.BaseLib;
 	using Analog;
-	using Analog.Signal;
 	using System;
 	using System.Collections;
 	using System.Runtime.CompilerServices;

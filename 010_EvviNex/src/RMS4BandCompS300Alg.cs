@@ -12,7 +12,7 @@ using System.Drawing.Design;
 
 using Northwoods.Go;
 
-using CustomRALDARENControls;
+using CustomADIControls;
 using EvviNex.Filters;
 
 namespace EvviNex

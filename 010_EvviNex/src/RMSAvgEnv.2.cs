@@ -4,10 +4,7 @@ using System.Drawing;
 using System.Runtime.Serialization;
 using Analog.BaseLib.Cell;
 using Analog.BaseLib;
-using Analog.FixIntDSP;
-using Analog.DataLib;
 using Analog.Data;
-using DTC;
 
 namespace EvviNex
 {
@@ -22,7 +19,7 @@ namespace EvviNex
 	ToolboxItem(false),
 	Analog.BaseLib.Cell.RequiredAlgIntfAttribute(new System.Type[] { typeof(IAvgEnv)}),
 	Analog.Data.UIable(),
-	Cell.StackingAttribute(Cell.StackingAttribute.StackDir.Serial),
+	Cell.StackingAttribute(Cell.StackingAttribute.StackDir.Horizontal),
 	Analog.BaseLib.Cell.CellFriendlyName("AvgEnv")]
 	public class RMSAvgEnv : Envelope
 	{

@@ -1,10 +1,7 @@
 using System;
 using Analog.BaseLib.Cell;
-using Analog.RALDARENNetwork.DataCore;
 using System.Windows.Forms;
-using Analog.UICore;
 using System.ComponentModel;
-using Analog.BaseLib.Drawing;
 using Analog.Data;
 using Group = Analog.DataLib.Group;
 

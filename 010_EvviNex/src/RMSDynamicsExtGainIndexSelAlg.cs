@@ -1,4 +1,3 @@
-using ADISubroutines;
 using Analog.BaseLib;
 using Analog.BaseLib.Algorithm;
 using Analog.BaseLib.IC;

@@ -8,7 +8,6 @@ using Analog.BaseLib;
 using Analog.BaseLib.Cell;
 using Analog.BaseLib.Pin;
 using Analog.BaseLib.Algorithm;
-using Analog.BaseLib.Message;
 
 namespace EvviNex
 {

@@ -7,8 +7,6 @@ using System.Net.Sockets;
 
 
 using Analog;
-using Analog.Controls;
-using Analog.BaseLib.Wires;
 using Analog.BaseLib.Pin;
 using Analog.BaseLib.Cell;
 using Analog.BaseLib.Algorithm;
@@ -16,8 +14,6 @@ using Analog.BaseLib.IC;
 using Analog.BaseLib;
 
 using Northwoods.Go;
-using Analog.Properties;
-using ADIUSBComms;
 using System.ComponentModel;
 
 
@@ -37,7 +33,7 @@ namespace EvviNex
 
 		)]
 
-	[StackingAttribute(StackingAttribute.StackDir.S)]
+	[StackingAttribute(StackingAttribute.StackDir.Vertical)]
 	public partial class ReadBack : BaseCell, IReadBackControls
 	{
 

@@ -8,16 +8,12 @@ using System.Net.Sockets;
 
 using Analog;
 using Analog.BaseLib.Cell;
-using Analog.Controls;
-using Analog.BaseLib.Wires;
 using Analog.BaseLib.Pin;
 using Analog.BaseLib.Algorithm;
 using Analog.BaseLib.IC;
 using Analog.BaseLib;
 
 using Northwoods.Go;
-using Analog.Properties;
-using ADIUSBComms;
 
 using Analog.FixInt;
 

@@ -8,8 +8,6 @@ using System.Net.Sockets;
 
 
 using Analog;
-using Analog.Controls;
-using Analog.BaseLib.Wires;
 using Analog.BaseLib.Pin;
 using Analog.BaseLib.Cell;
 using Analog.BaseLib.Algorithm;
@@ -17,8 +15,6 @@ using Analog.BaseLib.IC;
 using Analog.BaseLib;
 
 using Northwoods.Go;
-using Analog.Properties;
-using ADIUSBComms;
 
 using Analog.FixInt;
 

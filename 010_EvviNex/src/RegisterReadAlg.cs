@@ -5,9 +5,7 @@ using Analog.BaseLib;
 using Analog.BaseLib.Algorithm;
 using Analog.BaseLib.Pin;
 using Analog.BaseLib.IC;
-using FixIntLib.Fixed;
 
-using DataLib.StandAlone;
 
 using System.Drawing.Design;
 using System.Windows.Forms;

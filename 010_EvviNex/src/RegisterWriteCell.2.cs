@@ -8,12 +8,6 @@ namespace EvviNex
     using System.Runtime.Serialization;
 
     using Analog.BaseLib.Cell;
-    using Analog.BaseLib.Cell.Properties;
-    using Analog.BaseLib.Types;
-    using BaseLib;
-    using FixIntLib;
-    using LinkLib;
-    using CustomControls;
 
     /// <summary>
     /// Cell that writes a value to a register address.
@@ -22,7 +16,7 @@ namespace EvviNex
     [ToolboxItem(false)]
     [Category("Basic DSP"),
     ToolboxBitmap(typeof(ComplexMergerCell), "Icons.ReadBack.ico")]
-    [StackingAttribute(StackingAttribute.StackDir.Up)]
+    [StackingAttribute(StackingAttribute.StackDir.Vertical)]
     [CellFriendlyName("RegWrite"),
     RequiredAlgIntf(typeof(IRegWrite)),
     Description("Register Write"),

@@ -6,7 +6,6 @@ using System.Runtime.Serialization;
 using Northwoods.Go;
 using Analog.BaseLib.Cell;
 using EvviNex;
-using Analog.CompilerLib;
 using Analog.ADIUSBi;
 using System.Runtime.CompilerServices;
 
@@ -22,7 +21,7 @@ namespace EvviNex {
 	[ ToolboxItem (false) ]
 	[ Analog.BaseLib.Cell.CellFriendlyName ( "RegWrite" ) ]
     [RequiredAlgIntf(new Type[] { typeof(IRegWrite) })]
-    [Stacking(StackingAttribute.StackDir.Up)]
+    [Stacking(StackingAttribute.StackDir.Vertical)]
     public class RegisterWriteCell : RegisterReadCell {
 // Constructors
         public RegisterWriteCell ()

@@ -4,7 +4,6 @@ using System.Runtime.Serialization;
 using System.Windows.Forms;
 using System.ComponentModel;
 
-using ADI.Compiler;
 
 using Analog.BaseLib.Algorithm;
 using Analog.BaseLib.Pin;

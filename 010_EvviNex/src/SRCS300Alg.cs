@@ -4,7 +4,6 @@ using System.Collections ;
 using EvviNex;
 using Analog.BaseLib.IC ;
 using Analog.BaseLib.Algorithm ;
-using Analog.BaseLib.Compiler ;
 
 
 

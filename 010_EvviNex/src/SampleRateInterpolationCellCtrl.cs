@@ -13,7 +13,6 @@ using Analog.BaseLib.Cell;
 using Analog.Data;
 using Analog.BaseLib.Algorithm;
 
-using Analog.BaseLib.Message;
 
 using EvviNex;
 

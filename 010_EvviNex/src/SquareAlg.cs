@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using Analog.BaseLib.Cell;
 using Analog.BaseLib.Algorithm;
-using fixnum;
 using System.Runtime.Serialization;
 
 namespace EvviNex

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using System.ComponentModel;
 using Analog;
 using Analog.Data;
-using fixnum;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 

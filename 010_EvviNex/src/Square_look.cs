@@ -5,7 +5,6 @@ using Analog;
 using System.Windows.Forms;
 using System.ComponentModel;
 using Analog.Data;
-using fixnum;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 namespace EvviNex

@@ -1,14 +1,8 @@
 using System;
 using System.ComponentModel;
 using System.Runtime.Serialization;
-using Analog.BaseLib.Interface;
-using Analog.BaseLib.Pin.Declaration;
 using Analog.BaseLib.Pin;
-using Analog.BaseLib.Structure;
 using Analog.BaseLib.Cell;
-using Analog.Types;
-using Analog.BaseLib.ILibWrapper;
-using Analog.BaseLib.BrdIntfc;
 using System.Windows.Forms;
 
 namespace EvviNex

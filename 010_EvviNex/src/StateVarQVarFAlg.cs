@@ -7,7 +7,6 @@ namespace EvviNex {
     using System.Collections;
     using System.ComponentModel;
     using Analog.Data;
-    using ADIUSB;
     using Analog.BaseLib.Cell;
     using Analog.BaseLib.Pin;
 
@@ -93,7 +92,6 @@ namespace EvviNex {
     using System.ComponentModel;
     using Analog.Data;
     using Analog.BaseLib.Pin;
-    using ADIUSB;
 
     [Serializable()]
     [DescriptionAttribute("General (2nd Order/Lookup)")]

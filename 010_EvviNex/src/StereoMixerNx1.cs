@@ -5,7 +5,6 @@ using System.Windows.Forms ;
 
 using Analog.Data;
 using Analog.BaseLib.Algorithm ;
-using Analog.BaseLib.Compiler ;
 using Analog.BaseLib.Cell ;
 using Analog.BaseLib.IC;
 

@@ -6,16 +6,12 @@ using System.Runtime.Serialization;
 using System.Runtime.Serialization.Formatters.Binary;
 
 using Analog;
-using Analog.Controls;
-using Analog.BaseLib.Wires;
 using Analog.BaseLib.Pin;
 using Analog.BaseLib.Cell;
 using Analog.BaseLib.Algorithm;
 using Analog.BaseLib.IC;
 using Analog.BaseLib;
 
-using Analog.MathParse;
-using SigmaCompile;
 using Analog.FixInt;
 
 
@@ -29,7 +25,7 @@ namespace EvviNex
 	[ToolboxItem(false)]
 	[CellFriendlyName( "Sp Watch")]
 	[RequiredAlgIntf(typeof(IStopWatch))]
-	[StackingAttribute(StackingAttribute.StackDir.W)]
+	[StackingAttribute(StackingAttribute.StackDir.Horizontal)]
 	[Category("Counters")]
 	[DisplayName("Upper pin 'START' counting. Middle pin 'STOPS'\nBottom pin 'RESET'.")]
 	[Description("Stop Watch w/External Reset")]

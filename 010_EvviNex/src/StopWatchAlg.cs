@@ -7,8 +7,6 @@ using System.Runtime.Serialization;
 using System.Net.Sockets;
 
 using Analog;
-using Analog.Controls;
-using Analog.BaseLib.Wires;
 using Analog.BaseLib.Pin;
 using Analog.BaseLib.Cell;
 using Analog.BaseLib.Algorithm;
@@ -16,9 +14,6 @@ using Analog.BaseLib.IC;
 using System.Collections;
 using Analog.BaseLib;
 
-using Analog.MathParse;
-using SigmaCompile;
-using Analog.DspFloatLib;
 
 using Analog.FixInt;
 

@@ -8,8 +8,6 @@ using System.Resources;
 using Analog.BaseLib.Cell;
 using Analog.BaseLib.Pin;
 using Analog.BaseLib.Algorithm;
-using Analog.BaseLib.Properties;
-using Analog.FixIntLib;
 using Analog.Data;
 using System.Runtime.Serialization;
 using System.Reflection;
@@ -26,7 +24,7 @@ namespace EvviNex
     [CellFriendlyName("Sweep")]
     [Description("Sweep (lookup/sine)")]
     [DisplayName("Generates a sine-tone sweep from the initial frequency\nto the ending frequency.")]
-    [Analog.BaseLib.Cell.Stacking()]
+    [Analog.BaseLib.Cell.Stacking(Analog.BaseLib.Cell.StackingAttribute.StackDir.Vertical)]
     [RequiredAlgIntf(typeof(ISweep_lookup))]
     [Category("Sources")]
     public class sweep_look : BaseCell

@@ -2,12 +2,8 @@ namespace EvviNex
 {
 	using Analog.BaseLib.Algorithm;
 	using Analog.BaseLib.Cell;
-	using Analog.DspResMngr;
-	using SigmaStudioFW;
-	using Analog.SigmaStudioServerDotNet;
 	using Analog.BaseLib;
 	using Analog;
-	using Analog.Signal;
 	using System;
 	using System.Diagnostics;
 	using System.Collections;
@@ -15,8 +11,6 @@ namespace EvviNex
 	using System.Windows.Forms;
 	using System.Runtime.Serialization;
 	using System.Runtime.Serialization.Formatters.Binary;
-	using EvviNex.Properties;
-	using GraphDisplayCtrl;
 
 	 /// <summary> Switch Algorithms </summary>
 	 [PinsAttribute(0, 1)]

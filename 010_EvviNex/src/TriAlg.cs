@@ -7,8 +7,6 @@ using System.Resources;
 using Analog.BaseLib.Cell;
 using Analog.BaseLib.Pin;
 using Analog.BaseLib.Algorithm;
-using Analog.BaseLib.Properties;
-using Analog.FixIntLib;
 using Analog.Data;
 using System.Runtime.CompilerServices;
 using System.Runtime.Serialization;

@@ -6,8 +6,6 @@ using System.Reflection;
 using Analog.BaseLib.Cell;
 using Analog.BaseLib.Pin;
 using Analog.BaseLib.Algorithm;
-using Analog.BaseLib.Properties;
-using Analog.FixIntLib;
 using Analog.Data;
 using System.Runtime.CompilerServices;
 

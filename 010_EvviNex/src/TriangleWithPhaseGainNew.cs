@@ -5,8 +5,6 @@ using System.Runtime.Serialization;
 using Analog.BaseLib.Cell;
 using Analog.BaseLib.Pin;
 using Analog.BaseLib.Algorithm;
-using Analog.BaseLib.Properties;
-using Analog.FixIntLib;
 using Analog.Data;
 using System.Runtime.CompilerServices;
 
@@ -17,7 +15,7 @@ namespace EvviNex
     [CellFriendlyName("Triangle")]
     [Description("Triangle Wave with Phase and Gain ")]
     [DisplayName("Generates a Triangle wave tone with selectable frequency, phase and gain.")]
-    [Analog.BaseLib.Cell.Stacking()]
+    [Analog.BaseLib.Cell.Stacking(Analog.BaseLib.Cell.StackingAttribute.StackDir.Vertical)]
     [RequiredAlgIntf(typeof(ITriangleWithPhaseGainAlg))]
     [Category("Sources")]
     public class TriangleWithPhaseGainNew : SineLookUpWithPhaseAmpCellNew

@@ -3,11 +3,8 @@ using System.Collections;
 
 using Analog.BaseLib.Algorithm;
 using Analog.BaseLib.Pin;
-using Analog.DataLib;
 
-using Analog.Global;
 using Analog.Data;
-using Analog.LinkLib;
 
 using System.Runtime.Serialization;
 using System.Runtime.CompilerServices;

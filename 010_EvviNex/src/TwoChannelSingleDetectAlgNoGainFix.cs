@@ -1,9 +1,6 @@
 using System;
 using Analog.BaseLib.Algorithm;
 using System.Runtime.Serialization;
-using Analog.BaseLib.WORK;
-using Analog.BaseLib.Controls;
-using Analog.BaseLib.Hardware;
 using Analog.BaseLib.Pin;
 using System.Collections;
 using System.Windows.Forms;

@@ -5,9 +5,6 @@ using System.Windows.Forms;
 using Analog.BaseLib.Algorithm;
 using Analog.BaseLib.Pin;
 using Analog.Data;
-using Analog.DataLib;
-using Analog.Global;
-using Analog.LinkLib;
 
 using System.Runtime.Serialization;
 using System.Runtime.CompilerServices;

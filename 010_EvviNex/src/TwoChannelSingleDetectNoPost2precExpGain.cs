@@ -3,13 +3,10 @@ using System.Collections;
 
 using Analog.BaseLib.Algorithm;
 using Analog.BaseLib.Pin;
-using Analog.DataLib;
 
 using System.Windows.Forms;
 
-using Analog.Global;
 using Analog.Data;
-using Analog.LinkLib;
 using System.Runtime.Serialization;
 using System.Runtime.CompilerServices;
 

@@ -18,7 +18,7 @@ namespace EvviNex
     [UIable]
     [ToolboxItem(false)]
     [RequiredAlgIntfAttribute(new Type[] { typeof(IUnpack16Bit) })]
-    [Stacking(StackingAttribute.StackDir.Vert)]
+    [Stacking(StackingAttribute.StackDir.Vertical)]
     [Category("IO")]
     public class Unpack16BitCell : BaseCell
     {

@@ -3,12 +3,9 @@ using System.Collections;
 using System.Runtime.Serialization;
 using Analog.BaseLib.Pin;
 using Analog.BaseLib.IC;
-using Analog.BaseLib.Prop;
 using Analog.BaseLib.Algorithm;
-using Analog.BaseLib.Lib;
 using Northwoods.Go;
 using System.Collections.Generic;
-using CustomVelveRel;
 
 namespace EvviNex
 {

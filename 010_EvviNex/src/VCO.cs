@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using Analog.BaseLib.Cell;
 using Analog.BaseLib.Algorithm;
 using Analog.BaseLib.Pin;
-using Analog.FixIntLib;
 using Analog.Data;
 using System.Runtime.Serialization;
 using System.Runtime.CompilerServices;
@@ -23,7 +22,7 @@ namespace EvviNex
     [DisplayName("Voltage Controlled Oscillator.\n0dC = 0Hz and 1DC = fs. DC > 1 would alias.")]
     [Category("Sources")]
     [ToolboxItem(false)]
-    [Stacking()]
+    [Stacking(StackingAttribute.StackDir.Vertical)]
     public class VCO : BaseCell
     {
         [MethodImpl(MethodImplOptions.NoInlining)]

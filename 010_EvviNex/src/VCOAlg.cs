@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using Analog.BaseLib.Algorithm;
 using Analog.BaseLib.Cell;
 using Analog.BaseLib.Pin;
-using Analog.FixIntLib;
 using Analog.Data;
 using System.Runtime.Serialization;
 using System.Runtime.CompilerServices;

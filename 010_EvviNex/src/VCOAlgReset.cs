@@ -92,7 +92,7 @@ public class VCOAlgReset : BaseAlgorithm, IVCO, IDsp1940, IDspSigma100, IDspSigm
 [RequiredAlgIntfAttribute([typeof(IWhiteN)])]
 [Obsolete()]
 [Category("Sources")]
-[StackingAttribute(StackingAttribute.StackDir.UpDown)]
+[StackingAttribute(StackingAttribute.StackDir.Vertical)]
 [UIable]
 [ToolboxItem(false)]
 [CellFriendlyName("W Noise")]
@@ -196,7 +196,7 @@ public class WhiteNAlg : BaseAlgorithm, IInput, IWhiteN, IDsp1940, IDspSigma100,
 [UIable]
 [Category("Sources")]
 [UISerializable]
-[StackingAttribute(StackingAttribute.StackDir.UpDown)]
+[StackingAttribute(StackingAttribute.StackDir.Vertical)]
 [ToolboxBitmap(typeof(IWhiteNNew), "Icons.WhiteN.ico")]
 [ToolboxItem(false)]
 public class WhiteNNew : BaseCell
@@ -420,11 +420,11 @@ public class WhiteNAlgNew2Fix : BaseAlgorithm, IInput, IWhiteNNew, IDsp1940, IDs
     }
 }
 /// <summary>
-/// Feedback cell. StackDir.Left stacks it leftward, toward the earlier input that the delayed
+/// Feedback cell. StackDir.Horizontal stacks it leftward, toward the earlier input that the delayed
 /// signal is routed back to.
 /// </summary>
 [Serializable]
-[StackingAttribute(StackingAttribute.StackDir.Left)]
+[StackingAttribute(StackingAttribute.StackDir.Horizontal)]
 [Description("Feedback")]
 [DisplayName("It is used to generate a delay in the signal path\nand re-route the signal to an input occurring earlier\nin the signal path.")]
 [CellFriendlyName("Fb")]

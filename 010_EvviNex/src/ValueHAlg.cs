@@ -7,8 +7,6 @@ using System.Runtime.Serialization.Formatters.Binary;
 
 
 using Analog;
-using Analog.Controls;
-using Analog.BaseLib.Wires;
 using Analog.BaseLib.Pin;
 using Analog.BaseLib.Cell;
 using Analog.BaseLib.Algorithm;

@@ -5,8 +5,6 @@ using System.Runtime.Serialization;
 using System.Runtime.Serialization.Formatters.Binary;
 
 using Analog;
-using Analog.Controls;
-using Analog.BaseLib.Wires;
 using Analog.BaseLib.Pin;
 using Analog.BaseLib.Cell;
 using Analog.BaseLib.Algorithm;
@@ -14,8 +12,6 @@ using Analog.BaseLib.IC;
 using Analog.BaseLib;
 using System.ComponentModel;
 
-using Analog.MathParse;
-using SigmaCompile;
 using Analog.FixInt;
 
 namespace EvviNex
@@ -34,7 +30,7 @@ namespace EvviNex
 
 		)]
 
-	[StackingAttribute(StackingAttribute.StackDir.W)]
+	[StackingAttribute(StackingAttribute.StackDir.Horizontal)]
 	[CellFriendlyName( "Hold")]
 	[Category("Basic DSP")]
 	[DisplayName("Retains or passes an incoming value (green pin).\nThis signal is held based on the level of the\ninput value (red pin).")]

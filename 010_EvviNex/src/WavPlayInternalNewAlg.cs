@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Linq;
 using Analog.BaseLib.IC;
 using Analog.BaseLib.Pin;
-using Analog.BaseLib.Variable;
 using Analog.BaseLib.Algorithm;
 using Analog.BaseLib;
 using Northwoods.Go;

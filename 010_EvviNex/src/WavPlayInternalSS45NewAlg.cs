@@ -11,7 +11,6 @@ using Northwoods.Go;
 
 using EvviNex.ADAU145X;
 
-using CustomControls;
 
 using Analog.BaseLib.Algorithm;
 using Analog.BaseLib.IC;
@@ -25,7 +24,7 @@ namespace EvviNex
     /// status.
     /// </summary>
     [Serializable()]
-    [Pins(BasePin.PinDirection.Input, BasePin.PinDirection.out_Bundle)]
+    [Pins(0, 1)]
     [PinNameAtt(new string[] { "" }, new string[] { " WavPlayer OutPut" })]
     [TreeToolBoxAtt("WavPlayer")]
     [AlgFriendlyName("WavPlayer Internal")]

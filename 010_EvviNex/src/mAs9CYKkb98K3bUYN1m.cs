@@ -5,12 +5,8 @@ using System.Runtime.Serialization;
 using System.ComponentModel;
 
 using Analog.Data;
-using Analog.UI.Controls;
-using Analog.UI.Controls.dsplist;
-using Analog.Communication;
 using Analog.BaseLib.Cell;
 using Analog.BaseLib.Algorithm;
-using Analog.UI.Controls.Dialogs;
 
 namespace EvviNex
 {
@@ -21,7 +17,7 @@ namespace EvviNex
     [Category("ADI Algorithms")]
     [CellFriendlyName("MicCal")]
     [DisplayName("Adjusts the signal level on the DSP to be the same for 2 mics")]
-    [StackingAttribute(StackingAttribute.StackDir.Right)]
+    [StackingAttribute(StackingAttribute.StackDir.Horizontal)]
     [RequiredAlgIntf(typeof(IMicCalibrate))]
     [UIable]
     [ToolboxItem(false)]
@@ -202,7 +198,7 @@ namespace EvviNex
     [Category("ADI Algorithms")]
     [CellFriendlyName("Match")]
     [DisplayName("Calculates the gains offline in order to match the Mics")]
-    [StackingAttribute(StackingAttribute.StackDir.Right)]
+    [StackingAttribute(StackingAttribute.StackDir.Horizontal)]
     [RequiredAlgIntf(typeof(IOfflineMicCalibrate))]
     [ToolboxItem(false)]
     public class MicOfflineCalibrate : BaseCell, ISerializable

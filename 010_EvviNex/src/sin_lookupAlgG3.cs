@@ -3,7 +3,6 @@ using System.Collections;
 using System.Collections.Generic;
 using Analog.BaseLib.Cell;
 using Analog.BaseLib.Algorithm;
-using fixnum;
 using System.Runtime.Serialization;
 namespace EvviNex
 {

@@ -3,9 +3,7 @@ using System.Windows.Forms;
 using System.Runtime.Serialization;
 using Analog.BaseLib;
 using Analog.BaseLib.Cell;
-using Analog.BaseLib.Inst;
 using Analog.BaseLib.Algorithm;
-using Analog.BaseLib.Utilities;
 using Analog.Data;
 using System.ComponentModel;
 using System.Runtime.CompilerServices;          // MethodImplAttribute
@@ -16,7 +14,7 @@ namespace EvviNex
 /// Generates a Sine tone with selectable frequency and accurate over long run.
 /// </summary>
 [CellFriendlyName("Tone")]  
-[StackingAttribute(StackingAttribute.StackDir.Default)]
+[StackingAttribute(StackingAttribute.StackDir.None)]
 [RequiredAlgIntfAttribute(new System.Type[] { typeof(EvviNex.Isine_sharc_Alg)})]
 [Serializable()]              // Indicate that this cell can be serialized
 [UIable()]                    // Indicate that there will be a GUI for this file

@@ -4,8 +4,6 @@ using System.Windows.Forms;
 using Analog.BaseLib.Cell;
 using Analog.BaseLib.Pin;
 using Analog.BaseLib.Algorithm;
-using Analog.BaseLib.Properties;
-using Analog.FixIntLib;
 using Analog.Data;
 using System.Runtime.Serialization;
 using System.Runtime.CompilerServices;
@@ -20,7 +18,7 @@ namespace EvviNex
     [CellFriendlyName("Triangle")]
     [Description("Triangle wave")]
     [DisplayName("Generates a Triangle wave tone with selectable frequency.")]
-    [Analog.BaseLib.Cell.Stacking()]
+    [Analog.BaseLib.Cell.Stacking(Analog.BaseLib.Cell.StackingAttribute.StackDir.Vertical)]
     [RequiredAlgIntf(typeof(ITriLook))]
     [Category("Sources")]
     public class tri_look : BaseCell

@@ -13,7 +13,6 @@ using Analog.Data;
 
 using FixInt;
 using EvviNex;
-using CustomControls;
 
 namespace VELNOLIA
 {

@@ -16,7 +16,6 @@ using Analog.Drivers.System2;
 
 using VELNOLIA;
 using EvviNex;
-using CustomControls;
 
 
 namespace VELNOLIA

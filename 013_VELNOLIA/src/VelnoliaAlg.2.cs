@@ -4,7 +4,7 @@ namespace VELNOLIA
     using Analog.BaseLib.Algorithm;
     using Analog.BaseLib.IC;
     using Analog.BaseLib.Pin;
-    using CustomRALDARENControls;
+    using CustomADIControls;
     using System;
     using System.Collections;
     using System.Runtime;

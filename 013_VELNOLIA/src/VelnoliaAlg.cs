@@ -4,7 +4,7 @@ using Analog.BaseLib.Algorithm;
 using System.Collections;
 using System.Runtime.Serialization;
 using System.Windows.Forms;
-using CustomRALDARENControls;
+using CustomADIControls;
 
 
 

@@ -53,7 +53,7 @@ namespace Analog.BaseLib
                 _bShowErrors = bShowErrors;
 
                 _parentNode = parentNode;
-                _originalName = parentNode.Name;
+                _originalName = parentNode.Text;
                 _newName = newName;
             }
             #endregion Construction

@@ -1,5 +1,4 @@
 namespace Analog.BaseLib {
-    using Analog.BaseLib.Diagram;
     using Analog.Data;
     using Analog.Data.Persistor;
     using System;

@@ -16,6 +16,9 @@ namespace Analog.BaseLib
         protected IRegisterGroup[] _downLoadGroups;
         protected IRegisterGroup _hwConfiguration;
 
+        public SigmaRegisters() { }
+        public SigmaRegisters(object owner, string name) : base(owner, name) { }
+
         public SigmaSpiSpecMap SpiMap { get { return _spiMap; } }
         public Register Core { get { return _core; } }
         public Register RAM { get { return _ram; } }

@@ -107,15 +107,15 @@ namespace AutoFilterDesigner
 
     [MethodImpl(MethodImplOptions.NoInlining)]
     public void ReceiveBand(
-      List<CustomRALDARENControls.FilterCoefficients> values,
-      List<CustomRALDARENControls.FilterCoefficients> phasevalues,
+      List<CustomADIControls.FilterCoefficients> values,
+      List<CustomADIControls.FilterCoefficients> phasevalues,
       int band)
     {
       try
       {
         // Filters gets a fresh list on every call, so sections from a previous band never carry
         // over.
-        this.gendataarr.Filters = new List<CustomRALDARENControls.FilterCoefficients>();
+        this.gendataarr.Filters = new List<CustomADIControls.FilterCoefficients>();
         // PhaseFilters holds the caller's list itself, not a copy, so later changes the caller
         // makes to that list show up in the response and in the generated code.
         this.gendataarr.PhaseFilters = phasevalues;
@@ -167,9 +167,9 @@ namespace AutoFilterDesigner
       // Each section's response is multiplied into the running response, so the magnitude and
       // phase of all sections cascade. The correction sections are applied after the equaliser
       // sections.
-      foreach (CustomRALDARENControls.FilterCoefficients filter in this.gendataarr.Filters)
+      foreach (CustomADIControls.FilterCoefficients filter in this.gendataarr.Filters)
         this.data *= this.result.Polinomial(filter.A1, filter.A2, filter.B0, filter.B1, filter.B2, this.zminusone, this.zminustwo);
-      foreach (CustomRALDARENControls.FilterCoefficients phaseFilter in this.gendataarr.PhaseFilters)
+      foreach (CustomADIControls.FilterCoefficients phaseFilter in this.gendataarr.PhaseFilters)
         this.data *= this.result.Polinomial(phaseFilter.A1, phaseFilter.A2, phaseFilter.B0, phaseFilter.B1, phaseFilter.B2, this.zminusone, this.zminustwo);
       ((BasePin) this.Pins[1]).TFarr = this.data;
       ((BasePin) this.Pins[1]).SendToOpposedPin();
@@ -199,8 +199,8 @@ namespace AutoFilterDesigner
         arrayList1.Add((object) string.Format( Resources.LocalizedStrings.GetString( 5458 ), (object) this.Text));
         int num1 = 0;
         int num2 = 0;
-        List<CustomRALDARENControls.FilterCoefficients> filters = this.gendataarr.Filters;
-        List<CustomRALDARENControls.FilterCoefficients> phaseFilters = this.gendataarr.PhaseFilters;
+        List<CustomADIControls.FilterCoefficients> filters = this.gendataarr.Filters;
+        List<CustomADIControls.FilterCoefficients> phaseFilters = this.gendataarr.PhaseFilters;
         int count = filters.Count;
         arrayList1.Add((object) Resources.LocalizedStrings.GetString( 5488 ));
         arrayList1.Add((object) Resources.LocalizedStrings.GetString( 5520 ));
@@ -320,14 +320,14 @@ namespace AutoFilterDesigner
     // Nested Types
     private class AlgDataStructure
     {
-      public List<CustomRALDARENControls.FilterCoefficients> Filters;
-      public List<CustomRALDARENControls.FilterCoefficients> PhaseFilters;
+      public List<CustomADIControls.FilterCoefficients> Filters;
+      public List<CustomADIControls.FilterCoefficients> PhaseFilters;
 
       [MethodImpl(MethodImplOptions.NoInlining)]
       public AlgDataStructure()
       {
-        this.Filters = new List<CustomRALDARENControls.FilterCoefficients>();
-        this.PhaseFilters = new List<CustomRALDARENControls.FilterCoefficients>();
+        this.Filters = new List<CustomADIControls.FilterCoefficients>();
+        this.PhaseFilters = new List<CustomADIControls.FilterCoefficients>();
       }
     }
   }

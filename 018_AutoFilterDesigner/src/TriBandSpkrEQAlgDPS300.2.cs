@@ -106,13 +106,13 @@ namespace AutoFilterDesigner
 		/// bands must already be filled, because maxfilt starts as the number of filters they hold.
 		/// For example, with 3 low and 2 mid filters, band 2 starts at 5.
 		/// </summary>
-		public void ReceiveBand(List<CustomRALDARENControls.FilterCoefficients> values, List<CustomRALDARENControls.FilterCoefficients> phasevalues, int band)
+		public void ReceiveBand(List<CustomADIControls.FilterCoefficients> values, List<CustomADIControls.FilterCoefficients> phasevalues, int band)
 		{
 			// Any exception, such as a lower band that is still null, is swallowed. The band keeps
 			// the empty list made below, and the response is still recalculated.
 			try
 			{
-				this.gendataarr.Filters[band] = new List<CustomRALDARENControls.FilterCoefficients>();
+				this.gendataarr.Filters[band] = new List<CustomADIControls.FilterCoefficients>();
 				int maxfilt = 0;
 				if(band >= 1)
 					maxfilt += this.gendataarr.Filters[0].Count;
@@ -205,7 +205,7 @@ namespace AutoFilterDesigner
 				{
 					// The list for every band must be non-null here. Unlike ReceiveBand, this
 					// method has no catch.
-					foreach (CustomRALDARENControls.FilterCoefficients z in this.gendataarr.Filters[j])
+					foreach (CustomADIControls.FilterCoefficients z in this.gendataarr.Filters[j])
 					{
 						data[j] = data[j] * result.Polinomial(z.A1, z.A2, z.B0, z.B1, z.B2, zminusone, zminustwo);
 					}
@@ -258,9 +258,9 @@ namespace AutoFilterDesigner
 				i = 0;
 				int cnt = 1;
 				int jj = 0;
-				foreach (List<CustomRALDARENControls.FilterCoefficients> l in this.gendataarr.Filters)
+				foreach (List<CustomADIControls.FilterCoefficients> l in this.gendataarr.Filters)
 				{
-					List<CustomRALDARENControls.FilterCoefficients> x = l;
+					List<CustomADIControls.FilterCoefficients> x = l;
 					int y = x.Count;
 					int tmpCnt = i;
 					tempcmds.Add("FILTER (sin1o) \"LGAIN\";");
@@ -382,10 +382,10 @@ namespace AutoFilterDesigner
 		/// </summary>
 		private class AlgDataStructure
 		{
-			public List<CustomRALDARENControls.FilterCoefficients>[] Filters;
+			public List<CustomADIControls.FilterCoefficients>[] Filters;
 			public AlgDataStructure()
 			{
-				Filters = new List<CustomRALDARENControls.FilterCoefficients>[3];
+				Filters = new List<CustomADIControls.FilterCoefficients>[3];
 			}
 		}
 

@@ -10,7 +10,6 @@ using Analog.BaseLib.PartDefinition;
 using Analog.BaseLib.Registers;
 using Analog.BaseLib.Channel;
 using System.Runtime.Serialization;
-using CustomControls;
 
 namespace Sigma350
 {

@@ -5,8 +5,6 @@ using System.Reflection;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using System.Xml.Serialization;
-using Infragistics.Win;
-using Infragistics.Win.UltraWinExplorerBar;
 using Sigma300;
 #endregion
 

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using Analog.SigmaTCPHelper;
 using Analog.FixInt;
 using Analog.CompilerHelper;
-using Analog.CustomControls;
 using Sigma300;
 
 namespace Sigma350

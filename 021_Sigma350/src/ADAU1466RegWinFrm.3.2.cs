@@ -13,7 +13,7 @@ using Analog.DAC.Interpreter;
 using Analog.Data;
 using Analog.Utility;
 using Sigma350.GenericWindow;
-using CustomRALDARENControls;
+using CustomADIControls;
 
 namespace Sigma350
 {

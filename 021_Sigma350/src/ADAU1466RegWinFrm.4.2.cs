@@ -3,47 +3,45 @@ using System.Drawing;
 using System.Windows.Forms;
 using Analog.Data;
 using BaseLib;
-using Infragistics.Win;
-using Infragistics.Win.UltraWinExplorerBar;
 using DataLib;
 
 namespace Sigma350
 {
     public partial class ADAU1466RegWinFrm : Form
     {
-        private CustomRALDARENControls.Line SOutPort0_IO7_ln;
-        public CustomRALDARENControls.Arrow SOutPort0_IO7_arrw;
-        private CustomRALDARENControls.Line SOutPort0_IO6_ln;
-        public CustomRALDARENControls.Arrow SOutPort0_IO6_arrw;
-        private CustomRALDARENControls.Line SOutPort0_IO5_ln;
-        public CustomRALDARENControls.Arrow SOutPort0_IO5_arrw;
-        private CustomRALDARENControls.Line SOutPort0_IO4_ln;
-        public CustomRALDARENControls.Arrow SOutPort0_IO4_arrw;
-        private CustomRALDARENControls.Line SOutPort0_OUT7_ln;
-        public CustomRALDARENControls.Arrow SOutPort0_OUT7_arrw;
-        private CustomRALDARENControls.Line SOutPort0_OUT6_ln;
-        public CustomRALDARENControls.Arrow SOutPort0_OUT6_arrw;
-        private CustomRALDARENControls.Line SOutPort0_OUT5_ln;
-        public CustomRALDARENControls.Arrow SOutPort0_OUT5_arrw;
-        public CustomRALDARENControls.Arrow SOutPort0_OUT2_arrw;
-        private CustomRALDARENControls.Line SOutPort0_OUT2_ln;
-        public CustomRALDARENControls.Arrow SOutPort0_OUT3_arrw;
-        private CustomRALDARENControls.Line SOutPort0_OUT3_ln;
-        public CustomRALDARENControls.Arrow SOutPort0_OUT4_arrw;
-        private CustomRALDARENControls.Line SOutPort0_OUT4_ln;
-        public CustomRALDARENControls.Arrow SOutPort0_IO0_arrw;
-        private CustomRALDARENControls.Line SOutPort0_IO0_ln;
-        public CustomRALDARENControls.Arrow SOutPort0_OUT1_arrw;
-        private CustomRALDARENControls.Line SOutPort0_OUT1_ln;
-        private CustomRALDARENControls.Line SOutPort0_OUT0_ln;
-        public CustomRALDARENControls.Arrow SOutPort0_OUT0_arrw;
+        private CustomADIControls.Line SOutPort0_IO7_ln;
+        public CustomADIControls.Arrow SOutPort0_IO7_arrw;
+        private CustomADIControls.Line SOutPort0_IO6_ln;
+        public CustomADIControls.Arrow SOutPort0_IO6_arrw;
+        private CustomADIControls.Line SOutPort0_IO5_ln;
+        public CustomADIControls.Arrow SOutPort0_IO5_arrw;
+        private CustomADIControls.Line SOutPort0_IO4_ln;
+        public CustomADIControls.Arrow SOutPort0_IO4_arrw;
+        private CustomADIControls.Line SOutPort0_OUT7_ln;
+        public CustomADIControls.Arrow SOutPort0_OUT7_arrw;
+        private CustomADIControls.Line SOutPort0_OUT6_ln;
+        public CustomADIControls.Arrow SOutPort0_OUT6_arrw;
+        private CustomADIControls.Line SOutPort0_OUT5_ln;
+        public CustomADIControls.Arrow SOutPort0_OUT5_arrw;
+        public CustomADIControls.Arrow SOutPort0_OUT2_arrw;
+        private CustomADIControls.Line SOutPort0_OUT2_ln;
+        public CustomADIControls.Arrow SOutPort0_OUT3_arrw;
+        private CustomADIControls.Line SOutPort0_OUT3_ln;
+        public CustomADIControls.Arrow SOutPort0_OUT4_arrw;
+        private CustomADIControls.Line SOutPort0_OUT4_ln;
+        public CustomADIControls.Arrow SOutPort0_IO0_arrw;
+        private CustomADIControls.Line SOutPort0_IO0_ln;
+        public CustomADIControls.Arrow SOutPort0_OUT1_arrw;
+        private CustomADIControls.Line SOutPort0_OUT1_ln;
+        private CustomADIControls.Line SOutPort0_OUT0_ln;
+        public CustomADIControls.Arrow SOutPort0_OUT0_arrw;
         public Label SDATAIO_0_OUT_lbl;
-        public CustomRALDARENControls.Arrow SOutPort0_IO1_arrw;
-        private CustomRALDARENControls.Line SOutPort0_IO1_ln;
-        public CustomRALDARENControls.Arrow SOutPort0_IO2_arrw;
-        private CustomRALDARENControls.Line SOutPort0_IO2_ln;
-        public CustomRALDARENControls.Arrow SOutPort0_IO3_arrw;
-        private CustomRALDARENControls.Line SOutPort0_IO3_ln;
+        public CustomADIControls.Arrow SOutPort0_IO1_arrw;
+        private CustomADIControls.Line SOutPort0_IO1_ln;
+        public CustomADIControls.Arrow SOutPort0_IO2_arrw;
+        private CustomADIControls.Line SOutPort0_IO2_ln;
+        public CustomADIControls.Arrow SOutPort0_IO3_arrw;
+        private CustomADIControls.Line SOutPort0_IO3_ln;
 
         /// <summary>
         /// Each mode wrapper only passes its channel count to the shared layout method.

@@ -1,9 +1,6 @@
 using System.Drawing.Drawing2D;
 using System.Windows.Forms;
-using Infragistics.Win.UltraWinDock;
-using Infragistics.Win.UltraWinExplorerBar;
 using CustomUIControls;
-using Infragistics.Win.UltraWinEditors;
  
 
 namespace Sigma350

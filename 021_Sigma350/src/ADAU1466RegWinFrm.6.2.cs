@@ -1,6 +1,5 @@
 using System.Drawing;
 using System.Windows.Forms;
-using Infragistics.Win.UltraWinExplorerBar;
 using Analog.Data;
 using System.Text;
 using System.Reflection;
@@ -11,7 +10,6 @@ using Analog.LinkLayer;
 using Analog;
 using Analog.UI;
 using Analog.UI.ParamControls;
-using Analog.CustomControls;
 using Analog.DataNodes;
 using Addr;
 using ReqData;

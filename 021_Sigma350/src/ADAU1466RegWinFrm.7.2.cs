@@ -11,39 +11,39 @@ namespace Sigma350
 	/// </summary>
 	public partial class ADAU1466RegWinFrm : System.Windows.Forms.Form
 	{
-        private CustomRALDARENControls.Line SOutPort1_IO7_ln;
-        public CustomRALDARENControls.Arrow SOutPort1_OUT1_arrw;
-        public CustomRALDARENControls.Arrow SOutPort1_OUT2_arrw;
-        public CustomRALDARENControls.Arrow SOutPort1_IO7_arrw;
-        public CustomRALDARENControls.Arrow SOutPort1_IO0_arrw;
-        private CustomRALDARENControls.Line SOutPort1_IO0_ln;
-        private CustomRALDARENControls.Line SOutPort1_OUT2_ln;
-        private CustomRALDARENControls.Line SOutPort1_IO6_ln;
-        public CustomRALDARENControls.Arrow SOutPort1_IO1_arrw;
-        private CustomRALDARENControls.Line SOutPort1_OUT1_ln;
-        private CustomRALDARENControls.Line SOutPort1_IO1_ln;
-        public CustomRALDARENControls.Arrow SOutPort1_OUT3_arrw;
-        public CustomRALDARENControls.Arrow SOutPort1_IO2_arrw;
-        private CustomRALDARENControls.Line SOutPort1_IO2_ln;
-        private CustomRALDARENControls.Line SOutPort1_OUT3_ln;
-        public CustomRALDARENControls.Arrow SOutPort1_IO3_arrw;
-        public CustomRALDARENControls.Arrow SOutPort1_IO6_arrw;
-        private CustomRALDARENControls.Line SOutPort1_IO3_ln;
-        public CustomRALDARENControls.Arrow SOutPort1_OUT4_arrw;
-        private CustomRALDARENControls.Line SOutPort1_OUT4_ln;
-        private CustomRALDARENControls.Line SOutPort1_IO5_ln;
-        private CustomRALDARENControls.Line SOutPort1_OUT0_ln;
-        public CustomRALDARENControls.Arrow SOutPort1_OUT0_arrw;
-        public CustomRALDARENControls.Arrow SOutPort1_IO5_arrw;
+        private CustomADIControls.Line SOutPort1_IO7_ln;
+        public CustomADIControls.Arrow SOutPort1_OUT1_arrw;
+        public CustomADIControls.Arrow SOutPort1_OUT2_arrw;
+        public CustomADIControls.Arrow SOutPort1_IO7_arrw;
+        public CustomADIControls.Arrow SOutPort1_IO0_arrw;
+        private CustomADIControls.Line SOutPort1_IO0_ln;
+        private CustomADIControls.Line SOutPort1_OUT2_ln;
+        private CustomADIControls.Line SOutPort1_IO6_ln;
+        public CustomADIControls.Arrow SOutPort1_IO1_arrw;
+        private CustomADIControls.Line SOutPort1_OUT1_ln;
+        private CustomADIControls.Line SOutPort1_IO1_ln;
+        public CustomADIControls.Arrow SOutPort1_OUT3_arrw;
+        public CustomADIControls.Arrow SOutPort1_IO2_arrw;
+        private CustomADIControls.Line SOutPort1_IO2_ln;
+        private CustomADIControls.Line SOutPort1_OUT3_ln;
+        public CustomADIControls.Arrow SOutPort1_IO3_arrw;
+        public CustomADIControls.Arrow SOutPort1_IO6_arrw;
+        private CustomADIControls.Line SOutPort1_IO3_ln;
+        public CustomADIControls.Arrow SOutPort1_OUT4_arrw;
+        private CustomADIControls.Line SOutPort1_OUT4_ln;
+        private CustomADIControls.Line SOutPort1_IO5_ln;
+        private CustomADIControls.Line SOutPort1_OUT0_ln;
+        public CustomADIControls.Arrow SOutPort1_OUT0_arrw;
+        public CustomADIControls.Arrow SOutPort1_IO5_arrw;
         public System.Windows.Forms.Label SDATAIO_1_OUT_lbl;
-        private CustomRALDARENControls.Line SOutPort1_OUT7_ln;
-        private CustomRALDARENControls.Line SOutPort1_IO4_ln;
-        private CustomRALDARENControls.Line SOutPort1_OUT6_ln;
-        public CustomRALDARENControls.Arrow SOutPort1_IO4_arrw;
-        public CustomRALDARENControls.Arrow SOutPort1_OUT6_arrw;
-        private CustomRALDARENControls.Line SOutPort1_OUT5_ln;
-        public CustomRALDARENControls.Arrow SOutPort1_OUT7_arrw;
-        public CustomRALDARENControls.Arrow SOutPort1_OUT5_arrw;
+        private CustomADIControls.Line SOutPort1_OUT7_ln;
+        private CustomADIControls.Line SOutPort1_IO4_ln;
+        private CustomADIControls.Line SOutPort1_OUT6_ln;
+        public CustomADIControls.Arrow SOutPort1_IO4_arrw;
+        public CustomADIControls.Arrow SOutPort1_OUT6_arrw;
+        private CustomADIControls.Line SOutPort1_OUT5_ln;
+        public CustomADIControls.Arrow SOutPort1_OUT7_arrw;
+        public CustomADIControls.Arrow SOutPort1_OUT5_arrw;
 
         #region Form independent registers for ADAU1466
 

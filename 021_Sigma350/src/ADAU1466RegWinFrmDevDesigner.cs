@@ -117,12 +117,12 @@ public partial class ADAU1466RegWinFrm : System.Windows.Forms.Form , Sigma300.IS
 		// selected.
 		if (SERIAL_BYTE_2_0_LRCLK_SRC_cmbx.SelectedIndex != 4)
 		{
-			SInPort2_LRCLK_arrw.Look = direction.right;
+			SInPort2_LRCLK_arrw.Look = direction.Right;
 			SInPort2_LRCLK_arrw.Location = new Point(503, 182);
 		}
 		else
 		{
-			SInPort2_LRCLK_arrw.Look = direction.left;
+			SInPort2_LRCLK_arrw.Look = direction.Left;
 			SInPort2_LRCLK_arrw.Location = new Point(537, 182);
 		}
 	}
@@ -131,12 +131,12 @@ public partial class ADAU1466RegWinFrm : System.Windows.Forms.Form , Sigma300.IS
 	{
 		if (SERIAL_BYTE_3_0_LRCLK_SRC_cmbx.SelectedIndex != 4)
 		{
-			SInPort3_LRCLK_arrw.Look = direction.right;
+			SInPort3_LRCLK_arrw.Look = direction.Right;
 			SInPort3_LRCLK_arrw.Location = new Point(503, 182);
 		}
 		else
 		{
-			SInPort3_LRCLK_arrw.Look = direction.left;
+			SInPort3_LRCLK_arrw.Look = direction.Left;
 			SInPort3_LRCLK_arrw.Location = new Point(537, 182);
 		}
 	}
@@ -145,12 +145,12 @@ public partial class ADAU1466RegWinFrm : System.Windows.Forms.Form , Sigma300.IS
 	{
 		if (SERIAL_BYTE_4_0_LRCLK_SRC_cmbx.SelectedIndex != 4)
 		{
-			SOutPort0_LRCLK_arrw.Look = direction.right;
+			SOutPort0_LRCLK_arrw.Look = direction.Right;
 			SOutPort0_LRCLK_arrw.Location = new Point(503, 182);
 		}
 		else
 		{
-			SOutPort0_LRCLK_arrw.Look = direction.left;
+			SOutPort0_LRCLK_arrw.Look = direction.Left;
 			SOutPort0_LRCLK_arrw.Location = new Point(537, 182);
 		}
 	}
@@ -159,12 +159,12 @@ public partial class ADAU1466RegWinFrm : System.Windows.Forms.Form , Sigma300.IS
 	{
 		if (SERIAL_BYTE_5_0_LRCLK_SRC_cmbx.SelectedIndex != 4)
 		{
-			SOutPort1_LRCLK_arrw.Look = direction.right;
+			SOutPort1_LRCLK_arrw.Look = direction.Right;
 			SOutPort1_LRCLK_arrw.Location = new Point(503, 182);
 		}
 		else
 		{
-			SOutPort1_LRCLK_arrw.Look = direction.left;
+			SOutPort1_LRCLK_arrw.Look = direction.Left;
 			SOutPort1_LRCLK_arrw.Location = new Point(537, 182);
 		}
 	}
@@ -173,12 +173,12 @@ public partial class ADAU1466RegWinFrm : System.Windows.Forms.Form , Sigma300.IS
 	{
 		if (SERIAL_BYTE_6_0_LRCLK_SRC_cmbx.SelectedIndex != 4)
 		{
-			SOutPort2_LRCLK_arrw.Look = direction.right;
+			SOutPort2_LRCLK_arrw.Look = direction.Right;
 			SOutPort2_LRCLK_arrw.Location = new Point(503, 182);
 		}
 		else
 		{
-			SOutPort2_LRCLK_arrw.Look = direction.left;
+			SOutPort2_LRCLK_arrw.Look = direction.Left;
 			SOutPort2_LRCLK_arrw.Location = new Point(537, 182);
 		}
 	}
@@ -187,12 +187,12 @@ public partial class ADAU1466RegWinFrm : System.Windows.Forms.Form , Sigma300.IS
 	{
 		if (SERIAL_BYTE_7_0_LRCLK_SRC_cmbx.SelectedIndex != 4)
 		{
-			SOutPort3_LRCLK_arrw.Look = direction.right;
+			SOutPort3_LRCLK_arrw.Look = direction.Right;
 			SOutPort3_LRCLK_arrw.Location = new Point(503, 182);
 		}
 		else
 		{
-			SOutPort3_LRCLK_arrw.Look = direction.left;
+			SOutPort3_LRCLK_arrw.Look = direction.Left;
 			SOutPort3_LRCLK_arrw.Location = new Point(537, 182);
 		}
 	}
@@ -205,12 +205,12 @@ public partial class ADAU1466RegWinFrm : System.Windows.Forms.Form , Sigma300.IS
 	{
 		if (SERIAL_BYTE_0_0_BCLK_SRC_cmbx.SelectedIndex != 4)
 		{
-			SInPort0_BCLK_arrw.Look = direction.right;
+			SInPort0_BCLK_arrw.Look = direction.Right;
 			SInPort0_BCLK_arrw.Location = new Point(503, 82);
 		}
 		else
 		{
-			SInPort0_BCLK_arrw.Look = direction.left;
+			SInPort0_BCLK_arrw.Look = direction.Left;
 			SInPort0_BCLK_arrw.Location = new Point(537, 82);
 		}
 	}
@@ -219,12 +219,12 @@ public partial class ADAU1466RegWinFrm : System.Windows.Forms.Form , Sigma300.IS
 	{
 		if (SERIAL_BYTE_1_0_BCLK_SRC_cmbx.SelectedIndex != 4)
 		{
-			SInPort1_BCLK_arrw.Look = direction.right;
+			SInPort1_BCLK_arrw.Look = direction.Right;
 			SInPort1_BCLK_arrw.Location = new Point(503, 82);
 		}
 		else
 		{
-			SInPort1_BCLK_arrw.Look = direction.left;
+			SInPort1_BCLK_arrw.Look = direction.Left;
 			SInPort1_BCLK_arrw.Location = new Point(537, 82);
 		}
 	}
@@ -233,12 +233,12 @@ public partial class ADAU1466RegWinFrm : System.Windows.Forms.Form , Sigma300.IS
 	{
 		if (SERIAL_BYTE_2_0_BCLK_SRC_cmbx.SelectedIndex != 4)
 		{
-			SInPort2_BCLK_arrw.Look = direction.right;
+			SInPort2_BCLK_arrw.Look = direction.Right;
 			SInPort2_BCLK_arrw.Location = new Point(503, 82);
 		}
 		else
 		{
-			SInPort2_BCLK_arrw.Look = direction.left;
+			SInPort2_BCLK_arrw.Look = direction.Left;
 			SInPort2_BCLK_arrw.Location = new Point(537, 82);
 		}
 	}
@@ -247,12 +247,12 @@ public partial class ADAU1466RegWinFrm : System.Windows.Forms.Form , Sigma300.IS
 	{
 		if (SERIAL_BYTE_3_0_BCLK_SRC_cmbx.SelectedIndex != 4)
 		{
-			SInPort3_BCLK_arrw.Look = direction.right;
+			SInPort3_BCLK_arrw.Look = direction.Right;
 			SInPort3_BCLK_arrw.Location = new Point(503, 82);
 		}
 		else
 		{
-			SInPort3_BCLK_arrw.Look = direction.left;
+			SInPort3_BCLK_arrw.Look = direction.Left;
 			SInPort3_BCLK_arrw.Location = new Point(537, 82);
 		}
 	}
@@ -261,12 +261,12 @@ public partial class ADAU1466RegWinFrm : System.Windows.Forms.Form , Sigma300.IS
 	{
 		if (SERIAL_BYTE_4_0_BCLK_SRC_cmbx.SelectedIndex != 4)
 		{
-			SOutPort0_BCLK_arrw.Look = direction.right;
+			SOutPort0_BCLK_arrw.Look = direction.Right;
 			SOutPort0_BCLK_arrw.Location = new Point(503, 82);
 		}
 		else
 		{
-			SOutPort0_BCLK_arrw.Look = direction.left;
+			SOutPort0_BCLK_arrw.Look = direction.Left;
 			SOutPort0_BCLK_arrw.Location = new Point(537, 82);
 		}
 	}
@@ -275,12 +275,12 @@ public partial class ADAU1466RegWinFrm : System.Windows.Forms.Form , Sigma300.IS
 	{
 		if (SERIAL_BYTE_5_0_BCLK_SRC_cmbx.SelectedIndex != 4)
 		{
-			SOutPort1_BCLK_arrw.Look = direction.right;
+			SOutPort1_BCLK_arrw.Look = direction.Right;
 			SOutPort1_BCLK_arrw.Location = new Point(503, 82);
 		}
 		else
 		{
-			SOutPort1_BCLK_arrw.Look = direction.left;
+			SOutPort1_BCLK_arrw.Look = direction.Left;
 			SOutPort1_BCLK_arrw.Location = new Point(537, 82);
 		}
 	}
@@ -289,12 +289,12 @@ public partial class ADAU1466RegWinFrm : System.Windows.Forms.Form , Sigma300.IS
 	{
 		if (SERIAL_BYTE_6_0_BCLK_SRC_cmbx.SelectedIndex != 4)
 		{
-			SOutPort2_BCLK_arrw.Look = direction.right;
+			SOutPort2_BCLK_arrw.Look = direction.Right;
 			SOutPort2_BCLK_arrw.Location = new Point(503, 82);
 		}
 		else
 		{
-			SOutPort2_BCLK_arrw.Look = direction.left;
+			SOutPort2_BCLK_arrw.Look = direction.Left;
 			SOutPort2_BCLK_arrw.Location = new Point(537, 82);
 		}
 	}
@@ -303,12 +303,12 @@ public partial class ADAU1466RegWinFrm : System.Windows.Forms.Form , Sigma300.IS
 	{
 		if (SERIAL_BYTE_7_0_BCLK_SRC_cmbx.SelectedIndex != 4)
 		{
-			SOutPort3_BCLK_arrw.Look = direction.right;
+			SOutPort3_BCLK_arrw.Look = direction.Right;
 			SOutPort3_BCLK_arrw.Location = new Point(503, 82);
 		}
 		else
 		{
-			SOutPort3_BCLK_arrw.Look = direction.left;
+			SOutPort3_BCLK_arrw.Look = direction.Left;
 			SOutPort3_BCLK_arrw.Location = new Point(537, 82);
 		}
 	}

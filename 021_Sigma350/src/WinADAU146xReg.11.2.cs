@@ -1,4 +1,3 @@
-using Infragistics.Win.UltraWinExplorerBar;
 using System.Drawing;
 using System.IO;
 using System.IO.Ports;

@@ -5,7 +5,7 @@ using System.Runtime.CompilerServices;
 using System.Text;
 using System.Windows.Forms;
 using Analog.Data;
-using CustomRALDARENControls;
+using CustomADIControls;
 using DataLib;
 using LinkLib;
 using Northwoods.Go;

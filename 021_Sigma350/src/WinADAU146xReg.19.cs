@@ -6,7 +6,7 @@ using System.IO;
 using Sigma300;
 using Analog.Data;
 using SigmaStudioFW;
-using CustomRALDARENControls;
+using CustomADIControls;
 using System.Reflection;
 using System.Runtime.CompilerServices;
 

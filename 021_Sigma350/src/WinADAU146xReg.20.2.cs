@@ -6,9 +6,7 @@ using System.Reflection;
 using Analog.EvviNex; // for RALDARENCheckBoxPannel control
 using Analog.Data; // for UIable, UISerializable attributes
 using Sigma350;
-using CustomRALDARENControls;// for custom labels and lines
-using Infragistics.Win.UltraWinExplorerBar;
-using Infragistics.Win;
+using CustomADIControls;// for custom labels and lines
 
 
 namespace Sigma350
@@ -33,60 +31,60 @@ namespace Sigma350
         /// The IO and IN lines and arrows are one set per pin of Port1. Each line is paired with
         /// the arrow of the same pin name and moved with it.
         /// </summary>
-        private CustomRALDARENControls.Line SInPort1_IO7_ln;
-        public CustomRALDARENControls.Arrow SInPort1_IN0_arrw;
+        private CustomADIControls.Line SInPort1_IO7_ln;
+        public CustomADIControls.Arrow SInPort1_IN0_arrw;
 
-        public CustomRALDARENControls.Arrow SInPort1_IO7_arrw;
+        public CustomADIControls.Arrow SInPort1_IO7_arrw;
 
-        private CustomRALDARENControls.Line SInPort1_IN0_ln;
-        private CustomRALDARENControls.Line SInPort1_IO6_ln;
+        private CustomADIControls.Line SInPort1_IN0_ln;
+        private CustomADIControls.Line SInPort1_IO6_ln;
 
-        public CustomRALDARENControls.Arrow SInPort1_IN1_arrw;
+        public CustomADIControls.Arrow SInPort1_IN1_arrw;
 
-        public CustomRALDARENControls.Arrow SInPort1_IO6_arrw;
+        public CustomADIControls.Arrow SInPort1_IO6_arrw;
 
-        private CustomRALDARENControls.Line SInPort1_IN1_ln;
-        private CustomRALDARENControls.Line SInPort1_IO5_ln;
+        private CustomADIControls.Line SInPort1_IN1_ln;
+        private CustomADIControls.Line SInPort1_IO5_ln;
 
-        public CustomRALDARENControls.Arrow SInPort1_IN2_arrw;
+        public CustomADIControls.Arrow SInPort1_IN2_arrw;
 
-        public CustomRALDARENControls.Arrow SInPort1_IO5_arrw;
+        public CustomADIControls.Arrow SInPort1_IO5_arrw;
 
-        private CustomRALDARENControls.Line SInPort1_IN2_ln;
-        private CustomRALDARENControls.Line SInPort1_IO4_ln;
+        private CustomADIControls.Line SInPort1_IN2_ln;
+        private CustomADIControls.Line SInPort1_IO4_ln;
 
-        public CustomRALDARENControls.Arrow SInPort1_IN3_arrw;
+        public CustomADIControls.Arrow SInPort1_IN3_arrw;
 
-        public CustomRALDARENControls.Arrow SInPort1_IO4_arrw;
+        public CustomADIControls.Arrow SInPort1_IO4_arrw;
 
-        private CustomRALDARENControls.Line SInPort1_IN3_ln;
-        private CustomRALDARENControls.Line SInPort1_IN7_ln;
+        private CustomADIControls.Line SInPort1_IN3_ln;
+        private CustomADIControls.Line SInPort1_IN7_ln;
 
-        public CustomRALDARENControls.Arrow SInPort1_IN7_arrw;
+        public CustomADIControls.Arrow SInPort1_IN7_arrw;
 
-        public CustomRALDARENControls.Arrow SInPort1_IO0_arrw;
+        public CustomADIControls.Arrow SInPort1_IO0_arrw;
 
-        private CustomRALDARENControls.Line SInPort1_IN6_ln;
-        private CustomRALDARENControls.Line SInPort1_IO0_ln;
+        private CustomADIControls.Line SInPort1_IN6_ln;
+        private CustomADIControls.Line SInPort1_IO0_ln;
 
-        public CustomRALDARENControls.Arrow SInPort1_IN6_arrw;
+        public CustomADIControls.Arrow SInPort1_IN6_arrw;
 
-        public CustomRALDARENControls.Arrow SInPort1_IO1_arrw;
+        public CustomADIControls.Arrow SInPort1_IO1_arrw;
 
-        private CustomRALDARENControls.Line SInPort1_IN5_ln;
-        private CustomRALDARENControls.Line SInPort1_IO1_ln;
+        private CustomADIControls.Line SInPort1_IN5_ln;
+        private CustomADIControls.Line SInPort1_IO1_ln;
 
-        public CustomRALDARENControls.Arrow SInPort1_IN5_arrw;
+        public CustomADIControls.Arrow SInPort1_IN5_arrw;
 
-        public CustomRALDARENControls.Arrow SInPort1_IO2_arrw;
+        public CustomADIControls.Arrow SInPort1_IO2_arrw;
 
-        private CustomRALDARENControls.Line SInPort1_IN4_ln;
+        private CustomADIControls.Line SInPort1_IN4_ln;
 
-        public CustomRALDARENControls.Arrow SInPort1_IN4_arrw;
+        public CustomADIControls.Arrow SInPort1_IN4_arrw;
         
-        private CustomRALDARENControls.Line SInPort1_IO2_ln;
+        private CustomADIControls.Line SInPort1_IO2_ln;
 
-        public CustomRALDARENControls.Arrow SInPort1_IO3_arrw;
+        public CustomADIControls.Arrow SInPort1_IO3_arrw;
 
         
         /// <summary>
@@ -96,7 +94,7 @@ namespace Sigma350
         public System.Windows.Forms.Label SDATAIO_1_lbl;
         
         
-        private CustomRALDARENControls.Line SInPort1_IO3_ln;
+        private CustomADIControls.Line SInPort1_IO3_ln;
 
         #region Port1
 

@@ -1,6 +1,6 @@
 namespace Sigma350
 {
-    using CustomRALDARENControls;
+    using CustomADIControls;
     using System.Drawing;
     using System.Windows.Forms;
 

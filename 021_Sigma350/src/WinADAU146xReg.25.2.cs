@@ -1,5 +1,5 @@
 using Analog.Data;
-using CustomRALDARENControls;
+using CustomADIControls;
 using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.IO;

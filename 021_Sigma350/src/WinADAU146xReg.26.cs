@@ -1,5 +1,4 @@
 using Analog.Data;
-using Infragistics.Win.UltraWinExplorerBar;
 using Sigma300;
 using System.Drawing;
 using System.IO;

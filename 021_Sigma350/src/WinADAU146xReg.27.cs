@@ -21,31 +21,31 @@ namespace Sigma350
         /// Every mode method below sets the visibility of all twelve pairs, so a mode switch never
         /// leaves another mode's elements showing.
         /// </summary>
-        public CustomRALDARENControls.Arrow SOutPort2_OUT1_arrw;
-        public CustomRALDARENControls.Arrow SOutPort2_OUT2_arrw;
-        public CustomRALDARENControls.Arrow SOutPort2_IO0_arrw;
-        private CustomRALDARENControls.Line SOutPort2_IO0_ln;
-        private CustomRALDARENControls.Line SOutPort2_OUT2_ln;
-        public CustomRALDARENControls.Arrow SOutPort2_IO1_arrw;
-        private CustomRALDARENControls.Line SOutPort2_OUT1_ln;
-        private CustomRALDARENControls.Line SOutPort2_IO1_ln;
-        public CustomRALDARENControls.Arrow SOutPort2_OUT3_arrw;
-        public CustomRALDARENControls.Arrow SOutPort2_IO2_arrw;
-        private CustomRALDARENControls.Line SOutPort2_IO2_ln;
-        private CustomRALDARENControls.Line SOutPort2_OUT3_ln;
-        public CustomRALDARENControls.Arrow SOutPort2_IO3_arrw;
-        private CustomRALDARENControls.Line SOutPort2_IO3_ln;
-        public CustomRALDARENControls.Arrow SOutPort2_OUT4_arrw;
-        private CustomRALDARENControls.Line SOutPort2_OUT4_ln;
-        private CustomRALDARENControls.Line SOutPort2_OUT0_ln;
-        public CustomRALDARENControls.Arrow SOutPort2_OUT0_arrw;
+        public CustomADIControls.Arrow SOutPort2_OUT1_arrw;
+        public CustomADIControls.Arrow SOutPort2_OUT2_arrw;
+        public CustomADIControls.Arrow SOutPort2_IO0_arrw;
+        private CustomADIControls.Line SOutPort2_IO0_ln;
+        private CustomADIControls.Line SOutPort2_OUT2_ln;
+        public CustomADIControls.Arrow SOutPort2_IO1_arrw;
+        private CustomADIControls.Line SOutPort2_OUT1_ln;
+        private CustomADIControls.Line SOutPort2_IO1_ln;
+        public CustomADIControls.Arrow SOutPort2_OUT3_arrw;
+        public CustomADIControls.Arrow SOutPort2_IO2_arrw;
+        private CustomADIControls.Line SOutPort2_IO2_ln;
+        private CustomADIControls.Line SOutPort2_OUT3_ln;
+        public CustomADIControls.Arrow SOutPort2_IO3_arrw;
+        private CustomADIControls.Line SOutPort2_IO3_ln;
+        public CustomADIControls.Arrow SOutPort2_OUT4_arrw;
+        private CustomADIControls.Line SOutPort2_OUT4_ln;
+        private CustomADIControls.Line SOutPort2_OUT0_ln;
+        public CustomADIControls.Arrow SOutPort2_OUT0_arrw;
         public System.Windows.Forms.Label SDATAIO_2_OUT_lbl;
-        private CustomRALDARENControls.Line SOutPort2_OUT7_ln;
-        private CustomRALDARENControls.Line SOutPort2_OUT6_ln;
-        public CustomRALDARENControls.Arrow SOutPort2_OUT6_arrw;
-        private CustomRALDARENControls.Line SOutPort2_OUT5_ln;
-        public CustomRALDARENControls.Arrow SOutPort2_OUT7_arrw;
-        public CustomRALDARENControls.Arrow SOutPort2_OUT5_arrw;
+        private CustomADIControls.Line SOutPort2_OUT7_ln;
+        private CustomADIControls.Line SOutPort2_OUT6_ln;
+        public CustomADIControls.Arrow SOutPort2_OUT6_arrw;
+        private CustomADIControls.Line SOutPort2_OUT5_ln;
+        public CustomADIControls.Arrow SOutPort2_OUT7_arrw;
+        public CustomADIControls.Arrow SOutPort2_OUT5_arrw;
         /// <summary>
         /// Four channels at 16 bits are drawn with only the OUT0 and OUT1 rows and no data-pin
         /// label.

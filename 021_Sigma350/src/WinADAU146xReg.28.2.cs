@@ -7,7 +7,6 @@ using ADAU146xCompiler;
 using LinkLib;
 using Analog.BaseLib;
 using Analog.Raldaren.WinEx;
-using Analog.CustomControls;
 using Analog.SigmaStudio.BaseLib;
 using Analog.Raldaren;
 using Analog.ASF.UI;

@@ -1,7 +1,6 @@
 namespace Sigma350 {
     using System.Drawing;
     using System.Windows.Forms;
-    using CustomControls;
     using System.Runtime.CompilerServices;
     using System.Reflection;
     using System.IO;

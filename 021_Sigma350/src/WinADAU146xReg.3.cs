@@ -7,7 +7,6 @@ using System.Runtime.CompilerServices;
 using Analog.Data;
 using BaseLib;
 using DataLib;
-using CustomControls;
 using ADAU145XCompiler;
 using Sigma300;
 

@@ -3,13 +3,8 @@ namespace Sigma350
     using Analog;
     using Analog.ControlLib;
     using Analog.ControlLib.RegsHelper;
-    using Analog.CustomControls;
     using Analog.Data;
     using Analog.FixInt;
-    using Infragistics.Win;
-    using Infragistics.Win.Misc;
-    using Infragistics.Win.UltraWinExplorerBar;
-    using Infragistics.Win.UltraWinTabControl;
     using Northwoods.Go;
     using Northwoods.Go.Tools;
     using Sigma300;

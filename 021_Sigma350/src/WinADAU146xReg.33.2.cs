@@ -102,8 +102,6 @@ using Analog.GeneralComponents.GoGraphAddin.GoTools;
 using Analog.Device.Signaling.BasicOperations;
 using Analog.Device.Signaling.MonitorWindows.WaveOutViewer;
 
-using Infragistics.Win;
-using Infragistics.Win.UltraWinExplorerBar;
 
 namespace Sigma350
 {	

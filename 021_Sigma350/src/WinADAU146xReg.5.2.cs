@@ -9,7 +9,6 @@ using Analog.FixInt;
 using Analog.FixPoint;
 using Analog.SigmaDSP.ADAU14xx;
 using Analog.UI;
-using Sigma350.CustomControls;
 
 namespace Sigma350
 {

@@ -6,8 +6,7 @@ using System.Text;
 using System.Windows.Forms;
 using Analog.App;
 using Analog.Data;
-using CustomRALDARENControls;
-using CustomControls;
+using CustomADIControls;
 
 namespace Sigma350
 {

@@ -5,8 +5,8 @@ using System.Xml.Serialization;
 using System.Text;
 using System.Reflection;
 using System.Runtime.CompilerServices;
-using Line = CustomRALDARENControls.Line;
-using Arrow = CustomRALDARENControls.Arrow;
+using Line = CustomADIControls.Line;
+using Arrow = CustomADIControls.Arrow;
 using Sigma300;
 
 namespace Sigma350
@@ -30,21 +30,21 @@ namespace Sigma350
         /// Line and arrow fields come in pairs with matching names, e.g. IO3 line and IO3 arrow.
         /// Every mode method sets both members of a pair together.
         /// </summary>
-        private CustomRALDARENControls.Line SInPort0_IO3_ln;
-        private CustomRALDARENControls.Line SInPort0_IO2_ln;
-        private CustomRALDARENControls.Line SInPort0_IO1_ln;
-        private CustomRALDARENControls.Line SInPort0_IO0_ln;
-        private CustomRALDARENControls.Line SInPort0_IN3_ln;
-        private CustomRALDARENControls.Line SInPort0_IN2_ln;
-        private CustomRALDARENControls.Line SInPort0_IN1_ln;
-        private CustomRALDARENControls.Line SInPort0_IO7_ln;
-        private CustomRALDARENControls.Line SInPort0_IO6_ln;
-        private CustomRALDARENControls.Line SInPort0_IO5_ln;
-        private CustomRALDARENControls.Line SInPort0_IO4_ln;
-        private CustomRALDARENControls.Line SInPort0_IN7_ln;
-        private CustomRALDARENControls.Line SInPort0_IN6_ln;
-        private CustomRALDARENControls.Line SInPort0_IN5_ln;
-        private CustomRALDARENControls.Line SInPort0_IN4_ln;
+        private CustomADIControls.Line SInPort0_IO3_ln;
+        private CustomADIControls.Line SInPort0_IO2_ln;
+        private CustomADIControls.Line SInPort0_IO1_ln;
+        private CustomADIControls.Line SInPort0_IO0_ln;
+        private CustomADIControls.Line SInPort0_IN3_ln;
+        private CustomADIControls.Line SInPort0_IN2_ln;
+        private CustomADIControls.Line SInPort0_IN1_ln;
+        private CustomADIControls.Line SInPort0_IO7_ln;
+        private CustomADIControls.Line SInPort0_IO6_ln;
+        private CustomADIControls.Line SInPort0_IO5_ln;
+        private CustomADIControls.Line SInPort0_IO4_ln;
+        private CustomADIControls.Line SInPort0_IN7_ln;
+        private CustomADIControls.Line SInPort0_IN6_ln;
+        private CustomADIControls.Line SInPort0_IN5_ln;
+        private CustomADIControls.Line SInPort0_IN4_ln;
 
         /* </ Arrows and Label */
         public Arrow SInPort0_IO7_arrw;

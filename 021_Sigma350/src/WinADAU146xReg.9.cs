@@ -14,7 +14,7 @@ using Analog.VNodeDictionary;
 using Analog.VNodeControl;
 using Analog.WinAboutBox;
 using Analog.Data;
-using CustomRALDARENControls;
+using CustomADIControls;
 using System.Text;
 namespace Sigma350
 {

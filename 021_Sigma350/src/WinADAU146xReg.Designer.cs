@@ -1,6 +1,6 @@
 namespace Sigma350
 {
-    using CustomRALDARENControls;
+    using CustomADIControls;
     using Sigma300;
     using System.Drawing;
     using System.IO;

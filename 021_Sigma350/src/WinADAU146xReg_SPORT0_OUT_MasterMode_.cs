@@ -1,4 +1,4 @@
-using CustomRALDARENControls;
+using CustomADIControls;
 using System.Drawing;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;

@@ -5,7 +5,7 @@ namespace Sigma350
     using System.Runtime.CompilerServices;
     using System.Text;
     using System.Windows.Forms;
-    using CustomRALDARENControls;
+    using CustomADIControls;
 
     public partial class WinADAU146xReg : Form
     {

@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using System.IO;
 using Analog.FixInt;
 using Analog.Data;
-using CustomControls;
 using RALDAREN_GO_CTRLS;
 using Northwoods.Go;
 using ADIGUICtrls;

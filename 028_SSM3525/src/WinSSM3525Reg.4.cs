@@ -73,7 +73,7 @@ namespace SSM3525 {
         /// This copies the indicator's On state into the label. Any exception is written to the
         /// console and swallowed, so it never reaches the event handler.
         /// </summary>
-        private void SetStatusLable(CustomRALDARENControls.StatusIndicator thisstatusbar, Label thisLable, string str_off, string str_on)
+        private void SetStatusLable(CustomADIControls.StatusIndicator thisstatusbar, Label thisLable, string str_off, string str_on)
         {
             try
             {

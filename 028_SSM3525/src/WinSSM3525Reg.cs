@@ -12,7 +12,7 @@ using Analog.FixInt.Plus;
 using Northwoods.Go;
 using Northwoods.Go.Model;
 using Analog.Data;
-using CustomRALDARENControls;
+using CustomADIControls;
 using Analog.Controls;
 using System.Runtime.CompilerServices;
 #endregion
@@ -83,7 +83,7 @@ namespace SSM3525
         }
 
         [MethodImplAttribute(MethodImplOptions.NoInlining)]
-        private void SetStatusLable(CustomRALDARENControls.StatusIndicator thisstatusbar, System.Windows.Forms.Label thisLable, string str_off, string str_on)
+        private void SetStatusLable(CustomADIControls.StatusIndicator thisstatusbar, System.Windows.Forms.Label thisLable, string str_off, string str_on)
         {
             // Any exception is written to the console and the label keeps its previous text.
             try

@@ -10,7 +10,6 @@ using Analog.BaseLib.Cell;
 using Analog.BaseLib.Data;
 using Analog.Data;
 using Analog.EvviNex;
-using Analog.CustomControls;
 namespace HDSX_DEMO
 {
 	[Serializable]

@@ -160,11 +160,11 @@ namespace NoiseReduction
         /// Required designer variable.
         /// </summary>
         private System.ComponentModel.IContainer components;
-        private CustomRALDARENControls.MySliderSimple mySliderSimple1;
-        private CustomRALDARENControls.Switch switch1;
+        private CustomADIControls.MySliderSimple mySliderSimple1;
+        private CustomADIControls.Switch switch1;
         private System.Windows.Forms.Label label1;
         private System.Windows.Forms.Label label2;
-        private CustomRALDARENControls.MySpinText mySpinText1;
+        private CustomADIControls.MySpinText mySpinText1;
         private System.Windows.Forms.Label label3;
 
         #region initialize

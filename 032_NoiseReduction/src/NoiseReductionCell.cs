@@ -17,7 +17,6 @@ using Analog.BaseLib.Algorithm.Properties;
 using Analog.BaseLib.IDSP;
 using Analog.Network;
 using Analog.DSPServer;
-using CustomControls;
 using WPFData.Controls;
 using Converters;
 

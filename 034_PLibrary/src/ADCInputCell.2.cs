@@ -11,7 +11,7 @@ using Analog.BaseLib.EEiMaster;
 using Analog.BaseLib.Algorithm;
 using Analog.BaseLib.Cell;
 using Analog.BaseLib.Pin;
-using CustomRALDARENControls;
+using CustomADIControls;
 using EvviNex;
 
 namespace PLibrary

@@ -2,7 +2,6 @@ using System;
 using Analog;
 using Northwoods.Go;
 using EvviNex;
-using CustomControls;
 using System.ComponentModel;
 using System.Drawing;
 using System.Drawing.Drawing2D;

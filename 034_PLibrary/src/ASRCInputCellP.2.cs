@@ -3,7 +3,7 @@ using System.Collections;
 using System.ComponentModel;
 using Analog.BaseLib;
 using Analog.BaseLib.Cell;
-using CustomRALDARENControls;
+using CustomADIControls;
 using Analog.BaseLib.Algorithm;
 using Analog.BaseLib.Pin;
 using EvviNex;

@@ -9,7 +9,6 @@ using Northwoods.Go;
 
 using Analog.Data;
 using Analog.Common;
-using Analog.CustomControls;
 using Analog.BaseLib;
 using Analog.BaseLib.Channel;
 using Analog.BaseLib.IC;

@@ -1,7 +1,7 @@
 using System;
 using System.Windows.Forms;
-using CustomRALDARENControls;
-using CustomRALDARENControls.CustomGrid;
+using CustomADIControls;
+using CustomADIControls.CustomGrid;
 
 namespace Sigma100{
     public class Sigma100RegisterGridItem : MyDataGridItem{

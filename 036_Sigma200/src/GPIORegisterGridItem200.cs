@@ -4,13 +4,13 @@ using System.Drawing;
 using Analog.BaseLib.Channel;
 using Analog.BaseLib.IC;
 using Analog.Flic.FlicFile.Sigma200;
-using CustomRALDARENControls.UiForm;
+using CustomADIControls.UiForm;
 using Sigma200.Properties;
 
 namespace Sigma200
 {
     #region GPIORegisterGridItem
-    public class GPIORegisterGridItem200 : CustomRALDARENControls.CustomGrid.MyDataGridItem
+    public class GPIORegisterGridItem200 : CustomADIControls.CustomGrid.MyDataGridItem
     {
 
         #region uiControlChanged
@@ -19,7 +19,7 @@ namespace Sigma200
         /// </summary>
         void child2_ButtonPressed(object sender, System.EventArgs e)
         {
-            CustomRALDARENControls.CustomGrid.ButtonField child = (CustomRALDARENControls.CustomGrid.ButtonField)sender;
+            CustomADIControls.CustomGrid.ButtonField child = (CustomADIControls.CustomGrid.ButtonField)sender;
             // ON uses orange shades and OFF uses blue shades, so the state can be seen without
             // reading the text.
             child.Text = child.IsOn ? "ON" : "OFF";

@@ -4,10 +4,9 @@ using Analog.BaseLib.Channel;
 using Analog.BaseLib.IC;
 using Analog.Data;
 using Analog.Sigma200Compiler;
-using CustomRALDARENControls;
+using CustomADIControls;
 using Analog.Logging;
 using EvviNex;
-using CustomControls;
 using Analog.BaseLib;
 using Analog.BaseLib.BaseConnector;
 using Analog.Sigma200Base.SubUiForm;
@@ -16,7 +15,7 @@ using Analog.Sigma200Base.Connectors;
 using Analog.Sigma200Base.Sigma200ChipUI.Settings;
 using Analog.Sigma200Base.Nodes;
 using Analog.Sigma200Base.Sigma200ChipUI;
-using CustomRALDARENControls.Utilitys;
+using CustomADIControls.Utilitys;
 using Analog.Flic.FlicFile.Sigma200;
 
 namespace Sigma200

@@ -1,7 +1,7 @@
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
-using RALDARENControls;
+using CustomADIControls;
 
 namespace Sigma200
 {

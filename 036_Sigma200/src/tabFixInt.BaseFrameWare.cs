@@ -6,10 +6,9 @@ using System.Windows.Forms;
 using System.Xml;
 using Analog.FixInt.fp;
 using Analog.FixInt;
-using CustomControls;
 using LinkLib;
 using Sigma200Compiler;
-using RALDARENControls ;
+using CustomADIControls;
 
 
 namespace Sigma200 {

@@ -1,11 +1,10 @@
 using System;
 using System.Windows.Forms ;
-using CustomRALDARENControls ;
+using CustomADIControls ;
 using BaseLib ;
 using Analog.FixInt ;
 using FixIntLib ;
 using LinkLib ;
-using RALDARENControls ;
 
 namespace Sigma200 {
     /// <summary>

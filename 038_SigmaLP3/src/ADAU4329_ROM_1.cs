@@ -4,7 +4,6 @@ using Analog.BaseLib.Module;
 using Analog.BaseLib.Pin;
 using EvviNex;
 using ADIUSBi;
-using CustomControls.DropDownControl;
 using Northwoods.Go;
 using Northwoods.Go.Tools;
 using System;

@@ -16,7 +16,6 @@ using Analog.BlockSchematic.Figures;
 using Analog.BaseLib;
 using Analog.BaseLib.Channel;
 using Analog.BaseLib.IC;
-using Analog.CustomControls;
 using Analog.DataLib;
 using Analog.Flowchart;
 

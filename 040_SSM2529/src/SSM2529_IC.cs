@@ -12,7 +12,6 @@ using Analog.BaseLib.IC;
 using Analog.FixInt;
 using Analog.EvviNex;
 using Analog.AdiLink;
-using Analog.CustomControls;
 
 namespace SSM2529
 {

@@ -1,5 +1,4 @@
 using Analog.BaseLib;
-using Analog.CustomControls;
 using Analog.FixInt;
 
 namespace SSM3515

@@ -6,7 +6,7 @@ using Analog.BaseLib.Pin;
 using EvviNex;
 using PackType = Analog.BaseLib.Structures.PackType;
 using System.Runtime.Serialization;
-using CustomRALDARENControls;
+using CustomADIControls;
 using Northwoods.Go;
 
 namespace SubHarmonic

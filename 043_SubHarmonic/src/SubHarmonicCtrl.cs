@@ -5,7 +5,7 @@ using System.Windows.Forms;
 
 using BaseLib;
 using DataLib;
-using CustomRALDARENControls;
+using CustomADIControls;
 using EvviNex;
 using FixIntLib;
 
@@ -16,7 +16,7 @@ namespace SubHarmonic
 	/// </summary>
 	public class SubHarmonicCtrl : System.Windows.Forms.UserControl
 	{
-		public CustomRALDARENControls.MySpinText mySpinText1;
+		public CustomADIControls.MySpinText mySpinText1;
 		private System.Windows.Forms.Label label1;
 		private System.ComponentModel.Container components = null;
 		private double _frequency;
@@ -49,7 +49,7 @@ namespace SubHarmonic
 		/// </summary>
 		private void InitializeComponent()
 		{
-			this.mySpinText1 = new CustomRALDARENControls.MySpinText();
+			this.mySpinText1 = new CustomADIControls.MySpinText();
 			this.label1 = new System.Windows.Forms.Label();
 			this.SuspendLayout();
 			// 

@@ -38,7 +38,7 @@ namespace Sigma300
         }
 
         public SigmaParseExcpetion(string message, Exception inner, IIntStream input)
-            : base(message, inner, input)
+            : base(message, input, inner)
         {
         }
     }

@@ -5,9 +5,6 @@ using System.Windows.Forms;
 using System.Runtime.Serialization;
 using Analog.BaseLib.Algorithm;
 using Analog.BaseLib.Pin;
-using Analog.BaseLib.BaseAlg;
-using Analog.BaseLib.BaseRes;
-using FixedPoint;
 
 namespace EvviNex.ADAU145X
 {

@@ -4,10 +4,8 @@ using System.Runtime.Serialization;
 using System.Collections;
 using Analog.BaseLib.Algorithm;
 using Analog.BaseLib.IC;
-using Analog.BaseLib.MemLoc;
 using Analog.BaseLib.Pin;
-using Analog.BaseLib.Util;
-using CustomControls;
+using static Analog.BaseLib.Util;
 using Northwoods.Go;
 
 namespace EvviNex.ADAU145X

@@ -11,8 +11,6 @@ using Analog.BaseLib.Cell;
 namespace EvviNex.ADAU145X
 {
     using Analog.BaseLib.Algorithm;
-    using Analog.BaseLib.Com.Serial;
-    using Analog.BaseLib.DSP;
     using Analog.BaseLib.Pin;
     using Analog.Data;
     using EvviNex;

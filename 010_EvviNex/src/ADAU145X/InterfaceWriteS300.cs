@@ -9,13 +9,10 @@ namespace EvviNex.ADAU145X
 {
     using Analog.BaseLib.Algorithm;
     using Analog.BaseLib.Cell;
-    using Analog.BaseLib.Com.Serial;
-    using Analog.BaseLib.DSP;
     using Analog.BaseLib.Pin;
     using Analog.Data;
     using EvviNex;
     using EvviNex.ADAU145X;
-    using FixInt;
 
     /// <summary>
     /// Master Control Port block. It implements IInterfaceWrite, so InterfacewriteCell can attach

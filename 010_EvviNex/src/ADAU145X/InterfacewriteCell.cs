@@ -5,18 +5,13 @@ using System.Windows.Forms;
 using System.Runtime.Serialization;
 using Analog.BaseLib.Cell;
 using System.Drawing.Design;
-using Analog.BaseLib.Exceptions;
-using CustomControls.ExtendedTextbox;
 
 namespace EvviNex.ADAU145X
 { 
     using Analog.BaseLib.Cell;
-    using Analog.BaseLib.Com.Serial;
-    using Analog.BaseLib.DSP;
     using Analog.BaseLib.Pin;
     using Analog.BaseLib.Algorithm;
     using Analog.Data;
-    using FixInt;
     using EvviNex;
     using EvviNex.ADAU145X;
 

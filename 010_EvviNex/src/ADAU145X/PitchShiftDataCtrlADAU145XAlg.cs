@@ -7,8 +7,6 @@ using System.Runtime.Serialization;
 namespace EvviNex.ADAU145X
 {
     using Analog.BaseLib.Algorithm;
-    using Analog.BaseLib.Com.Serial;
-    using Analog.BaseLib.DSP;
     using Analog.BaseLib.Pin;
     using Analog.Data;
     using EvviNex;

@@ -3,17 +3,13 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using Analog.BaseLib.Cell;
 using Analog.BaseLib;
-using Analog.BaseLib.Control;
 using System.Diagnostics;
-using Analog.BaseLib.Device;
 using Analog.BaseLib.Algorithm;
 using Analog.BaseLib.Pin;
 using System.Drawing;
 using System.Runtime.Serialization;
 using System.Drawing.Imaging;
 using Analog.Data;
-using FixedPointBase;
-using Analog.BaseLib.Global;
 using EvviNex.ADAU145X;
 
 namespace EvviNex.ADAU145X
@@ -21,7 +17,7 @@ namespace EvviNex.ADAU145X
     [Serializable, CellFriendlyName("I2CRead")]
     [ToolboxItem(false)]
     [RequiredAlgIntf(typeof(II2CRead))]
-    [Stacking(StackingAttribute.StackDir.Left)]
+    [Stacking(StackingAttribute.StackDir.Horizontal)]
     [UIable]
     [CategoryAttribute("Master Control Port")]
     [DescriptionAttribute("I2C Read")]

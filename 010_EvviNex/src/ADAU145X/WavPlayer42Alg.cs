@@ -7,7 +7,6 @@ using Analog.BaseLib.Pin;
 using EvviNex;
 using Analog.BaseLib;
 using System.Runtime.Serialization;
-using Analog.BaseLib.Program;
 
 namespace EvviNex.ADAU145X
 {

@@ -3,23 +3,19 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using Analog.BaseLib.Cell;
 using Analog.BaseLib;
-using Analog.BaseLib.Control;
-using Analog.BaseLib.Device;
 using Analog.BaseLib.Algorithm;
 using Analog.BaseLib.Pin;
 using System.Drawing;
 using System.Runtime.Serialization;
 using System.Drawing.Imaging;
 using Analog.Data;
-using FixedPointBase;
-using Analog.BaseLib.Global;
 using EvviNex.ADAU145X;
 
 namespace EvviNex.ADAU145X
 {
     [Serializable]
     [RequiredAlgIntf(typeof(IWavPlayer))]
-    [Stacking(StackingAttribute.StackDir.Left)]
+    [Stacking(StackingAttribute.StackDir.Horizontal)]
     [UIable]
     [CategoryAttribute("Master Control Port")]
     [DescriptionAttribute("Wav Player")]

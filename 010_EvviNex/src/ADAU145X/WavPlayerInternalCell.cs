@@ -12,15 +12,12 @@ using System.Drawing.Design;
 namespace EvviNex.ADAU145X
 {
     using Analog.BaseLib.Algorithm;
-    using Analog.BaseLib.Com.Serial;
-    using Analog.BaseLib.DSP;
     using Analog.BaseLib.Pin;
     using Analog.BaseLib.Cell;
     using Analog.BaseLib.IC;
     using Analog.Data;
     using EvviNex;
     using EvviNex.ADAU145X;
-    using Analog.BaseLib.Output;
 
     /// <summary>
     /// Cell for the internal sound-file player. It attaches only to algorithms that implement

@@ -6,7 +6,6 @@ using System.Runtime.CompilerServices;
 
 using Analog.BaseLib;
 using Analog.BaseLib.Algorithm;
-using Analog.BaseLib.Hardware;
 using Analog.BaseLib.Cell;
 using Northwoods.Go;
 

@@ -3,10 +3,7 @@ using System.Collections;
 
 using Analog.BaseLib;
 using Analog.BaseLib.Pin;
-using Analog.BaseLib.Tone;
 using Analog.BaseLib.Algorithm;
-using Analog.BaseLib.Interface;
-using Analog.BaseLib.Hardware;
 using System.Runtime.CompilerServices;
 using System.Runtime.Serialization;
 

@@ -8,8 +8,6 @@ using Analog.BaseLib.Pin;
 using Analog.Data;
 using Northwoods.Go;
 using System.Runtime.Serialization;
-using CustomControls;
-using Newtonsoft.Json;
 
 namespace EvviNex.Basic_DSP
 {
@@ -21,7 +19,7 @@ namespace EvviNex.Basic_DSP
     [UIable]
     [UISerializable]
     [CellFriendlyName("Analysis Window")]
-    [Stacking(StackingAttribute.StackDir.Horz)]
+    [Stacking(StackingAttribute.StackDir.Horizontal)]
     [ToolboxItem(false)]
     public partial class AnalysisWindowingCell : BaseCell, IWindowAnalysisBlockSize
     {

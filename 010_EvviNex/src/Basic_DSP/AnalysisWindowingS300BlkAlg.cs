@@ -7,8 +7,6 @@ using Analog.BaseLib;
 using Analog.BaseLib.Algorithm;
 using Analog.BaseLib.Pin;
 using Analog.BaseLib.IC;
-using Analog.SigmastudioLib.SigmaToAd.DspSharc21369.Architectures;
-using DataLib;
 using Northwoods.Go;
 
 namespace EvviNex.Basic_DSP

@@ -10,8 +10,6 @@ using Analog.BaseLib.Pin;
 using Analog.BaseLib.IC;
 
 using DrasaZa;
-using DrasaZa.DataReceiver;
-using DrasaZa.UsbiAPI;
 
 namespace EvviNex.Basic_DSP
 {

@@ -7,8 +7,6 @@ using Analog.BaseLib.Algorithm;
 using Analog.BaseLib.Pin;
 using Analog.Data;
 using Northwoods.Go;
-using CustomControls;
-using SigmaCompiler;
 
 namespace EvviNex.Basic_DSP
 {

@@ -49,7 +49,7 @@ namespace EvviNex.Basic_DSP
 		   // reported.
 		   if (algcontrols.Count > 0) 
 		   {
-			  int memory = (algcontrols[0] as CustomRALDARENControls.DelaySelectable).Memory;
+			  int memory = (algcontrols[0] as CustomADIControls.DelaySelectable).Memory;
 			  // Bank 0 is OtherDatamem, bank 1 is Datamem and bank 2 is ProgramDatamem. Reserve
 			  // and return use the same numbering.
 			  switch (memory)
@@ -115,7 +115,7 @@ namespace EvviNex.Basic_DSP
 						break;
 				}
 				// update the previously used memory
-				PreviouslySelectedMemory = (algcontrols[0] as CustomRALDARENControls.DelaySelectable).Memory;
+				PreviouslySelectedMemory = (algcontrols[0] as CustomADIControls.DelaySelectable).Memory;
 				// With the count zeroed, a further return adds nothing, and a reserve of 0
 				// subtracts nothing until a nonzero reserve sets the count again.
 				_samplesUsed = 0;
@@ -131,7 +131,7 @@ namespace EvviNex.Basic_DSP
 
 			if (algcontrols.Count > 0) 
 			{
-				if ((algcontrols[0] as CustomRALDARENControls.DelaySelectable).Memory == 2)
+				if ((algcontrols[0] as CustomADIControls.DelaySelectable).Memory == 2)
 				{
 					// A request of 0 takes the last reserved amount again and leaves the recorded
 					// count unchanged. For example, after a reserve of 48, a reserve of 0
@@ -146,7 +146,7 @@ namespace EvviNex.Basic_DSP
 						_samplesUsed = numberofsamples; 
 					}
 				}
-				else if ((algcontrols[0] as CustomRALDARENControls.DelaySelectable).Memory == 0)
+				else if ((algcontrols[0] as CustomADIControls.DelaySelectable).Memory == 0)
 				{
 					if (numberofsamples == 0)
 					{
@@ -158,7 +158,7 @@ namespace EvviNex.Basic_DSP
 						_samplesUsed = numberofsamples; 
 					}
 				}
-				else if ((algcontrols[0] as CustomRALDARENControls.DelaySelectable).Memory == 1)
+				else if ((algcontrols[0] as CustomADIControls.DelaySelectable).Memory == 1)
 				{
 					if(numberofsamples == 0)
 					{
@@ -178,7 +178,7 @@ namespace EvviNex.Basic_DSP
 		{
 			bool retVal = base.SetFS();
 			if (algcontrols.Count > 0)
-				(algcontrols[0] as CustomRALDARENControls.DelaySelectable).SampleRate = this.FS;
+				(algcontrols[0] as CustomADIControls.DelaySelectable).SampleRate = this.FS;
 			return retVal;
 		}
 
@@ -275,8 +275,8 @@ namespace EvviNex.Basic_DSP
 				arr.Add(string.Format(";{0} - {1} Delay Algorithm - 1 Input 1 Output w/Delay; ", _cell.Label.Text, Text));
 				// The fractional part of MaxDelay is dropped. Banks 0 and 2 declare max+1 words
 				// per input, so a max of 100 gives DELAY[i][101], while bank 1 uses max itself.
-				int max = (int) (algcontrols[0] as CustomRALDARENControls.DelaySelectable).MaxDelay;
-				int memorySelect = (algcontrols[0] as CustomRALDARENControls.DelaySelectable).Memory;
+				int max = (int) (algcontrols[0] as CustomADIControls.DelaySelectable).MaxDelay;
+				int memorySelect = (algcontrols[0] as CustomADIControls.DelaySelectable).Memory;
 				string PinName = "";
 				List<string> Y = new List<string>();
 				List<string> X = new List<string>();

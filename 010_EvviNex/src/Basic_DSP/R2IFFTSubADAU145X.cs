@@ -6,7 +6,6 @@ using Analog.BaseLib.Algorithm;
 using Analog.BaseLib.Pin;
 using Analog.Data;
 using Northwoods.Go;
-using SigmaCompiler;
 using System.Collections.Generic;
 
 namespace EvviNex.Basic_DSP

@@ -7,7 +7,6 @@ using System.Runtime.Serialization;
 
 using Analog.BaseLib;
 using Analog.BaseLib.Algorithm;
-using Analog.BaseLib.Hardware;
 using Analog.BaseLib.Cell;
 using Analog.BaseLib.Pin;
 using Northwoods.Go;

@@ -4,11 +4,8 @@ using System.Numerics;
 using System.Windows.Forms;
 using System.Runtime.Serialization;
 
-using Analog.BaseLib.Asm;
 using Analog.BaseLib.Pin;
 using Analog.BaseLib.IC;
-using Analog.BaseLib.Net;
-using Analog.BaseLib.DataTypes;
 using Analog.BaseLib.Algorithm;
 
 

@@ -6,7 +6,6 @@ using System.Runtime.Serialization;
 
 using Analog.BaseLib;
 using Analog.BaseLib.Algorithm;
-using Analog.BaseLib.Hardware;
 using Analog.BaseLib.Cell;
 using Northwoods.Go;
 using Analog.BaseLib.Pin;

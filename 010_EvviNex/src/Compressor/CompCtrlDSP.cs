@@ -9,9 +9,6 @@ using Analog.BaseLib.Cell;
 using Analog.BaseLib.Algorithm;
 using Analog.BaseLib.Pin;
 
-using CustomControls;
-using CastleButton;
-using SCaleTable;
 
 namespace EvviNex.Compressor
     {

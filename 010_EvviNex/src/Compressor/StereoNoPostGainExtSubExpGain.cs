@@ -12,8 +12,6 @@ using Analog.BaseLib.Pin;
 using System.Runtime.Serialization;
 using System.Runtime.Serialization.Formatters.Binary;
 using System.Runtime.CompilerServices;
-using Analog.Global.Utils;
-using Analog.Serialization;
 using EvviNex;
 
 namespace EvviNex.Compressor

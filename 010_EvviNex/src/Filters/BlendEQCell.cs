@@ -12,7 +12,7 @@ namespace EvviNex.Filters
     /// <summary>
     /// Cell for an algorithm implementing IEQBlend, which blends two second-order IIR filters.
     /// </summary>
-    [RequiredAlgIntf(new Type[] { typeof(IEQBlend) }), UIable, ToolboxItem(false), UISerializable, Description("General Eq Blend "), Stacking(StackingAttribute.StackDir.Vertically), Category("Filters"), CellFriendlyName("Gen Filter Blend"), DisplayName("Gives access to a variety of 2nd order IIR filter algorithms.\nParametric, Shelving, General LP/HP/BP/BS, Tone Control, etc."), Serializable]
+    [RequiredAlgIntf(new Type[] { typeof(IEQBlend) }), UIable, ToolboxItem(false), UISerializable, Description("General Eq Blend "), Stacking(StackingAttribute.StackDir.Vertical), Category("Filters"), CellFriendlyName("Gen Filter Blend"), DisplayName("Gives access to a variety of 2nd order IIR filter algorithms.\nParametric, Shelving, General LP/HP/BP/BS, Tone Control, etc."), Serializable]
     public class BlendEQCell : BaseCell
     {
         [MethodImpl(MethodImplOptions.NoInlining)]

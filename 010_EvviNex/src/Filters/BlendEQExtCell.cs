@@ -1,8 +1,6 @@
-using Analog.ADIExceptions;
 using Analog.BaseLib;
 using Analog.BaseLib.Algorithm;
 using Analog.BaseLib.Cell;
-using Analog.BaseLib.Misc;
 using Analog.Data;
 using Northwoods.Go;
 using System;
@@ -18,7 +16,7 @@ namespace EvviNex.Filters
 	UIable, ToolboxItem(false), 
 	UISerializable,
 	Description("General Eq Blend Ext"),
-	Stacking(StackingAttribute.StackDir.Vertically),
+	Stacking(StackingAttribute.StackDir.Vertical),
 	Category("Filters"),
 	CellFriendlyName("Gen Filter Blend Ext"),
 	DisplayName("Gives access to a variety of 2nd order IIR filter algorithms.\nParametric, Shelving, General LP/HP/BP/BS, Tone Control, etc.")]

@@ -6,8 +6,7 @@ using Analog.ComplexN;
 using Analog.BaseLib.Algorithm;
 using Analog.BaseLib.Pin;
 using Analog.BaseLib.IC;
-using CustomRALDARENControls;
-using Analog.RALDARENLib;
+using CustomADIControls;
 using System.Runtime.Serialization;
 
 namespace EvviNex.Filters
@@ -161,12 +160,12 @@ namespace EvviNex.Filters
                 // Items 4 and 6 are bools that pick highpass for the numerator and denominator.
                 // Items 3, 5, 7 and 8 are doubles, and items 9 and 10 are bools.
                 case 6://First Order Filter 
-                    FirstOrderType numType = FirstOrderType.Lowpass;
-                    FirstOrderType denType = FirstOrderType.Lowpass;
+                    FirstOrderType numType = FirstOrderType.LowPass;
+                    FirstOrderType denType = FirstOrderType.LowPass;
                     if ((bool)arr[4] == true)
-                        numType = FirstOrderType.Highpass;
+                        numType = FirstOrderType.HighPass;
                     if ((bool)arr[6] == true)
-                        denType = FirstOrderType.Highpass;
+                        denType = FirstOrderType.HighPass;
                     coef = FilterMath.FirstOrderFiltersObsolete((double)arr[3], numType, (double)arr[5], denType, (double)arr[7], (double)arr[8], (bool)(arr[9]), (bool)(arr[10]), FS);
                     break;
                 // Manual entry lists A1 and A2 before the B terms, but the output order is b0, b1,
@@ -330,12 +329,12 @@ namespace EvviNex.Filters
                             coef = FilterMath.ChebyshevHighPass((double)temparr[4], (double)temparr[6], (double)temparr[5], FS);
                         break;
                     case 6://First Order Filter 
-                        FirstOrderType numType = FirstOrderType.Lowpass;
-                        FirstOrderType denType = FirstOrderType.Lowpass;
+                        FirstOrderType numType = FirstOrderType.LowPass;
+                        FirstOrderType denType = FirstOrderType.LowPass;
                         if ((bool)temparr[4] == true)
-                            numType = FirstOrderType.Highpass;
+                            numType = FirstOrderType.HighPass;
                         if ((bool)temparr[6] == true)
-                            denType = FirstOrderType.Highpass;
+                            denType = FirstOrderType.HighPass;
                         coef = FilterMath.FirstOrderFiltersObsolete((double)temparr[3], numType, (double)temparr[5], denType, (double)temparr[7], (double)temparr[8], (bool)(temparr[9]), (bool)(temparr[10]), FS);
                         break;
                     case 7://Manual

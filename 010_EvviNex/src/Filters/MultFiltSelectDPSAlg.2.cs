@@ -3,11 +3,8 @@ using System.Collections;
 using System.Collections.Generic;
 using Analog.BaseLib.Algorithm;
 using Analog.BaseLib.IC;
-using WeldeLin;
 using Northwoods.Go;
 using System.Windows.Forms;
-using LinkLib;
-using FixIntLib;
 using Analog.BaseLib.Pin;
 using Analog.ComplexN;
 

@@ -5,18 +5,12 @@ using System.Runtime.Serialization;
 using Microsoft.Win32;
 
 using Analog.BaseLib;
-using Analog.BaseLib.Misc;
 using Analog.BaseLib.Algorithm;
 using Analog.BaseLib.Pin;
 using Analog.BaseLib.Cell;
-using Analog.BaseLib.DualDictionary;
 
 using Analog.Data;
-using Analog.Data.Feathers;
 
-using Analog.DrasaZa;
-using Analog.ADIExceptions;
-using Analog.SigmaCompiler;
 using Analog.FixInt;
 
 namespace EvviNex.Filters

@@ -10,7 +10,7 @@ using Analog.BaseLib.Algorithm;
 using Analog.BaseLib.Pin;
 using Analog.BaseLib.IC;
 using Analog.ComplexN;
-using CustomRALDARENControls;
+using CustomADIControls;
 
 #pragma warning disable CS1591
 

@@ -4,12 +4,8 @@ using System.Drawing;
 using System.Drawing.Design;
 using System.Runtime.Serialization;
 using Analog.BaseLib.Cell;
-using Analog.CustomControls;
-using Analog.LinkLib;
 using Analog.Data;
 using Analog.BaseLib;
-using Analog.Filters.GlobalVarLib;
-using Analog.Filters.FilterStandard;
 
 namespace EvviNex.Filters
 {
@@ -27,7 +23,7 @@ namespace EvviNex.Filters
     ToolboxItem(false),
     ToolboxBitmap(typeof(EvviNex.Filters.Filter), "Icons.EQCtrl.ico"),
     Category("Filters"),
-    Stacking(StackingAttribute.StackDir.StackUp),
+    Stacking(StackingAttribute.StackDir.Vertical),
     UIable,
     UISerializable]
     [RequiredAlgIntf(typeof(IEQRMSBlend))]

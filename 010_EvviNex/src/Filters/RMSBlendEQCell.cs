@@ -12,7 +12,7 @@ namespace EvviNex.Filters
     [Serializable]
     [Analog.Data.UISerializable]
     [Analog.Data.UIable]
-    [Analog.BaseLib.Cell.Stacking(Analog.BaseLib.Cell.StackingAttribute.StackDir.BRANCH_LEFT)]
+    [Analog.BaseLib.Cell.Stacking(Analog.BaseLib.Cell.StackingAttribute.StackDir.Horizontal)]
     [CellFriendlyName("Gen Filter RMS Blend")]
     [RequiredAlgIntf(new System.Type[] { typeof(IEQRMSBlend)})]
     [Category("Filters")]

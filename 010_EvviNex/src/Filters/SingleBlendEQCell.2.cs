@@ -38,7 +38,7 @@ namespace EvviNex.Filters
         /// excluded from field serialization.
         /// </summary>
         [NonSerialized]
-        private CustomRALDARENControls.FilterGroup _filter1Form, _filter2Form;
+        private CustomADIControls.FilterGroup _filter1Form, _filter2Form;
         /// <summary>
         /// Coefficient table for the loader, holding ten values per control. It stays null until
         /// the loader first opens.
@@ -47,7 +47,7 @@ namespace EvviNex.Filters
         /// <summary>
         /// The modal coefficient editor last opened from the context menu.
         /// </summary>
-        private CustomRALDARENControls.IIRLoad _iirCoeffEditor;
+        private CustomADIControls.IIRLoad _iirCoeffEditor;
         //--------------------------------------------------------------------
         /// <summary>
         /// Default contructor.
@@ -101,7 +101,7 @@ namespace EvviNex.Filters
             if (repcount == 0)
             {
                 // Override place for bindings and controls creation.
-                CustomRALDARENControls.Filters.BlendFactorCtrl blendfactor = new CustomRALDARENControls.Filters.BlendFactorCtrl();
+                CustomADIControls.Filters.BlendFactorCtrl blendfactor = new CustomADIControls.Filters.BlendFactorCtrl();
 
                 IUIData temp;
 
@@ -124,7 +124,7 @@ namespace EvviNex.Filters
 
 
             // A click on either stage opens that stage's detail editor.
-            CustomRALDARENControls.Filters.BlendEQFiltersCtrl controls = new CustomRALDARENControls.Filters.BlendEQFiltersCtrl();
+            CustomADIControls.Filters.BlendEQFiltersCtrl controls = new CustomADIControls.Filters.BlendEQFiltersCtrl();
             controls.Filter1ClickedEvent += new EventHandler(this.Filter1Clicked);
             controls.Filter2ClickedEvent += new EventHandler(this.Filter2Clicked);
 
@@ -364,7 +364,7 @@ namespace EvviNex.Filters
 
             // This cast holds only for the filter controls of reps above 0. ChangeTypes is
             // registered only there, never for the blend-factor control.
-            CustomRALDARENControls.Filters.BlendEQFiltersCtrl tempgrp = (CustomRALDARENControls.Filters.BlendEQFiltersCtrl)ctrl;
+            CustomADIControls.Filters.BlendEQFiltersCtrl tempgrp = (CustomADIControls.Filters.BlendEQFiltersCtrl)ctrl;
             int index;
 
             // Routing alone selects the picture and the ResetControl flags. The type and order
@@ -541,7 +541,7 @@ namespace EvviNex.Filters
                 this._filter1Form = null;
             }
 
-            this._filter1Form = new CustomRALDARENControls.FilterGroup();
+            this._filter1Form = new CustomADIControls.FilterGroup();
             // Updates stay suspended while the bindings below are attached. They resume only after
             // the Q label is set.
             this._filter1Form.SuspendUpdate(true);
@@ -682,7 +682,7 @@ namespace EvviNex.Filters
                 this._filter2Form = null;
             }
 
-            this._filter2Form = new CustomRALDARENControls.FilterGroup();
+            this._filter2Form = new CustomADIControls.FilterGroup();
 
             // Updates are suspended until every binding below is attached.
             this._filter2Form.SuspendUpdate(true);
@@ -1248,7 +1248,7 @@ namespace EvviNex.Filters
         {
             // count is a controlarr index, so the button must belong to a form opened from this
             // cell.
-            this.PackData(((Control)(controlarr[((CustomRALDARENControls.NewButton)sender).count])), e);
+            this.PackData(((Control)(controlarr[((CustomADIControls.NewButton)sender).count])), e);
         }
 
         /// <summary>
@@ -1331,7 +1331,7 @@ namespace EvviNex.Filters
                 // is handed to the editor.
                 Control ctrl = ((MenuItem)sender).GetContextMenu().SourceControl;
 
-                this._iirCoeffEditor = new CustomRALDARENControls.IIRLoad(_tabValues, ctrl);
+                this._iirCoeffEditor = new CustomADIControls.IIRLoad(_tabValues, ctrl);
 
                 this._iirCoeffEditor.FormClosed += new FormClosedEventHandler(IIREditorFormClosed);
                 // ShowDialog blocks until the editor closes. FormClosed runs before ShowDialog

@@ -16,7 +16,7 @@ namespace EvviNex.Filters
     /// Single-blend cell for IEQSingleBlend algorithms. It owns a BEControl and opens a coefficient
     /// editor on demand.
     /// </summary>
-    [RequiredAlgIntf(new Type[] { typeof(IEQSingleBlend) }), Serializable, UIable, UISerializable, Description("Single Blend EQ"), Category("Filters"), CellFriendlyName("Gen Filter Single Blend"), ToolboxItem(false), Stacking(StackingAttribute.StackDir.Vertically), DisplayName("Gives access to a variety of 2nd order IIR filter algorithms.\nParametric, Shelving, General LP/HP/BP/BS, Tone Control, etc.")]
+    [RequiredAlgIntf(new Type[] { typeof(IEQSingleBlend) }), Serializable, UIable, UISerializable, Description("Single Blend EQ"), Category("Filters"), CellFriendlyName("Gen Filter Single Blend"), ToolboxItem(false), Stacking(StackingAttribute.StackDir.Vertical), DisplayName("Gives access to a variety of 2nd order IIR filter algorithms.\nParametric, Shelving, General LP/HP/BP/BS, Tone Control, etc.")]
     public class SingleBlendEQCell : BaseCell, EvviNex.Filters.IEQSingleBlendCell
     {
         public BEControl ctrl;

@@ -5,8 +5,6 @@ namespace EvviNex.Filters
     using Analog.BaseLib.Cell;
     using Analog.Data;
     using Analog.Logging;
-    using CustomVelveRel;
-    using CustomVelveRel.Filters;
     using Northwoods.Go;
     using System;
     using System.Collections;
@@ -26,7 +24,7 @@ namespace EvviNex.Filters
     [ToolboxItem(false)]
     [UISerializable]
     [RequiredAlgIntf(typeof(IEQSingleBlendExt)),
-    Stacking(StackingAttribute.StackDir.StackHorizonal)]
+    Stacking(StackingAttribute.StackDir.Horizontal)]
     [ToolboxBitmap(typeof(Filter), "Icons.EQCtrl.ico")]
     [CellFriendlyName("Gen Filter Single Blend Ext")]
     [Category("Filters"), Description("Single Blend EQ Ext")]

@@ -5,24 +5,17 @@ using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using System.Diagnostics;
 using System.Security.Cryptography;
-using ADISADK.SafeLoadPack;
-using ADISADK;
-using EvviNexPR;
 
 
 
 using Analog.Data;
-using Analog.SigmaControl.Commands;
-using Analog.SETestCommands;
 using Analog.BaseLib;
 using Analog.BaseLib.Cell;
 using Analog.BaseLib.Algorithm;
 using Analog.BaseLib.Channel;
-using Analog.BaseLib.Network;
 using Analog.BaseLib.Pin;
 
 using DrasaZa;
-using FirmwareProject;
 
 
 namespace EvviNex.IC_class_and_addins

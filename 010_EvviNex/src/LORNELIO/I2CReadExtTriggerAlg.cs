@@ -4,14 +4,11 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Runtime.Serialization;
 
-using CustomControls;
 
 using Analog.BaseLib.Algorithm;
-using Analog.BaseLib.Exceptions;
 using Analog.BaseLib.Pin;
 using Analog.BaseLib.IC;
 using System.Diagnostics;
-using EvviNex.IC;
 
 namespace EvviNex.LORNELIO
 {

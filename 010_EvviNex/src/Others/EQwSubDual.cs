@@ -7,7 +7,6 @@ using System.Runtime.Serialization;
 
 
 
-using EvviNexResource;
 
 using Analog.BaseLib;
 using Analog.BaseLib.Pin;
@@ -15,8 +14,6 @@ using Analog.BaseLib.Cell;
 
 using Analog.BaseLib.Algorithm;
 using Analog.Data;
-using Analog.SETestCommands;
-using Analog.SigmaControl;
 
 
 namespace EvviNex.Others

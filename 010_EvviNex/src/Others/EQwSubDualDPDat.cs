@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Runtime.Serialization;
 
-using EvviNexResource;
 
 using Analog.BaseLib;
 using Analog.BaseLib.Cell;
@@ -12,8 +11,6 @@ using Analog.BaseLib.Pin;
 
 using Analog.BaseLib.Algorithm;
 using Analog.Data;
-using Analog.SETestCommands;
-using Analog.SigmaControl;
 
 namespace EvviNex.Others
 {

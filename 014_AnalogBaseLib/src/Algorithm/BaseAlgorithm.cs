@@ -60,11 +60,20 @@ namespace Analog.BaseLib.Algorithm
         /// <summary>Algorithm trasfer functions, might not apply to all algs</summary>
         public ArrayList algcontrols;
 
+        /// <summary>The algorithm's controls that a repeater repeats, in the order they were made.</summary>
+        public ArrayList RepeatableControls = new ArrayList();
+
         public bool CodeDumpUse;
 
         private int _minSafeLoadSize;
 
         public bool HasFSBeenSet = false;
+
+        /// <summary>Set by algorithms that work on the sampled signal (the alias algorithms).</summary>
+        protected bool is_sampled;
+        /// <summary>Version of the saved data, read from "major_version" and "minor_version".</summary>
+        protected int _major_version;
+        protected int _minor_version;
         public bool HasBlockSizeBeenSet = false;
 
         public bool IsSettingBlockSize = false;

@@ -20,5 +20,8 @@ namespace Analog.BaseLib.Algorithm {
         /// </summary>
         void RemovePins(BasePin.PinDirection direction, int num);
         Dictionary<int, List<Control>> AlgMulticontrols { get; }
+        /// <summary>Width (height) of the controls in the control list ix, used to place and size them.</summary>
+        int GetControlWidth(int ix);
+        int GetControlHeight(int ix);
     }
 }

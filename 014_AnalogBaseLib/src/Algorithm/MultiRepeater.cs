@@ -29,7 +29,7 @@ namespace Analog.BaseLib.Algorithm
 			{
 				// The display name is one-based: index 0 on an algorithm named "Gain" gives
 				// "Gain1".
-				return _cell.Algorithm.Name + (_repeatIndex + 1);
+				return this.Algorithm.Text + (_repeatIndex + 1);
 			}
 		}
 

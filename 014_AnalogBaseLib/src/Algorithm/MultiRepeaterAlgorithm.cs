@@ -3,10 +3,8 @@ using System.Runtime.Serialization;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
-using Analog.BaseLib.Apply;
 using Analog.BaseLib.Pin;
 using Analog.BaseLib.Cell;
-using Analog.NumbersLib;
 
 namespace Analog.BaseLib.Algorithm
 {
@@ -33,6 +31,8 @@ namespace Analog.BaseLib.Algorithm
 		/// </summary>
 		private MultiRepeaterAttribute _repAttr = null;
 		protected BaseRepeater _repM = null;
+		/// <summary>The repeater of the N dimension (repeater index 0).</summary>
+		protected BaseRepeater _repN = null;
 		/// <summary>
 		/// Keyed by repeater index minus one. It must be non-null before ReInitAlgorithm, which
 		/// adds key 0; a second ReInitAlgorithm on the same dictionary throws ArgumentException for
@@ -246,5 +246,57 @@ namespace Analog.BaseLib.Algorithm
 				return algmulticontrols;
 			}
         }
+
+		/// <summary>
+		/// True once the cell has finished loading; until then counts are stored without growing.
+		/// </summary>
+		public bool Loaded
+		{
+			get { return _cell != null && _cell.Loaded; }
+		}
+
+		/// <summary>
+		/// Throws when value lies outside min..max; a negative max means no upper limit.
+		/// </summary>
+		protected void CheckParamLimits(long value, int min, int max)
+		{
+			if (value < min || (max >= 0 && value > max))
+				throw new ArgumentOutOfRangeException("value", value, "Repeat count must lie between " + min + " and " + max);
+		}
+
+		/// <summary>
+		/// Writes the repeat count of rep under name (0 when there is no repeater).
+		/// </summary>
+		protected void SerializeRepeater(BaseRepeater rep, SerializationInfo info, StreamingContext context, string name)
+		{
+			info.AddValue(name, rep != null ? rep._cRepeat : 0L);
+		}
+
+		/// <summary>
+		/// Lays the cell's pins out again after pins were added or removed.
+		/// </summary>
+		protected void LayoutPins()
+		{
+			if (_cell != null)
+				_cell.LayoutPins(BaseCell.LayoutPinEnumType.ByNumberOfPins, (int)InputPinCount, (int)OutputPinCount);
+		}
+
+		/// <summary>
+		/// Width of the widest control in the control list ix (0 when the list is empty or missing).
+		/// </summary>
+		public virtual int GetControlWidth(int ix)
+		{
+			List<Control> ctrls;
+			return algmulticontrols != null && algmulticontrols.TryGetValue(ix, out ctrls) && ctrls.Count > 0 ? ctrls.Max(c => c.Width) : 0;
+		}
+
+		/// <summary>
+		/// Height of the tallest control in the control list ix (0 when the list is empty or missing).
+		/// </summary>
+		public virtual int GetControlHeight(int ix)
+		{
+			List<Control> ctrls;
+			return algmulticontrols != null && algmulticontrols.TryGetValue(ix, out ctrls) && ctrls.Count > 0 ? ctrls.Max(c => c.Height) : 0;
+		}
     }
 }

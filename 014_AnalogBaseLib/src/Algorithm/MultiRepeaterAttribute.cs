@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using Analog.BaseLib.Apply;
 
 namespace Analog.BaseLib.Algorithm
 {
@@ -36,6 +35,21 @@ namespace Analog.BaseLib.Algorithm
 		private readonly PinGrowth _outGrowM;
 		private readonly int _mincountM;
 		private readonly int _maxcountM;
+
+		/// <summary>
+		/// The first six values govern the N dimension as in RepeaterAttribute; the M dimension
+		/// defaults to at least one copy, no upper limit (-1) and static pins.
+		/// </summary>
+		public MultiRepeaterAttribute(int mincount, int maxcount, RepeaterControl ctlRep, RepeaterCode codeRep,
+			PinGrowth inGrow, PinGrowth outGrow, int mincountM = 1, int maxcountM = -1,
+			PinGrowth inGrowM = PinGrowth.Static, PinGrowth outGrowM = PinGrowth.Static)
+			: base(mincount, maxcount, ctlRep, codeRep, inGrow, outGrow)
+		{
+			this._mincountM = mincountM;
+			this._maxcountM = maxcountM;
+			this._inGrowM = inGrowM;
+			this._outGrowM = outGrowM;
+		}
 
         /// <summary>
         /// Gets InputGrowthM of Type <see cref="Analog.BaseLib.Algorithm.RepeaterAttribute.PinGrowth">PinGrowth</see> 

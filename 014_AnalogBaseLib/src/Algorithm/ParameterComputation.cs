@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using Analog.BaseLib.Cell;
 using Analog.BaseLib.Pin;
-using Analog.BaseLib.Apply;
 using Northwoods.Go;
 using System.Reflection;
 using Analog.BaseLib.Alias;

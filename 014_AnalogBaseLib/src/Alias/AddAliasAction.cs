@@ -11,11 +11,11 @@ namespace Analog.BaseLib.Alias
         string _strActionName;
         bool _bIsDone;
         GoView _view;
-        AliasCell _inputCell;
+        Cell.BaseCell _inputCell;
         BasePin _pinFrom;
         string _strCellName;
         string _strParentCellName;
-        public AddAliasAction(AliasCell inputCell, GoView view, BasePin from)
+        public AddAliasAction(Cell.BaseCell inputCell, GoView view, BasePin from)
         {
         }
         /// <summary>

@@ -3,15 +3,9 @@ using System;
 using System.Collections;
 using System.Runtime.Serialization;
 using Analog.BaseLib.Pin;
-using Analog.BaseLib.Link;
-using Analog.BaseLib.ModelData;
 #if !AAL_LIB
 using System.Drawing;
 using Analog.BaseLib.Undo;
-using Analog.BaseLib.Orion;
-using Analog.BaseLib.Block;
-using Analog.BaseLib.Group;
-using Analog.BaseLib.Document;
 #endif
 using System.Diagnostics;
 using Northwoods.Go;
@@ -103,7 +97,7 @@ namespace Analog.BaseLib.Alias
 			return true;
 		}
 
-        public void RemoveAliasCell(AliasCell c)
+        public void RemoveAliasCell(Cell.BaseCell c)
         {
         }
 

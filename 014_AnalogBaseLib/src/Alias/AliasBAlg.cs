@@ -3,10 +3,7 @@ using System;
 using System.Collections;
 using System.Runtime.Serialization;
 #if !AAL_LIB
-using Analog.BaseLib.Orion;
-using Analog.BaseLib.Block;
 #endif
-using Analog.BaseLib.Direction;
 
 namespace Analog.BaseLib.Alias
 {

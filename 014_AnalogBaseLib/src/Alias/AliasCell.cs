@@ -8,7 +8,6 @@ using System.Drawing;
 using Analog.BaseLib.Pin;
 using Analog.BaseLib.Cell;
 using Analog.BaseLib.Algorithm;
-using Analog.BaseLib.DspFile;
 using Northwoods.Go;
 namespace Analog.BaseLib.Alias
 {

@@ -2,8 +2,6 @@ using System;
 using System.Drawing;
 using Northwoods.Go;
 using Analog.BaseLib.Pin;
-using Analog.BaseLib.Link;
-using Analog.BaseLib.Orion;
 using Analog.BaseLib.Undo;
 using System.Runtime.Serialization;
 using Analog.BaseLib;

@@ -11,28 +11,16 @@ using Northwoods.Go;
 using Analog.ADIUSBi;
 using Analog.BaseLib;
 using Analog.BaseLib.Algorithm;
-using Analog.BaseLib.Amf;
 using Analog.BaseLib.Channel;
-using Analog.BaseLib.Component;
 using Analog.BaseLib.IC;
 using Analog.BaseLib.Pin;
-using Analog.BaseLib.Port;
-using Analog.BaseLib.ADIUSBiEngine;
-using Analog.BaseLib.Exceptions;
-using Analog.BaseLib.Preset;
-using Analog.BaseLib.Tuning;
 using Analog.BaseLib.Undo;
 
 using Analog.Data;
 using Analog.Data.Persistor;
 
-using System.Configuration.Install;
 using System.Security.Permissions;
 
-using Analog.BaseLib.Translator;
-using Analog.BaseLib.Undo.MethodElement;
-using Analog.FixIntLib.IntFrac;
-using Analog.FixIntLib.Msg;
 
 
 namespace Analog.BaseLib.Cell
@@ -95,6 +83,8 @@ namespace Analog.BaseLib.Cell
         protected bool errorPopupOn;
         private bool _keyDownEventRegistered = false;
         public int CurrentUISet;
+        /// <summary>True once the cell has finished loading (set after deserialization).</summary>
+        public bool Loaded;
 
         public List<object> CurrUIData;
         public List<object> PreviousUIData;
@@ -1460,6 +1450,17 @@ namespace Analog.BaseLib.Cell
         public int GetPortIndex(IGoPort port, BasePin.PinDirection pinDirection)
         {
             return 0;
+        }
+
+        /// <summary>The idx-th input (output) pin of the algorithm alg, or null when it has none.</summary>
+        public BasePin GetInPin(BaseAlgorithm alg, int idx) { return GetAlgPin(alg, BasePin.PinDirection.Input, idx); }
+        public BasePin GetOutPin(BaseAlgorithm alg, int idx) { return GetAlgPin(alg, BasePin.PinDirection.Output, idx); }
+        private static BasePin GetAlgPin(BaseAlgorithm alg, BasePin.PinDirection dir, int idx)
+        {
+            if (alg == null || alg.Pins == null) return null;
+            foreach (BasePin p in alg.Pins)
+                if (p.Direction == dir && idx-- == 0) return p;
+            return null;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

@@ -1,4 +1,3 @@
-using Utility = Core.Utility;
 using System.Windows.Forms;
 using Analog.BaseLib.Undo;
 
@@ -9,6 +8,7 @@ namespace Analog.BaseLib.Cell
     /// </summary>
     internal class GrowReduceAlgUndoAction : CompoundUndoAction
     {
+        public GrowReduceAlgUndoAction(string strName) : base(strName) { }
 
     }
 }

@@ -171,5 +171,38 @@ namespace Analog.BaseLib.Channel
         public virtual void setChipAddress(int chipAddress)
         {
         }
+
+        /// <summary>
+        /// Writes a parameter through the chip's safe-load registers; a driver without them
+        /// writes it directly.
+        /// </summary>
+        protected virtual bool SafeLoad(Package pack)
+        {
+            return Write(pack);
+        }
+
+        /// <summary>
+        /// Writes one safe-load page of numWordinPage words to addresses; false when the driver
+        /// has no safe-load.
+        /// </summary>
+        protected virtual bool WriteSafeLoad(int pageNum, int numWordinPage, int zeroPading, byte[] addresses, params Package[] packs)
+        {
+            return false;
+        }
+
+        protected virtual byte[] GetAddresses(Package pack, int Pages, bool safeLoad)
+        {
+            return null;
+        }
+
+        protected virtual byte[] CreateWriteBuffer(int size, uint address, byte[] data)
+        {
+            return null;
+        }
+
+        protected virtual byte[] ReadAddressBuffer(int size, uint addr)
+        {
+            return null;
+        }
     }
 }

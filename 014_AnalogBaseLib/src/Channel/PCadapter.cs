@@ -11,6 +11,9 @@ namespace Analog.BaseLib.Channel
     [AttributeUsage(AttributeTargets.Class, AllowMultiple = true, Inherited = false)]
     public class PCprotocolAllowed : PCprotocol
     {
+        public PCprotocolAllowed(string name) : base(name)
+        {
+        }
     }
     #endregion
 

@@ -29,7 +29,7 @@ namespace Analog.BaseLib.Channel
         {
         }
 
-        protected virtual byte[] CreateWriteBuffer(int size, uint address, byte[] data)
+        protected override byte[] CreateWriteBuffer(int size, uint address, byte[] data)
         {
             return null;
         }
@@ -47,7 +47,7 @@ namespace Analog.BaseLib.Channel
             return true;
         }
 
-        protected virtual byte[] GetAddresses(Package pack, int Pages, bool safeLoad)
+        protected override byte[] GetAddresses(Package pack, int Pages, bool safeLoad)
         {
             return null;
         }
@@ -84,7 +84,7 @@ namespace Analog.BaseLib.Channel
             return null;
         }
 
-        protected virtual byte[] ReadAddressBuffer(int size, uint addr)
+        protected override byte[] ReadAddressBuffer(int size, uint addr)
         {
             return null;
         }

@@ -12,9 +12,6 @@ using Analog.BaseLib.Pin;
 using Analog.BaseLib.Algorithm;
 using Analog.BaseLib.Channel;
 using Analog.FixInt;
-using Analog.DataLib;
-using Analog.Data.Package;
-using Analog.Data.Translate;
 using Analog.Data.Persistor;
 using System.Collections.Generic;
 
@@ -618,6 +615,18 @@ namespace Analog.BaseLib.IC
 
         public void Write(object p)
         {
+        }
+
+        /// <summary>
+        /// Sets pack.address from the address map entry of pack.parameterName; false when the
+        /// name is not in the map. ICs with their own addressing override it.
+        /// </summary>
+        protected virtual bool SetAddress(Package pack)
+        {
+            if (addressMap == null || pack.parameterName == null || !addressMap.ContainsKey(pack.parameterName))
+                return false;
+            pack.address = Convert.ToUInt32(addressMap[pack.parameterName]);
+            return true;
         }
 
         public bool WriteDirectSafeload(Package[] packs)

@@ -76,6 +76,8 @@ namespace Analog.BaseLib.Pin
 			PCMx = 0x0007,
 			Slow_Rate_IN = 0x0008,
 			Slow_Rate_OUT = 0x0009,
+			Unknown = 0x000A,
+			Dependent = 0x000B,
 		}
 
 		/// <summary>
@@ -86,12 +88,14 @@ namespace Analog.BaseLib.Pin
 		{
 			Input = 0,
 			Output = 1,
+			Unknown = 2,
 		}
 
 		public enum PinSignal
 		{
 			Analog = 0,
 			Digital = 1,
+			Dependent = 2,
 		}
 		protected PinDirection _dir;
 		protected PinSignal _signal;
@@ -114,6 +118,20 @@ namespace Analog.BaseLib.Pin
 			Init(dir, signal, data);
 			_pinAlgIdx = pinAlgIdx;
 		}
+
+		public BasePin(BaseAlgorithm alg, PinDirection dir, PinSignal signal, PinData data)
+			: this(dir, signal, data, 0)
+		{
+			_alg = alg;
+		}
+
+		public BasePin(BaseAlgorithm alg)
+			: this()
+		{
+			_alg = alg;
+		}
+
+		protected BaseAlgorithm _alg;
 
 		protected virtual void Init(PinDirection dir, PinSignal signal, PinData data)
 		{
@@ -229,6 +247,12 @@ namespace Analog.BaseLib.Pin
 			{
 			}
 		}
+		/// <summary>Removes every link of this pin.</summary>
+		public void Unlink()
+		{
+			ClearLinks();
+		}
+
 		public PinDirection Direction
 		{
 			get

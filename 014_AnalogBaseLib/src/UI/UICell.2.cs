@@ -10,7 +10,7 @@ using Analog.Data.UI;
 using Analog.BaseLib.Persistor;
 using Analog.BaseLib.Cell;
 
-using AnalogAPI;
+using Analog.Logging;
 
 namespace Analog.BaseLib.UI
 {

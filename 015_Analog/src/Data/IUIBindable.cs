@@ -1,7 +1,6 @@
 using System;
 using System.Collections;
 using System.Windows.Forms;
-using Analog.Data.Filter;
 using Analog.Data.Persistor;
 namespace Analog.Data
 {

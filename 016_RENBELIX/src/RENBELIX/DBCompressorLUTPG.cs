@@ -7,8 +7,8 @@ using System.Runtime.Serialization;
 using Analog.Data;
 using Analog.BaseLib.Cell;
 using Analog.BaseLib.Algorithm;
-using CustomRALDARENControls.Compressor;
-using CustomRALDARENControls.Graphing;
+using CustomADIControls.Compressor;
+using CustomADIControls.Graphing;
 
 namespace RENBELIX
 {

@@ -12,7 +12,6 @@ namespace PLibrary.Transform
     using BaseAlgorithm;
     using CompilerInterfaces;
     using CustomADIControls;
-    using CustomControls;
     using MDIClient;
     using Northwoods.Go;
     using Northwoods.Go.Layout;

@@ -17,12 +17,12 @@ using Analog.Visitor;
 using System.Runtime.Serialization;
 using Analog.Visitor.Configuration;
 using Analog.Visitor.Configuration.GraphicOptions;
-using CustomRALDARENControls.PEQ;
+using CustomADIControls.PEQ;
 using EvviNex;
 using EvviNex.Filters;
 using System.Collections.Generic;
-using CustomRALDARENControls.Graphing;
-using CustomRALDARENControls;
+using CustomADIControls.Graphing;
+using CustomADIControls;
 using PLibrary.Controls;
 using PLibrary.Foms;
 using PLibrary.Forms;
@@ -49,7 +49,7 @@ namespace PLibrary.Transform
     [UIable]
     public class FastPEQCell: BaseCell, IPEQSelectCell
 	{
-        public CustomRALDARENControls.PEQ.PEQCtrl peqCtrl;
+        public CustomADIControls.PEQ.PEQCtrl peqCtrl;
         public FastFilterArrayFrm fastFilterArrayFrm;
         public Point p1;
         public List<PEQCtrl> peqSubControls;

@@ -12,7 +12,7 @@ using Infrastructure.Common.View.Interfaces;
 using Infrastructure.Common;
 using Infrastructure.Common.Enums;
 using Peregrine;
-using CustomRALDARENControls;
+using CustomADIControls;
 using System.Windows.Forms;
 using System.Xml.Serialization;
 using Analog.Systems.Models;

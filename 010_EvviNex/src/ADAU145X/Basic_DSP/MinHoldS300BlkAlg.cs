@@ -11,7 +11,6 @@ using Northwoods.Go;
 using Analog.BaseLib.Pin;
 using Analog.BaseLib.Cell;
 using Analog.BaseLib.Algorithm;
-using Analog.EvviNex;
 using EvviNex;
 
 namespace EvviNex.ADAU145X.Basic_DSP

@@ -4,11 +4,6 @@ using System.Windows.Forms;
 using System.Runtime.Serialization;
 using Analog.BaseLib.Pin;
 using Analog.BaseLib.Algorithm;
-using Analog.BaseLib.Data;
-using Analog.BaseLib.CDSP;
-using Analog.BaseLib.Code;
-using Analog.BaseLib.Controllers;
-using Analog.BaseLib.XML;
 using EvviNex;
 
 namespace EvviNex.ADAU145X.Basic_DSP

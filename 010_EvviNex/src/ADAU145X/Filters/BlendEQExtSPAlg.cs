@@ -1,14 +1,9 @@
 using System;
 using System.Windows.Forms;
-using EvalCommonTypes;
-using RTTypes;
 using System.Runtime.Serialization;
 using System.Runtime.Serialization.Formatters.Binary;
 
-using Analog.BaseLib.AlgFramework;
-using Analog.BaseLib.Const;
 using Analog.BaseLib.Algorithm;
-using Analog.BaseLib.Algorithm.Ctrl;
 using System.Runtime.CompilerServices;
 using EvviNex.Filters;
 
@@ -26,7 +21,7 @@ namespace EvviNex.ADAU145X.Filters
 	new string[] { "BlendFactor", "Filter In1", "Filter In2", "Filter In3", "Filter In4", "Filter In5",  "Filter In6", "Filter In7", "Filter In8" },
 	new string[] { "Filter Out1", "Filter Out2", "Filter Out3", "Filter Out4", "Filter Out5",  "Filter Out6", "Filter Out7", "Filter Out8" }),
 	DebugAttr( true ),
-	Pins( DataFlow.PushData, DataFlow.PullData),
+	Pins( 9, 8),
 	TreeToolBoxAtt( @"Second Order.Single Precision.BlendEQ")
 	]
 	public class BlendEQExtSPAlg : BlendEQExtSPBaseAlg, IEQBlendExt

@@ -9,18 +9,12 @@ using System.Runtime.CompilerServices;
 
 
 using Analog.BaseLib;
-using Analog.BaseLib.Raldaren1465x;
 using Analog.BaseLib.Algorithm;
 using EvviNex;
-using EvviNex.Analog.Devices.Utility.Conversions;
-using EvviNex.Utilities;
-using SignalProcessingToolBox;
-using EvviNex.Algorithms.CustomProperties;
-using EvviNex.Algorithms.Filters;
 using EvviNex.Filters;
 using static EvviNex.FilterUtilities;
 using static EvviNex.BaseAlgView;
-using CustomRALDARENControls;
+using CustomADIControls;
 using TP = EvviNex.Filters.CrossoverFilterAlgoAttributes;
 #endregion
 

@@ -5,7 +5,7 @@ using System.Runtime.CompilerServices;
 using System.Runtime.Serialization;
 using System.Windows.Forms;
 
-using CustomRALDARENControls;
+using CustomADIControls;
 using Analog.BaseLib.Algorithm;
 using EvviNex.Filters;
 using EvviNex;

@@ -1,5 +1,4 @@
 using System;
-using Analog.BaseLib.Cog;
 using Analog.BaseLib.Cell;
 using System.Windows.Forms;
 using System.ComponentModel;
@@ -11,7 +10,7 @@ namespace EvviNex.ADAU145X.InputOutput
     /// IInterfaceRead.
     /// </summary>
     [Serializable]
-    [Analog.BaseLib.Cell.Stacking(Analog.BaseLib.Cell.StackingAttribute.StackDir.NoStacking)]
+    [Analog.BaseLib.Cell.Stacking(Analog.BaseLib.Cell.StackingAttribute.StackDir.None)]
     [Analog.BaseLib.Cell.RequiredAlgIntf(typeof(IInterfaceRead))]
     [ToolboxItem(false)]
     [System.ComponentModel.Description("Inferface read")]

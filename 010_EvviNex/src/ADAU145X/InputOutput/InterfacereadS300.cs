@@ -1,15 +1,9 @@
 using System;
 using System.Collections;
 using Analog.BaseLib.Algorithm;
-using Analog.BaseLib.Resource;
 using Analog.BaseLib.Pin;
-using Analog.SigmaTCPCompiler;
-using Analog.BaseLib.Cog;
 using System.Windows.Forms;
-using Analog.SigmaStudio;
-using EvviNex.Algorithms;
 using EvviNex.ADAU145X.InputOutput;
-using CustomControls;
 
 namespace EvviNex.ADAU145X.InputOutput
 {

@@ -7,12 +7,9 @@ using System.Windows.Forms;
 using Analog.BaseLib.Algorithm;
 using Analog.BaseLib.Cell;
 using Analog.BaseLib.Pin;
-using Analog.BaseLib.Chip;
-using Analog.BaseLib.Dsp;
 
 using Analog.BaseLib;
 using System.Xml.Serialization;
-using Analog.BaseLib.EditCode;
 using Analog.ComplexN;
 using System.Runtime.Serialization;
 

@@ -7,8 +7,6 @@ namespace EvviNex.ADAU145X.NonLinear
     using Analog.BaseLib.Algorithm;
     using Analog.BaseLib.Cell;
     using Analog.BaseLib.Pin;
-    using Analog.BaseLib.Device;
-    using Analog.BaseLib.Utility;    
     #endregion
    
 

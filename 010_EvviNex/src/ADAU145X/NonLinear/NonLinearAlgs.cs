@@ -6,11 +6,8 @@ using System.Windows.Forms;
 using Analog.BaseLib.Algorithm;
 using Analog.BaseLib.Cell;
 using Analog.BaseLib.Pin;
-using Analog.BaseLib.Chip;
-using Analog.BaseLib.Dsp;
 using Analog.BaseLib;
 
-using Analog.BaseLib.EditCode;
 using System.Security.Cryptography;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;

@@ -2,10 +2,8 @@ using System;
 using System.Collections;
 using System.Drawing.Design;
 using System.Runtime.Serialization;
-using RALDAREN.Applications.Controls.Volume;
 using Analog.BaseLib.Algorithm;
 using Analog.BaseLib.Pin;
-using Analog.LibraryCommon;
 using Analog.BaseLib.Cell;
 using System.Runtime.Serialization.Formatters.Binary;
 

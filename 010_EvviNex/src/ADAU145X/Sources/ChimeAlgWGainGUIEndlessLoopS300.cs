@@ -7,7 +7,6 @@ using EvviNex;
 using Analog.BaseLib.Algorithm;
 using Analog.BaseLib.Cell;
 using Analog.BaseLib.Pin;
-using Analog.LibraryCommon;
 
 namespace EvviNex.ADAU145X.Sources
 {

@@ -5,8 +5,6 @@ using System.Runtime.Serialization.Formatters.Binary;
 using Analog.BaseLib.Algorithm;
 using Analog.BaseLib.Cell;
 using Analog.BaseLib.Pin;
-using Analog.LibraryCommon;
-using Analog.UserMessages;
 
 namespace EvviNex.ADAU145X.Sources
 {

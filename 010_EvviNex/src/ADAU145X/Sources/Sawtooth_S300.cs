@@ -6,7 +6,6 @@ using Analog.BaseLib;
 using Analog.BaseLib.Algorithm;
 using Analog.BaseLib.Cell;
 using Analog.BaseLib.Pin;
-using Analog.LibraryCommon;
 
 namespace EvviNex.ADAU145X.Sources
 {

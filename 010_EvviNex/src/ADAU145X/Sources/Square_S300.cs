@@ -7,8 +7,6 @@ using EvviNex;
 using Analog.BaseLib.Algorithm;
 using Analog.BaseLib.Pin;
 using Analog.BaseLib.Cell;
-using RALDAREN.Applications.Controls.BinaryViewer;
-using Analog.LibraryCommon;
 
 namespace EvviNex.ADAU145X.Sources
 {

@@ -4,13 +4,9 @@ using System.ComponentModel;
 using Analog.Data;
 using Analog.BaseLib.Algorithm;
 using Analog.BaseLib.Cell;
-using Analog.MessageLib;
 using Analog.BaseLib.Pin;
 using System.Runtime.Serialization;
 using System.Runtime.CompilerServices;
-using Analog.AllCells;
-using Analog.CustomControls;
-using EvviNex.Properties;
 
 
 

@@ -4,17 +4,10 @@ using System.ComponentModel;
 using Analog.Data;
 using Analog.BaseLib.Algorithm;
 using Analog.BaseLib.Cell;
-using Analog.MessageLib;
 using Analog.BaseLib.Pin;
 using System.Runtime.Serialization;
 using System.Runtime.CompilerServices;
-using Analog.AllCells;
-using EvviNex.Properties;
-using EvviNex.DSPAreaCtrls;
 using System.Threading;
-using EvviNex.IoTech;
-using Analog.CustomControls;
-using BaseLib;
 
 namespace EvviNex.Compressor.Peak_NoPost
 {

@@ -7,7 +7,6 @@ using Analog.BaseLib.Cell;
 using Analog.BaseLib.Pin;
 using System.Runtime.Serialization;
 using System.Runtime.CompilerServices;
-using Analog.AllCells;
 
 
 namespace EvviNex.Compressor.RMS_NoPost

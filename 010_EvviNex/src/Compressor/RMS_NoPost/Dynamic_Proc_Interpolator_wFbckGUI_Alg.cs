@@ -2,18 +2,12 @@ using System;
 using System.Collections;
 using Analog.Data;
 using Analog.BaseLib.Algorithm;
-using Analog.MessageLib;
 using Analog.BaseLib.Cell;
 using Analog.BaseLib.Pin;
 using Analog.BaseLib.IC;
-using EvviNex.IoTech;
-using Analog.AllCells.Filters;
 using System.Runtime.Serialization;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
-using BaseLib;
-using Analog.AllCells;
-using EvviNex.Properties;
 
 
 namespace EvviNex.Compressor.RMS_NoPost

@@ -8,8 +8,8 @@ using System.Runtime.Serialization;
 using EvviNex;
 using Analog.BaseLib.Cell;
 using Analog.Data;
-using CustomRALDARENControls.Compressor;
-using CustomRALDARENControls.Graphing;
+using CustomADIControls.Compressor;
+using CustomADIControls.Graphing;
 
 namespace EvviNex.Compressor.RmsAverage {
 	[System.Serializable()]
@@ -200,7 +200,7 @@ namespace EvviNex.Compressor.RmsAverage {
 		{
                 ArrayList array = new ArrayList();
                 GeneralCompressorNoGain sen = sender as GeneralCompressorNoGain;
-                CustomRALDARENControls.Graphing.DataPoint[] _pts = sen.DataPoints;
+                CustomADIControls.Graphing.DataPoint[] _pts = sen.DataPoints;
                 for (int i = 0; i < _pts.Length; i++)
                 {
                     // Each point's gain is stored as a linear factor, 10^((Y − X) / 20). For

@@ -5,18 +5,10 @@ using System.Xml.Serialization;
 using System.ComponentModel;
 using System.Runtime.Serialization;
 using Analog.Data;
-using Analog.Algs;
-using Analog.MTGUI;
-using Analog.ConfigMgr;
-using Analog.LoggingUtils;
 using System.Windows.Forms;
 using Analog.BaseLib;
 using Analog.BaseLib.Cell;
-using Analog.Splash;
-using Analog.DataArray;
 using System.Security.Permissions;
-using Analog.FENTAREX.MTGUI;
-using Analog.Core.Models.Compressor;
 #endregion
 namespace EvviNex.Compressor.RmsAverage
 {
@@ -29,7 +21,7 @@ namespace EvviNex.Compressor.RmsAverage
     [UISerializable]
     [UIable()]
     [RequiredAlgIntfAttribute(typeof(IRmsIPAverageCompressorAlg))] // required to find the alg interface
-    [StackingAttribute(StackingAttribute.StackDir.Horiz)]
+    [StackingAttribute(StackingAttribute.StackDir.Horizontal)]
     [Description("RMS Ip Average (Gain Out)")]
     [Category("Dynamics Processors")]
     [DisplayName("RMS Compressor Ip Average")]

@@ -17,7 +17,7 @@ namespace EvviNex.Compressor.RmsAverage
     [UIable]
     [UISerializable]
     [RequiredAlgIntf(typeof(IRmsIPAvgOrMaxCompressorAlg))]
-    [Stacking(StackingAttribute.StackDir.Ignore)]
+    [Stacking(StackingAttribute.StackDir.None)]
     [Description("RMS Ip Average/Max  (Gain Out)")]
     [Category("Dynamics Processors")]
     [DisplayName("RMS Compressor Ip Average/Max")]

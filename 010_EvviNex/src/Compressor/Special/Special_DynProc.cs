@@ -10,8 +10,6 @@ using Analog.BaseLib.Pin;
 using Analog.BaseLib.Algorithm;
 using Analog.Data;
 
-using CustomControls;
-using CastleButton;
 
 namespace EvviNex.Compressor.Special
     {

@@ -1,16 +1,12 @@
 using System;
 using System.Collections.Generic;
 using Analog.BaseLib.Pin;
-using Analog.BaseLib.Filters;
 using Analog.BaseLib.Algorithm;
-using Analog.BaseLib.Algorithm.SubAlgorithm;
 using EvviNex;
 using System.Windows.Forms;
-using RALDARENSoundFilesLib;
 using System.Collections;
 using System.Linq;
 using Northwoods.Go;
-using Analog.BaseLib.Utils;
 using System.Runtime.Serialization;
 
 namespace EvviNex.Filters.Holters

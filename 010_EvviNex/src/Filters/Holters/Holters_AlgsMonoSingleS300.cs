@@ -3,11 +3,9 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Runtime.Serialization;
 using System.Windows.Forms;
-using SigmastudioBlocks;
 using Analog.BaseLib.Pin;
 using Analog.BaseLib.Algorithm;
 using EvviNex.Filters.Holters;
-using Analog.RALDARENBoards;
 
 namespace EvviNex.Filters.Holters
 {

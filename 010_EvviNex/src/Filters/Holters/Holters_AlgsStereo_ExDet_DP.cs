@@ -8,16 +8,8 @@ using Analog.BaseLib.Algorithm;
 using Analog.BaseLib.Pin;
 using Analog.BaseLib.Cell;
 using Analog.Data;
-using SigmaCompiler;
-using Analog.Language.CodeGen;
 using DrasaZa;
-using Analog.Data.Controls;
-using HLib.Util;
-using EvviNex.Filters.HelpClasses;
-using EvviNex.Props;
 using System.Numerics;
-using EvviNex.PlugIns;
-using GardeLia.Algorithms;
 
 namespace EvviNex.Filters.Holters
 {

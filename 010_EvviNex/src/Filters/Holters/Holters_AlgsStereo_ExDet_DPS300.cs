@@ -6,7 +6,6 @@ using System.Runtime.Serialization;
 
 using Analog.BaseLib.Algorithm;
 using Analog.BaseLib.Pin;
-using Analog.CoreUI;
 using EvviNex;
 using Analog;
 

@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using Analog.BaseLib.Algorithm;
 using Analog.BaseLib.Pin;
 using Analog;
-using Analog.CoreUI;
 using System.Runtime.Serialization;
 using EvviNex;
 

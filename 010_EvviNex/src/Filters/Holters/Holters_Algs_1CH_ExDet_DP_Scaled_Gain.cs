@@ -5,9 +5,7 @@ using System.Windows.Forms;
 using System.Runtime.Serialization;
 using System.Runtime.Serialization.Formatters.Binary;
 using Analog.BaseLib.Algorithm;
-using Analog.BaseLib.Float;
 using Analog.BaseLib.Pin;
-using EvviNex.ADAU;
 
 namespace EvviNex.Filters.Holters
 {

@@ -6,7 +6,6 @@ using System.Runtime.Serialization;
 using Analog.BaseLib.Algorithm;
 using Analog.BaseLib.Pin;
 using Analog;
-using Analog.CoreUI;
 using EvviNex;
 
 

@@ -9,7 +9,6 @@ using Analog.ADIUSBi;
 
 using Analog.BaseLib.Algorithm;
 using Analog.BaseLib.Pin;
-using CBList;
 
 namespace EvviNex.Filters.Holters
 {

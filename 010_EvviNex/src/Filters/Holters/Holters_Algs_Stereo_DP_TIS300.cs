@@ -8,10 +8,7 @@ using Analog.ADIUSBi;
 
 using Analog.BaseLib;
 using Analog.BaseLib.Algorithm;
-using Analog.BaseLib.GUI;
 using Analog.BaseLib.Pin;
-using Analog.BaseLib.Resource;
-using CBList;
 
 namespace EvviNex.Filters.Holters
 {

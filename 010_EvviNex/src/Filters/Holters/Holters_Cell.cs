@@ -5,20 +5,11 @@ using System.Linq;
 using System.Runtime.CompilerServices;
 using System.Runtime.Serialization;
 using System.Windows.Forms;
-using EvviNex.Properties;
 using DrasaZa;
-using EvviNex.Filters.HelpClasses;
 using Analog.BaseLib.Cell;
-using Analog.BaseLib.Cell.Template;
 using Analog.Data;
 using System.Diagnostics.Contracts;
-using EvviNex.Threads;
-using WelriRio;
-using IxvaRo;
-using HLib.Util;
 using Northwoods.Go;
-using EvviNex.PlugIns;
-using Newtonsoft.Json;
 using Analog.BaseLib.Algorithm;
 using System.ComponentModel.Design;
 
@@ -32,7 +23,7 @@ namespace EvviNex.Filters.Holters
     [Category("Filters")]
     [Description("High Order Shelving")]
     [DisplayName("Dynamic precision Holters filter.\nUser controls # of bands, center frequencies of the first/last bands,\n as well as the gain of each band by growing the algorithm.\n")]
-    [StackingAttribute(StackingAttribute.StackDir.FixedEdge)]
+    [StackingAttribute(StackingAttribute.StackDir.None)]
     [ToolboxItem(false)]
     [UIable]
     [UISerializable]

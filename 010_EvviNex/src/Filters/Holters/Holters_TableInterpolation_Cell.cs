@@ -9,7 +9,6 @@ using Northwoods.Go;
 using Analog.BaseLib.Cell;
 using Analog.Data;
 
-using WeldeLin.Filters.Holters;
 
 namespace EvviNex.Filters.Holters
 {
@@ -23,7 +22,7 @@ namespace EvviNex.Filters.Holters
     [System.ComponentModel.Description("High Order Shelving Table Interpolator")]
     [Analog.BaseLib.Cell.CellFriendlyName("HighOrder TI")]
     [System.Drawing.ToolboxBitmap(typeof(Surround), "Icons.Holters.ico")]
-    [Stacking(StackingAttribute.StackDir.StackHorz)]
+    [Stacking(StackingAttribute.StackDir.Horizontal)]
     [RequiredAlgIntf(new Type[] { typeof(IHolters_TI) })]
     [Analog.Data.UIable]
     [Analog.Data.UISerializable]

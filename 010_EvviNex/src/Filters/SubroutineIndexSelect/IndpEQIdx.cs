@@ -2,13 +2,9 @@ using System;
 using System.Collections;
 using System.Runtime.Serialization;
 using System.Windows.Forms;
-using SigmastudioBlocks;
 using Analog.BaseLib.Algorithm;
 using Analog.BaseLib.Pin;
-using Analog.BaseLib.Filters.SixtiethOrder;
-using Analog.BaseLib.Util;
-using Analog.DrasaZa;
-using Analog.RALDARENBoards;
+using static Analog.BaseLib.Util;
 
 namespace EvviNex.Filters.SubroutineIndexSelect
 {

@@ -5,7 +5,6 @@ using System.Runtime.Serialization;
 
 using Analog.Data;
 using Analog.BaseLib.Cell;
-using Analog.BaseLib.Network;
 using Analog.BaseLib.Pin;
 using EvviNex.Sources.Plug_String;
 
@@ -16,7 +15,7 @@ namespace EvviNex.Sources.Plug_String
 	/// Summary description for PlugString.
 	/// </summary>
 	[Serializable]
-	[StackingAttribute(StackingAttribute.StackDir.VERTICAL)]
+	[StackingAttribute(StackingAttribute.StackDir.Vertical)]
 	[Category("Sources")] // so plug string will appear under sources in the tree view
 	[DisplayName("String Sound Synthesis")] // Name displayed in tree
 	[CellFriendlyName("String Sound")] //Name the user refers to on screen

@@ -24,7 +24,19 @@ namespace Analog.BaseLib.IC
 		/// <summary>
 		/// Update hardware failure
 		/// </summary>
-		Error
+		Error,
+		/// <summary>
+		/// The driver wrote the data to the hardware (also spelt OK)
+		/// </summary>
+		Ok,
+		/// <summary>
+		/// The data was read back from the hardware
+		/// </summary>
+		Read,
+		/// <summary>
+		/// The data was read into the driver's buffer
+		/// </summary>
+		BufferRead
 	};
 
 	/// <summary>

@@ -1,13 +1,8 @@
 using System;
 using System.Collections;
 using Analog.BaseLib.Algorithm;
-using Analog.BaseLib.Resource;
 using Analog.BaseLib.Pin;
-using Analog.SigmaTCPCompiler;
-using Analog.BaseLib.Cog;
 using System.Windows.Forms;
-using Analog.SigmaStudio;
-using EvviNex.Algorithms;
 using System.Resources;
 
 namespace EvviNex.ADAU145X.Compressor.Other

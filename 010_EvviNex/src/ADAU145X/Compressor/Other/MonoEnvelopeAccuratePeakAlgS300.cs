@@ -2,9 +2,7 @@ using System;
 using System.Collections;
 using System.Windows.Forms;
 using Analog.BaseLib.Algorithm;
-using Analog.BaseLib.Cog;
 using Analog.BaseLib.Pin;
-using EvviNex.Algorithms;
 
 namespace EvviNex.ADAU145X.Compressor.Other
 {

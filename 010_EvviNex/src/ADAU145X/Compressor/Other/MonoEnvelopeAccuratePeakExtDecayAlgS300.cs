@@ -1,9 +1,7 @@
 using System;
 using System.Collections;
 using Analog.BaseLib.Algorithm;
-using Analog.BaseLib.Cog;
 using Analog.BaseLib.Pin;
-using EvviNex.Algorithms;
 
 namespace EvviNex.ADAU145X.Compressor.Other
 {

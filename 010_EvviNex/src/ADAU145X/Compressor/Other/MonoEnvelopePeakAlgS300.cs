@@ -5,9 +5,6 @@ using System.Windows.Forms;
 
 using Analog.BaseLib.Pin;
 using Analog.BaseLib.Algorithm;
-using Analog.BaseLib.Cog;
-using Analog.BaseLib.Resource;
-using EvviNex.Algorithms;
 
 namespace EvviNex.ADAU145X.Compressor.Other
 {

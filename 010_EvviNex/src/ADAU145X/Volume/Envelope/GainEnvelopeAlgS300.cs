@@ -7,12 +7,9 @@ using System.Runtime.Serialization;
 namespace EvviNex.ADAU145X.Volume.Envelope
 {
     using Analog.BaseLib.Algorithm;
-    using Analog.BaseLib.Com.Serial;
-    using Analog.BaseLib.DSP;
     using Analog.BaseLib.Pin;
     using Analog.Data;
     using EvviNex;
-    using Analog.BaseLib.Utilities;
 
     /// <summary>
     /// Marked Obsolete, so the compiler warns wherever this type is referenced. The inputs are

@@ -1,13 +1,8 @@
 using System;
-using Analog.SigmaStudioFW;
 using Analog.BaseLib;
 using Analog.BaseLib.Algorithm;
 using Analog.BaseLib.IC;
 using Analog.BaseLib.Pin;
-using Analog.BaseLib.Ini;
-using Analog.BaseLib.DspFrequency;
-using Analog.BaseLib.GLOBALS;
-using Analog.BaseLib.DspSystem;
 using System.Collections;
 using System.Runtime.Serialization;
 using System.Windows.Forms;

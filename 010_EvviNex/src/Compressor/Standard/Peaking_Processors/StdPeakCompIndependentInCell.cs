@@ -6,26 +6,15 @@ using System.Xml.Serialization;
 using System.ComponentModel;
 using System.Runtime.Serialization;
 using Analog.Data;
-using Analog.Algs;
-using Analog.MTGUI;
-using Analog.ConfigMgr;
-using Analog.LoggingUtils;
 using System.Windows.Forms;
-using CyroNix;
 using Analog.BaseLib;
 using Analog.BaseLib.Cell;
-using Analog.Splash;
-using Analog.DataArray;
 using System.Security.Permissions;
-using Analog.FENTAREX.MTGUI;
-using Graph.Graph;
-using SigmaCompiler;
 #endregion
 
 
 
 
-using SigmaDLL;
 
 namespace EvviNex.Compressor.Standard.Peaking_Processors
 {
@@ -38,7 +27,7 @@ namespace EvviNex.Compressor.Standard.Peaking_Processors
     [Serializable]
     [UISerializable] // This attrib causes the inherited classes to be registered.
     [UIable]
-    [StackingAttribute(StackingAttribute.StackDir.Horiz)]
+    [StackingAttribute(StackingAttribute.StackDir.Horizontal)]
 
     [RequiredAlgIntfAttribute(typeof(IIndependentStdPeakCompressor))] // required to find the alg interface
     

@@ -3,9 +3,7 @@ namespace EvviNex.Compressor.Standard.Peaking_Processors
     using System;
     using Analog.BaseLib.IC;
     using Analog.BaseLib.Algorithm;
-    using Analog.BP;
     using EvviNex.Compressor.Standard.Peaking_Processors;
-    using BaseLib;
     using System.Collections;
     using Analog.BaseLib.Pin;
     using System.Runtime.CompilerServices;

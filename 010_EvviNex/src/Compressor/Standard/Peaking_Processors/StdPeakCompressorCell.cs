@@ -6,23 +6,12 @@ using System.Xml.Serialization;
 using System.ComponentModel;
 using System.Runtime.Serialization;
 using Analog.Data;
-using Analog.Algs;
-using Analog.MTGUI;
-using Analog.ConfigMgr;
-using Analog.LoggingUtils;
 using System.Windows.Forms;
-using CyroNix;
 using Analog.BaseLib;
 using Analog.BaseLib.Cell;
-using Analog.Splash;
-using Analog.DataArray;
 using System.Security.Permissions;
-using Analog.FENTAREX.MTGUI;
-using Graph.Graph;
 using EvviNex.Compressor.Standard.RMS_Processors;
-using SigmaCompiler;
 #endregion
-using SigmaDLL;
 namespace EvviNex.Compressor.Standard.Peaking_Processors
 {
     #region Standard Peak
@@ -34,7 +23,7 @@ namespace EvviNex.Compressor.Standard.Peaking_Processors
     [Serializable]
     [UISerializable()] // This attrib causes the inherited classes to be registered.
     [UIable()]
-    [StackingAttribute(StackingAttribute.StackDir.Horiz)]
+    [StackingAttribute(StackingAttribute.StackDir.Horizontal)]
     [RequiredAlgIntfAttribute(typeof(IPeakStdCompressor))] // required to find the alg interface
 
     // Cell MetaData attributes
@@ -210,7 +199,7 @@ namespace EvviNex.Compressor.Standard.Peaking_Processors
     [UISerializable]
     [Obsolete]
     [RequiredAlgIntfAttribute(typeof(IStdPeakCompressor4Gen))]
-    [StackingAttribute(StackingAttribute.StackDir.Horiz)]
+    [StackingAttribute(StackingAttribute.StackDir.Horizontal)]
     [Description("Standard Peak")]
     [Category("Dynamics Processors")]
     [DisplayName("Standard Peak Compressor")]

@@ -14,7 +14,6 @@ namespace EvviNex.Compressor.Standard.Peaking_Processors
     using Analog.Data;
     using System.Windows.Forms;
     using Analog.BaseLib.Pin;
-    using RALDAREN.ProcCtrl;
     using EvviNex.Compressor.Standard.Peaking_Processors;
 
     /// <summary>

@@ -12,7 +12,7 @@ namespace EvviNex.Compressor.Standard.RMS_Processors
     /// </summary>
     [Serializable]
 
-    [Stacking(StackingAttribute.StackDir.Deverticalize)]
+    [Stacking(StackingAttribute.StackDir.Horizontal)]
 
     [RequiredAlgIntf(new[] { typeof(IIndependentStdCompressorMono) })]
 

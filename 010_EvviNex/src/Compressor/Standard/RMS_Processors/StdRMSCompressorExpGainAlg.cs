@@ -3,7 +3,6 @@ using System.Collections;
 using Analog.BaseLib.Algorithm;
 using Analog.BaseLib.IC;
 using Analog.BaseLib.Pin;
-using Analog.DataLib.DataTypes;
 using Analog.BaseLib;
 
 #region CompileXLite

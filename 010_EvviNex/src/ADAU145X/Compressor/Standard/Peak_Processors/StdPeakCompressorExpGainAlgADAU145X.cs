@@ -1,11 +1,8 @@
 using EvviNex.Compressor.Standard.Peaking_Processors;
 using EvviNex.Compressor.Standard.RMS_Processors;
 using Analog.BaseLib.Algorithm;
-using Analog.BaseLib.Attributes.ActualNames;
 using Analog.BaseLib.IC;
-using Analog.BaseLib.Packets;
 using Analog.BaseLib.Pin;
-using Analog.ProjectExplorer.Graphs.RTF.Dialogs;
 using System;
 using System.Collections;
 using System.Runtime.CompilerServices;

@@ -5,7 +5,6 @@ using System.Runtime.Serialization;
 using Analog.BaseLib.Pin;
 using Analog.BaseLib.IC;
 using Analog.BaseLib.Algorithm;
-using Analog.BaseLib.Schematic;
 using EvviNex.Compressor.Standard.RMS_Processors;
 using EvviNex;
 namespace EvviNex.ADAU145X.Compressor.Standard.RMS_Processors {

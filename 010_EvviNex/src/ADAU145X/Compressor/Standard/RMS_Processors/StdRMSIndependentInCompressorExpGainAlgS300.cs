@@ -1,10 +1,7 @@
 using EvviNex.Compressor.Standard.RMS_Processors;
 using Analog.BaseLib.Algorithm;
-using Analog.BaseLib.Attributes.ActualNames;
 using Analog.BaseLib.IC;
-using Analog.BaseLib.Packets;
 using Analog.BaseLib.Pin;
-using Analog.ProjectExplorer.Graphs.RTF.Dialogs;
 using System;
 using System.Collections;
 using System.Runtime.CompilerServices;

@@ -1,0 +1,160 @@
+using System;
+using System.Collections;
+using System.Runtime.Serialization;
+using System.Threading;
+using Analog.BaseLib;
+using Analog.BaseLib.IC;
+using Analog.BaseLib.HWCommsCallback;
+using Analog.FixInt;
+using EvviNex;
+
+namespace Sigma300
+{
+    /// <summary>
+    /// Base of the Sigma300-family chips (ADAU145x here, ADAU146x in Sigma350). A chip's
+    /// constructor sets dspinfo and then calls Init, which builds the register set and the
+    /// framework; the deserialization constructor then calls loadFrameWork for the saved settings.
+    /// </summary>
+    [Serializable]
+    public abstract partial class Sigma300IC : BaseIC, IDspSigma300, IDspSigma3IC, IReadCallback
+    {
+        /// <summary>Core sizes and addresses of this chip; set by the chip before Init.</summary>
+        protected CoreInformation dspinfo;
+        protected BaseFrameWork _frameWork;
+        protected S300FW _frameworkVersion = S300FW.DefaultFramework;
+        protected int _maxSafeLoadSize = 5;
+
+        protected Sigma300IC()
+        {
+        }
+
+        protected Sigma300IC(SerializationInfo info, StreamingContext context) : base(info, context)
+        {
+        }
+
+        public CoreInformation DSP_Info { get { return dspinfo; } }
+        public int MaxSafeLoadSize { get { return _maxSafeLoadSize; } }
+
+        /// <summary>
+        /// Builds what the chip needs from dspinfo: its register set (with spec map and defaults),
+        /// an empty address map and its framework.
+        /// </summary>
+        protected void Init()
+        {
+            _registers = NewRegisters();
+            addressMap = new Hashtable();
+            _frameWork = NewFrameWork();
+        }
+
+        /// <summary>The register set of this chip; Sigma350 chips return theirs.</summary>
+        protected virtual RegisterGroup NewRegisters()
+        {
+            return new ADAU145XRegisters(this, _name);
+        }
+
+        protected virtual BaseFrameWork NewFrameWork()
+        {
+            return new ADAU145XFrameWork(dspinfo, _maxSafeLoadSize, ADAU145XFrameWork.FRAMEWORK_REVISION);
+        }
+
+        public void UpdateMaxSafeLoadSize(int size)
+        {
+            _maxSafeLoadSize = size;
+        }
+
+        /// <summary>Saves the framework version and safe-load size that loadFrameWork restores.</summary>
+        public override void GetObjectData(SerializationInfo info, StreamingContext context)
+        {
+            base.GetObjectData(info, context);
+            info.AddValue("S300FrameworkVersion", (int)_frameworkVersion);
+            info.AddValue("S300MaxSafeLoadSize", _maxSafeLoadSize);
+        }
+
+        /// <summary>
+        /// Restores the saved framework settings (a design saved without them keeps the defaults)
+        /// and builds the framework again with them.
+        /// </summary>
+        protected void loadFrameWork(SerializationInfo info, StreamingContext context)
+        {
+            foreach (SerializationEntry entry in info)
+            {
+                if (entry.Name == "S300FrameworkVersion")
+                    _frameworkVersion = (S300FW)Convert.ToInt32(entry.Value);
+                else if (entry.Name == "S300MaxSafeLoadSize")
+                    _maxSafeLoadSize = Convert.ToInt32(entry.Value);
+            }
+            _frameWork = NewFrameWork();
+        }
+
+        /// <summary>
+        /// Writes the register download groups in their order; a "__DELAY__" group waits for the
+        /// PLL to lock before the power-enable registers follow.
+        /// </summary>
+        public override bool DownLoad()
+        {
+            SigmaRegisters regs = _registers as SigmaRegisters;
+            if (regs == null || regs.DownLoadGroups == null)
+                return true;
+            foreach (IRegisterGroup group in regs.DownLoadGroups)
+            {
+                RegisterGroup g = (RegisterGroup)group;
+                if (g.Name == "__DELAY__")
+                    Thread.Sleep(10);
+                else
+                    Write(g.CreatePackArray(_name, true), true);
+            }
+            return true;
+        }
+
+        /// <summary>
+        /// Points the package at the address-map entry Name and marks it as a read; throws when
+        /// the name is not in the map.
+        /// </summary>
+        public Package DataCapture(string Name, Package ValueToRead)
+        {
+            ValueToRead.address = (uint)addressMap[Name];
+            ValueToRead.read = true;
+            ValueToRead.parameterName = Name;
+            return ValueToRead;
+        }
+
+        /// <summary>Read-backs addressed to the chip itself; Sigma350 chips sort them.</summary>
+        public virtual void DataReady(PackageReturn packs)
+        {
+        }
+
+        public override void MutePart()
+        {
+            ADAU145XRegisters regs = _registers as ADAU145XRegisters;
+            if (regs != null)
+                regs.CoreForceMute(true);
+        }
+
+        public override void UnmutePart()
+        {
+            ADAU145XRegisters regs = _registers as ADAU145XRegisters;
+            if (regs != null)
+                regs.CoreForceUnMute(true);
+        }
+
+        /// <summary>The program has no register window for this family.</summary>
+        public override void ShowParticularICRegisters()
+        {
+        }
+
+        /// <summary>The address maps come from compiling, not from a file.</summary>
+        public override void ReadMemoryAddresses(string filename)
+        {
+        }
+
+        public override int ParamWordLengthInBytes { get { return 4; } }
+        public override int OtherPackWordLengthInBytes { get { return 2; } }
+        public override int OtherPackMaxLength { get { return dspinfo.DM1Size * 4; } }
+
+        /// <summary>Memory words are 4 bytes; control registers from 0xF000 up are 2 bytes.</summary>
+        public override int GetPackWordLengthForAddress(int address)
+        {
+            return address >= 0xF000 ? 2 : 4;
+        }
+    }
+}

@@ -1,0 +1,11 @@
+using Antlr.Runtime;
+using Antlr.Runtime.Tree;
+
+/// <summary>
+/// The tables this class's static constructor fills (FOLLOW sets, decision tables), which no
+/// piece declared.
+/// </summary>
+public partial class S300_S300DAGInstructions
+{
+	static BitSet FOLLOW_DECREASE_in_index_register_decrement143, FOLLOW_DIV_in_modify_register_update191, FOLLOW_INCREASE_in_dag_modify108, FOLLOW_INCREASE_in_index_register_increment73, FOLLOW_INCREASE_in_modify_register_update184, FOLLOW_INTEGER_in_modify_register_update193, FOLLOW_POINTER_LEN_in_modify_register_update188, FOLLOW_POINTER_MOD_in_dag_modify112, FOLLOW_POINTER_MOD_in_modify_register_update182, FOLLOW_dag_modify_in_dagInstructions55, FOLLOW_index_register_decrement_in_dagInstructions51, FOLLOW_index_register_increment_in_dagInstructions47, FOLLOW_modify_register_update_in_dagInstructions59, FOLLOW_number_in_index_register_decrement147, FOLLOW_number_in_index_register_increment77, FOLLOW_ptrindex_in_dag_modify106, FOLLOW_ptrindex_in_index_register_decrement141, FOLLOW_ptrindex_in_index_register_increment71, FOLLOW_set_in_ptrindex237;
+}

@@ -1,0 +1,11 @@
+using Antlr.Runtime;
+using Antlr.Runtime.Tree;
+
+/// <summary>
+/// The tables this class's static constructor fills (FOLLOW sets, decision tables), which no
+/// piece declared.
+/// </summary>
+public partial class S300_S300IndexedAccStoreClr
+{
+	static BitSet FOLLOW_AND_in_mod_mem_offset331, FOLLOW_ASSIGN_in_indexedAccStClr62, FOLLOW_CLOSEBRAC_in_indexedAccStClr59, FOLLOW_CLOSEPAREN_in_indexedAccStClr57, FOLLOW_CL_in_idx_clr_clrsat111, FOLLOW_CL_in_idx_clr_satclr130, FOLLOW_COMMA_in_idx_clr_clrsat108, FOLLOW_COMMA_in_idx_clr_satclr127, FOLLOW_COMMA_in_sat_signext256, FOLLOW_MINUS_in_ptr_dec232, FOLLOW_NS_in_sat_signext259, FOLLOW_OPENBRAC_in_indexedAccStClr44, FOLLOW_OPENPAREN_in_indexedAccStClr42, FOLLOW_PLUS_in_mod_mem_offset329, FOLLOW_PLUS_in_ptr_inc221, FOLLOW_PLUS_in_ptr_modify275, FOLLOW_POINTER_MOD_in_ptr_modify279, FOLLOW_TEXT_in_mod_mem_offset334, FOLLOW_accum_in_idx_AccStClr_src93, FOLLOW_datamems_in_indexedAccStClr39, FOLLOW_idx_AccStClr_src_in_indexedAccStClr64, FOLLOW_idx_clr_clrsat_in_idx_AccStClr_src96, FOLLOW_idx_clr_satclr_in_idx_AccStClr_src98, FOLLOW_mod_mem_offset_in_ptr_mod_clr310, FOLLOW_number_in_mod_mem_offset339, FOLLOW_number_in_ptr_dec234, FOLLOW_number_in_ptr_inc223, FOLLOW_pom_in_mod_mem_offset337, FOLLOW_ptr_dec_in_ptroffset212, FOLLOW_ptr_inc_in_ptroffset210, FOLLOW_ptr_mod_clr_in_indexedAccStClr53, FOLLOW_ptr_modify_in_ptr_mod_clr308, FOLLOW_ptrindex_in_indexedAccStClr49, FOLLOW_ptroffset_in_ptr_mod_clr304, FOLLOW_sat_signext_in_idx_clr_clrsat115, FOLLOW_sat_signext_in_idx_clr_satclr124, FOLLOW_set_in_accum_fields_hl153, FOLLOW_set_in_datamems186;
+}

@@ -1,0 +1,98 @@
+using Analog.BaseLib.IC;
+
+namespace EvviNex
+{
+    // Chip markers. An IC names its marker in [ICSupport(..., typeof(IDspSigmaXXX), ...)] and an
+    // algorithm is offered for that IC only when it implements the same marker. No members.
+
+    /// <summary>AD1940 family (Sigma100 core).</summary>
+    public interface IDspSigma100 { }
+
+    /// <summary>Sigma200 core.</summary>
+    public interface IDspSigma200 { }
+
+    /// <summary>Sigma300 core (ADAU145x/146x).</summary>
+    public interface IDspSigma300 { }
+
+    /// <summary>Low-power Sigma core, first generation.</summary>
+    public interface IDspSigmaLP1 { }
+
+    /// <summary>Low-power Sigma core, second generation.</summary>
+    public interface IDspSigmaLP2 { }
+
+    /// <summary>Low-power Sigma core, third generation.</summary>
+    public interface IDspSigmaLP3 { }
+
+    /// <summary>AD1940.</summary>
+    public interface IDsp1940 { }
+
+    /// <summary>AD1953.</summary>
+    public interface IDsp1953 { }
+
+    /// <summary>ADAU1772.</summary>
+    public interface IADAU1772 { }
+
+    /// <summary>ADAU1777.</summary>
+    public interface IADAU1777 { }
+
+    /// <summary>ADAU1787, Sigma core.</summary>
+    public interface IADAU1787S { }
+
+    /// <summary>ADAU1787, fast core.</summary>
+    public interface IADAU1787F { }
+
+    // Capabilities an IC offers to the algorithms placed on it.
+
+    /// <summary>Sigma100-style IC: data memory words still free for delay lines.</summary>
+    public interface IDspSigma2IC
+    {
+        int Datamem { get; set; }
+    }
+
+    /// <summary>Sigma200-style IC: reads a value back through the data capture registers.</summary>
+    public interface IDspSigma3IC
+    {
+        Package DataCapture(string name, Package valueToRead);
+    }
+
+    /// <summary>IC whose code generator takes second-generation code in third-generation form.</summary>
+    public interface IDspSigmaCode2ndto3rd { }
+
+    /// <summary>IC with GPIO pins.</summary>
+    public interface IGPioIC { }
+
+    /// <summary>Channel that passes packages from one chip to another chip on the same channel.</summary>
+    public interface ICrossCommChips
+    {
+        void WriteCrossChip(int csSender, params Package[] packs);
+        bool ReadCrossChip(int csSender, params Package[] packs);
+    }
+
+    /// <summary>How a hardware volume moves to a new value.</summary>
+    public enum SlewType
+    {
+        Linear,
+        Mu8
+    }
+
+    /// <summary>IC with hardware volume controls that algorithms claim, write and give back.</summary>
+    public interface IHWVolsIC
+    {
+        /// <summary>Number of hardware volume controls still free.</summary>
+        long HWVolumeControls { get; }
+
+        /// <summary>Claims a free volume control and returns its number (1-based).</summary>
+        long GetVolumeControl();
+
+        void ReturnVolumeControl(long control);
+
+        void WriteToTarget(object sender, double value, SlewType slew, int slewRate, string name);
+    }
+
+    /// <summary>One numbered hardware unit of an IC (GPIO, ADC, limiter...) and whether an algorithm holds it.</summary>
+    public struct SpecificHardware
+    {
+        public int number;
+        public bool used;
+    }
+}

@@ -1,0 +1,49 @@
+// Stand-in for the obfuscator's look-up runtime that the parts call by number for hidden
+// strings and gates. It holds no table and decodes nothing: every string look-up gives ""
+// and every gate or licence check gives false.
+namespace l2vD8Fitdl8qSVEp19
+{
+	public static class mEqmoE9UxRmX9ogcto
+	{
+		public static string qZdWvqGMnV(int id) { return ""; }
+	}
+}
+namespace r3a7Jn5eyWbdTV7cy4
+{
+	public static class EF1Gv3qoSdtl92ZOCB
+	{
+		public static string U8IPZoo1I(int id) { return ""; }
+		public static bool B9dGW8QJT(int id) { return false; }
+	}
+}
+namespace e5d1OZESgxkHKTAiuF
+{
+	public static class eqqrt5LE3cVaS2s6Kr
+	{
+		public static string e8Z2cyNK3(int id) { return ""; }
+		public static bool ee2RJTFW8(int id) { return false; }
+	}
+}
+namespace eDyvLNuENDt5Xi1U2C
+{
+	public static class eMkRAGiwWjoDYbbEc1
+	{
+		public static string exnYuFjoV(int id) { return ""; }
+		public static bool eU2BCsX08(int id) { return false; }
+	}
+}
+namespace Licensing
+{
+	public static class StringLookup
+	{
+		public static string GetString(int id) { return ""; }
+		public static bool IsLicensed(int id) { return false; }
+	}
+}
+namespace Bootstrap
+{
+	public static class EmbeddedPayloadDecryptor
+	{
+		public static string GetString(int id) { return ""; }
+	}
+}
