@@ -286,7 +286,7 @@ namespace Analog.FixInt
         {
         }
 
-        public RegisterLooseGroup(string name) : base(null, name)
+        public RegisterLooseGroup(string name) : base((object)null, name)
         {
         }
 
