@@ -156,7 +156,7 @@ namespace Northwoods.Go
 		}
 		protected virtual void OnBoundsChanged(RectangleF old)
 		{
-			if (_parent != null && old != _bounds) _parent.LayoutChildren(this);
+			if (_parent != null && old != _bounds) _parent.OnChildBoundsChanged(this);
 		}
 		public virtual PointF Location
 		{
@@ -223,7 +223,8 @@ namespace Northwoods.Go
 		public GoDocument Document { get { GoLayer l = Layer; return l == null ? null : l.Document; } }
 		public GoView View { get { GoDocument d = Document; return d == null ? null : d.View; } }
 		internal void SetParent(GoGroup parent) { _parent = parent; }
-		internal void SetLayer(GoLayer layer) { _layer = layer; }
+		internal void SetLayer(GoLayer layer) { GoLayer old = _layer; _layer = layer; if (old != layer) OnLayerChanged(old, layer); }
+		protected virtual void OnLayerChanged(GoLayer oldLayer, GoLayer newLayer) { }
 		public bool IsChildOf(GoObject obj) { for (GoObject o = _parent; o != null; o = o.Parent) if (o == obj) return true; return false; }
 		public void Remove() { if (_parent != null) _parent.Remove(this); else if (_layer != null) _layer.Remove(this); }
 
@@ -301,6 +302,7 @@ namespace Northwoods.Go
 	{
 		List<GoObject> _children = new List<GoObject>();
 		bool _initializing;
+		[NonSerialized] bool _inLayout;
 
 		public GoGroup() { }
 		protected GoGroup(SerializationInfo info, StreamingContext context) : base(info, context) { }
@@ -320,20 +322,29 @@ namespace Northwoods.Go
 			if (obj.Parent != null) obj.Parent.Remove(obj);
 			_children.Add(obj);
 			obj.SetParent(this);
-			LayoutChildren(obj);
+			OnChildBoundsChanged(obj);
 		}
 		public virtual void Remove(GoObject obj)
 		{
 			if (obj != null && _children.Remove(obj))
 			{
 				obj.SetParent(null);
-				LayoutChildren(null);
+				OnChildBoundsChanged(null);
 			}
 		}
 		public virtual void Clear() { foreach (GoObject o in CopyArray()) Remove(o); }
 
 		/// <summary>Called when a child changes; a derived group puts its children in place here.</summary>
 		public virtual void LayoutChildren(GoObject childchanged) { }
+
+		/// <summary>A child moved or resized: lay out again, unless initializing or already laying out.</summary>
+		internal void OnChildBoundsChanged(GoObject child)
+		{
+			if (_initializing || _inLayout) return;
+			_inLayout = true;
+			try { LayoutChildren(child); }
+			finally { _inLayout = false; }
+		}
 
 		/// <summary>The union of the visible children's bounds.</summary>
 		protected virtual RectangleF ComputeBounds()
@@ -357,11 +368,17 @@ namespace Northwoods.Go
 				if (_children.Count == 0) { base.Bounds = value; return; }
 				float dx = value.X - old.X, dy = value.Y - old.Y;
 				if (dx == 0 && dy == 0) return;
-				foreach (GoObject o in _children)
+				bool was = _inLayout;
+				_inLayout = true;
+				try
 				{
-					RectangleF c = o.Bounds;
-					o.Bounds = new RectangleF(c.X + dx, c.Y + dy, c.Width, c.Height);
+					foreach (GoObject o in _children)
+					{
+						RectangleF c = o.Bounds;
+						o.Bounds = new RectangleF(c.X + dx, c.Y + dy, c.Width, c.Height);
+					}
 				}
+				finally { _inLayout = was; }
 			}
 		}
 
@@ -508,9 +525,13 @@ namespace Northwoods.Go
 		public Image Image { get { return _image; } set { _image = value; } }
 	}
 
+	/// <summary>A rectangular area of the diagram that hosts content (the control below is one).</summary>
+	[Serializable]
+	public class GoPanel : GoObject { }
+
 	/// <summary>Places a WinForms control in the diagram.</summary>
 	[Serializable]
-	public class GoControl : GoObject
+	public class GoControl : GoPanel
 	{
 		[NonSerialized] Control _control;
 		Type _controlType;
@@ -563,6 +584,21 @@ namespace Northwoods.Go
 				case MiddleBottom: case BottomSide: return 90;
 				default: return 0;
 			}
+		}
+		/// <summary>A port that moves tells its links, so they follow it.</summary>
+		protected override void OnBoundsChanged(RectangleF old)
+		{
+			base.OnBoundsChanged(old);
+			foreach (IGoLink l in LinkStore.ToArray()) l.OnPortChanged(this, ChangedBounds, 0, null, old, 0, null, Bounds);
+		}
+		/// <summary>A copied port starts without links; copied links attach to it in CopyObjectDelayed.</summary>
+		public override GoObject CopyObject(GoCopyDictionary env)
+		{
+			GoPort copy = env.CopiedObject(this) as GoPort;
+			if (copy != null) return copy;
+			copy = (GoPort)base.CopyObject(env);
+			copy._links = new List<IGoLink>();
+			return copy;
 		}
 		public virtual PointF GetFromLinkPoint(IGoLink link) { return GetSpotLocation(_fromSpot == NoSpot ? Middle : _fromSpot); }
 		public virtual PointF GetToLinkPoint(IGoLink link) { return GetSpotLocation(_toSpot == NoSpot ? Middle : _toSpot); }
@@ -660,6 +696,12 @@ namespace Northwoods.Go
 		public virtual void OnPortChanged(IGoPort port, int subhint, int oldInt, object oldVal, RectangleF oldRect, int newInt, object newVal, RectangleF newRect)
 		{
 			CalculateStroke();
+		}
+
+		/// <summary>A link taken out of its document lets go of its ports.</summary>
+		protected override void OnLayerChanged(GoLayer oldLayer, GoLayer newLayer)
+		{
+			if (newLayer == null) { FromPort = null; ToPort = null; }
 		}
 
 		/// <summary>Detaches the link from both ports and takes it out of its document.</summary>
