@@ -67,6 +67,28 @@ namespace Analog.ADIUSBi
 			return data;
 		}
 
+		/// <summary>A write as the bus carries it: addressLength address bytes (MSB first), then data.</summary>
+		public static bool Write(int chipAddress, int addressLength, byte[] buffer)
+		{
+			byte[] data = new byte[buffer.Length - addressLength];
+			Array.Copy(buffer, addressLength, data, 0, data.Length);
+			return Write(chipAddress, ToAddress(buffer, addressLength), data);
+		}
+
+		/// <summary>A read as the bus carries it: the address bytes (MSB first), then size bytes back.</summary>
+		public static byte[] Read(int chipAddress, byte[] addressBytes, int size)
+		{
+			return Read(chipAddress, ToAddress(addressBytes, addressBytes.Length), size);
+		}
+
+		private static uint ToAddress(byte[] bytes, int length)
+		{
+			uint address = 0;
+			for (int i = 0; i < length; i++)
+				address = (address << 8) | bytes[i];
+			return address;
+		}
+
 		public static void Clear()
 		{
 			lock (files)

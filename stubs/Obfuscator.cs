@@ -47,3 +47,8 @@ namespace Bootstrap
 		public static string GetString(int id) { return ""; }
 	}
 }
+/// <summary>The string table read by number (no namespace): gives "" for every number.</summary>
+public static class StringTable
+{
+	public static string Get(int id) { return ""; }
+}

@@ -24,6 +24,13 @@ public static partial class ProgramMain
 		new Dictionary<string, Func<string[], TextWriter, int>>(StringComparer.OrdinalIgnoreCase)
 	{
 		{ "list", List },
+		{ "asm", Assemble },
+		{ "ic", IcCommand }, { "download", DownloadCommand }, { "window", WindowCommand },
+		{ "cell", CellCommand },
+		{ "alg", AlgCommand },
+		{ "save", SaveCommand },
+		{ "open", OpenCommand },
+		{ "linkundo", LinkUndoCommand },
 	};
 
 	[STAThread]

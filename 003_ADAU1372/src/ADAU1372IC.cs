@@ -17,94 +17,129 @@ namespace ADAU1372
     [Description("ADAU1372")]
     [PartNumber("ADAU1372")]
     [Category("IC")]
-    public class ADAU1372 : BaseIC
+    public class ADAU1372 : BaseIC, Analog.BaseLib.HWCommsCallback.IReadCallback
     {
         public ADAU1372() : base()
         {
+            DefineRegisters();
         }
 
 
         /// <summary>
         /// Runtime deserialization calls this constructor; it reads nothing beyond what the base
-        /// reads, matching GetObjectData below.
+        /// reads, matching GetObjectData below, and builds the registers again.
         /// </summary>
         public ADAU1372(SerializationInfo info, StreamingContext context)
             :
             base(info, context)
         {
+            DefineRegisters();
         }
 
 
         /// <summary>
-        /// Adds no entries and does not call the base, so this override writes none of the object's
-        /// state to the stream.
+        /// Writes only the base's state: the register values are not saved.
         /// </summary>
         public override void GetObjectData(SerializationInfo info, StreamingContext context)
         {
+            base.GetObjectData(info, context);
         }
 			
 
         private void DefineRegisters()
         {
+            SetRegisters(new ADAU1372Registers(this, Name, new ADAU1372SpecMap()));
         }
 
 
         protected virtual void SetRegisters(ADAU1372Registers registers)
         {
+            _registers = registers;
+            _registers.DataChanged += registers_DataChanged;
+            _registers.ReadBack += registers_ReadBack;
         }
 
 
+        /// <summary>
+        /// A changed register goes to the chip at once (when register communication is on). The
+        /// spec map holds no addresses, so a register without a memory field counts as writable.
+        /// </summary>
         protected virtual void registers_DataChanged(object sender, EventArgs e)
         {
-           
+            Register reg = sender as Register;
+            if (reg == null || !_allowRegCommunication || (reg.MemField != null && !reg.MemField.IsWritable))
+                return;
+            Write(reg.CreatePack(this, true), true);
         }
 
 
         protected virtual void registers_ReadBack(object sender, EventArgs e)
         {
-         
+            Register reg = sender as Register;
+            if (reg == null || !_allowRegCommunication || (reg.MemField != null && !reg.MemField.IsReadable))
+                return;
+            Read(reg.CreatePack(this, false), true);
         }
 
         /// <summary>
-        /// Always reports success without sending any register data, so callers never see a failed
-        /// download from this part.
+        /// Writes the PLL registers, then clock control, then the download groups in their order,
+        /// one package per register; true when every write was queued.
         /// </summary>
         public override bool DownLoad()
         {
-            return true;
+            ADAU1372Registers regs = (ADAU1372Registers)_registers;
+            bool ok = true;
+            foreach (IRegisterGroup[] groups in new IRegisterGroup[][] { regs.PLLGroup, regs.Clock_CtrlGroup, regs.DownLoadGroups })
+                foreach (RegisterGroup group in groups)
+                    ok &= Write(group.CreatePackArray(this, true), true);
+            return ok;
         }
 
+        /// <summary>
+        /// Mutes the DACs and output stages (CoreForceMute); UnmutePart restores what was there.
+        /// </summary>
         public override void MutePart()
         {
+            ((ADAU1372Registers)_registers).CoreForceMute(true);
         }
 
 
         public override void UnmutePart()
         {
+            ((ADAU1372Registers)_registers).CoreForceUnMute(true);
         }
 
         public void ReadAddressMap(object sender, EventArgs e)
         {
+            ShowParticularICRegisters();
         }
 
 
 
         /// <summary>
-        /// Returning true marks the click as handled, so the view skips its own context-click
-        /// behavior.
+        /// Shows the part's menu (its name, the settings menus, reading the memory map). Returning
+        /// true marks the click as handled, so the view skips its own context-click behavior.
         /// </summary>
         public override bool OnContextClick(Northwoods.Go.GoInputEventArgs evt, Northwoods.Go.GoView view)
         {
+            Northwoods.Go.GoContextMenu mnu = new Northwoods.Go.GoContextMenu(view);
+            MenuItem label = new MenuItem("ADAU1372");
+            label.Enabled = false;
+            mnu.MenuItems.Add(label);
+            AddSettingsMenus(mnu.MenuItems);
+            mnu.MenuItems.Add(new MenuItem("Read memory map", ReadAddressMap));
+            mnu.Show(view, evt.ViewPoint);
 			return true;
         }
 
  
         /// <summary>
-        /// Returns null, not an empty array, so callers must check before iterating.
+        /// The part has no register window in this program, so the list is empty (not null).
         /// </summary>
         public override Form[] GetICForms()
         {
-            return null;
+            forms = new Form[0];
+            return forms;
         }
 
         public void FinishDeserializeForm()
@@ -138,7 +173,7 @@ namespace ADAU1372
         /// </summary>
         protected override void CloseWindow(object sender, EventArgs evt)
         {
-            return;
+            regwin = null;
         }
 
 
@@ -147,11 +182,20 @@ namespace ADAU1372
         }
 
 
+        /// <summary>
+        /// Bytes read back go into the register they were read from (by name).
+        /// </summary>
         public void DataReady(PackageReturn packs)
         {
+            Register reg = packs == null || packs.Name == null ? null : _registers.GetRegister(packs.Name);
+            if (reg != null && packs.GetBytes().Length > 0)
+                reg.SetBytes(packs.GetBytes());
         }
 
 
+        /// <summary>
+        /// Registers carry their own addresses: the package keeps the one it has.
+        /// </summary>
         protected override bool SetAddress(Package pack)
         {
             return true;

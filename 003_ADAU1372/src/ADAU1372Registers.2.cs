@@ -15,11 +15,11 @@ namespace ADAU1372
 		/// </summary>
 		protected virtual void CreateRegisters()
 		{
-			// The base spec map is cast to the part's own map type so its register entries can be
-			// read by name. The cast throws InvalidCastException if the base holds another map
-			// type. A null base map gets through the cast but fails at the first member access
+			// The spec map the constructor stored is cast to the part's own map type so its
+			// register entries can be read by name. The cast throws InvalidCastException for
+			// another map type. A null map gets through the cast but fails at the first member access
 			// below.
-			ADAU1372SpecMap _specMap = (ADAU1372SpecMap)base._specMap;
+			ADAU1372SpecMap _specMap = (ADAU1372SpecMap)this._specMap;
 
 			BoolField CLK_CONTROL_ENABLE_CLKOUT
 				= new BoolField( 0x01, new NameInt("CLKOUT normal mode", 0), new NameInt("Force CLKOUT=1", 1 ) ){ Data = 0 };
@@ -1216,8 +1216,10 @@ namespace ADAU1372
 
 			// One loose group is created for each register, and each group receives exactly one
 			// Add below. The caption string is all a group is given here. Several captions repeat,
-			// "PLL" four times and "ASRC Input Source Select Grp" three times, so groups are told
-			// apart by variable, not by caption.
+			// "PLL" six times and "Source Grp" four times, so groups are told apart by variable,
+			// not by caption. Each caption names the register its group holds (the variable names
+			// come from a caption list that was shifted against the registers); registers with no
+			// caption of their own are captioned by their name.
 			RegisterLooseGroup Clock_Control_Group = new RegisterLooseGroup( "Clock Control" );
 			
 			RegisterLooseGroup PLL_GROUP = new RegisterLooseGroup( "PLL" );
@@ -1228,111 +1230,111 @@ namespace ADAU1372
 			
 			RegisterLooseGroup PLL_Cat = new RegisterLooseGroup( "PLL" );
 			
-			RegisterLooseGroup PLL_category = new RegisterLooseGroup( "Group PLL" );
+			RegisterLooseGroup PLL_category = new RegisterLooseGroup( "PLL" );
 			
-			RegisterLooseGroup Clock_Control_Grp = new RegisterLooseGroup( "Group Clock Control" );
+			RegisterLooseGroup Clock_Control_Grp = new RegisterLooseGroup( "PLL" );
 			
 			RegisterLooseGroup Clkout_Control_Group = new RegisterLooseGroup( "Clkout Control Group" );
 			
-			RegisterLooseGroup Clkout_Control_Categoty = new RegisterLooseGroup( "Clkout Control Category" );
+			RegisterLooseGroup Clkout_Control_Categoty = new RegisterLooseGroup( "Regulator Registers Grp" );
 			
-			RegisterLooseGroup clkout_control = new RegisterLooseGroup( "clkout control" );
+			RegisterLooseGroup clkout_control = new RegisterLooseGroup( "Source Select Group" );
 			
-			RegisterLooseGroup Regulator_Registers_Grp = new RegisterLooseGroup( "Regulator Registers Grp" );
+			RegisterLooseGroup Regulator_Registers_Grp = new RegisterLooseGroup( "Source Grp" );
 			
-			RegisterLooseGroup Source_Select_Group = new RegisterLooseGroup( "Source Select Group" );
+			RegisterLooseGroup Source_Select_Group = new RegisterLooseGroup( "Source Grp" );
 			
 			RegisterLooseGroup Source_Grp = new RegisterLooseGroup( "Source Grp" );
 			
-			RegisterLooseGroup Serial_Input_Control_Group = new RegisterLooseGroup( "Serial Input Control Group" );
+			RegisterLooseGroup Serial_Input_Control_Group = new RegisterLooseGroup( "Source Grp" );
 			
-			RegisterLooseGroup Serial_Input_Control_Grp = new RegisterLooseGroup( "Serial Input Control Grp" );
+			RegisterLooseGroup Serial_Input_Control_Grp = new RegisterLooseGroup( "ADC_SDATA_CH" );
 			
-			RegisterLooseGroup Serial_Input_Control_Grp_A = new RegisterLooseGroup( "Serial Input Control Grp A" );
+			RegisterLooseGroup Serial_Input_Control_Grp_A = new RegisterLooseGroup( "ASRC Input Source Select Grp" );
 			
-			RegisterLooseGroup Serial_Input_Control_Grp_B = new RegisterLooseGroup( "Serial Input Control Grp B" );
+			RegisterLooseGroup Serial_Input_Control_Grp_B = new RegisterLooseGroup( "ASRC Input Source Select Grp" );
 			
-			RegisterLooseGroup Serial_Input_Control_Grp_C = new RegisterLooseGroup( "Serial Input Control Grp C" );
+			RegisterLooseGroup Serial_Input_Control_Grp_C = new RegisterLooseGroup( "ASRC mode group" );
 			
-			RegisterLooseGroup Serial_Input_Control_Grp_4 = new RegisterLooseGroup( "Serial Input Control Grp" );
+			RegisterLooseGroup Serial_Input_Control_Grp_4 = new RegisterLooseGroup( "ADC Configuration Register 0 group" );
 			
-			RegisterLooseGroup ASRC_Input_Source_Select_Grp = new RegisterLooseGroup( "ASRC Input Source Select Grp" );
+			RegisterLooseGroup ASRC_Input_Source_Select_Grp = new RegisterLooseGroup( "ADC Configuration Register 1 group" );
 			
-			RegisterLooseGroup ASRC_Input_Source_Select_Grp_3 = new RegisterLooseGroup( "ASRC Input Source Select Grp" );
+			RegisterLooseGroup ASRC_Input_Source_Select_Grp_3 = new RegisterLooseGroup( "ADC Configuration Register 2 group" );
 			
-			RegisterLooseGroup ASRC_Input_Source_Select_Grp_5 = new RegisterLooseGroup( "ASRC Input Source Select Grp" );
+			RegisterLooseGroup ASRC_Input_Source_Select_Grp_5 = new RegisterLooseGroup( "ADC Configuration Register 3 group" );
 			
-			RegisterLooseGroup ASRC_mode_group = new RegisterLooseGroup( "ASRC mode group" );
+			RegisterLooseGroup ASRC_mode_group = new RegisterLooseGroup( "ADC PGA Volume Control group" );
 			
-			RegisterLooseGroup ADC_Configuration_Register_0_group = new RegisterLooseGroup( "ADC Configuration Register 0 group" );
+			RegisterLooseGroup ADC_Configuration_Register_0_group = new RegisterLooseGroup( "ADC PGA Volume Control Grp" );
 			
-			RegisterLooseGroup ADC_Configuration_Register_1_group = new RegisterLooseGroup( "ADC Configuration Register 1 group" );
+			RegisterLooseGroup ADC_Configuration_Register_1_group = new RegisterLooseGroup( "ADC PGA Volume Control Cat" );
 			
-			RegisterLooseGroup ADC_Configuration_Register_2_group = new RegisterLooseGroup( "ADC Configuration Register 2 group" );
+			RegisterLooseGroup ADC_Configuration_Register_2_group = new RegisterLooseGroup( "ADC PGA Volume Control Category" );
 			
-			RegisterLooseGroup ADC_Configuration_Register_3_group = new RegisterLooseGroup( "ADC Configuration Register 3 group" );
+			RegisterLooseGroup ADC_Configuration_Register_3_group = new RegisterLooseGroup( "PGA Control Register 0 group" );
 			
-			RegisterLooseGroup ADC_PGA_Volume_Control_group = new RegisterLooseGroup( "ADC PGA Volume Control group" );
+			RegisterLooseGroup ADC_PGA_Volume_Control_group = new RegisterLooseGroup( "PGA Control Register 1 group" );
 			
-			RegisterLooseGroup ADC_PGA_Volume_Control_Grp = new RegisterLooseGroup( "ADC PGA Volume Control Grp" );
+			RegisterLooseGroup ADC_PGA_Volume_Control_Grp = new RegisterLooseGroup( "PGA Control Register 2 group" );
 			
-			RegisterLooseGroup ADC_PGA_Volume_Control_Cat = new RegisterLooseGroup( "ADC PGA Volume Control Cat" );
+			RegisterLooseGroup ADC_PGA_Volume_Control_Cat = new RegisterLooseGroup( "PGA Control Register 3 group" );
 			
-			RegisterLooseGroup ADC_PGA_Volume_Control_Category = new RegisterLooseGroup( "ADC PGA Volume Control Category" );
+			RegisterLooseGroup ADC_PGA_Volume_Control_Category = new RegisterLooseGroup( "PGA Step Control Register group" );
 			
-			RegisterLooseGroup PGA_Control_Register_0_group = new RegisterLooseGroup( "PGA Control Register 0 group" );
+			RegisterLooseGroup PGA_Control_Register_0_group = new RegisterLooseGroup( "PGA 10-dB Boost Register group" );
 			
-			RegisterLooseGroup PGA_Gain_Control_Register_0_group = new RegisterLooseGroup( "PGA Gain Control Register 0 group" );
+			RegisterLooseGroup PGA_Gain_Control_Register_0_group = new RegisterLooseGroup( "Popup Suppression Register Grp" );
 			
-			RegisterLooseGroup PGA_Gain_Control_Register_0_grp = new RegisterLooseGroup( "PGA Gain Control Register 0 grp" );
+			RegisterLooseGroup PGA_Gain_Control_Register_0_grp = new RegisterLooseGroup( "Talkthru Register group" );
 			
-			RegisterLooseGroup PGA_Control_Register_1_group = new RegisterLooseGroup( "PGA Control Register 1 group" );
+			RegisterLooseGroup PGA_Control_Register_1_group = new RegisterLooseGroup( "Talkthru Gain 0 Register group" );
 			
-			RegisterLooseGroup PGA_Gain_Control_Register_1_group = new RegisterLooseGroup( "PGA Gain Control Register 1 group" );
+			RegisterLooseGroup PGA_Gain_Control_Register_1_group = new RegisterLooseGroup( "Talkthru Gain 1 Register group" );
 			
-			RegisterLooseGroup PGA_Gain_Control_Register_1_grp = new RegisterLooseGroup( "PGA Gain Control Register 1 grp" );
+			RegisterLooseGroup PGA_Gain_Control_Register_1_grp = new RegisterLooseGroup( "Microphone Bias Register Grp" );
 			
-			RegisterLooseGroup PGA_Control_Register_2_group = new RegisterLooseGroup( "PGA Control Register 2 group" );
+			RegisterLooseGroup PGA_Control_Register_2_group = new RegisterLooseGroup( "DAC Control Register 0 group" );
 			
-			RegisterLooseGroup PGA_Gain_Control_Register_2_group = new RegisterLooseGroup( "PGA Gain Control Register 2 group" );
+			RegisterLooseGroup PGA_Gain_Control_Register_2_group = new RegisterLooseGroup( "DAC 0 Volume Control Register group" );
 			
-			RegisterLooseGroup PGA_Gain_Control_Register_2_grp = new RegisterLooseGroup( "PGA Gain Control Register 2 grp" );
+			RegisterLooseGroup PGA_Gain_Control_Register_2_grp = new RegisterLooseGroup( "DAC 1 Volume Control Register group" );
 			
-			RegisterLooseGroup PGA_Control_Register_3_group = new RegisterLooseGroup( "PGA Control Register 3 group" );
+			RegisterLooseGroup PGA_Control_Register_3_group = new RegisterLooseGroup( "Output Stage Mutes Control group" );
 			
-			RegisterLooseGroup PGA_Gain_Control_Register_3_group = new RegisterLooseGroup( "PGA Gain Control Register 3 group" );
+			RegisterLooseGroup PGA_Gain_Control_Register_3_group = new RegisterLooseGroup( "Serial Output Port Registers A" );
 			
-			RegisterLooseGroup PGA_Gain_Control_Register_3_grp = new RegisterLooseGroup( "PGA Gain Control Register 3 grp" );
+			RegisterLooseGroup PGA_Gain_Control_Register_3_grp = new RegisterLooseGroup( "Serial Output Port Registers B" );
 			
-			RegisterLooseGroup PGA_Step_Control_Register_group = new RegisterLooseGroup( "PGA Step Control Register group" );
+			RegisterLooseGroup PGA_Step_Control_Register_group = new RegisterLooseGroup( "PB_VOL_SET" );
 			
-			RegisterLooseGroup PGA_10_dB_Boost_Register_group = new RegisterLooseGroup( "PGA 10-dB Boost Register group" );
+			RegisterLooseGroup PGA_10_dB_Boost_Register_group = new RegisterLooseGroup( "PB_VOL_CONV" );
 			
-			RegisterLooseGroup Popup_Suppression_Register_Grp = new RegisterLooseGroup( "Popup Suppression Register Grp" );
+			RegisterLooseGroup Popup_Suppression_Register_Grp = new RegisterLooseGroup( "DEBOUNCE_MODE" );
 			
-			RegisterLooseGroup Talkthru_Register_group = new RegisterLooseGroup( "Talkthru Register group" );
+			RegisterLooseGroup Talkthru_Register_group = new RegisterLooseGroup( "OP_STAGE_CTRL" );
 			
-			RegisterLooseGroup Talkthru_Gain_0_Register_group = new RegisterLooseGroup( "Talkthru Gain 0 Register group" );
+			RegisterLooseGroup Talkthru_Gain_0_Register_group = new RegisterLooseGroup( "DECIM_PWR_MODES" );
 			
-			RegisterLooseGroup Talkthru_Gain_1_Register_group = new RegisterLooseGroup( "Talkthru Gain 1 Register group" );
+			RegisterLooseGroup Talkthru_Gain_1_Register_group = new RegisterLooseGroup( "INTERP_PWR_MODES" );
 			
-			RegisterLooseGroup Microphone_Bias_Register_Grp = new RegisterLooseGroup( "Microphone Bias Register Grp" );
+			RegisterLooseGroup Microphone_Bias_Register_Grp = new RegisterLooseGroup( "BIAS_CONTROL0" );
 			
-			RegisterLooseGroup DAC_Control_Register_0_group = new RegisterLooseGroup( "DAC Control Register 0 group" );
+			RegisterLooseGroup DAC_Control_Register_0_group = new RegisterLooseGroup( "BIAS_CONTROL1" );
 			
-			RegisterLooseGroup DAC_0_Volume_Control_Register_group = new RegisterLooseGroup( "DAC 0 Volume Control Register group" );
+			RegisterLooseGroup DAC_0_Volume_Control_Register_group = new RegisterLooseGroup( "PAD_CONTROL0" );
 			
-			RegisterLooseGroup DAC_1_Volume_Control_Register_group = new RegisterLooseGroup( "DAC 1 Volume Control Register group" );
+			RegisterLooseGroup DAC_1_Volume_Control_Register_group = new RegisterLooseGroup( "PAD_CONTROL1" );
 			
-			RegisterLooseGroup Output_Stage_Mutes_Control_group = new RegisterLooseGroup( "Output Stage Mutes Control group" );
+			RegisterLooseGroup Output_Stage_Mutes_Control_group = new RegisterLooseGroup( "PAD_CONTROL2" );
 			
-			RegisterLooseGroup Output_Stage_Mutes_Control_Group = new RegisterLooseGroup( "Output Stage Mutes Control Group" );
+			RegisterLooseGroup Output_Stage_Mutes_Control_Group = new RegisterLooseGroup( "PAD_CONTROL3" );
 			
-			RegisterLooseGroup Serial_Output_Port_Registers_Grp = new RegisterLooseGroup( "Serial Output Port Registers Grp" );
+			RegisterLooseGroup Serial_Output_Port_Registers_Grp = new RegisterLooseGroup( "PAD_CONTROL4" );
 			
-			RegisterLooseGroup Serial_Output_Port_Registers_A = new RegisterLooseGroup( "Serial Output Port Registers A" );
+			RegisterLooseGroup Serial_Output_Port_Registers_A = new RegisterLooseGroup( "PAD_CONTROL5" );
 			
-			RegisterLooseGroup Serial_Output_Port_Registers_B = new RegisterLooseGroup( "Serial Output Port Registers B" );
+			RegisterLooseGroup Serial_Output_Port_Registers_B = new RegisterLooseGroup( "ADC_fix" );
 			
 			RegisterLooseGroup Serial_Output_Format_Control_0_group = new RegisterLooseGroup( "Serial Output Format Control 0 group" );
 			

@@ -1,6 +1,5 @@
 using Analog.BaseLib;
 using Analog.FixInt;
-using Analog.FixIntLib;
 using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
@@ -33,7 +32,7 @@ namespace ADAU1372
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		protected override void Initialize(IRegister[] regs)
 		{
-			if (_contiguous)
+			if (_contiguous != null)
 			{
 				_spiMap = new ADAU1372SpecMap();
 			}
@@ -131,6 +130,9 @@ namespace ADAU1372
 		public List<int> CoreForceUnMute(bool internalReg, bool dac, bool adc, bool serialIn)
 		{
 			List<int> resultVals = new List<int>();
+			// Nothing to restore before the first mute.
+			if (Last_Values == null)
+				return resultVals;
 			// Set first, so the next mute takes a fresh snapshot of whatever is restored here.
 			// Last_Values must already hold at least three entries from an earlier mute, or the
 			// indexing below fails.
@@ -550,7 +552,7 @@ namespace ADAU1372
 		}
 
 
-		public IC.Package[] RegistersToPreserve
+		public Analog.BaseLib.IC.Package[] RegistersToPreserve
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get { return _registersToPreserve; }

@@ -1,8 +1,6 @@
 using Analog.BaseLib;
 using Analog.Data;
 using Analog.FixInt;
-using Analog.FixInt.Controls;
-using Analog.FixIntLib;
 
 
 namespace ADAU1372

@@ -2,6 +2,7 @@ using System;
 using System.Collections;
 using System.Runtime.Serialization;
 using System.Threading;
+using System.Windows.Forms;
 using Analog.BaseLib;
 using Analog.BaseLib.IC;
 using Analog.BaseLib.HWCommsCallback;
@@ -146,6 +147,46 @@ namespace Sigma300
         public override void ReadMemoryAddresses(string filename)
         {
         }
+
+        /// <summary>The memory map of the last compile; Sigma350 chips fill it.</summary>
+        protected MemoryAllocator _memalloc;
+
+        /// <summary>Compiles the algorithms; true when it failed. Sigma350 chips compile, this family has no compiler here.</summary>
+        public virtual bool Compile(ArrayList algorithmarray)
+        {
+            return true;
+        }
+
+        /// <summary>Self-boot EEPROM handlers; Sigma350 chips write, read back and erase it.</summary>
+        protected virtual void ProgramSelfbootE2Prom(object sender, EventArgs e)
+        {
+        }
+
+        protected virtual bool ReadEEPROMThroughDSP(Package lastprogram)
+        {
+            return false;
+        }
+
+        public virtual void EraseE2PROMDSP(object sender, EventArgs e)
+        {
+        }
+
+        /// <summary>Size in bytes of the self-boot image.</summary>
+        public virtual int CalculateMemorySpace()
+        {
+            return 0;
+        }
+
+        /// <summary>The variant editor was closed.</summary>
+        public virtual void VarFormClosed(object sender, FormClosingEventArgs e)
+        {
+        }
+
+        /// <summary>Hardware the chip offers its algorithms: ASRCs, GPIOs, auxiliary ADCs (none here).</summary>
+        public virtual SpecificHardware[] AsrcIn() { return new SpecificHardware[0]; }
+        public virtual SpecificHardware[] AsrcOut() { return new SpecificHardware[0]; }
+        public virtual SpecificHardware[] GPIO() { return new SpecificHardware[0]; }
+        public virtual SpecificHardware[] AuxADC() { return new SpecificHardware[0]; }
 
         public override int ParamWordLengthInBytes { get { return 4; } }
         public override int OtherPackWordLengthInBytes { get { return 2; } }

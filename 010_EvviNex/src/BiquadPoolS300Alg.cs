@@ -74,7 +74,7 @@ namespace EvviNex
             FilterConnection = new int[MaxFilters];
         }
 
-        public override void Initialize(Cell.BaseCell cell, string sDspName, int iAlgCellIdx)
+        public override void Initialize(Analog.BaseLib.Cell.BaseCell cell, string sDspName, int iAlgCellIdx)
         {
             base.Initialize(cell, sDspName, iAlgCellIdx);
         }

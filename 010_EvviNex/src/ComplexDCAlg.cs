@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using Analog.BaseLib.Algorithm;
 using Analog.BaseLib.Pin;
-using RTNode = Analog.BaseLib.DSP.DSPFilter.RTNode;
 using System.Numerics;
 using System.Runtime.Serialization;
 

@@ -1,5 +1,6 @@
 using EvviNex.ADAU145X;
 using System.Collections.Generic;
+using Docking_Addins;
 namespace EvviNex
 {
     /// <summary>

@@ -11,6 +11,7 @@ using Analog.BaseLib.Algorithm;
 using Analog.BaseLib.Cell;
 using Analog.FixInt;
 using Analog.Data;
+using Docking_Addins;
 
 namespace EvviNex
 {

@@ -3,7 +3,6 @@ using Analog.BaseLib.Cell;
 using System.Windows.Forms;
 using System.ComponentModel;
 using Analog.Data;
-using Group = Analog.DataLib.Group;
 
 namespace EvviNex
 {

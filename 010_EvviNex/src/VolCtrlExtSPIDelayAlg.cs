@@ -20,7 +20,7 @@ namespace EvviNex
     [AlgVersion("A113", 1.01, "Added Multiple Instance and Growth Support.(Note: Please reconnect the pins) ", "SS 4.3 Release")]
     [TreeToolBoxAtt("DSP Functions.Delay")]
     [PinNameAtt(new string[] { "Input", "Delay Value as Integer" }, new string[] { "Delayed Output", "","","","","" })]
-    public class VolCtrlExtSPIDelayAlg : BaseAlgorithm, IVCExternalDelay, Analog.BaseLib.Algorithm.Sigma300.IDspSigma300 
+    public class VolCtrlExtSPIDelayAlg : BaseAlgorithm, IVCExternalDelay, EvviNex.IDspSigma300 
     {
         protected WeldeLin.ExternalDelayProperites _properties;
         

@@ -27,7 +27,7 @@ namespace Analog.BaseLib
 			_strActionName = "";
 			_bIsDone = false;
 			_view = view;
-			_doc = _view.Document;
+			_doc = _view != null ? _view.Document : link.Document;
 			_link = link;
 			_ixInsert = ixInsert;
 			_ptClosest = ptClosest;
@@ -51,7 +51,7 @@ namespace Analog.BaseLib
 		{
 			// Returns the link to the snapshot taken at construction, before the point was added.
 			_linkOld.RestoreAll(_link);
-			_bIsDone = true;
+			_bIsDone = false;
 			return true;
 		}
 
@@ -70,7 +70,7 @@ namespace Analog.BaseLib
 
 		public bool IsDone
 		{
-			get { return (true); }
+			get { return (_bIsDone); }
 		}
 	}
 }

@@ -25,7 +25,7 @@ namespace Analog.BaseLib
 			_strActionName = "";
 			_bIsDone = false;
 			_view = view;
-			_doc = _view.Document;
+			_doc = _view != null ? _view.Document : link.Document;
 			_link = link;
 			_ixRemove = ixRemove;
 			_linkOld = new UndoLinkData(_link);
@@ -46,7 +46,7 @@ namespace Analog.BaseLib
 		{
 			// Undo reapplies the constructor-time snapshot, which still holds the removed point.
 			_linkOld.RestoreAll(_link);
-			_bIsDone = true;
+			_bIsDone = false;
 			return true;
 		}
 
@@ -65,7 +65,7 @@ namespace Analog.BaseLib
 
 		public bool IsDone
 		{
-			get { return (true); }
+			get { return (_bIsDone); }
 		}
 	}
 }

@@ -1,7 +1,5 @@
 using Analog.BaseLib;
 using Analog.Data;
-using Analog.Data.Xml;
-using Analog.LinkLib;
 using Analog.FixInt;
 
 namespace SigmaLp2

@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using Northwoods.Go;
 
 using Analog.FixInt;
-using Analog.Data.Calculator;
 using System.Runtime.Serialization;
 using System.Security.Permissions;
 

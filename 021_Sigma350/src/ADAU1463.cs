@@ -6,15 +6,13 @@ using System.Drawing.Design;
 using System.Windows.Forms;
 using Analog.BaseLib;
 using Analog.BaseLib.IC;
-using Analog.BaseLib.PartDefinition;
-using Analog.BaseLib.Registers;
 using Analog.BaseLib.Channel;
 using System.Runtime.Serialization;
 
 namespace Sigma350
 {
   [Serializable]
-  [PartNumberAttribute("ADAU1463")]
+  [PartNumber("ADAU1463")]
   [CategoryAttribute("IC")]
   [Description("ADAU1463")]
   [ToolboxBitmap(typeof(ADAU1463), "Resources.S35x.ico")]

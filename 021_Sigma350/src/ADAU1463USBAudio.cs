@@ -1,5 +1,4 @@
 using Analog.BaseLib.Channel;
-using Analog.BaseLib.I2cLib;
 using Sigma350;
 
 namespace Sigma350

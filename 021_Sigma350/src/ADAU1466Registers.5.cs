@@ -1,5 +1,4 @@
 namespace Sigma350 {
-    using Analog;
     using Analog.FixInt;
     using Analog.BaseLib;
 

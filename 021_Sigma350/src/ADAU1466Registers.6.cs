@@ -2,7 +2,6 @@ namespace Sigma350
 {
 	using Analog.BaseLib;
 	using Analog.FixInt;
-	using Analog.LinkLib;
 
 	public partial class ADAU1466Registers : SigmaRegisters
 	{

@@ -1,9 +1,5 @@
 using Analog.FixInt;
-using Analog.Parsers;
-using Analog.LinkLib;
 using Analog.BaseLib;
-using Analog.RALDAREN.ADAU145X;
-using Analog.RALDAREN.ADAU145XCompiler;
 using Analog.Data;
 
 namespace Sigma350

@@ -1,8 +1,6 @@
 using System.Windows.Forms;
 using Analog.BaseLib;
 using Analog.Data;
-using Analog.NameSpace_DataLib;
-using Analog.NameSpace_LinkLib;
 
 namespace Sigma350
 {

@@ -3,12 +3,8 @@ using Sigma350; // used for Hardware reference
 using System.Xml;    // Required for saving and loading of register values
 using System.Data.SqlTypes;
 using Analog.FixInt;
-using Analog.Utility;
 
 using Analog.BaseLib;
-using Analog.BaseLib.Editors;
-using Analog.DataLib;
-using Analog.CustomCtrl;
 using System.Windows.Forms ;
 
 

@@ -3,14 +3,10 @@ using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using System.Runtime.CompilerServices;
-using ADI.CW_SigmaStudio;
 using System.Windows.Forms;
 
 using Analog.BaseLib;
-using Analog.DataLib;
 using Analog.FixInt;
-using Analog.FileEngine;
-using Analog.LinkLib;
 #endregion
 
 namespace Sigma350

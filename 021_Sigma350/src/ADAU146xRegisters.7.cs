@@ -3,12 +3,7 @@ namespace Sigma350
     using System.Collections.Generic;
     using Northwoods.Go;
     using Analog.FixInt;
-    using Analog.DataLib;
-    using Analog.HWCustom;
-    using Analog.ADIbase;
-    using ScreenControls;
     using Analog.BaseLib;
-    using ADAU145XCompiler;
     
     
     public partial class ADAU146xRegisters : SigmaRegisters

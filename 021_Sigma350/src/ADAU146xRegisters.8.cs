@@ -1,4 +1,3 @@
-using Analog.Interfaces;
 using Analog.FixInt;
 using Analog.BaseLib;
 namespace Sigma350

@@ -2,7 +2,6 @@ namespace Sigma350
 {
     using Analog.Data;
     using Analog.BaseLib;
-    using Analog.LinkLib;
     using Sigma300;
     
 

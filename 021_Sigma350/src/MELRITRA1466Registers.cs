@@ -1,7 +1,6 @@
 namespace Sigma350
 {
     using Analog.BaseLib;
-    using Analog.DeviceConfig;
     using Analog.FixInt;
     using System.Collections.Generic;
     using System.Drawing.Drawing2D;

@@ -5,7 +5,6 @@ using System.Linq;
 using System.Text;
 using Northwoods.Go;
 using Analog.BaseLib.IC;
-using LinkLib;
 using System.Runtime.CompilerServices;
 using Analog.BaseLib;
 

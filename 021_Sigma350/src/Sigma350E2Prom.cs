@@ -54,7 +54,7 @@ namespace Sigma350
             // big-endian checksum.
             Array.Reverse(bytes);
 
-            Buffer.BlockCopy(bytes, 0, values, values.Length - 8, 8);
+            Buffer.BlockCopy(bytes, 0, values, values.Length - 8, bytes.Length);
 
             Package packR = new Package(this, sender, 0u) { values = values };
 

@@ -8,17 +8,9 @@ using System.Collections.Generic;
 using System.IO;
 using System.Text;
 
-using Analog.SystemDesignPlatform;
 using Analog.BaseLib;
 using Analog.Logging;
-using Analog.DataLib;
-using Analog.FixIntLib;
-using LinkLib;
-using Analog.Variant;
-using Analog.Xml.Encryption;
 
-using ADAU145XCompilerInterface;
-using Sigma350Framework;
 using Sigma300;
 using Analog.BaseLib.Channel;
 using System.Runtime.CompilerServices;
@@ -32,7 +24,7 @@ namespace Sigma350
     /// assembled code, memory maps and output files.
     /// </summary>
     [Serializable]
-    public abstract class Sigma350IC : Sigma300.Sigma300IC
+    public abstract partial class Sigma350IC : Sigma300.Sigma300IC
     {
         
         public int          FrameworkVersion;

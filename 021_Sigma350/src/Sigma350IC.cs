@@ -7,11 +7,8 @@ namespace Sigma350
     using Analog.FixInt;
     using Analog.BaseLib.IC;
     using Analog.Logging;
-    using Analog.BaseLib.IC.Interfaces;
     using Analog.BaseLib.Channel;
-    using Analog.FixInt.Assembly;
     using Analog.Data;
-    using Analog.Events;
     using Analog.BaseLib.HWCommsCallback;
     using Analog.Data.UI;
     using Analog.BaseLib;

@@ -6,9 +6,7 @@ using System.IO.Ports;
 
 using Analog;
 using Analog.Data;
-using Analog.DotNetControls;
 using Analog.BaseLib;
-using Analog.ADC12Ctrls;
 
 namespace SSM4567
 {

@@ -8,7 +8,6 @@ using System.Windows.Forms;
 using Northwoods.Go;
 
 using Analog.Data;
-using Analog.Common;
 using Analog.BaseLib;
 using Analog.BaseLib.Channel;
 using Analog.BaseLib.IC;

@@ -15,14 +15,10 @@ using Analog.BaseLib.Algorithm;
 using Analog.Data;
 using Analog.Data.UI;
 using Analog.BaseLib.Channel;
-using Analog.Layout;
 using Analog.FixInt;
 using Analog.Logging;
-using Analog.Uscript;
-using Analog.Uscript.Variables;
 using EvviNex;
 using CustomADIControls.CustomGrid;
-using BaseLib;
 using Sigma100_Comp;
 
 namespace Sigma100

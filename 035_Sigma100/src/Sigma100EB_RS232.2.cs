@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using System.IO.Ports;
 using System.Collections.Specialized;
 
-using Analog.Common;
 using Analog.BaseLib.IC;
 using Analog.BaseLib;
 using Analog.Data;

@@ -2,10 +2,8 @@ using EvviNex;
 using Analog.BaseLib;
 using Analog.BaseLib.IC;
 using Analog.BaseLib.Channel;
-using Analog.DataLib;
 using Analog.Data;
 using Analog.FixInt;
-using Analog.USBi;
 
 namespace Sigma100
 {

@@ -3,7 +3,6 @@ using System.Runtime.CompilerServices;
 
 using EvviNex;
 
-using Analog.Common;
 using Analog.Data;
 using Analog.Data.UI;
 using Analog.FixInt;

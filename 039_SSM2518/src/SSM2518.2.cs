@@ -6,9 +6,7 @@ using System.ComponentModel;
 using System.Collections;
 using Northwoods.Go;
 using EvviNex;
-using FixIntLib;
 using System.IO;
-using BaseLib;
 using Analog.FixInt;
 using Analog.Data.UI;
 using Analog.BaseLib.IC;
@@ -17,7 +15,6 @@ using Analog.BaseLib.Algorithm;
 #endregion
 
 #region Using directives
-using Analog.ADI;
 using Analog.BaseLib.Helper;
 
 #endregion
@@ -56,6 +53,17 @@ namespace SSM2518
         public SSM2518()
         {
             SerializationVals = new ArrayList();
+            DefineRegisters();
+        }
+
+        public SSM2518(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context)
+        {
+            // The six dynamics values come back in the order GetObjectData stored them; the register
+            // set is not serialized, so it is rebuilt here.
+            SerializationVals = new ArrayList();
+            foreach (string key in new string[] { "SMIN", "NG", "EXP", "COMP", "LIMIT", "SMAX" })
+                SerializationVals.Add(info.GetDouble(key));
+            serialized = true;
             DefineRegisters();
         }
 
@@ -135,7 +143,7 @@ namespace SSM2518
             try
             {
                 // Mode 3 marks a block operation, which this chip refuses for every parameter.
-                if (pack.mode == 3)  //'Block' = (3)  
+                if ((int)pack.mode == 3)  //'Block' = (3)  
                 {
                     System.Windows.Forms.MessageBox.Show("Block operation for the parameter \"" + pack.parameterName + "\" is not defined for this IC");
                     return false;
@@ -269,10 +277,12 @@ namespace SSM2518
             // gives. A null group list counts as success and writes nothing.
             foreach (Analog.FixInt.RegisterGroup RegisterGroup in Registers.DownLoadGroups)
             {
-                Analog.BaseLib.IC.Package WPack = RegisterGroup.CreatePackArray(_name, true);
+                Analog.BaseLib.IC.Package[] WPack = RegisterGroup.CreatePackArray(_name, true);
                 Write(WPack, true);
             }
-            ((ISSM2518)registertab).IsFinishedSerialized = true;
+            // The register tab exists only once GetICForms has run (not when running host-only).
+            if (registertab != null)
+                ((ISSM2518)registertab).IsFinishedSerialized = true;
             
             return downloadSuccess;
         }

@@ -3,6 +3,7 @@ using Analog.BaseLib.Channel;
 using Analog.BaseLib.IC;
 using Analog.FixInt;
 using System.Runtime.CompilerServices;
+using System.Collections.Specialized;
 
 namespace SSM2518
 {
@@ -24,14 +25,20 @@ namespace SSM2518
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		protected override byte[] CreateWriteBuffer(int size, uint address, byte[] data)
 		{
-			// Returns null, so the base class receives no write bytes.
-			return null;
+			// The two address bytes, high first, then the data.
+			byte[] write_buffer = new byte[size + 2];
+			BitVector32 addr = new BitVector32((int)address);
+			write_buffer[0] = (byte)addr[byte1];
+			write_buffer[1] = (byte)addr[byte0];
+			System.Array.Copy(data, 0, write_buffer, 2, size);
+			return write_buffer;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		protected override byte[] ReadAddressBuffer(int size, uint addr)
 		{
-			return null;
+			address = new BitVector32((int)addr);
+			return new byte[] { (byte)address[byte1], (byte)address[byte0] };
 		}
 
         /// <summary>

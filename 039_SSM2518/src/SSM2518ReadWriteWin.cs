@@ -16,6 +16,7 @@ namespace SSM2518
 		#region Fields
 
 		private System.Collections.ArrayList bytelist;
+		private Package readPack;
 
 		int[] selectednet;
 		int[] selectedreg;
@@ -102,9 +103,10 @@ namespace SSM2518
 						theByteString = theByteString + _byte + "\n";
 					}
 				}
-			    // The register part is fixed at "000"; only the data string varies.
-			    theRegister = "00" + "0";
-                Package package = new Package(theRegister, theByteString);
+			    // The register is the address typed in; the data are the hex bytes of the string.
+			    theRegister = addressbox.Value.ToString();
+                Package package = new Package(this, null, (uint)addressbox.Value);
+                package.values = Array.ConvertAll(theByteString.Split(new char[] { ' ', '\n' }, StringSplitOptions.RemoveEmptyEntries), b => Convert.ToByte(b, 16));
 				
 				return package;
 			}
@@ -114,15 +116,17 @@ namespace SSM2518
 		{
 			get
 			{
-                String register = "00" + "0";
-               // readnumber keeps the NumericUpDown default range, so the count is 0 to 100.
-               Package package = new Package(register, "", Convert.ToInt32(readnumber.Value), false);
-
-                return package;
+               // readnumber keeps the NumericUpDown default range, so the count is 0 to 100. The same
+               // package is handed out until the address or count changes, so the IC's read fills
+               // the one the setter then shows.
+               if (readPack == null || readPack.address != (uint)addressbox.Value || readPack.Length != Convert.ToInt32(readnumber.Value))
+                   readPack = new Package(this, null, (uint)addressbox.Value, Convert.ToInt32(readnumber.Value)) { read = true };
+                return readPack;
 				
 			}
 			set
 			{
+				DataReady(new PackageReturn { Value = value, data = value.values });
 			}
 		}
 
@@ -200,7 +204,7 @@ namespace SSM2518
 		public void DataReady(PackageReturn packs)
 		{
 			// Each reply replaces the whole box text rather than appending to it.
-			RegisterTxtBox.Text = packs.HexValue;
+			RegisterTxtBox.Text = string.Join(" ", Array.ConvertAll(packs.GetBytes(), b => "0x" + b.ToString("x2")));
 
 		}
 

@@ -32,5 +32,32 @@ namespace SSM2518
         public MemoryField DRC_Control_7;
         public MemoryField DRC_Control_8;
         public MemoryField DRC_Control_9;
+
+        /// <summary>
+        /// Each register is one byte, readable and writable, at its own address 0x00 to 0x12 in the
+        /// order above.
+        /// </summary>
+        public SSM2518SpecMap()
+        {
+            Software_Reset_and_Master_Software_Powerdown_Control = new MemoryField(0x00, 1, 1, "Software Reset and Master Software Powerdown Control");
+            Edge_Speed_and_Clocking_Control = new MemoryField(0x01, 1, 1, "Edge Speed and Clocking Control");
+            Serial_Audio_Interface_and_Sample_Rate_Control = new MemoryField(0x02, 1, 1, "Serial Audio Interface and Sample Rate Control");
+            Serial_Audio_Interface_Control = new MemoryField(0x03, 1, 1, "Serial Audio Interface Control");
+            Channel_Mapping_Control = new MemoryField(0x04, 1, 1, "Channel Mapping Control");
+            Left_Channel_Volume_Control = new MemoryField(0x05, 1, 1, "Left Channel Volume Control");
+            Right_Channel_Volume_Control = new MemoryField(0x06, 1, 1, "Right Channel Volume Control");
+            Volume_and_Mute_Control = new MemoryField(0x07, 1, 1, "Volume and Mute Control");
+            Fault_Control_1 = new MemoryField(0x08, 1, 1, "Fault Control 1");
+            Power_Fault_Control = new MemoryField(0x09, 1, 1, "Power Fault Control");
+            Dynamic_Range_Control_1 = new MemoryField(0x0A, 1, 1, "Dynamic Range Control 1");
+            DRC_Control_2 = new MemoryField(0x0B, 1, 1, "DRC Control 2");
+            DRC_Control_3 = new MemoryField(0x0C, 1, 1, "DRC Control 3");
+            DRC_Control_4 = new MemoryField(0x0D, 1, 1, "DRC Control 4");
+            DRC_Control_5 = new MemoryField(0x0E, 1, 1, "DRC Control 5");
+            DRC_Control_6 = new MemoryField(0x0F, 1, 1, "DRC Control 6");
+            DRC_Control_7 = new MemoryField(0x10, 1, 1, "DRC Control 7");
+            DRC_Control_8 = new MemoryField(0x11, 1, 1, "DRC Control 8");
+            DRC_Control_9 = new MemoryField(0x12, 1, 1, "DRC Control 9");
+        }
     }
 }

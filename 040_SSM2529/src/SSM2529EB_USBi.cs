@@ -2,6 +2,7 @@ using Analog.BaseLib.Channel;
 using Analog.BaseLib.IC;
 using Analog.FixInt;
 using System.Runtime.CompilerServices;
+using System.Collections.Specialized;
 
 namespace SSM2529
 {
@@ -28,13 +29,18 @@ namespace SSM2529
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		protected override byte[] CreateWriteBuffer(int size, uint address, byte[] data)
 		{
-			return null;
+			// Only the low address byte is sent, followed by the data.
+			byte[] write_buffer = new byte[size + 1];
+			write_buffer[0] = (byte)new BitVector32((int)address)[byte0];
+			System.Array.Copy(data, 0, write_buffer, 1, size);
+			return write_buffer;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		protected override byte[] ReadAddressBuffer(int size, uint addr)
 		{
-			return null;
+			address = new BitVector32((int)addr);
+			return new byte[] { (byte)address[byte0] };
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

@@ -20,7 +20,7 @@ namespace SSM2529
 		{
 			// _specMap is read once through its interface type; the cast on the next line ties
 			// this method to the chip-specific map.
-			ISigmaSpecMap m = _specMap;
+			BaseSpiSpecMap m = _specMap;
 			// This cast throws InvalidCastException unless _specMap is an SSM2529SpecMap. A null
 			// _specMap gets through the cast but throws NullReferenceException at the first
 			// ssm2529Map.reg00 read below. So the map must be set, and be of this type, before

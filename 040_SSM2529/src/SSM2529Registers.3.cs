@@ -2,8 +2,6 @@ using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using System.Xml.Serialization;
 using Analog.BaseLib;
-using Analog.ChipToolUtil;
-using Analog.CsUtil;
 using Analog.FixInt;
 
 namespace SSM2529

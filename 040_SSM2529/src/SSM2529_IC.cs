@@ -10,13 +10,11 @@ using Analog.BaseLib.Channel;
 using Analog.BaseLib;
 using Analog.BaseLib.IC;
 using Analog.FixInt;
-using Analog.EvviNex;
-using Analog.AdiLink;
 
 namespace SSM2529
 {
     [Serializable()]
-    [PartNumberAttribute("SSM2529")]
+    [PartNumber("SSM2529")]
     [DescriptionAttribute("SSM2529")]
     [CategoryAttribute("IC")]
     [ICSupport(KnownColor.Bisque, typeof(ISSM2529), 10, 10)]

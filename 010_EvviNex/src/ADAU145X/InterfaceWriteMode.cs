@@ -11,3 +11,15 @@ namespace EvviNex.ADAU145X
         ExternalTrigger
     }
 }
+
+namespace EvviNex.ADAU145X
+{
+    /// <summary>
+    /// How the interface write cell moves to a new value. The cell keeps one instance; nothing in
+    /// the tree reads a member of it.
+    /// </summary>
+    [System.Serializable]
+    public class TransitionTypes
+    {
+    }
+}

@@ -7,6 +7,7 @@ using Analog.BaseLib.Cell;
 using Analog.BaseLib.Algorithm;
 using Analog.BaseLib.Pin;
 using Analog.BaseLib;
+using Algorithm = Analog.BaseLib.Algorithm;
 
 namespace EvviNex.ADAU145X
 {

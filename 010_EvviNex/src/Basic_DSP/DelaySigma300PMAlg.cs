@@ -23,8 +23,8 @@ namespace EvviNex.Basic_DSP
 	public class  DelaySigma300PMAlg : Analog.BaseLib.Algorithm.BaseAlgorithm, IAssignableSampleDelay, IDspSigma300
 	{
 		private int _samplesUsed;
-		private ComplexN.ComplexArr data;
-		private ComplexN.ComplexArr[] zminusx;
+		private Analog.ComplexN.ComplexArr data;
+		private Analog.ComplexN.ComplexArr[] zminusx;
 		private int _previouslySelectedMemory;
 
 		public DelaySigma300PMAlg() : base()
@@ -205,7 +205,7 @@ namespace EvviNex.Basic_DSP
 						data = Pins[0].TFarr;
 					// The exponent is the negated delay over the input's frequency points. For
 					// example, a delay of 10 passes -10.
-					zminusx[0] = new ComplexN.ComplexArr(data.WArr, ((-1) * (int)arr[0]));
+					zminusx[0] = new Analog.ComplexN.ComplexArr(data.WArr, ((-1) * (int)arr[0]));
 				}
 				CalculateTF();
 			}
@@ -217,7 +217,7 @@ namespace EvviNex.Basic_DSP
 			{
 				// The element stays null here. PackDataAllControls leads to ReceiveData, which
 				// fills it with the chosen delay.
-				zminusx = new ComplexN.ComplexArr[1];
+				zminusx = new Analog.ComplexN.ComplexArr[1];
 				// Do not initialize this newly added zminusx array here. It will be initialized when data is received in ReceiveData().
 				Cell.PackDataAllControls(); // To trigger the ReceiveData() to make sure that zminusx gets initialized with correct values.
 			}
@@ -244,7 +244,7 @@ namespace EvviNex.Basic_DSP
 							data = Pins[k].TFarr;
 						// If no delay value has arrived yet, fall back to a one-sample delay so an
 						// output response can still be computed.
-						zminusx[0] = new ComplexN.ComplexArr( data.WArr, -1);
+						zminusx[0] = new Analog.ComplexN.ComplexArr( data.WArr, -1);
 					}
 				}
 
@@ -256,7 +256,7 @@ namespace EvviNex.Basic_DSP
 					if ((Pins[k].TFarr != null) && (zminusx[0] != null))
 					{
 						data = data * zminusx[0];
-						Pins[k+1].TFarr = ((ComplexN.ComplexArr)(data));
+						Pins[k+1].TFarr = ((Analog.ComplexN.ComplexArr)(data));
 						Pins[k+1].SendToOpposedPin();
 					}
 				}

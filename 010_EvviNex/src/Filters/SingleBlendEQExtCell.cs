@@ -14,6 +14,7 @@ namespace EvviNex.Filters
     using System.Runtime.CompilerServices;
     using System.Runtime.Serialization;
     using System.Windows.Forms;
+    using CustomADIControls;
 
     /// <summary>
     /// Designer cell whose rep 0 is the blend factor and RMS threshold panel, and whose further

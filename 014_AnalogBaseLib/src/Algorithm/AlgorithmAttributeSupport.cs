@@ -30,17 +30,17 @@ namespace Analog.BaseLib.Algorithm
 
         public int InputCount
         {
-            get { return 0; }
+            get { return _cInput; }
         }
 
         public int OutputCount
         {
-            get { return 0; }
+            get { return _cOutput; }
         }
 
         public static PinsAttribute GetAttr(System.Type t)
         {
-            return null;
+            return (PinsAttribute)Attribute.GetCustomAttribute(t, typeof(PinsAttribute));
         }
 
     }
@@ -59,12 +59,12 @@ namespace Analog.BaseLib.Algorithm
 
         public String FriendlyName
         {
-            get { return null; }
+            get { return _name; }
         }
 
         public static AlgFriendlyName GetAttr(System.Type t)
         {
-            return null;
+            return (AlgFriendlyName)Attribute.GetCustomAttribute(t, typeof(AlgFriendlyName));
         }
 
     }
@@ -92,27 +92,27 @@ namespace Analog.BaseLib.Algorithm
 
         public string AlgorithmUniqueID
         {
-            get { return null; }
+            get { return _algUniqueID; }
         }
 
         public double Version
         {
-            get { return 0; }
+            get { return _version; }
         }
 
         public string VersionLog
         {
-            get { return null; }
+            get { return _log; }
         }
 
         public string AlgSupportedFromSSVersion
         {
-            get { return null; }
+            get { return _algSupportedFromSSVersion; }
         }
 
         public static AlgVersion GetAttr(System.Type t)
         {
-            return null;
+            return (AlgVersion)Attribute.GetCustomAttribute(t, typeof(AlgVersion));
         }
     }
 
@@ -138,17 +138,17 @@ namespace Analog.BaseLib.Algorithm
 
         public String[] InPinNames
         {
-            get { return null; }
+            get { return inNames; }
         }
 
         public String[] OutPinNames
         {
-            get { return null; }
+            get { return outNames; }
         }
 
         public static PinNameAtt GetAttr(System.Type t)
         {
-            return null;
+            return (PinNameAtt)Attribute.GetCustomAttribute(t, typeof(PinNameAtt));
         }
     }
 
@@ -165,7 +165,7 @@ namespace Analog.BaseLib.Algorithm
 
         public String TreeNodes
         {
-            get { return null; }
+            get { return _treenodes; }
         }
 
         public TreeNode []GetTree(String attNameCol, Type t)
@@ -175,7 +175,7 @@ namespace Analog.BaseLib.Algorithm
 
         public static TreeToolBoxAtt GetAttr(System.Type t)
         {
-            return null;
+            return (TreeToolBoxAtt)Attribute.GetCustomAttribute(t, typeof(TreeToolBoxAtt));
         }
 
     }
@@ -195,12 +195,12 @@ namespace Analog.BaseLib.Algorithm
 
         public string[] ExcludedICs
         {
-            get { return null; }
+            get { return _icNames; }
         }
 
         public static Exclude GetAtt(System.Type t)
         {
-            return null;
+            return (Exclude)Attribute.GetCustomAttribute(t, typeof(Exclude));
         }
 
     }
@@ -221,12 +221,12 @@ namespace Analog.BaseLib.Algorithm
 
         public bool Visible
         {
-            get { return true; }
+            get { return _visible; }
         }
 
         public static DebugAttr GetAttr(System.Type t)
         {
-            return null;
+            return (DebugAttr)Attribute.GetCustomAttribute(t, typeof(DebugAttr)) ?? Default;
         }
 
 

@@ -96,7 +96,8 @@ namespace Analog.BaseLib.Algorithm
         [MethodImpl(MethodImplOptions.NoInlining)]
         public BaseAlgorithm()
         {
-
+            _pins = new ArrayList();
+            algcontrols = new ArrayList();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -112,6 +113,24 @@ namespace Analog.BaseLib.Algorithm
         [MethodImpl(MethodImplOptions.NoInlining)]
         virtual public void GetObjectData(SerializationInfo info, StreamingContext context)
         {
+            info.AddValue("cmentPins", _pins.Count);
+            for (int i = 0; i < _pins.Count; i++)
+            {
+                BasePin p = (BasePin)_pins[i];
+                info.AddValue("bpPinDir" + i, p.Direction);
+                info.AddValue("bpPinSig" + i, p.Signal);
+                info.AddValue("strPinName" + i, p.Name ?? "");
+                info.AddValue("bpPinDat" + i, p.Data);
+                info.AddValue("bpPinMirrorInx" + i, p is pin ? ((pin)p).mirrorpinindex : -1L);
+            }
+            string serialcontrols = "";
+            foreach (AlgorithmControlInstance aci in algcontrols)
+                serialcontrols += (serialcontrols.Length == 0 ? "" : "////") + aci.Name + "////" + aci.Value;
+            info.AddValue("algControls", serialcontrols);
+            info.AddValue("intAlgColor", blockLinkColorID);
+            info.AddValue("modifyBlockSize", _modifiedBlockSize ? 1 : 0);
+            info.AddValue("bpEnableTF", transferFuncEnabled ? 1 : 0);
+            info.AddValue("pinEditorTable", pinsEditorTable, typeof(Hashtable));
         }
 
         /// <summary>
@@ -267,6 +286,18 @@ namespace Analog.BaseLib.Algorithm
         [MethodImpl(MethodImplOptions.NoInlining)]
         public virtual void Initialize(BaseCell cell, String sDspName, int iAlgCellIdx)
         {
+            _cell = cell;
+            _sDspName = sDspName;
+            _algCellIdx = iAlgCellIdx;
+            // The pins come from the [Pins] counts: the inputs first, then the outputs.
+            PinsAttribute pa = PinsAttribute.GetAttr(GetType());
+            if (pa != null && _pins.Count == 0)
+            {
+                for (int i = 0; i < pa.InputCount; i++)
+                    MakePin(BasePin.PinDirection.Input, BasePin.PinSignal.Digital, BasePin.PinData.Audio);
+                for (int i = 0; i < pa.OutputCount; i++)
+                    MakePin(BasePin.PinDirection.Output, BasePin.PinSignal.Digital, BasePin.PinData.Audio);
+            }
         }
 
 
@@ -317,6 +348,7 @@ namespace Analog.BaseLib.Algorithm
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void DataReady(PackageReturn packs)
 		{
+			ReadCallBack(packs);
 		}
 
 		public BaseRepeater Repeater
@@ -343,7 +375,7 @@ namespace Analog.BaseLib.Algorithm
         public String FriendlyName
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			get { return null; }
+			get { AlgFriendlyName a = AlgFriendlyName.GetAttr(GetType()); return a == null ? null : a.FriendlyName; }
 		}
 
 		public String Version
@@ -486,7 +518,7 @@ namespace Analog.BaseLib.Algorithm
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		virtual public BasePin GetPin(int idx)
 		{
-			return null;
+			return idx >= 0 && idx < _pins.Count ? (BasePin)_pins[idx] : null;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -503,6 +535,7 @@ namespace Analog.BaseLib.Algorithm
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void AddPin(BasePin p)
 		{
+			_pins.Add(p);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -512,7 +545,10 @@ namespace Analog.BaseLib.Algorithm
 		BasePin.PinData data
 		)
 		{
-            return null;
+            BasePin p = new BasePin(this, dir, signal, data);
+            InitializePin(p);
+            AddPin(p);
+            return p;
         }
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -524,7 +560,7 @@ namespace Analog.BaseLib.Algorithm
 		public ArrayList Pins
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			get { return null; }
+			get { return _pins; }
 		}
 
 
@@ -532,7 +568,7 @@ namespace Analog.BaseLib.Algorithm
 		public int PinCount
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			get { return 0; }
+			get { return _pins.Count; }
 		}
 
         public int GetCurrentInputPins
@@ -578,7 +614,7 @@ namespace Analog.BaseLib.Algorithm
 		public BaseCell Cell
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			get { return null; }
+			get { return _cell; }
 		}
 
 		/// <summary>
@@ -597,7 +633,7 @@ namespace Analog.BaseLib.Algorithm
 		public int CellIndex
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			get { return 0; }
+			get { return _algCellIdx; }
 		}
 
 		virtual public String DspName
@@ -605,37 +641,57 @@ namespace Analog.BaseLib.Algorithm
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return null;
+				return _sDspName;
 
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
+				_sDspName = value;
 			}
 		}
 
+		/// <summary>
+		/// The IC named DspName in the cell's document (an IC's name is its type name unless set).
+		/// </summary>
 		public BaseIC Dsp
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			get { return null; }
+			get
+			{
+				if (_cell == null || _cell.Document == null)
+					return null;
+				foreach (object o in _cell.Document)
+				{
+					BaseIC ic = o as BaseIC;
+					if (ic != null && (ic.Name ?? ic.GetType().Name) == DspName)
+						return ic;
+				}
+				return null;
+			}
 
 		}
 
+		/// <summary>
+		/// The parameter names' prefix: the cell's name and, for a stacked algorithm, its index.
+		/// </summary>
 		public string Text
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			get { return null; }
+			get { return _text ?? (_cell == null ? null : _algCellIdx == 0 ? _cell.Text : _cell.Text + "_" + _algCellIdx); }
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			set { }
+			set { _text = value; }
 		}
 
 		public Double FS
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			get { return 0; }
+			get { return fs; }
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
+				fs = value;
+				HasFSBeenSet = true;
 			}
 		}
 		/// <summary>Get/Set offline process block size</summary>
@@ -859,10 +915,11 @@ namespace Analog.BaseLib.Algorithm
         public bool EnableTF
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
-            get { return true; }
+            get { return transferFuncEnabled; }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set 
             { 
+                transferFuncEnabled = value;
             }
         }
 

@@ -131,12 +131,14 @@ namespace Analog.BaseLib.Cell
         public BaseCell()
             : base()
         {
+            _arAlgStack = new ArrayList();
+            controlarr = new ArrayList();
         }
 
         // Deserialization Constructor.
         [MethodImpl(MethodImplOptions.NoInlining)]
         public BaseCell(SerializationInfo info, StreamingContext context)
-            : base() { }
+            : this() { }
 
         /// <summary>
         /// The formatter calls this once the whole object graph has been restored. Objects this
@@ -196,7 +198,7 @@ namespace Analog.BaseLib.Cell
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return _arAlgStack;
             }
         }
 
@@ -303,6 +305,11 @@ namespace Analog.BaseLib.Cell
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected virtual void SendData(object sender, ArrayList data)
         {
+            // The sender's control index is the repeat (and the stack entry) the data belongs to.
+            int rep = controlarr.IndexOf(sender);
+            if (rep < 0) rep = 0;
+            if (_arAlgStack.Count > 0)
+                ((BaseAlgorithm)_arAlgStack[rep < _arAlgStack.Count ? rep : 0]).ReceiveData(data, rep);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -357,12 +364,13 @@ namespace Analog.BaseLib.Cell
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return base.Text;
             }
 
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                base.Text = value;
             }
         }
 
@@ -474,6 +482,10 @@ namespace Analog.BaseLib.Cell
         [MethodImpl(MethodImplOptions.NoInlining)]
         public virtual void InitializeCellView(GoView objUser)
         {
+            if (Document == null && objUser != null && objUser.Document != null)
+                objUser.Document.Add(this);
+            if (_uis == null && Attribute.IsDefined(GetType(), typeof(UIableAttribute)))
+                UIsCreate(null);
         }
 
 
@@ -1290,7 +1302,10 @@ namespace Analog.BaseLib.Cell
         [MethodImpl(MethodImplOptions.NoInlining)]
         public virtual BaseAlgorithm AddAlgorithm(Type tAlg, String sDspName)
         {
-            return null;
+            BaseAlgorithm alg = (BaseAlgorithm)Activator.CreateInstance(tAlg);
+            alg.Initialize(this, sDspName, _arAlgStack.Count);
+            _arAlgStack.Add(alg);
+            return alg;
         }
 
         /// <summary>
@@ -1304,7 +1319,8 @@ namespace Analog.BaseLib.Cell
         [MethodImpl(MethodImplOptions.NoInlining)]
         public virtual void InitAlgControl(Control ctlAlg)
         {
-
+            if (ctlAlg != null && !controlarr.Contains(ctlAlg))
+                controlarr.Add(ctlAlg);
         }
 
         /// <summary>
@@ -1591,6 +1607,18 @@ namespace Analog.BaseLib.Cell
         [MethodImpl(MethodImplOptions.NoInlining)]
         public virtual bool IsChipSupported(Type tDsp, Type tAlg)
         {
+            // The algorithm must carry the chip's marker interface (system algorithms fit every
+            // chip), must not exclude the chip, and must have every interface the cell requires.
+            ICSupportAttribute ics = ICSupportAttribute.GetAttr(tDsp);
+            if (!typeof(ISystemAllAlg).IsAssignableFrom(tAlg) && (ics == null || ics.ChipInterface == null || !ics.ChipInterface.IsAssignableFrom(tAlg)))
+                return false;
+            Exclude ex = Exclude.GetAtt(tAlg);
+            if (ex != null && ex.ExcludedICs != null && Array.IndexOf(ex.ExcludedICs, tDsp.Name) >= 0)
+                return false;
+            IEnumerator req = RequiredAlgIntf;
+            while (req != null && req.MoveNext())
+                if (!((Type)req.Current).IsAssignableFrom(tAlg))
+                    return false;
             return true;
         }
 
@@ -1608,7 +1636,8 @@ namespace Analog.BaseLib.Cell
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                RequiredAlgIntfAttribute a = RequiredAlgIntfAttribute.GetAttr(GetType());
+                return a == null ? null : a.Interfaces.GetEnumerator();
             }
         }
 
@@ -1639,6 +1668,8 @@ namespace Analog.BaseLib.Cell
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected virtual void UIsCreate(IDesignDoc document)
         {
+            _uis = new Analog.BaseLib.UI.UICell(this, Text ?? GetType().Name);
+            _uiable = true;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -1697,15 +1728,15 @@ namespace Analog.BaseLib.Cell
         /// the shorter form for one-dimensional ones.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public virtual IUIData DefineUInoBinding(int repNum, string uiName, object val) { return null; }
+        public virtual IUIData DefineUInoBinding(int repNum, string uiName, object val) { return DefineUInoBinding(repNum, 0, uiName, val); }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public virtual EventHandler DefineUI(int repNum, string uiName, object ctrl, string property, object val) { return null; }
+        public virtual EventHandler DefineUI(int repNum, string uiName, object ctrl, string property, object val) { return DefineUI(repNum, 0, uiName, ctrl, property, val); }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public virtual IUIData DefineUInoBinding(int repNum, int repIx, string uiName, object val) { return null; }
+        public virtual IUIData DefineUInoBinding(int repNum, int repIx, string uiName, object val) { if (_uis == null) UIsCreate(null); return _uis.DefineUInoBinding(repNum, repNum, repIx, uiName, val); }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public virtual EventHandler DefineUI(int repNum, int repIx, string uiName, object ctrl, string property, object val) { return null; }
+        public virtual EventHandler DefineUI(int repNum, int repIx, string uiName, object ctrl, string property, object val) { if (_uis == null) UIsCreate(null); return _uis.DefineUI(repNum, repNum, repIx, uiName, ctrl, property, val); }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public virtual void CleanUI(int repNum, string uiName, object ctrl, string property) { }
@@ -1800,7 +1831,7 @@ namespace Analog.BaseLib.Cell
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return _uis;
             }
         }
 

@@ -31,6 +31,9 @@ namespace Analog.BaseLib.Channel
 
         public BaseHWdriver()
         {
+            // The class's own attributes give its PC link and address length.
+            _pcProtocol = PCprotocol.GetName(GetType());
+            _address_byte_length = (Analog.BaseLib.Channel.AddressByteLength.GetAttr(GetType()) ?? Analog.BaseLib.Channel.AddressByteLength.Default).AddressLength;
         }
 
         /// <summary>
@@ -53,17 +56,18 @@ namespace Analog.BaseLib.Channel
 
         public string GetDefaultProtocol()
         {
-            return null;
+            PartProtocol a = PartProtocol.GetAttr(GetType());
+            return a == null ? null : a.Default;
         }
 
         public int GetPartAddress(int selection)
         {
-            return 0;
+            return GetPartAddressSupported()[selection];
         }
 
         public int[] GetPartAddressSupported()
         {
-            return null;
+            return (PartAddresses.GetAttr(GetType()) ?? PartAddresses.Default).List;
         }
 
         public string[] GetPartAddressSupportedToString()
@@ -73,7 +77,7 @@ namespace Analog.BaseLib.Channel
 
         public string GetPartProtocol()
         {
-            return null;
+            return PartProtocol.GetName(GetType());
         }
 
         /// <summary>
@@ -92,6 +96,10 @@ namespace Analog.BaseLib.Channel
         /// </summary>
         public virtual void InitChannel(int portAddr, int portNum, int chipAddress, string protocol, params Package[] registersToPreserve)
         {
+            portAddress = portAddr;
+            portNumber = portNum;
+            _chipAddress = chipAddress;
+            _partProtocol = PartProtocol.GetNum(protocol);
         }
 
         public virtual void ProtocolInit(RegisterGroup reg)
@@ -143,10 +151,11 @@ namespace Analog.BaseLib.Channel
         {
             get
             {
-                return 0;
+                return _chipAddress;
             }
             set
             {
+                _chipAddress = value;
             }
         }
 
@@ -154,22 +163,24 @@ namespace Analog.BaseLib.Channel
         {
             get
             {
-                return 0;
+                return _address_byte_length;
             }
             set
             {
+                _address_byte_length = value;
             }
         }
         public string PCProtocol
         {
             get
             {
-                return null;
+                return _pcProtocol;
             }
         }
 
         public virtual void setChipAddress(int chipAddress)
         {
+            _chipAddress = chipAddress;
         }
 
         /// <summary>

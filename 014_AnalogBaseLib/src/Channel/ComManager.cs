@@ -29,6 +29,11 @@ namespace Analog.BaseLib.Channel
 
         public ComManager(DriverCallDelegate callDriver_)
         {
+            callDriver = callDriver_;
+            comQueue = new ArrayList();
+            m_KillThreadMutex = new Mutex();
+            threadQueueProcReset = new AutoResetEvent(false);
+            InitStartQueueThread();
         }
 
         /// <summary>
@@ -38,42 +43,97 @@ namespace Analog.BaseLib.Channel
         [MethodImpl(MethodImplOptions.Synchronized)]
         public bool AddToQueue(params Package[] packs)
         {
+            if (packs == null || packs.Length == 0 || KillThread)
+                return false;
+            lock (comQueue)
+                comQueue.Add(packs);
+            OnMaxQueueLengthChange();
+            threadQueueProcReset.Set();
             return true;
         }
 
         public void ClearQueue()
         {
+            lock (comQueue)
+                comQueue.Clear();
         }
 
+        /// <summary>
+        /// Stops the worker once the packs already queued have gone to the driver.
+        /// </summary>
         public void Dispose()
         {
+            KillThread = true;
+            threadQueueProcReset.Set();
+            if (queueThread != null && queueThread != Thread.CurrentThread)
+                queueThread.Join();
         }
 
         private object DeQueue()
         {
-            return null;
+            lock (comQueue)
+            {
+                if (comQueue.Count == 0)
+                    return null;
+                object next = comQueue[0];
+                comQueue.RemoveAt(0);
+                return next;
+            }
         }
 
         private void InitStartQueueThread()
         {
+            queueThread = new Thread(ThreadManageQueue);
+            queueThread.IsBackground = true;
+            queueThread.Name = "ComManager";
+            queueThread.Start();
         }
 
         private void OnMaxQueueLengthChange()
         {
+            EventHandler eh = MaxQueueLengthChanged;
+            if (eh != null)
+                eh(this, EventArgs.Empty);
         }
 
+        /// <summary>
+        /// The worker: hands each queued Package[] to the driver delegate, in order, until killed.
+        /// </summary>
         private void ThreadManageQueue()
         {
+            while (true)
+            {
+                object next;
+                while ((next = DeQueue()) != null)
+                {
+                    try
+                    {
+                        callDriver(next);
+                    }
+                    catch (Exception e)
+                    {
+                        Console.Error.WriteLine("ComManager: " + e.Message);
+                    }
+                }
+                if (KillThread)
+                    return;
+                threadQueueProcReset.WaitOne();
+            }
         }
 
         protected bool KillThread
         {
             get
             {
-                return true;
+                m_KillThreadMutex.WaitOne();
+                try { return m_EndLoop; }
+                finally { m_KillThreadMutex.ReleaseMutex(); }
             }
             set
             {
+                m_KillThreadMutex.WaitOne();
+                m_EndLoop = value;
+                m_KillThreadMutex.ReleaseMutex();
             }
         }
 
@@ -81,7 +141,8 @@ namespace Analog.BaseLib.Channel
         {
             get
             {
-                return 0;
+                lock (comQueue)
+                    return comQueue.Count;
             }
         }
     }

@@ -13,18 +13,19 @@ namespace Analog.BaseLib.Channel
 
         public NumberOfIC(int max)
         {
+            _max = max;
         }
 
         public static NumberOfIC GetAttr(Type t)
         {
-            return null;
+            return (NumberOfIC)Attribute.GetCustomAttribute(t, typeof(NumberOfIC));
         }
 
         public int Max
         {
             get
             {
-                return 0;
+                return _max;
             }
         }
     }

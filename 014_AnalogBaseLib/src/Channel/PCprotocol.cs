@@ -30,33 +30,38 @@ namespace Analog.BaseLib.Channel
 
         public PCprotocol(string name)
         {
+            _name = name;
         }
 
         public static PCprotocol GetAttr(Type t)
         {
-            return null;
+            return (PCprotocol)Attribute.GetCustomAttribute(t, typeof(PCprotocol));
         }
 
+        /// <summary>The first protocol of the class, or null.</summary>
         public static string GetName(Type t)
         {
-            return null;
+            string[] names = GetNames(t);
+            return names.Length > 0 ? names[0] : null;
         }
 
+        /// <summary>The protocol's index in the list of protocols (-1: unknown).</summary>
         public static int GetNum(string name)
         {
-            return 0;
+            return Array.IndexOf(new string[] { UnSelected, USBi, USBiAudio, AARDVARK, RS232, USB, A2B, TCPIP, Parallel, Simulation, Default }, name);
         }
 
+        /// <summary>Every protocol the class names.</summary>
         public static string[] GetNames(Type t)
         {
-            return null;
+            return Array.ConvertAll((PCprotocol[])Attribute.GetCustomAttributes(t, typeof(PCprotocol)), a => a.Name);
         }
 
         public string Name
         {
             get
             {
-                return null;
+                return _name;
             }
         }
     }

@@ -26,14 +26,17 @@ namespace Analog.BaseLib.Channel
 
         public PartAllowed(NameInt nameInt)
         {
+            Init(nameInt.Int, nameInt.Name, 0);
         }
 
         public PartAllowed(int cs, string partNumber)
         {
+            Init(cs, partNumber, 0);
         }
 
         public PartAllowed(int cs, string partNumber, params string[] partProtocols)
         {
+            Init(cs, partNumber, 0, partProtocols);
         }
 
         /// <summary>
@@ -42,32 +45,38 @@ namespace Analog.BaseLib.Channel
         /// </summary>
         public PartAllowed(int cs, string partNumber, int addressIndex, params string[] partProtocols)
         {
+            Init(cs, partNumber, addressIndex, partProtocols);
         }
 
         public static PartAllowed GetAttr(Type t)
         {
-            return null;
+            return (PartAllowed)Attribute.GetCustomAttribute(t, typeof(PartAllowed));
         }
 
         public static object[] GetAttrList(Type t)
         {
-            return null;
+            return Attribute.GetCustomAttributes(t, typeof(PartAllowed));
         }
 
         public static NameInt GetNameInt(Type t)
         {
-            return default(NameInt);
+            PartAllowed a = GetAttr(t);
+            return a == null ? default(NameInt) : a.Name_Int;
         }
 
         private void Init(int cs, string partNumber, int addressIndex, params string[] partProtocols)
         {
+            _cs = cs;
+            _partNumber = partNumber;
+            _addressIndex = addressIndex;
+            _partProtocols = partProtocols ?? new string[0];
         }
 
         public int AddressIndex
         {
             get
             {
-                return 0;
+                return _addressIndex;
             }
         }
 
@@ -75,7 +84,7 @@ namespace Analog.BaseLib.Channel
         {
             get
             {
-                return 0;
+                return _cs;
             }
         }
 
@@ -83,7 +92,7 @@ namespace Analog.BaseLib.Channel
         {
             get
             {
-                return default(NameInt);
+                return new NameInt(_partNumber, _cs);
             }
         }
 
@@ -91,7 +100,7 @@ namespace Analog.BaseLib.Channel
         {
             get
             {
-                return null;
+                return _partNumber;
             }
         }
 
@@ -99,7 +108,7 @@ namespace Analog.BaseLib.Channel
         {
             get
             {
-                return null;
+                return _partProtocols;
             }
         }
     }

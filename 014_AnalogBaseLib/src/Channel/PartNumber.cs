@@ -16,23 +16,25 @@ namespace Analog.BaseLib.Channel
 
         public PartNumber(string name)
         {
+            _name = name;
         }
 
         public static PartNumber GetAttr(Type t)
         {
-            return null;
+            return (PartNumber)Attribute.GetCustomAttribute(t, typeof(PartNumber));
         }
 
         public static string GetName(Type t)
         {
-            return null;
+            PartNumber a = GetAttr(t);
+            return a == null ? null : a.Name;
         }
 
         public string Name
         {
             get
             {
-                return null;
+                return _name;
             }
         }
     }

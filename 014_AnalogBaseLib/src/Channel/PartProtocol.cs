@@ -16,6 +16,7 @@ namespace Analog.BaseLib.Channel
         public const string SPI = "SPI";
 
         public PartProtocol(string name)
+            : this(name, name)
         {
         }
 
@@ -24,16 +25,19 @@ namespace Analog.BaseLib.Channel
         /// </summary>
         public PartProtocol(string name, string def)
         {
+            _name = name;
+            _default = def;
         }
 
         public static PartProtocol GetAttr(Type t)
         {
-            return null;
+            return (PartProtocol)Attribute.GetCustomAttribute(t, typeof(PartProtocol));
         }
 
         public static string GetName(Type t)
         {
-            return null;
+            PartProtocol a = GetAttr(t);
+            return a == null ? null : a.Name;
         }
 
         /// <summary>
@@ -41,19 +45,19 @@ namespace Analog.BaseLib.Channel
         /// </summary>
         public static int GetNum(string name)
         {
-            return 0;
+            return Array.IndexOf(new string[] { I2C, SPI, A2B, All }, name);
         }
 
         public static int GetNum(Type t)
         {
-            return 0;
+            return GetNum(GetName(t));
         }
 
         public string Default
         {
             get
             {
-                return null;
+                return _default;
             }
         }
 
@@ -61,7 +65,7 @@ namespace Analog.BaseLib.Channel
         {
             get
             {
-                return null;
+                return _name;
             }
         }
     }
@@ -80,18 +84,19 @@ namespace Analog.BaseLib.Channel
 
         public PartAddresses(params int[] addressList)
         {
+            _list = addressList;
         }
 
         public static PartAddresses GetAttr(Type t)
         {
-            return null;
+            return (PartAddresses)Attribute.GetCustomAttribute(t, typeof(PartAddresses));
         }
 
         public int[] List
         {
             get
             {
-                return null;
+                return _list;
             }
         }
     }
@@ -107,18 +112,19 @@ namespace Analog.BaseLib.Channel
 
         public AddressByteLength(int Length)
         {
+            _length = Length;
         }
 
         public static AddressByteLength GetAttr(Type t)
         {
-            return null;
+            return (AddressByteLength)Attribute.GetCustomAttribute(t, typeof(AddressByteLength));
         }
 
         public int AddressLength
         {
             get
             {
-                return 0;
+                return _length;
             }
         }
     }

@@ -5,6 +5,7 @@ namespace Analog.BaseLib.Channel
     using Analog.BaseLib.IC;
     using Analog.FixInt;
     using Analog.ADIUSBi;
+    using System;
 
     public abstract class USBiHWDriver : BaseHWdriver
     {
@@ -29,9 +30,16 @@ namespace Analog.BaseLib.Channel
         {
         }
 
+        /// <summary>
+        /// The bytes sent for a write: the address in AddressByteLength bytes, MSB first, then
+        /// size bytes of data.
+        /// </summary>
         protected override byte[] CreateWriteBuffer(int size, uint address, byte[] data)
         {
-            return null;
+            byte[] buffer = new byte[_address_byte_length + size];
+            ReadAddressBuffer(size, address).CopyTo(buffer, 0);
+            Array.Copy(data, 0, buffer, _address_byte_length, size);
+            return buffer;
         }
 
         /// <summary>
@@ -74,24 +82,57 @@ namespace Analog.BaseLib.Channel
             return null;
         }
 
+        /// <summary>
+        /// Reads pack.Length bytes (one register word when it holds none) from pack.address.
+        /// </summary>
         public override PackageReturn Read(Package pack)
         {
-            return null;
+            SetPackPartProtocol(pack);
+            int size = pack.Length > 0 ? pack.Length : System.Math.Max(pack.RegisterByteLength, 1);
+            byte[] buffer = new byte[size];
+            if (!ReadData(ref buffer, pack.address, size, pack.RegisterByteLength))
+                return null;
+            PackageReturn ret = new PackageReturn();
+            ret.ReturnBytes = buffer;
+            ret.data = buffer;
+            ret.Name = pack.parameterName;
+            ret.Value = pack;
+            ret.ReadAddress = pack.address;
+            return ret;
         }
 
+        /// <summary>The first pack's read, with the bytes of every pack, one chunk each.</summary>
         public override PackageReturn Read(Package[] packs)
         {
-            return null;
+            PackageReturn ret = null;
+            byte[][] chunks = new byte[packs.Length][];
+            for (int i = 0; i < packs.Length; i++)
+            {
+                PackageReturn one = Read(packs[i]);
+                if (one == null)
+                    return null;
+                chunks[i] = one.data;
+                if (ret == null)
+                    ret = one;
+            }
+            if (ret != null)
+                ret.ReturnBytes = chunks;
+            return ret;
         }
 
+        /// <summary>The address bytes of a read: AddressByteLength bytes, MSB first.</summary>
         protected override byte[] ReadAddressBuffer(int size, uint addr)
         {
-            return null;
+            byte[] buffer = new byte[_address_byte_length];
+            for (int i = 0; i < buffer.Length; i++)
+                buffer[i] = (byte)(addr >> (8 * (buffer.Length - 1 - i)));
+            return buffer;
         }
 
         protected virtual bool ReadData(ref byte[] readBuf, uint addr, int size, int regByteLen)
         {
-            return true;
+            readBuf = Device.Read(_chipAddress, ReadAddressBuffer(size, addr), size);
+            return readBuf != null;
         }
 
         protected virtual bool ReadData(ref byte[] readBuf, uint addr, int addrLen, int size, int regByteLen)
@@ -120,17 +161,30 @@ namespace Analog.BaseLib.Channel
 
         public override bool Write(Package pack)
         {
-            return true;
+            return Write(new Package[] { pack });
         }
 
+        /// <summary>
+        /// Writes each pack in turn: safe-load packs through SafeLoad, the others straight to
+        /// their address. False if any write failed.
+        /// </summary>
         public override bool Write(Package[] packs)
         {
-            return true;
+            bool ok = true;
+            foreach (Package pack in packs)
+            {
+                SetPackPartProtocol(pack);
+                if (pack.mode == Package.PackageMode.StandardSafeLoad)
+                    ok &= SafeLoad(pack);
+                else
+                    ok &= WriteData(pack.address, pack.RegisterByteLength, pack.values, pack.Length);
+            }
+            return ok;
         }
 
         protected virtual bool WriteData(uint addr, int regByteLen, byte[] data, int size)
         {
-            return true;
+            return Device.Write(_chipAddress, _address_byte_length, CreateWriteBuffer(size, addr, data));
         }
 
         protected virtual bool WriteData(uint addr, int addrLen, int regByteLen, byte[] data, int size)

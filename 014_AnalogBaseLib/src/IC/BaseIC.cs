@@ -120,9 +120,11 @@ namespace Analog.BaseLib.IC
         {
             add
             {
+                compilerDataChanged += value;
             }
             remove
             {
+                compilerDataChanged -= value;
             }
         }
 
@@ -131,9 +133,11 @@ namespace Analog.BaseLib.IC
         {
             add
             {
+                dataPackWritten += value;
             }
             remove
             {
+                dataPackWritten -= value;
             }
         }
         /// <summary>
@@ -152,6 +156,9 @@ namespace Analog.BaseLib.IC
         }
         public void OnCompilerDataChanged()
         {
+            EventHandler eh = compilerDataChanged;
+            if (eh != null)
+                eh(this, EventArgs.Empty);
         }
         #endregion
 
@@ -281,6 +288,8 @@ namespace Analog.BaseLib.IC
 
         public BaseIC()
         {
+            // In general, name==type.
+            _name = GetType().Name;
         }
 
         /// <summary>
@@ -531,17 +540,16 @@ namespace Analog.BaseLib.IC
             // The pack's address is mapped to a register name and then looked up in MainRegisters,
             // so the address must belong to a register of this chip. The cast to uint turns an
             // address of -1 into 4294967295 for the lookup.
-            Register _reg = this.Registers.MainRegisters
-                [this.Registers.FindRegisterNameFromAddress((uint)reg.RegAddress)];
+            Register _reg = this.Registers == null ? null : this.Registers.GetRegister((uint)reg.RegAddress);
+            if (_reg == null) {
+                _reg = reg;
+            }
             // The stored register takes the pack's length, address and data before any
             // communication check. So the register group keeps the last value handed in even when
             // nothing is queued.
             _reg.RegLengthInBit = reg.RegLengthInBit;
             _reg.RegAddress = reg.RegAddress;
             _reg.RegData = reg.RegData;
-            if (_reg == null) {
-                _reg = reg;
-            }
             if (_reg.RegAddress == -1)
                 //none of the ICs use this mechanism any more.  The target will take care of sizing
                 //if the argument does not have a size
@@ -570,20 +578,19 @@ namespace Analog.BaseLib.IC
             // go out.
             if (AllowCommunication || forceAllowCommunication) {
                 Register temp = pack.GetRegister();
-                // A pack without a register returns false before any stored register is touched.
+                // A pack without a register (a parameter) goes out as it is.
                 if (temp == null) {
-                    return false;
+                    return Write(new Package[] { pack }, forceAllowCommunication);
                 }
-                Register reg = this.Registers.MainRegisters
-                [this.Registers.FindRegisterNameFromAddress((uint)temp.RegAddress)];
+                Register reg = this.Registers == null ? null : this.Registers.GetRegister((uint)temp.RegAddress);
+                if (reg == null) {
+                    reg = temp;
+                }
                 // Unlike GetPackAddress, only address and data are copied, so the stored bit
                 // length is kept unless the address is -1. The stored register is updated even
                 // when the second gate refuses and false is returned.
                 reg.RegAddress = temp.RegAddress;
                 reg.RegData = temp.RegData;
-                if (reg == null) {
-                    reg = temp;
-                }
                 if (reg.RegAddress == -1)
                     //none of the ICs use this mechanism any more.  The target will take care of sizing
                     //if the argument does not have a size
@@ -592,7 +599,7 @@ namespace Analog.BaseLib.IC
                     // Writes to the target at once, whereas GetPackAddress only adds to the write
                     // queue.
                     AlgorithmProperties.WriteRegister(reg);
-                    return true;
+                    return Write(new Package[] { pack }, true);
                 }
                 else {
                     return false;
@@ -608,8 +615,62 @@ namespace Analog.BaseLib.IC
         public virtual bool Write(Package[] packs, bool forceAllowCommunication)
         { 
             if (AllowCommunication || forceAllowCommunication) {
-                    return true;
+                    // Each pack takes its address from the address map (by parameter name) where
+                    // it is there; the others keep theirs. The channel's driver gets them in order.
+                    foreach (Package pack in packs)
+                        SetAddress(pack);
+                    bool queued = _comManager != null && _comManager.AddToQueue(packs);
+                    OnPackWrite(packs);
+                    return queued;
             }
+            return false;
+        }
+
+        /// <summary>
+        /// Queue of the packs going to the channel's driver; SetChannel makes it.
+        /// </summary>
+        protected ComManager _comManager;
+
+        /// <summary>
+        /// Called by the queue's thread with each Package[] in turn: writes go to the driver of
+        /// the IC's channel, reads come back from it to each pack's sender (IReadCallback).
+        /// </summary>
+        private void CallDriver(object nextPacks)
+        {
+            Package[] packs = (Package[])nextPacks;
+            BaseHWdriver driver = _channel == null ? null : _channel.GetHWDriver(_hwDriver.CS);
+            if (driver == null || packs.Length == 0)
+                return;
+            if (!packs[0].read) {
+                driver.Write(packs);
+                return;
+            }
+            foreach (Package pack in packs) {
+                PackageReturn ret = driver.Read(pack);
+                if (pack.sender is Analog.BaseLib.HWCommsCallback.IReadCallback)
+                    ((Analog.BaseLib.HWCommsCallback.IReadCallback)pack.sender).DataReady(ret);
+            }
+        }
+
+        /// <summary>
+        /// Sends packs to the device to be read; the bytes come back to each pack's sender.
+        /// </summary>
+        private bool QueueRead(Package[] packs, bool forceAllowCommunication)
+        {
+            if (!(AllowCommunication || forceAllowCommunication) || _comManager == null)
+                return false;
+            foreach (Package pack in packs) {
+                SetAddress(pack);
+                pack.read = true;
+            }
+            return _comManager.AddToQueue(packs);
+        }
+
+        /// <summary>
+        /// True while a register tab of the IC holds the register window; the base has none.
+        /// </summary>
+        protected virtual bool IsWindowRegTabInUse()
+        {
             return false;
         }
 
@@ -643,7 +704,7 @@ namespace Analog.BaseLib.IC
         /// </summary>
         public virtual bool Read(Package pack)
         {
-            return true;
+            return Read(pack, false);
         }
 
         /// <summary>
@@ -678,7 +739,7 @@ namespace Analog.BaseLib.IC
         /// </summary>
         public virtual bool Read(Package pack, bool forceAllowCommunication)
         {
-            return true;
+            return QueueRead(new Package[] { pack }, forceAllowCommunication);
         }
 
         /// <summary>
@@ -723,7 +784,7 @@ namespace Analog.BaseLib.IC
         /// </summary>
         public virtual bool Read(Package[] packs, bool forceAllowCommunication)
         {
-            return true;
+            return QueueRead(packs, forceAllowCommunication);
         }
 
         /// <summary>
@@ -754,7 +815,7 @@ namespace Analog.BaseLib.IC
         {
             get
             {
-                return null;
+                return addressMap;
             }
         }
 
@@ -782,8 +843,14 @@ namespace Analog.BaseLib.IC
 
         public virtual void SetChannel(BaseChannel channel, BaseHWPin pin, HWdriverKey hwDriver)
         {
+            _channel = channel;
+            _channelPin = pin;
+            _hwDriver = hwDriver;
+            if (_comManager != null)
+                _comManager.Dispose();
+            _comManager = channel == null ? null : new ComManager(CallDriver);
         }
-        public HWdriverKey HWDriver { get { return default(HWdriverKey); } }
+        public HWdriverKey HWDriver { get { return _hwDriver; } }
 
         [Category("Communication")]
         [Description("Selected Communication Hardware")]
@@ -792,10 +859,11 @@ namespace Analog.BaseLib.IC
         {
             get
             {
-                return null;
+                return _channel;
             }
             set
             {
+                _channel = value;
             }
         }
 
@@ -803,20 +871,20 @@ namespace Analog.BaseLib.IC
         {
             get
             {
-                return null;
+                return _channelPin;
             }
         }
 
         public bool AllowCommunication
         {
-            get { return true; }
-            set { }
+            get { return _allowCommunication; }
+            set { _allowCommunication = value; }
         }
 
         public bool AllowRegCommunication
         {
-            get { return true; }
-            set { }
+            get { return _allowRegCommunication; }
+            set { _allowRegCommunication = value; }
         }
 
         public bool ProjectSerializing
@@ -1024,8 +1092,8 @@ namespace Analog.BaseLib.IC
         /// </summary>
         public string Name
         {
-            get { return null; }
-            set { }
+            get { return _name; }
+            set { _name = value; }
         }
 
         /// <summary>
@@ -1034,7 +1102,7 @@ namespace Analog.BaseLib.IC
         /// </summary>
         public string Type
         {
-            get { return null; }
+            get { return GetType().Name; }
         }
 
         public override GoText Label
@@ -1444,7 +1512,7 @@ namespace Analog.BaseLib.IC
         {
             get
             {
-                return null;
+                return _registers;
             }
         }
 
@@ -1499,6 +1567,9 @@ namespace Analog.BaseLib.IC
 
         public void Dispose()
         {
+            if (_comManager != null)
+                _comManager.Dispose();
+            _comManager = null;
         }
 
         public virtual void PackICGlobalData()

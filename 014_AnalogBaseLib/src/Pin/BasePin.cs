@@ -135,6 +135,9 @@ namespace Analog.BaseLib.Pin
 
 		protected virtual void Init(PinDirection dir, PinSignal signal, PinData data)
 		{
+			_dir = dir;
+			_signal = signal;
+			_data = data;
 		}
 		public void SendToOpposedPin()
 		{
@@ -198,10 +201,11 @@ namespace Analog.BaseLib.Pin
 		{
 			get
 			{
-				return null;
+				return _name;
 			}
 			set
 			{
+				_name = value;
 			}
 		}
 
@@ -257,7 +261,7 @@ namespace Analog.BaseLib.Pin
 		{
 			get
 			{
-				return 0;
+				return _dir;
 			}
 		}
 		public bool Active
@@ -275,7 +279,7 @@ namespace Analog.BaseLib.Pin
 		{
 			get
 			{
-				return 0;
+				return _signal;
 			}
 		}
 
@@ -283,10 +287,11 @@ namespace Analog.BaseLib.Pin
 		{
 			get
 			{
-				return 0;
+				return _data;
 			}
 			set
 			{
+				_data = value;
 			}
 		}
 
@@ -294,7 +299,7 @@ namespace Analog.BaseLib.Pin
 		{
 			get
 			{
-				return null;
+				return _alg;
 			}
 		}
 
@@ -302,7 +307,7 @@ namespace Analog.BaseLib.Pin
 		{
 			get
 			{
-				return 0;
+				return _pinAlgIdx;
 			}
 		}
 

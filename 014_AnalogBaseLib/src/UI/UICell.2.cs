@@ -238,7 +238,7 @@ namespace Analog.BaseLib.UI
 
 		public IUIGroup GetUIRep (int ctrlIndex) {
 			foreach (UIPosition pos in uiIndexes.Values) {
-				if (pos.CellCtrl == ctrlIndex && pos.Repeat == ctrlIndex) {
+				if (pos.CellCtrl == ctrlIndex) {
 					return this[pos.Stack, pos.Repeat];
 				}
 			}

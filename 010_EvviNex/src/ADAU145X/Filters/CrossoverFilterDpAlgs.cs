@@ -12,10 +12,7 @@ using Analog.BaseLib;
 using Analog.BaseLib.Algorithm;
 using EvviNex;
 using EvviNex.Filters;
-using static EvviNex.FilterUtilities;
-using static EvviNex.BaseAlgView;
 using CustomADIControls;
-using TP = EvviNex.Filters.CrossoverFilterAlgoAttributes;
 #endregion
 
 namespace EvviNex.ADAU145X.Filters

@@ -1,0 +1,213 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Analog.ADIUSBi;
+using Analog.BaseLib;
+using Analog.BaseLib.Channel;
+using Analog.BaseLib.HWCommsCallback;
+using Analog.BaseLib.IC;
+using Analog.Data;
+using Analog.FixInt;
+
+/// <summary>
+/// The commands on a chip alone: its registers (ic), a download to the stand-in device through
+/// its hardware driver (download) and its register window (window).
+/// </summary>
+public static partial class ProgramMain
+{
+	/// <summary>
+	/// The IC whose class name (or [PartNumber]) is name, made as the editor makes it.
+	/// </summary>
+	internal static BaseIC CreateIC(string name)
+	{
+		Type t = TypesDerivedFrom("BaseIC").FirstOrDefault(x => string.Equals(x.Name, name, StringComparison.OrdinalIgnoreCase) || x.FullName == name)
+			?? TypesDerivedFrom("BaseIC").FirstOrDefault(x => string.Equals(PartNumber.GetName(x), name, StringComparison.OrdinalIgnoreCase));
+		if (t == null)
+			throw new ArgumentException("unknown IC: " + name);
+		return (BaseIC)Activator.CreateInstance(t);
+	}
+
+	/// <summary>
+	/// ic IC [Register.Field=value ...]: sets the fields as the register window would, prints the
+	/// packages the changes write, then every register and the download packages.
+	/// </summary>
+	static int IcCommand(string[] args, TextWriter output)
+	{
+		if (args.Length < 1)
+			throw new ArgumentException("usage: ic <IC> [Register.Field=value ...]");
+		BaseIC ic = CreateIC(args[0]);
+		if (ic.Registers == null)
+			throw new ArgumentException(args[0] + " has no registers");
+		ic.AllowRegCommunication = true;
+		ic.DataPackWritten += (sender, e) => { foreach (Package p in (Package[])sender) output.WriteLine("write   " + FormatPackage(p)); };
+		foreach (string setting in args.Skip(1))
+			SetField(ic.Registers, setting);
+		output.WriteLine("registers of {0}:", ic.Name);
+		foreach (Register reg in ic.Registers.GetRegisters())
+			output.WriteLine("  {0,-26}0x{1:X2}  0x{2:X2}", reg.Name, reg.Address, reg.DataInt);
+		SigmaRegisters sigma = ic.Registers as SigmaRegisters;
+		if (sigma != null && sigma.DownLoadGroups != null)
+			foreach (IRegisterGroup group in sigma.DownLoadGroups)
+				foreach (Package p in group.CreatePackArray(ic.Name, true))
+					output.WriteLine("download " + FormatPackage(p));
+		return 0;
+	}
+
+	/// <summary>"Register.Field=value": the register by name (spaces and case ignored) or by its
+	/// map's property name, the field by name, the value by item name or number.</summary>
+	static void SetField(RegisterGroup regs, string setting)
+	{
+		int dot = setting.IndexOf('.'), eq = setting.IndexOf('=');
+		if (dot < 1 || eq < dot)
+			throw new ArgumentException("not Register.Field=value: " + setting);
+		string regName = setting.Substring(0, dot), fieldName = setting.Substring(dot + 1, eq - dot - 1), text = setting.Substring(eq + 1);
+		PropertyInfo prop = regs.GetType().GetProperty(regName, BindingFlags.Public | BindingFlags.Instance | BindingFlags.IgnoreCase);
+		Register reg = (prop != null && prop.PropertyType == typeof(Register) ? (Register)prop.GetValue(regs, null) : null)
+			?? regs.GetRegisters().FirstOrDefault(r => Squeeze(r.Name) == Squeeze(regName));
+		if (reg == null)
+			throw new ArgumentException("no register " + regName);
+		BaseBitsField field = reg.Fields.FirstOrDefault(f => f != null && Squeeze(f.Name) == Squeeze(fieldName));
+		if (field == null)
+			throw new ArgumentException("no field " + fieldName + " in " + reg.Name);
+		NameInt[] items = field is IntListField ? ((IntListField)field).Items : field is BoolField ? ((BoolField)field).Items : new NameInt[0];
+		int value;
+		if (items.Any(i => string.Equals(i.Name, text, StringComparison.OrdinalIgnoreCase)))
+			value = items.First(i => string.Equals(i.Name, text, StringComparison.OrdinalIgnoreCase)).Int;
+		else if (!(text.StartsWith("0x", StringComparison.OrdinalIgnoreCase) ? int.TryParse(text.Substring(2), System.Globalization.NumberStyles.HexNumber, null, out value) : int.TryParse(text, out value)))
+			throw new ArgumentException("bad value " + text + " for " + reg.Name + "." + field.Name);
+		long min = field.Signed ? -(field.Mask >> 1) - 1 : 0, max = field.Signed ? field.Mask >> 1 : field.Mask;
+		if (value < min || value > max)
+			throw new ArgumentException(string.Format("{0} out of range {1}..{2} for {3}.{4}", value, min, max, reg.Name, field.Name));
+		field.Data = value;
+	}
+
+	static string Squeeze(string s)
+	{
+		return s == null ? null : s.Replace(" ", "").ToLowerInvariant();
+	}
+
+	static string FormatPackage(Package p)
+	{
+		return string.Format("{0,-26}0x{1:X2}  {2}", p.parameterName, p.address, BitConverter.ToString(p.values ?? new byte[0]));
+	}
+
+	/// <summary>
+	/// The editor's channel for one IC: it holds the driver chosen for the IC under its key.
+	/// </summary>
+	sealed class HostChannel : BaseChannel
+	{
+		public override int AllowedIC { get { return 1; } }
+
+		public void Join(HWdriverKey key, BaseHWdriver driver, BaseIC ic)
+		{
+			SetHWDriverAndIC(key, driver, ic);
+		}
+	}
+
+	/// <summary>Takes the bytes of a read when the driver returns them.</summary>
+	sealed class ReadBack : IReadCallback
+	{
+		public PackageReturn Result;
+		public readonly ManualResetEvent Done = new ManualResetEvent(false);
+
+		public void DataReady(PackageReturn packs)
+		{
+			Result = packs;
+			Done.Set();
+		}
+	}
+
+	/// <summary>
+	/// download IC [protocol]: joins the IC to a channel with the driver whose [PCprotocol] (USBi
+	/// unless given) and [PartNumber] fit, downloads, reads the first download register back and
+	/// prints what the stand-in device received.
+	/// </summary>
+	static int DownloadCommand(string[] args, TextWriter output)
+	{
+		if (args.Length < 1)
+			throw new ArgumentException("usage: download <IC> [protocol]");
+		BaseIC ic = CreateIC(args[0]);
+		string protocol = args.Length > 1 ? args[1] : PCprotocol.USBi, part = PartNumber.GetName(ic.GetType());
+		Type t = TypesDerivedFrom("BaseHWdriver").FirstOrDefault(d => PartNumber.GetName(d) == part
+			&& PCprotocol.GetNames(d).Contains(protocol, StringComparer.OrdinalIgnoreCase));
+		if (t == null)
+			throw new ArgumentException("no " + protocol + " driver for " + part);
+		BaseHWdriver driver = (BaseHWdriver)Activator.CreateInstance(t, true);
+		string partProtocol = driver.GetPartProtocol();
+		if (partProtocol == null || partProtocol == PartProtocol.All)
+			partProtocol = PartProtocol.I2C;
+		HostChannel channel = new HostChannel();
+		HWdriverKey key = new HWdriverKey(0);
+		channel.Join(key, driver, ic);
+		ic.SetChannel(channel, new BaseHWPin(key), key);
+		driver.InitChannel(0, 0, driver.GetPartAddress(0), partProtocol);
+		driver.ProtocolInit(ic.Registers);
+		output.WriteLine("driver {0} ({1}, {2}, chip address 0x{3:X2}, {4}-byte addresses)", t.Name, protocol, partProtocol, driver.ChipAddress, driver.AddressByteLength);
+		Device.Clear();
+		if (!ic.DownLoad())
+			throw new ArgumentException("download failed");
+		ReadBack reader = new ReadBack();
+		SigmaRegisters sigma = ic.Registers as SigmaRegisters;
+		Register reg = (sigma != null && sigma.DownLoadGroups != null ? ((RegisterGroup)sigma.DownLoadGroups[0]) : ic.Registers).GetRegisters()[0];
+		Package read = reg.CreatePack(reader, false);
+		ic.Read(read, true);
+		bool done = reader.Done.WaitOne(5000);
+		ic.Dispose();
+		foreach (string line in Device.Log)
+			output.WriteLine("device  " + line);
+		if (!done || reader.Result == null)
+			throw new ArgumentException("no read-back from the device");
+		output.WriteLine("read    {0,-26}0x{1:X2}  {2} (register holds 0x{3:X2})", reader.Result.Name, reader.Result.ReadAddress, BitConverter.ToString(reader.Result.GetBytes()), reg.DataInt);
+		return 0;
+	}
+
+	/// <summary>
+	/// window IC|Form [--close]: the IC's register window (GetICForms()[0]) or the named form, in
+	/// a real window; with --close (or PROGRAM_WINDOW_CLOSE set) it closes itself after a moment.
+	/// </summary>
+	static int WindowCommand(string[] args, TextWriter output)
+	{
+		string name = args.FirstOrDefault(a => !a.StartsWith("--", StringComparison.Ordinal));
+		if (name == null)
+			throw new ArgumentException("usage: window <IC or Form> [--close]");
+		bool close = args.Contains("--close") || Environment.GetEnvironmentVariable("PROGRAM_WINDOW_CLOSE") != null;
+		Type formType = typeof(ProgramMain).Assembly.GetTypes().FirstOrDefault(x => typeof(Form).IsAssignableFrom(x) && !x.IsAbstract
+			&& string.Equals(x.Name, name, StringComparison.OrdinalIgnoreCase) && x.GetConstructor(Type.EmptyTypes) != null);
+		HostOnlyRun = false;
+		Form form;
+		if (formType != null)
+			form = (Form)Activator.CreateInstance(formType);
+		else
+		{
+			Form[] forms = CreateIC(name).GetICForms();
+			if (forms == null || forms.Length == 0)
+				throw new ArgumentException(name + " has no register window");
+			form = forms[0];
+			form.TopLevel = true;
+		}
+		form.Shown += delegate
+		{
+			output.WriteLine("window {0} \"{1}\": {2} controls", form.GetType().Name, form.Text, CountControls(form));
+			if (close)
+			{
+				System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 500 };
+				timer.Tick += delegate { timer.Stop(); form.Close(); };
+				timer.Start();
+			}
+		};
+		Application.Run(form);
+		return 0;
+	}
+
+	static int CountControls(Control c)
+	{
+		int n = 0;
+		foreach (Control child in c.Controls)
+			n += 1 + CountControls(child);
+		return n;
+	}
+}
