@@ -105,6 +105,8 @@ public static partial class ProgramMain
 		foreach (string[] kind in kinds)
 			foreach (Type t in TypesDerivedFrom(kind[1]))
 			{
+				if (t.DeclaringType == typeof(ProgramMain))
+					continue; // the editor's own stand-ins are no toolbox entries
 				output.WriteLine("{0,-10}{1}{2}", kind[0], t.FullName, Describe(t));
 				count++;
 			}

@@ -61,15 +61,16 @@ namespace ADAU1372
 
 
         /// <summary>
-        /// A changed register goes to the chip at once (when register communication is on). The
-        /// spec map holds no addresses, so a register without a memory field counts as writable.
+        /// A changed register goes to the chip at once (when register communication is on), as a
+        /// package of its own: the spec map holds no addresses, so a register without a memory
+        /// field counts as writable and is not looked up by address.
         /// </summary>
         protected virtual void registers_DataChanged(object sender, EventArgs e)
         {
             Register reg = sender as Register;
             if (reg == null || !_allowRegCommunication || (reg.MemField != null && !reg.MemField.IsWritable))
                 return;
-            Write(reg.CreatePack(this, true), true);
+            Write(new Package[] { reg.CreatePack(this, true) }, true);
         }
 
 

@@ -16,6 +16,8 @@ namespace SSM2529
 	})]
 	internal partial class SSM2529EB_USB : BaseHWdriver
 	{
+		private static BitVector32.Section lsb, msb, all;
+
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		protected virtual void WriteData(uint addr, byte[] data, int size)
 		{

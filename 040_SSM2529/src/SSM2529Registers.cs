@@ -185,5 +185,17 @@ namespace SSM2529
         public SSM2529Registers(object owner, string name) : base(owner, name)
         {
         }
+
+        /// <summary>
+        /// Writes go to the device at once on this host, so nothing waits in the queue.
+        /// </summary>
+        public System.Collections.Queue WriteQueue = new System.Collections.Queue();
+        /// <summary>True while every register is being read back.</summary>
+        public bool ReadbackAll;
+
+        public Register[] GetAll()
+        {
+            return GetRegisters();
+        }
     }
 }

@@ -10,6 +10,8 @@ using Analog.BaseLib.Channel;
 using Analog.BaseLib;
 using Analog.BaseLib.IC;
 using Analog.FixInt;
+using Analog.AdiLink;
+using BaseLib;
 
 namespace SSM2529
 {
@@ -18,19 +20,21 @@ namespace SSM2529
     [DescriptionAttribute("SSM2529")]
     [CategoryAttribute("IC")]
     [ICSupport(KnownColor.Bisque, typeof(ISSM2529), 10, 10)]
-    public class SSM2529_IC : BaseIC, ICustomTypeDescriptor, ISSM2529, ISSM2529_IC
+    public class SSM2529_IC : BaseIC, ICustomTypeDescriptor, ISSM2529, ISSM2529_IC, Analog.BaseLib.HWCommsCallback.IReadCallback
     {
         public SSM2529_IC()
         {
             // For deserializing part from designer file
+            DefineRegisters();
         }
 
         /// <summary>
         /// Deserialization runs GetObjData and then FinishDes. FinishDes relies on values restored
         /// by GetObjData, so the order must stay.
         /// </summary>
-        public SSM2529_IC(SerializationInfo info, StreamingContext context)
+        public SSM2529_IC(SerializationInfo info, StreamingContext context) : base(info, context)
         {
+            DefineRegisters();
             // Need these codes for serialization
             EQ_Serialization_GetObjData(info);
 
@@ -71,7 +75,7 @@ namespace SSM2529
         {
             // Handlers are attached before SetRegisters so that an override of SetRegisters
             // receives an already-wired register set.
-            SSM2529Registers registers = new SSM2529Registers();
+            SSM2529Registers registers = new SSM2529Registers(this, "SSM2529", new SSM2529SpecMap());
             registers.DataChanged += new EventHandler(registers_DataChanged);
             registers.ReadBack += new EventHandler(registers_ReadBack);
             SetRegisters(registers);
@@ -81,7 +85,7 @@ namespace SSM2529
         {
             // The field holds the set as BaseRegisters, so the readback and write paths use only
             // the base API.
-            this.registers = (BaseRegisters)registers;
+            _registers = registers;
         }
 
         protected virtual void registers_DataChanged(Object sender, EventArgs e)
@@ -194,8 +198,64 @@ namespace SSM2529
 
         public override bool DownLoad()
         {
+            // The download groups (0x00, 0x01, EQ_CTRL1, EQ_CTRL2) go out in order.
+            foreach (IRegisterGroup group in registers.DownLoadGroups)
+                Write(group.CreatePackArray(Name, true), true);
             return true;
         }
+
+        #region Host
+        // This host's register set, window and hardware link: the link is the IC's own channel
+        // (BaseIC.Write/Read), present once the IC is joined to one.
+        SSM2529Registers registers { get { return (SSM2529Registers)_registers; } }
+        new SSM2529_ReadWriteWin readwritewin;
+        Form FormToDisplay;
+        string PrintLabel { get { return Name; } }
+        SSM2529_IC adi { get { return _channel != null ? this : null; } }
+
+        void WriteRegister(params Register[] regs)
+        {
+            foreach (Register reg in regs)
+                Write(reg.CreatePack(Name, true), true);
+        }
+
+        void ReadRegisters(params Register[] regs)
+        {
+            foreach (Register reg in regs)
+                Read(reg.CreatePack(this, false), true);
+        }
+
+        void ReadRegister(Register reg)
+        {
+            ReadRegisters(reg);
+        }
+
+        void GetRegisters()
+        {
+            ReadRegisters(registers.GetAll());
+        }
+
+        /// <summary>The values held for the IC shown again in its window.</summary>
+        void IcsTo2529()
+        {
+            if (readwritewin != null)
+                readwritewin.PopulateData(registers.GetAll());
+        }
+
+        /// <summary>A register read back: its value goes into the register and the window.</summary>
+        public void DataReady(PackageReturn ret)
+        {
+            Register reg = ret == null ? null : registers.GetRegister(ret.ReadAddress);
+            if (reg != null && ret.GetBytes().Length > 0)
+                reg.DataInt = ret.GetBytes()[0];
+            IcsTo2529();
+        }
+
+        void readwritewin_Closed(object sender, FormClosedEventArgs e)
+        {
+            readwritewin = null;
+        }
+        #endregion
 
         [Category("Designer Information"), Description("Parameter Word Lenght in Bytes")]
         public override int ParamWordLengthInBytes
@@ -235,7 +295,7 @@ namespace SSM2529
             {
                 // The as-is cast throws if FormToDisplay is another form type. Both windows are
                 // closed so none outlives the part.
-                SSM2529_Form formtodisplay = (SSM2529_Form)FormToDisplay;
+                Form formtodisplay = FormToDisplay;
                 if (formtodisplay != null)
                 {
                     formtodisplay.Close();

@@ -18,7 +18,7 @@ namespace SSM6515
 	/// part.
 	/// </summary>
 	[Serializable, Category("IC"), PartNumber("SSM6515"), Description("SSM6515"), ICSupport(KnownColor.Bisque, typeof(Iswift), 8, 8)]
-	public class SSM6515IC : BaseIC
+	public class SSM6515IC : BaseIC, Analog.BaseLib.HWCommsCallback.IReadCallback
 	{
 		[Description("Parameter Word Length in Bytes"), Category("Designer Information")]
 		public override int ParamWordLengthInBytes
@@ -44,32 +44,61 @@ namespace SSM6515
 				return 0;
 			}
 		}
-		public SSM6515IC() { }
+		public SSM6515IC() { DefineRegisters(); }
 		/// <summary>
 		/// Deserialization calls this constructor, so the class needs it because it is marked
-		/// Serializable. It reads nothing from the stream, so a restored part keeps only the state
-		/// that construction sets.
+		/// Serializable. It reads nothing from the stream beyond the base, so a restored part keeps
+		/// only the state that construction sets.
 		/// </summary>
-		public SSM6515IC(SerializationInfo info, StreamingContext context) {}
+		public SSM6515IC(SerializationInfo info, StreamingContext context) : base(info, context) { DefineRegisters(); }
 
 		/// <summary>
-		/// Returning true tells the diagram view that this part has handled the context click.
+		/// Shows the part's menu. Returning true tells the diagram view that this part has handled
+		/// the context click.
 		/// </summary>
 		public override bool OnContextClick(GoInputEventArgs evt, GoView view)
 		{
+			GoContextMenu mnu = new GoContextMenu(view);
+			MenuItem label = new MenuItem("SSM6515");
+			label.Enabled = false;
+			mnu.MenuItems.Add(label);
+			AddSettingsMenus(mnu.MenuItems);
+			mnu.MenuItems.Add(new MenuItem("Read memory map", ReadAddressMap));
+			mnu.Show(view, evt.ViewPoint);
 			return true;
 		}
 
 		public virtual void ReadAddressMap(object sender, EventArgs e)
 		{
+			ShowParticularICRegisters();
 		}
 
+		/// <summary>
+		/// A changed register goes to the chip at once (when register communication is on), as
+		/// a package of its own: the registers have no addresses to be looked up by.
+		/// </summary>
 		protected virtual void registers_DataChanged(object sender, EventArgs e)
 		{
+			Register reg = sender as Register;
+			if (reg != null && _allowRegCommunication)
+				Write(new Package[] { reg.CreatePack(this, true) }, true);
 		}
 
 		protected virtual void registers_ReadBack(object sender, EventArgs e)
 		{
+			Register reg = sender as Register;
+			if (reg != null && _allowRegCommunication)
+				Read(reg.CreatePack(this, false), true);
+		}
+
+		/// <summary>
+		/// Bytes read back go into the register they were read from (by name).
+		/// </summary>
+		public void DataReady(PackageReturn packs)
+		{
+			Register reg = packs == null || packs.Name == null ? null : _registers.GetRegister(packs.Name);
+			if (reg != null && packs.GetBytes().Length > 0)
+				reg.SetBytes(packs.GetBytes());
 		}
 
 		/// <summary>
@@ -111,10 +140,14 @@ namespace SSM6515
 
 		protected override void CloseWindow(object sender, EventArgs evt)
 		{
+			regwin = null;
 		}
 
 		private void DefineRegisters()
 		{
+			_registers = new swiftRegisters(this, Name);
+			_registers.DataChanged += registers_DataChanged;
+			_registers.ReadBack += registers_ReadBack;
 		}
 
 		public override void ShowParticularICRegisters()
@@ -122,12 +155,12 @@ namespace SSM6515
 		}
 
 		/// <summary>
-		/// Callers get null here rather than an empty array, so they must check for null before
-		/// looping.
+		/// The part has no register window in this program, so the list is empty (not null).
 		/// </summary>
 		public override Form[] GetICForms()
 		{
-			return null;
+			forms = new Form[0];
+			return forms;
 		}
 
 		public override void MutePart()
@@ -139,11 +172,15 @@ namespace SSM6515
 		}
 
 		/// <summary>
-		/// The download reports success without sending anything.
+		/// Writes the download groups in order, one package per register; true when every write
+		/// was queued.
 		/// </summary>
 		public override bool DownLoad()
 		{
-			return true;
+			bool ok = true;
+			foreach (RegisterGroup group in ((swiftRegisters)_registers).DownLoadGroups)
+				ok &= Write(group.CreatePackArray(this, true), true);
+			return ok;
 		}
 	}
 }

@@ -269,6 +269,31 @@ namespace SSM6515
 		/// </summary>
 		public virtual void CreateRegisters()
 		{
+			// swiftSpecMap holds no addresses and the tree gives no bit fields: each register is
+			// one 8-bit field named like the register, with no memory field (so address 0).
+			_spiMap = new swiftSpecMap();
+			Func<string, Register> R = name => new Register(this, name, null, new IntField(name, false, 8));
+			VendorId = R(nameof(VendorId)); DeviceId1 = R(nameof(DeviceId1)); DeviceId2 = R(nameof(DeviceId2)); Revision = R(nameof(Revision));
+			PwrCtrl = R(nameof(PwrCtrl)); ClkCtrl = R(nameof(ClkCtrl)); PdmCtrl = R(nameof(PdmCtrl)); DacCtrl1 = R(nameof(DacCtrl1));
+			DacCtrl2 = R(nameof(DacCtrl2)); DacCtrl3 = R(nameof(DacCtrl3)); DacVol = R(nameof(DacVol)); DacClip = R(nameof(DacClip));
+			SptCtrl1 = R(nameof(SptCtrl1)); SptCtrl2 = R(nameof(SptCtrl2)); AmpCtrl = R(nameof(AmpCtrl)); LimCtrl = R(nameof(LimCtrl));
+			LimCtrl2 = R(nameof(LimCtrl2)); FaultCtrl = R(nameof(FaultCtrl)); StatusClr = R(nameof(StatusClr)); Status = R(nameof(Status));
+			Reset = R(nameof(Reset)); Test1 = R(nameof(Test1)); Test2 = R(nameof(Test2)); Test3 = R(nameof(Test3));
+			Test4 = R(nameof(Test4)); Test5 = R(nameof(Test5)); Test6 = R(nameof(Test6)); Test7 = R(nameof(Test7));
+			Test8 = R(nameof(Test8)); Test9 = R(nameof(Test9)); Test10 = R(nameof(Test10)); Test11 = R(nameof(Test11));
+			Test12 = R(nameof(Test12)); Test13 = R(nameof(Test13)); Test14 = R(nameof(Test14)); Test15 = R(nameof(Test15));
+			Test16 = R(nameof(Test16)); Test17 = R(nameof(Test17)); Test18 = R(nameof(Test18)); Test19 = R(nameof(Test19));
+			Test20 = R(nameof(Test20)); Test21 = R(nameof(Test21)); Test22 = R(nameof(Test22)); Test23 = R(nameof(Test23));
+			Test24 = R(nameof(Test24)); Test25 = R(nameof(Test25)); Test26 = R(nameof(Test26)); Test27 = R(nameof(Test27));
+			Test28 = R(nameof(Test28)); Test29 = R(nameof(Test29)); Test30 = R(nameof(Test30)); Test31 = R(nameof(Test31));
+			Test32 = R(nameof(Test32)); Test33 = R(nameof(Test33)); Test34 = R(nameof(Test34)); Test35 = R(nameof(Test35));
+			Test36 = R(nameof(Test36));
+			// The settings are downloaded: the control, volume and clip registers (not the IDs,
+			// status, reset or test registers).
+			RegisterLooseGroup settings = new RegisterLooseGroup("Settings");
+			foreach (Register reg in new Register[] { PwrCtrl, ClkCtrl, PdmCtrl, DacCtrl1, DacCtrl2, DacCtrl3, DacVol, DacClip, SptCtrl1, SptCtrl2, AmpCtrl, LimCtrl, LimCtrl2, FaultCtrl })
+				settings.Add(reg);
+			_downLoadGroups = new IRegisterGroup[] { settings };
 		}
 		#endregion
 	}

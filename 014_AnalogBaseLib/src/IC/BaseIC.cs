@@ -70,7 +70,7 @@ namespace Analog.BaseLib.IC
         protected float minPinSpacing = 15f;
         protected BaseChannel _channel;
         protected BaseHWPin _channelPin;
-        protected Hashtable addressMap;
+        protected Hashtable addressMap = new Hashtable();
         protected Hashtable coeff2addressMap;
         protected Hashtable nonModuloMap;
         protected Hashtable ModuloMap;
