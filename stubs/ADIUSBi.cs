@@ -89,6 +89,12 @@ namespace Analog.ADIUSBi
 			return address;
 		}
 
+		/// <summary>Adds a line to the log (an adapter's frame).</summary>
+		public static void Note(string line)
+		{
+			lock (files) log.Add(line);
+		}
+
 		public static void Clear()
 		{
 			lock (files)

@@ -113,6 +113,8 @@ namespace CustomADIControls
 	}
 	public class MySliderEQMini : MySliderEQ { }
 	public class MySliderSimple : MySliderEQ { }
+	/// <summary>Drop-down list of the control library.</summary>
+	public class MyCombo : ComboBox { }
 
 	/// <summary>Two-state button showing one text and colour when pressed, another when not.</summary>
 	public class ButtonSwitch : UserControl
@@ -363,6 +365,62 @@ namespace CustomADIControls
 			First(freq1, type1, gain1, on1, fs, out p0, out p1, out pa);
 			First(freq2, type2, gain2, on2, fs, out q0, out q1, out qa);
 			return new FilterCoefficients { B0 = p0 * q0, B1 = p0 * q1 + p1 * q0, B2 = p1 * q1, A1 = pa + qa, A2 = pa * qa };
+		}
+	}
+}
+namespace CustomADIControls
+{
+	using System.Collections.Generic;
+	using System.IO;
+
+	/// <summary>External SPI RAM of a delay: clock, address bytes, read/write instructions, chip select.</summary>
+	public class ExternalDelayProperites
+	{
+		public double speed_khz = 1000.0;
+		public int spi_address_bytes = 1, address_bytes = 3, spi_read_instruction = 0x03, spi_write_instruction = 0x02, chip_address;
+	}
+
+	/// <summary>Delay control for a delay line in external RAM.</summary>
+	public class ExternalDelaySelectable : DelaySelectable { }
+
+	/// <summary>Biquad pool cell control: filter count box and the picture that opens the settings.</summary>
+	public class BiquadPoolCTRL : UserControl
+	{
+		int num;
+		public event EventHandler nNumfilterChanged;
+		public BitmapBox bitmapBox1 = new BitmapBox();
+		public TextBox TxtboxNumFilter = new TextBox();
+		public int nNumFilter { get { return num; } set { if (num == value) return; num = value; TxtboxNumFilter.Text = value.ToString(); nNumfilterChanged?.Invoke(this, EventArgs.Empty); } }
+	}
+
+	/// <summary>Sizes and state handed to the biquad pool settings window.</summary>
+	public class PoolConfigParam
+	{
+		public int nNumInput, nNumOutput, nNumFilters, nNumInputCurrent, nNumOutputCurrent, nNumFilterCurrent, nNumTab, CurrentTab;
+		public bool compiled;
+	}
+
+	/// <summary>Biquad pool settings window: filter values per tab and how the filters are chained.
+	/// Without its schematic editor every filter is active, in order, fed from input 0.</summary>
+	public class BiquadPoolConfig : Form
+	{
+		readonly PoolConfigParam p;
+		public event EventHandler ConnectionChanged, FilterConfigChanged;
+		public BiquadPoolConfig(List<double>[] qs, List<int>[] types, List<double>[] boosts, List<double>[] freqs, List<Stream> connections, int[] currentFilter, PoolConfigParam param) { p = param; }
+		public int CurrentTabIndex { get { return p.CurrentTab; } }
+		public int nTotalTab { get { return Math.Max(1, p.nNumTab); } }
+		public int nNumInput { get { return p.nNumInput; } }
+		public int nNumOutput { get { return p.nNumOutput; } }
+		public int nNumFilters { get { return p.nNumFilters; } }
+		public void GetFilterIndex(int[] currentFilter) { }
+		public void SaveSchematic(int tab, Stream s) { }
+		public int GetCurrentFiltForParamUpdate(int tab) { return 0; }
+		public void GetConnectionInfo(int[] activeCount, int[] filterOrder, int[] connectionOrder, int[] inputs, int[] outputs)
+		{
+			activeCount[0] = p.nNumFilters;
+			for (int i = 0; i < filterOrder.Length; i++) filterOrder[i] = i < p.nNumFilters ? i : 0xFF;
+			for (int i = 0; i < connectionOrder.Length; i++) connectionOrder[i] = i;
+			Array.Clear(inputs, 0, inputs.Length); Array.Clear(outputs, 0, outputs.Length);
 		}
 	}
 }

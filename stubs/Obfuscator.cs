@@ -40,6 +40,14 @@ namespace Licensing
 		public static bool IsLicensed(int id) { return false; }
 	}
 }
+namespace Localization
+{
+	public static class FeatureGate
+	{
+		public static string GetString(int id) { return ""; }
+		public static bool ee2RJTFW8(int id) { return false; }
+	}
+}
 namespace Bootstrap
 {
 	public static class EmbeddedPayloadDecryptor

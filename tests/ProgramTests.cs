@@ -1,6 +1,9 @@
 using System.IO;
 using Xunit;
 
+// The commands share the program's static state (the stand-in device among it): one at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace Tests
 {
 	/// <summary>

@@ -39,7 +39,7 @@ namespace Tests
 			Assert.Contains("0xF050", Run.Command("download", "ADAU1452", "AARDVARK"));
 		}
 
-		[Fact(Skip = "BaseCell.GetNumberofInstances (014) still counts 0, so CheckSumAlg reserves nothing")]
+		[Fact]
 		public void CheckSumAlgGivesItsCode()
 		{
 			Assert.Contains("?(move.l #TargetRegWr,r1)", Run.Command("alg", "CheckSumAlg", "ADAU1452"));

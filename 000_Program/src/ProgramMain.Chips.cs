@@ -25,7 +25,8 @@ public static partial class ProgramMain
 	internal static BaseIC CreateIC(string name)
 	{
 		Type t = TypesDerivedFrom("BaseIC").FirstOrDefault(x => string.Equals(x.Name, name, StringComparison.OrdinalIgnoreCase) || x.FullName == name)
-			?? TypesDerivedFrom("BaseIC").FirstOrDefault(x => string.Equals(PartNumber.GetName(x), name, StringComparison.OrdinalIgnoreCase));
+			?? TypesDerivedFrom("BaseIC").FirstOrDefault(x => string.Equals(PartNumber.GetName(x), name, StringComparison.OrdinalIgnoreCase))
+			?? TypesDerivedFrom("BaseIC").FirstOrDefault(x => x.GetCustomAttributes(typeof(System.ComponentModel.DescriptionAttribute), false).Cast<System.ComponentModel.DescriptionAttribute>().Any(d => string.Equals(d.Description, name, StringComparison.OrdinalIgnoreCase)));
 		if (t == null)
 			throw new ArgumentException("unknown IC: " + name);
 		return (BaseIC)Activator.CreateInstance(t);

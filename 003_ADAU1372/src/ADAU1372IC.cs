@@ -245,8 +245,13 @@ namespace ADAU1372
     [PCprotocol("USBi")]
     class ADAU1372EB_USBi : USBiHWDriver
     {
+        /// <summary>
+        /// Takes the register map's spec map; the addressing is the base driver's.
+        /// </summary>
         public override void ProtocolInit(RegisterGroup reg)
         {
+            if (reg is SigmaRegisters)
+                spiSpecMap = ((SigmaRegisters)reg).SpiMap;
         }
 
         /// <summary>

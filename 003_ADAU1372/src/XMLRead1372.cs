@@ -42,6 +42,7 @@ namespace ADAU1372
 
                 public CommandInfo(string cmdName)
                 {
+                    Command = cmdName;
                 }
             }
         }

@@ -4,7 +4,6 @@ namespace ADAV4xxx
 	using System.Collections;
 	using System.Collections.Specialized;
 	using System.Threading;
-	using DataLib;
 	using Analog.BaseLib.Channel;
 	using Analog.BaseLib.IC;
     using System.Runtime.InteropServices;
@@ -98,7 +97,7 @@ namespace ADAV4xxx
 				{
 					WriteData((ushort)pack.address, pack.values, pack.values.Length);
 				}
-				if(pack.mode == 1)
+				if(pack.mode == Package.PackageMode.StandardSafeLoad)
 				{
 
 					SafeLoad(pack);
@@ -116,7 +115,7 @@ namespace ADAV4xxx
 					// values.Length, so values must hold at least that many bytes.
 					WriteData((ushort)pack.address, pack.values, 5);
 				}
-				if(pack.mode == 1)
+				if(pack.mode == Package.PackageMode.StandardSafeLoad)
 				{
 						
 					SafeLoad(pack);
@@ -160,7 +159,7 @@ namespace ADAV4xxx
 			SetPackPartProtocol(packs);
 			byte[] address_bytes = GetAddresses(packs[0], packs.Length);
 			byte[] chipCtrl = {preservedRegPacks[0].values[0], preservedRegPacks[0].values[1]};
-			if(packs[0].mode == 1)
+			if(packs[0].mode == Package.PackageMode.StandardSafeLoad)
 			{
 				chipCtrl[1] = (byte)(0x10|chipCtrl[1]);
 				if (packs.Length <= 5)
@@ -372,7 +371,20 @@ namespace ADAV4xxx
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public override PackageReturn Read(Package[] packs)
 		{
-			return null;
+			// One read per package; the first package's result carries the bytes of all of them.
+			PackageReturn res = null;
+			byte[][] chunks = new byte[packs.Length][];
+			for (int i = 0; i < packs.Length; i++)
+			{
+				PackageReturn one = Read(packs[i]);
+				if (one == null)
+					return null;
+				chunks[i] = (byte[])one.ReturnBytes;
+				res = res ?? one;
+			}
+			if (res != null)
+				res.ReturnBytes = chunks;
+			return res;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

@@ -1,7 +1,5 @@
 using Analog.BaseLib.Channel;
-using Analog.BaseLib.Class;
 using Analog.BaseLib.IC;
-using DataLib;
 using System.Runtime.CompilerServices;
 using System.Collections.Specialized;
 using System.Collections.Generic;
@@ -34,7 +32,7 @@ namespace ADAV4xxx
                     pack.status = ComStatus.Ok;
                     return WriteData(pack.address, pack.RegisterByteLength, pack.values, pack.values.Length);
                 }
-                else if (pack.mode == 1)
+                else if (pack.mode == Package.PackageMode.StandardSafeLoad)
                 {
                     return SafeLoad(pack);
                 }
@@ -55,7 +53,7 @@ namespace ADAV4xxx
                     // here regardless of how many values the package holds.
                     return WriteData(pack.address, pack.RegisterByteLength, pack.values, 5);
                 }
-                else if (pack.mode == 1)
+                else if (pack.mode == Package.PackageMode.StandardSafeLoad)
                 {
                     return SafeLoad(pack);
                 }
@@ -65,31 +63,31 @@ namespace ADAV4xxx
                 // These five addresses are the safe-load data slots, five bytes each, and the
                 // following ranges are the matching two-byte address slots and other staging
                 // registers.
-                WriteData(pack.address, pack.RegisterByteLength, pack.values, 5);
+                return WriteData(pack.address, pack.RegisterByteLength, pack.values, 5);
             }
             else if (pack.address >= 0x1045 + shiftRam && pack.address <= 0x1049 + shiftRam)
             {
-                WriteData(pack.address, pack.RegisterByteLength, pack.values, 2);
+                return WriteData(pack.address, pack.RegisterByteLength, pack.values, 2);
             }
             else if (pack.address >= 0x104a + shiftRam && pack.address <= 0x104F + shiftRam)
             {
-                WriteData(pack.address, pack.RegisterByteLength, pack.values, 2);
+                return WriteData(pack.address, pack.RegisterByteLength, pack.values, 2);
             }
             else if (pack.address >= 0x1050 + shiftRam && pack.address <= 0x1051 + shiftRam)
             {
-                WriteData(pack.address, pack.RegisterByteLength, pack.values, 2);
+                return WriteData(pack.address, pack.RegisterByteLength, pack.values, 2);
             }
             else if (pack.address >= 0x1052 + shiftRam && pack.address <= 0x1061 + shiftRam)
             {
-                WriteData(pack.address, pack.RegisterByteLength, pack.values, 2);
+                return WriteData(pack.address, pack.RegisterByteLength, pack.values, 2);
             }
             else if (pack.address >= 0x1100 + shiftRam && pack.address <= 0x1109 + shiftRam)
             {
-                WriteData(pack.address, pack.RegisterByteLength, pack.values, 1);
+                return WriteData(pack.address, pack.RegisterByteLength, pack.values, 1);
             }
             else if (pack.address >= 0x110a + shiftRam && pack.address <= 0x1113 + shiftRam)
             {
-                WriteData(pack.address, pack.RegisterByteLength, pack.values, 2);
+                return WriteData(pack.address, pack.RegisterByteLength, pack.values, 2);
             }
             return false;
         }
@@ -105,7 +103,7 @@ namespace ADAV4xxx
             // so writing it back starts a small-ram safe load while the other bits are kept.
             byte[] sr = new byte[] { this.preservedRegPacks[0].values[0], this.preservedRegPacks[0].values[1] };
 
-            if (packs[0].mode == 1)
+            if (packs[0].mode == Package.PackageMode.StandardSafeLoad)
             {
                 sr[1] = (byte)(0x10 | sr[1]);
                 // The staging area holds five words, so up to five packages fit in a single
@@ -144,7 +142,7 @@ namespace ADAV4xxx
                     {
                         for (int i = 0; i < 5; i++)
                         {
-                            if (packs[i].values.Length == 4)
+                            if (packs[j * 5 + i].values.Length == 4)
                             {
                                 byte[] b = new byte[] { 0, packs[j * 5 + i].values[0], packs[j * 5 + i].values[1], packs[j * 5 + i].values[2], packs[j * 5 + i].values[3] };
                                 this.WriteData((uint)((ushort)(0x1040 + shiftRam + i)), 0, b, 5);
@@ -166,7 +164,7 @@ namespace ADAV4xxx
                     }
                     for (int i = 0; i < mod; i++)
                     {
-                        if (packs[i].values.Length == 4)
+                        if (packs[packs.Length / 5 * 5 + i].values.Length == 4)
                         {
                             // packs.Length / 5 * 5 is the index of the first leftover package, for
                             // example 10 when there are 12 packages.
@@ -256,7 +254,7 @@ namespace ADAV4xxx
         [MethodImpl(MethodImplOptions.NoInlining)]
 		public override PackageReturn Read(Package[] packs)
         {
-            return null;
+            return base.Read(packs);
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public override PackageReturn ReadWrite(Package[] packs)
@@ -523,6 +521,9 @@ namespace ADAV4xxx
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected void WriteWait(byte microseconds)
         {
+            // The USBi has no wait command (the USB board queues opcode 0x04): the driver waits
+            // here before the next batch reuses the safe-load slots.
+            for (System.Diagnostics.Stopwatch w = System.Diagnostics.Stopwatch.StartNew(); w.Elapsed.TotalMilliseconds * 1000 < microseconds; ) { }
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
 		public ADAV4xxxEB_USBi()

@@ -21,6 +21,7 @@ namespace DrasaZa
         /// <param name="message">The message that describes the error.</param>
         public ADIPortException(object source, string message) : base(message)
         {
+            Source = source == null ? null : source.ToString();
         }
     }
 
@@ -43,6 +44,7 @@ namespace DrasaZa
         /// <param name="message">The message.</param>
         public ADIDriverException(object source, string message) : base(message)
         {
+            Source = source == null ? null : source.ToString();
         }
     }
 

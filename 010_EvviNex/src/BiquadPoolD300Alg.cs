@@ -75,8 +75,8 @@ namespace EvviNex
 
                     Analog.BaseLib.IC.FixInt32ArrayPackage pak = new Analog.BaseLib.IC.FixInt32ArrayPackage(this, this.Dsp, Text + ".filtCon", 32, 0, NumFilters);
                     pak.DoubleValues = temparr;
-                    pak.mode = 1;
-                    pak.protocol = 0;
+                    pak.mode = Analog.BaseLib.IC.Package.PackageMode.StandardSafeLoad;
+                    pak.protocol = Analog.BaseLib.IC.Package.ProtocolType.DefaultProtocol;
                     this.Dsp.Write(pak);
 
                     temparr = (double[])arr.GetRange(NumFilters, NumOutputs).ToArray(typeof(double));
@@ -89,14 +89,14 @@ namespace EvviNex
 
                     pak = new Analog.BaseLib.IC.FixInt32ArrayPackage(this, this.Dsp, Text + ".outCon", 32, 0, NumOutputs);
                     pak.DoubleValues = temparr;
-                    pak.mode = 1;
-                    pak.protocol = 0;
+                    pak.mode = Analog.BaseLib.IC.Package.PackageMode.StandardSafeLoad;
+                    pak.protocol = Analog.BaseLib.IC.Package.ProtocolType.DefaultProtocol;
                     this.Dsp.Write(pak);
 
                     pak = new Analog.BaseLib.IC.FixInt32ArrayPackage(this, this.Dsp, Text + ".filtCoeff", 8, 24, 5 * NumFilters);
                     pak.DoubleValues = (double[])arr.GetRange(NumFilters + NumOutputs, 5 * NumFilters).ToArray(typeof(double));
-                    pak.mode = 1;
-                    pak.protocol = 0;
+                    pak.mode = Analog.BaseLib.IC.Package.PackageMode.StandardSafeLoad;
+                    pak.protocol = Analog.BaseLib.IC.Package.ProtocolType.DefaultProtocol;
                     this.Dsp.Write(pak);
 
                     int k = 0;
@@ -113,7 +113,7 @@ namespace EvviNex
 
                     Analog.BaseLib.IC.FixInt32Package pak2 = new Analog.BaseLib.IC.FixInt32Package(this, this.Dsp, Text + ".filtGain", 32, 0);
                     pak2.DoubleValue = (double)arr[NumFilters + NumOutputs + 5 * NumFilters];
-                    pak2.protocol = 0;
+                    pak2.protocol = Analog.BaseLib.IC.Package.ProtocolType.DefaultProtocol;
                     this.Dsp.Write(pak2);
                 }
             }
@@ -151,8 +151,8 @@ namespace EvviNex
             // block's layout must match the order built above.
             Analog.BaseLib.IC.FixInt32ArrayPackage pak = new Analog.BaseLib.IC.FixInt32ArrayPackage(this, this.Dsp, Text + ".filtGain", 32, 0, 1 + NumFilters + NumOutputs);
             pak.DoubleValues = conn;
-            pak.mode = 1;
-            pak.protocol = 0;
+            pak.mode = Analog.BaseLib.IC.Package.PackageMode.StandardSafeLoad;
+            pak.protocol = Analog.BaseLib.IC.Package.ProtocolType.DefaultProtocol;
             if (Dsp != null)
                 Dsp.Write(pak);
 
@@ -162,8 +162,8 @@ namespace EvviNex
             {
                 pak = new Analog.BaseLib.IC.FixInt32ArrayPackage(this, this.Dsp, Text + ".filtCoeff", 8, 24, 5 * ActiveFilterCount);
                 pak.DoubleValues = (double[])arr.GetRange(1 + NumFilters + NumOutputs, 5 * ActiveFilterCount).ToArray(typeof(double));
-                pak.mode = 1;
-                pak.protocol = 0;
+                pak.mode = Analog.BaseLib.IC.Package.PackageMode.StandardSafeLoad;
+                pak.protocol = Analog.BaseLib.IC.Package.ProtocolType.DefaultProtocol;
                 if (Dsp != null)
                     Dsp.Write(pak);
 
@@ -185,8 +185,8 @@ namespace EvviNex
         {
             Analog.BaseLib.IC.FixInt32ArrayPackage pak = new Analog.BaseLib.IC.FixInt32ArrayPackage(this, this.Dsp, Text + ".filtCoeff" + filterNum, 8, 24, 5);
             pak.DoubleValues = coeff;
-            pak.mode = 1;
-            pak.protocol = 0;
+            pak.mode = Analog.BaseLib.IC.Package.PackageMode.StandardSafeLoad;
+            pak.protocol = Analog.BaseLib.IC.Package.ProtocolType.DefaultProtocol;
             if (Dsp != null)
                 Dsp.Write(pak);
 
@@ -220,7 +220,7 @@ namespace EvviNex
                 int o = 0, i = 0;
                 for (int j = 0; j < PinCount; j++)       //collect input and output pins
                 {
-                    if (Pins[j].Direction == Analog.BaseLib.Pin.BasePin.PinDirection.OUT)
+                    if (Pins[j].Direction == Analog.BaseLib.Pin.BasePin.PinDirection.Output)
                     {
                         outpins[o++] = j;
                     }
@@ -354,13 +354,13 @@ namespace EvviNex
                 List<string> outs = new List<string>();
                 for (int i = 0; i < this.PinCount; i++)
                 {
-                    if (this.Pins[i].Direction == Analog.BaseLib.Pin.BasePin.PinDirection.IN)
+                    if (this.Pins[i].Direction == Analog.BaseLib.Pin.BasePin.PinDirection.Input)
                     {
                         string variable = this.Pins[i].Name + "_input";
                         arr.Add("input " + variable + ";");
                         ins.Add(variable);
                     }
-                    else if (this.Pins[i].Direction == Analog.BaseLib.Pin.BasePin.PinDirection.OUT)
+                    else if (this.Pins[i].Direction == Analog.BaseLib.Pin.BasePin.PinDirection.Output)
                     {
                         string variable = this.Pins[i].Name + "_output";
                         arr.Add("input " + variable + ";");

@@ -109,7 +109,7 @@ namespace EvviNex
                             FixInt32ArrayPackage(this, Dsp, Text + ".INPUT_IDX", 32, 0, FilterCount);
                         pkg.DoubleValues = bufarr;
                         pkg.mode = FixInt32ArrayPackage.FIXINT32ARRAY_MODE;
-                        pkg.protocol = 0;
+                        pkg.protocol = Package.ProtocolType.DefaultProtocol;
                         Dsp.Write(pkg);
 
 
@@ -123,13 +123,13 @@ namespace EvviNex
                         pkg = new FixInt32ArrayPackage(this, Dsp, Text + ".OUTPUT_IDX", 32, 0, OutputCount);
                         pkg.DoubleValues = bufarr;
                         pkg.mode = FixInt32ArrayPackage.FIXINT32ARRAY_MODE;
-                        pkg.protocol = 0;
+                        pkg.protocol = Package.ProtocolType.DefaultProtocol;
                         Dsp.Write(pkg);
 
                         pkg = new FixInt32ArrayPackage(this, Dsp, Text + ".BIQUADS", 8, 24, 5 * NumFilters);
                         pkg.DoubleValues = (double[])arr.GetRange(FilterCount + OutputCount, 5 * NumFilters).ToArray(typeof(double));
                         pkg.mode = FixInt32ArrayPackage.FIXINT32ARRAY_MODE;
-                        pkg.protocol = 0;
+                        pkg.protocol = Package.ProtocolType.DefaultProtocol;
                         Dsp.Write(pkg);
                         j = 0;
                         for (int i = 0; i < FilterCount; i++)
@@ -146,7 +146,7 @@ namespace EvviNex
 
                         FixInt32Package pkg32 = new FixInt32Package(this, Dsp, Text + ".SCALER_MOD5_FR", 32, 0);
                         pkg32.DoubleValue = (Double)arr[FilterCount + OutputCount + 5 * FilterCount];
-                        pkg32.protocol = 0;
+                        pkg32.protocol = Package.ProtocolType.DefaultProtocol;
                         Dsp.Write(pkg32);
 
 
@@ -188,7 +188,7 @@ namespace EvviNex
             FixInt32ArrayPackage pkg = new FixInt32ArrayPackage(this, Dsp, Text + ".INPUT_IDX", 32, 0, 1 + NumFilters + NumOutputs);
             pkg.DoubleValues = bufarr;
             pkg.mode = FixInt32ArrayPackage.FIXINT32ARRAY_MODE;
-            pkg.protocol = 0;
+            pkg.protocol = Package.ProtocolType.DefaultProtocol;
             if (Dsp != null)
             {
                 Dsp.Write(pkg);
@@ -202,7 +202,7 @@ namespace EvviNex
                 pkg = new FixInt32ArrayPackage(this, Dsp, Text + ".BIQUADS", 8, 24, 5 * ActiveFilterCount);
                 pkg.DoubleValues = (double[])arr.GetRange(1 + NumFilters + NumOutputs, 5 * ActiveFilterCount).ToArray(typeof(double));
                 pkg.mode = FixInt32ArrayPackage.FIXINT32ARRAY_MODE;
-                pkg.protocol = 0;
+                pkg.protocol = Package.ProtocolType.DefaultProtocol;
                 if (Dsp != null)
                 {
                     Dsp.Write(pkg);
@@ -229,7 +229,7 @@ namespace EvviNex
             FixInt32ArrayPackage pkg = new FixInt32ArrayPackage(this, Dsp, Text + ".BIQUADS" + filterNum, 8, 24, 5);
             pkg.DoubleValues = coeff;
             pkg.mode = FixInt32ArrayPackage.FIXINT32ARRAY_MODE;
-            pkg.protocol = 0;
+            pkg.protocol = Package.ProtocolType.DefaultProtocol;
             if (Dsp != null)
             {
                 Dsp.Write(pkg);

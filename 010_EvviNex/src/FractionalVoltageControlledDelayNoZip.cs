@@ -47,7 +47,7 @@ namespace EvviNex
         public override BasePin MakePin(BasePin.PinDirection dir, BasePin.PinSignal signal, BasePin.PinData data)
         {
             // Once any pin exists, each further outgoing pin is marked non-audio.
-            if (BasePin.PinDirection.Outgoing == dir && PinCount != 0)
+            if (BasePin.PinDirection.Output == dir && PinCount != 0)
             {
                 data = BasePin.PinData.Non_Audio;
             }
@@ -120,7 +120,7 @@ namespace EvviNex
             // arr[0] must be a boxed Int32, or the unboxing cast throws InvalidCastException.
             fix.DoubleValue = (Int32)arr[0];
             fix.FriendlyName = "Delay IQ";
-            fix.mode = 0;
+            fix.mode = Package.PackageMode.Write;
             Dsp.Write(fix);
            
             return;

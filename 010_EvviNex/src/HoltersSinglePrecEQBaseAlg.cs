@@ -9,6 +9,7 @@ using Analog.BaseLib.Algorithm;
 using Analog.BaseLib.Cell;
 using Analog.BaseLib.Pin;
 using Analog.Data;
+using WeldeLin;
 
 
 namespace EvviNex
@@ -264,7 +265,7 @@ namespace EvviNex
 
             switch (dir)
             {
-                case BasePin.PinDirection.DESTINATION:
+                case BasePin.PinDirection.Input:
 
                     // Only one destination pin is allowed per algorithm, so a second request
                     // throws instead of replacing the pin.
@@ -589,7 +590,7 @@ namespace EvviNex
 
             switch (dir)
             {
-                case BasePin.PinDirection.DESTINATION:
+                case BasePin.PinDirection.Input:
 
                     // The same single-destination rule as the other algorithms: creating a second
                     // one throws.
@@ -705,7 +706,7 @@ namespace EvviNex
             BasePin pin;
             switch (dir)
             {
-                case BasePin.PinDirection.DESTINATION:
+                case BasePin.PinDirection.Input:
 
                     // Only one destination pin is allowed here.
                     if (null != dest)
@@ -829,7 +830,7 @@ namespace EvviNex
             BasePin pin;
             switch (dir)
             {
-                case BasePin.PinDirection.DESTINATION:
+                case BasePin.PinDirection.Input:
 
                     // A single destination pin is kept even though this stereo algorithm declares
                     // two inputs, so a second destination request throws.

@@ -150,12 +150,12 @@ namespace EvviNex
                 FixInt32Package pkg = new FixInt32Package(this, Dsp, Text + "loudnesslhext42cofHighB0", 8, 24);
                 pkg.DoubleValue = coef[0];
                 pkg.FriendlyName = Text + " loudness B1H value";
-                pkg.mode = PackageMode.RunTime;
+                pkg.mode = Package.PackageMode.RunTime;
                 Dsp.Write(pkg);
                 pkg = new FixInt32Package(this, Dsp, Text + "loudnesslhext42cofHighB1", 8, 24);
                 pkg.DoubleValue = coef[1];
                 pkg.FriendlyName = Text + " loudness B1H value";
-                pkg.mode = PackageMode.RunTime;
+                pkg.mode = Package.PackageMode.RunTime;
                 Dsp.Write(pkg);
                 pkg = new FixInt32Package(this, Dsp, Text + "loudnesslhext42cofHighA1", 8, 24);
                 // The first-order A1 values come out with the opposite sign to the biquad branch's
@@ -166,17 +166,17 @@ namespace EvviNex
                 else // if it is biquad implemenation
                     pkg.DoubleValue = coef[2];   // Send as it is
                 pkg.FriendlyName = Text + " loudness A1H value";
-                pkg.mode = PackageMode.RunTime;
+                pkg.mode = Package.PackageMode.RunTime;
                 Dsp.Write(pkg);
                 pkg = new FixInt32Package(this, Dsp, Text + "loudnesslhext42cofLowB0", 8, 24);
                 pkg.DoubleValue = coef[3];
                 pkg.FriendlyName = Text + " loudness B1L value";
-                pkg.mode = PackageMode.RunTime;
+                pkg.mode = Package.PackageMode.RunTime;
                 Dsp.Write(pkg);
                 pkg = new FixInt32Package(this, Dsp, Text + "loudnesslhext42cofLowB1", 8, 24);
                 pkg.DoubleValue = coef[4];
                 pkg.FriendlyName = Text + " loudness B1H value";
-                pkg.mode = PackageMode.RunTime;
+                pkg.mode = Package.PackageMode.RunTime;
                 Dsp.Write(pkg);
                 pkg = new FixInt32Package(this, Dsp, Text + "loudnesslhext42cofLowA1", 8, 24);
                 if (FilterType == false) // if it is non biquad filter implemenation
@@ -184,7 +184,7 @@ namespace EvviNex
                 else // if it is biquad implemenation
                     pkg.DoubleValue = coef[5];   // Send as it is
                 pkg.FriendlyName = Text + " loudness A1L value";
-                pkg.mode = PackageMode.RunTime;
+                pkg.mode = Package.PackageMode.RunTime;
                 Dsp.Write(pkg);
             }
         }
@@ -214,7 +214,7 @@ namespace EvviNex
                 LevelHi = data[1];
                 pkg.DoubleValues = data;
                 pkg.FriendlyName = "loudnesslhext42_lo/hi_vol value";
-                pkg.mode = PackageMode.RunTime;
+                pkg.mode = Package.PackageMode.RunTime;
                 Dsp.Write(pkg);
             }
         }
@@ -223,7 +223,7 @@ namespace EvviNex
         public override void ReceiveData(ArrayList arra, int repcount)
         {
             FixInt32Package pkg = new FixInt32Package(this, null, Text + "_ext_attenuation", 8, 24);
-            pkg.mode = PackageMode.RunTime;
+            pkg.mode = Package.PackageMode.RunTime;
 
             // arra[0] must be a boxed double, or the unboxing cast throws. An empty list throws
             // too. The value is an attenuation in powers of two, so 3 sends 2^-3 = 0.125.

@@ -56,7 +56,7 @@ namespace EvviNex
             //BiQuad #1
             FixInt32ArrayPackage p0 = new FixInt32ArrayPackage(this, null, Text + index.ToString() + "_Coeff_tmp_0", 5, 23, 34);
             p0.DoubleValues = (double[])arr.GetRange(0, 34).ToArray(typeof(double));
-            p0.mode = 1; p0.protocol = 0;
+            p0.mode = Package.PackageMode.StandardSafeLoad; p0.protocol = Package.ProtocolType.DefaultProtocol;
             Dsp.Write(p0);
 
             FixInt32Package[] f = new FixInt32Package[3];
@@ -64,20 +64,20 @@ namespace EvviNex
             double Threshold = 1 - Math.Pow(10, (double)arr[34] / (10 * FS));
             Threshold = Math.Abs(Threshold);
             f[0] = new FixInt32Package(this, null, Text + index.ToString() + "_Threshold2", 5, 23);
-            f[0].mode = 1; f[0].protocol = 0;
+            f[0].mode = Package.PackageMode.StandardSafeLoad; f[0].protocol = Package.ProtocolType.DefaultProtocol;
             f[0].DoubleValue = Threshold;
 
             // The cast truncates toward zero, so with FS = 2000 and arr[35] = 7.3 the count is
             // 14.6, stored as 14 in the integer 28.0 format.
             double RelCnt = (int)((double)FS * (double)arr[35] / 1000.0);
             f[1] = new FixInt32Package(this, null, Text + index.ToString() + "_ReleaseToD", 28, 0);
-            f[1].mode = 1; f[1].protocol = 0;
+            f[1].mode = Package.PackageMode.StandardSafeLoad; f[1].protocol = Package.ProtocolType.DefaultProtocol;
             f[1].DoubleValue = RelCnt;
 
             // With FS = 1000 and arr[36] = 48, the rate is 48 / 96000 = 0.0005.
             double AttackRate = (double)arr[36] / (96 * FS);
             f[2] = new FixInt32Package(this, null, Text + index.ToString() + "_AttRate", 5, 23);
-            f[2].mode = 1; f[2].protocol = 0;
+            f[2].mode = Package.PackageMode.StandardSafeLoad; f[2].protocol = Package.ProtocolType.DefaultProtocol;
             f[2].DoubleValue = AttackRate;
 
             Dsp.Write(f);
@@ -101,25 +101,25 @@ namespace EvviNex
                 //BiQuad #1
                 FixInt32ArrayPackage p0 = new FixInt32ArrayPackage(this, null, Text + i.ToString() + "_Coeff_tmp_0", 5, 23, 34);
                 p0.DoubleValues = (double[])a.GetRange(0, 34).ToArray(typeof(double));
-                p0.mode = 1; p0.protocol = 0;
+                p0.mode = Package.PackageMode.StandardSafeLoad; p0.protocol = Package.ProtocolType.DefaultProtocol;
                 Dsp.Write(p0);
 
                 double Threshold = 1 - Math.Pow(10, (double)a[34] / (10 * FS));
                 Threshold = Math.Abs(Threshold);
                 Coeffs[ind] = new FixInt32Package(this, null, Text + i.ToString() + "_Threshold2", 5, 23);
-                Coeffs[ind].mode = 1; Coeffs[ind].protocol = 0;
+                Coeffs[ind].mode = Package.PackageMode.StandardSafeLoad; Coeffs[ind].protocol = Package.ProtocolType.DefaultProtocol;
                 Coeffs[ind].DoubleValue = Threshold;
                 ind++;
 
                 double RelCnt = (int)((double)FS * (double)a[35] / 1000.0);
                 Coeffs[ind] = new FixInt32Package(this, null, Text + i.ToString() + "_ReleaseToD", 28, 0);
-                Coeffs[ind].mode = 1; Coeffs[ind].protocol = 0;
+                Coeffs[ind].mode = Package.PackageMode.StandardSafeLoad; Coeffs[ind].protocol = Package.ProtocolType.DefaultProtocol;
                 Coeffs[ind].DoubleValue = RelCnt;
                 ind++;
 
                 double AttackRate = (double)a[36] / (96 * FS);
                 Coeffs[ind] = new FixInt32Package(this, null, Text + i.ToString() + "_AttRate", 5, 23);
-                Coeffs[ind].mode = 1; Coeffs[ind].protocol = 0;
+                Coeffs[ind].mode = Package.PackageMode.StandardSafeLoad; Coeffs[ind].protocol = Package.ProtocolType.DefaultProtocol;
                 Coeffs[ind].DoubleValue = AttackRate;
                 ind++;
             }
@@ -129,7 +129,7 @@ namespace EvviNex
 
             FixInt32Package g = new FixInt32Package(this, null, Text + "_Table_Length", 28, 0);
             // The length written here is the row stride used above; both must change together.
-            g.mode = 0; g.DoubleValue = 37;
+            g.mode = Package.PackageMode.Write; g.DoubleValue = 37;
             Dsp.Write(g);
 
             // The address packages are written only when an address map exists and the modulo map
@@ -141,7 +141,7 @@ namespace EvviNex
                 {
                     FixInt32Package p = new FixInt32Package(this, null, Text + i.ToString() + "_RMSDynLUT_Addr", 28, 0);
                     p.FriendlyName = "Lut Address";
-                    p.mode = 0;
+                    p.mode = Package.PackageMode.Write;
                     // The LUT address of row i is the chip address of that row's "_Threshold2"
                     // package, so the name built here must match the one used when the
                     // coefficients were written.
@@ -155,7 +155,7 @@ namespace EvviNex
                 //Modulo Addresse setzen
                 FixInt32Package idx = new FixInt32Package(this, null, Text + "_Table_Addr", 28, 0);
                 idx.FriendlyName = "Lut Address Base";
-                idx.mode = 0;
+                idx.mode = Package.PackageMode.Write;
                 idx.DoubleValue = (uint)Dsp.ModuloAddressMap["A_rms_Adtg" + Text];
                 Dsp.Write(idx);
             }

@@ -43,8 +43,8 @@ namespace EvviNex
 			{
 				FixInt32ArrayPackage pkg = new FixInt32ArrayPackage(this,null,Text+index.ToString()+"_CoeffSel",5,23,34);
 				pkg.DoubleValues = (double[]) arr.GetRange(0,34).ToArray(typeof(Double));
-				pkg.mode = ModeControl.Preset;
-				pkg.protocol=0;
+				pkg.mode = Package.PackageMode.Preset;
+				pkg.protocol= Package.ProtocolType.DefaultProtocol;
 				Dsp.Write(pkg);
 				FixInt32Package [] pkgArr = new FixInt32Package[3];
 				// The absolute value keeps the threshold non-negative. For example, arr[34] =
@@ -52,21 +52,21 @@ namespace EvviNex
 				double gateThresh = 1 - Math.Pow(10,(double) arr[34]/(10*FS));
 				gateThresh = Math.Abs(gateThresh);
 				pkgArr[0] = new FixInt32Package(this,null,Text+index.ToString()+"_GateThresh",5,23);
-				pkgArr[0].mode = ModeControl.Preset; 
-				pkgArr[0].protocol=0;
+				pkgArr[0].mode = Package.PackageMode.Preset; 
+				pkgArr[0].protocol= Package.ProtocolType.DefaultProtocol;
 				pkgArr[0].DoubleValue = gateThresh;
 				// Attack is milliseconds turned into a sample count, truncated toward zero by the
 				// int cast. For example, FS 48000 and 10 ms give 480, and 0.05 ms gives 2.
 				double A1 = (int) ((double) this.FS*(double)arr[35]/1000);
 				pkgArr[1] = new FixInt32Package(this,null,Text+index.ToString()+"_Attack",28,0);
-				pkgArr[1].mode = ModeControl.Preset; 
-				pkgArr[1].protocol=0;
+				pkgArr[1].mode = Package.PackageMode.Preset; 
+				pkgArr[1].protocol= Package.ProtocolType.DefaultProtocol;
 				pkgArr[1].DoubleValue = A1;
 				// For example, FS 48000 and arr[36] = 96 give a release of 1/48000.
 				double R1 = (double)arr[36]/(96*(double)FS);
 				pkgArr[2] = new FixInt32Package(this,null,Text+index.ToString()+"_Release",5,23);
-				pkgArr[2].mode = ModeControl.Preset; 
-				pkgArr[2].protocol=0;
+				pkgArr[2].mode = Package.PackageMode.Preset; 
+				pkgArr[2].protocol= Package.ProtocolType.DefaultProtocol;
 				pkgArr[2].DoubleValue = R1;
 				Dsp.Write(pkgArr);
 			}
@@ -95,26 +95,26 @@ namespace EvviNex
 					myArr = arr.GetRange(j*37,37);
 					FixInt32ArrayPackage pkg = new FixInt32ArrayPackage(this,null,Text+j.ToString()+"_CoeffSel",5,23,34);
 					pkg.DoubleValues = (double[]) myArr.GetRange(0,34).ToArray(typeof(Double));
-					pkg.mode = ModeControl.Preset;
-					pkg.protocol=0;
+					pkg.mode = Package.PackageMode.Preset;
+					pkg.protocol= Package.ProtocolType.DefaultProtocol;
 					Dsp.Write(pkg);
 					double gateThresh = 1 - Math.Pow(10,(double) myArr[34]/(10*FS));
 					gateThresh = Math.Abs(gateThresh);
 					pkgArr[i] = new FixInt32Package(this,null,Text+j.ToString()+"_GateThresh",5,23);
-					pkgArr[i].mode = ModeControl.Preset; 
-					pkgArr[i].protocol=0;
+					pkgArr[i].mode = Package.PackageMode.Preset; 
+					pkgArr[i].protocol= Package.ProtocolType.DefaultProtocol;
 					pkgArr[i].DoubleValue = gateThresh;
 					i+=1;
 					double A1 = (int) ((double) this.FS*(double)myArr[35]/1000);
 					pkgArr[i] = new FixInt32Package(this,null,Text+j.ToString()+"_Attack",28,0);
-					pkgArr[i].mode = ModeControl.Preset; 
-					pkgArr[i].protocol=0;
+					pkgArr[i].mode = Package.PackageMode.Preset; 
+					pkgArr[i].protocol= Package.ProtocolType.DefaultProtocol;
 					pkgArr[i].DoubleValue = A1;
 					i+=1;
 					double R1 = (double)myArr[36]/(96*(double)FS);
 					pkgArr[i] = new FixInt32Package(this,null,Text+j.ToString()+"_Release",5,23);
-					pkgArr[i].mode = ModeControl.Preset; 
-					pkgArr[i].protocol=0;
+					pkgArr[i].mode = Package.PackageMode.Preset; 
+					pkgArr[i].protocol= Package.ProtocolType.DefaultProtocol;
 					pkgArr[i].DoubleValue = R1;
 					i+=1;
 				}
@@ -122,7 +122,7 @@ namespace EvviNex
 				Dsp.Write(pkgArr);
 				
 				FixInt32Package singlePkg = new FixInt32Package(this,null,Text+"_Count",28,0);
-				singlePkg.mode = ModeControl.Normal; 
+				singlePkg.mode = Package.PackageMode.Write; 
 				// This is the fixed number of values per set, not the number of sets received.
 				singlePkg.DoubleValue = 37; // Number of params in Set
 				Dsp.Write(singlePkg);
@@ -133,7 +133,7 @@ namespace EvviNex
 						for(int i2=0; i2<RecSize; i2++) {
 							FixInt32Package addrPkg = new FixInt32Package(this,null,Text+i2.ToString()+"_Delta_Address",28,0);
 							addrPkg.FriendlyName = "SIGMA DELTA ADDRESS";
-							addrPkg.mode = ModeControl.Normal;
+							addrPkg.mode = Package.PackageMode.Write;
 							// Each set's delta address points at that set's gate threshold word.
 							addrPkg.DoubleValue = (uint) Dsp.AddressMap[Text+i2.ToString()+"_GateThresh"];
 							if(Dsp.GetInterfaceType() == typeof(HCI.HCIParallelAudio)) {
@@ -145,7 +145,7 @@ namespace EvviNex
 						}
 						FixInt32Package nextPkg = new FixInt32Package(this,null,Text+"_Next Indexes_Address",28,0);
 						nextPkg.FriendlyName = "NEXT INDEXES ADDRESS";
-						nextPkg.mode = ModeControl.Normal;
+						nextPkg.mode = Package.PackageMode.Write;
 						nextPkg.DoubleValue = (uint) Dsp.ModuloAddressMap["RMSIDX1_PkgAddresses" + Text];
 						Dsp.Write(nextPkg);
 					}

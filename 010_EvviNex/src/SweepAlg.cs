@@ -150,7 +150,7 @@ namespace EvviNex
                 for (int i = 0; i < _cntIN; i++)
                 {
                     // Input pins are created with Char data, unlike the Fract pins of TriAlg.
-                    pin = MakePin(BasePin.PinDirection.Input, BasePin.PinSignal.Data, BasePin.PinData.Char);
+                    pin = MakePin(BasePin.PinDirection.Input, BasePin.PinSignal.Digital, BasePin.PinData.Char);
                     pNameAtt = (PinNameAtt)Attribute.GetCustomAttribute(this.GetType(), typeof(PinNameAtt));
                     // The name array holds a single empty entry, so any pin whose index it does
                     // not validate keeps its default name.

@@ -49,7 +49,7 @@ namespace EvviNex
                 for (int i = 0; i < _cntIN; i++)
                 {
                     // Input pins use Bool data here.
-                    pin = MakePin(BasePin.PinDirection.Input, BasePin.PinSignal.Data, BasePin.PinData.Bool);
+                    pin = MakePin(BasePin.PinDirection.Input, BasePin.PinSignal.Digital, BasePin.PinData.Bool);
                     pNameAtt = (PinNameAtt)Attribute.GetCustomAttribute(this.GetType(), typeof(PinNameAtt));
                     if (pNameAtt != null && pNameAtt.isValidInputPinName(i))
                         pin.Name(this)[0] = pNameAtt.getInputPinName(i);

@@ -225,7 +225,7 @@ namespace EvviNex
         {
             // Every input after the first, for example the delay tap, is forced to IC data. The
             // first input keeps the data type the caller asked for.
-            if ((dir == BasePin.PinDirection.In) && PinCount != 0)
+            if ((dir == BasePin.PinDirection.Input) && PinCount != 0)
                 data = BasePin.PinData.IC;
             return base.MakePin(dir, signal, data);
         }
@@ -238,7 +238,7 @@ namespace EvviNex
             // written.
             p.DoubleValue = (int)arr[0];
             p.FriendlyName = "DelayCounterVariable";
-            p.mode = 1;
+            p.mode = Package.PackageMode.StandardSafeLoad;
 
             Dsp.Write(p);
         }

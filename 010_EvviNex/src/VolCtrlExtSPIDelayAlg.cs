@@ -22,7 +22,7 @@ namespace EvviNex
     [PinNameAtt(new string[] { "Input", "Delay Value as Integer" }, new string[] { "Delayed Output", "","","","","" })]
     public class VolCtrlExtSPIDelayAlg : BaseAlgorithm, IVCExternalDelay, EvviNex.IDspSigma300 
     {
-        protected WeldeLin.ExternalDelayProperites _properties;
+        protected CustomADIControls.ExternalDelayProperites _properties;
         
         
         public VolCtrlExtSPIDelayAlg()
@@ -55,7 +55,7 @@ namespace EvviNex
 
         // These properties replace the cell's master port properties for the next Code and
         // Subroutines generation.
-        public void SetDownloadData(WeldeLin.ExternalDelayProperites properties)
+        public void SetDownloadData(CustomADIControls.ExternalDelayProperites properties)
         {
 
             this._properties = properties;

@@ -60,14 +60,14 @@ namespace EvviNex
                 ((FixInt32Package)p).DoubleValue = (double)val;
                 p.parameterName = Text + "Play Status;String";
                 p.FriendlyName = "Play Status;String";
-                p.mode = control_mode.Write;
+                p.mode = Package.PackageMode.Write;
                 Dsp.Write(p);
                 int val_1 = (int)arr[1];
                 p = new FixInt32Package(this, Dsp);//Loopback Status
                 ((FixInt32Package)p).DoubleValue = (double)(1 - val_1);
                 p.parameterName = Text + "Status String";
                 p.FriendlyName = "Status String";
-                p.mode = control_mode.Write;
+                p.mode = Package.PackageMode.Write;
                 Dsp.Write(p);
 
 
@@ -81,7 +81,7 @@ namespace EvviNex
                 FixInt32ArrayPackage speed = new FixInt32ArrayPackage(this, Dsp, Text + "Spi Speed control", 32, 0, 2);
                 speed.DoubleValues = speedval;
                 speed.FriendlyName = "Spi Speed control";
-                speed.mode = control_mode.Write;
+                speed.mode = Package.PackageMode.Write;
                 Dsp.Write(speed);
 
                 // The start position comes from _wavProps, with 0 in the second word.
@@ -91,7 +91,7 @@ namespace EvviNex
                 speed = new FixInt32ArrayPackage(this, Dsp, Text + "Sample To Start;Int 3.29", 32, 0, 2);
                 speed.DoubleValues = speedval;
                 speed.FriendlyName = "Sample To Start;Int 3.29";
-                speed.mode = control_mode.Write;
+                speed.mode = Package.PackageMode.Write;
                 Dsp.Write(speed);
             }
         }
@@ -111,7 +111,7 @@ namespace EvviNex
                 Package p = (Dsp as IDspSigma3IC).DataCapture(Text + "Play Status;String",
                     new FixInt32Package(this, Dsp, Text + "Play Status;String"));
                 p.parameterName = Text + "Play Status;String";
-                p.mode = control_mode.ContinuesRead;
+                p.mode = Package.PackageMode.ContinuesRead;
                 p.capture = false;
                 // The key Text + "Play Status;String" must be present in NonModuloAddressMap. The
                 // same literal is used by every write of the play status in this class, so all
@@ -125,7 +125,7 @@ namespace EvviNex
         public void RecievePlayPauseStatus(int val)
         {
             Package p = new FixInt32Package(this, Dsp);
-            p.mode = control_mode.Write;
+            p.mode = Package.PackageMode.Write;
             ((FixInt32Package)p).DoubleValue = (double)val;
 
             p.FriendlyName = "Play Status;String";
@@ -147,13 +147,13 @@ namespace EvviNex
             speedval[0] = _wavProps.SampleToStart;
             speedval[1] = 0.0f;
             FixInt32ArrayPackage speed = new FixInt32ArrayPackage(this, Dsp, Text + "Sample To Start;Int 3.29", 32, 0, 2);
-            speed.mode = control_mode.Write;
+            speed.mode = Package.PackageMode.Write;
             speed.DoubleValues = speedval;
             speed.FriendlyName = "Sample To Start;Int 3.29";
             Dsp.Write(speed);
 
             Package p = new FixInt32Package(this, Dsp);
-            p.mode = control_mode.Write;
+            p.mode = Package.PackageMode.Write;
             ((FixInt32Package)p).DoubleValue = 0.0f;
             p.FriendlyName = "Play Status;String";
             p.parameterName = Text + "Play Status;String";
@@ -164,7 +164,7 @@ namespace EvviNex
         public void RecieveLoopbackStatus(int val)
         {
             Package p = new FixInt32Package(this, Dsp);//Loopback Status
-            p.mode = control_mode.Write;
+            p.mode = Package.PackageMode.Write;
             ((FixInt32Package)p).DoubleValue = (double)(1 - val);
             p.FriendlyName = "Status String";
             p.parameterName = Text + "Status String";
@@ -180,7 +180,7 @@ namespace EvviNex
             // toward zero, so a negative speed yields a negative fraction word too.
             speedval[1] = (speed - (int)speed) * Math.Pow(2, 32);
             FixInt32ArrayPackage Speed = new FixInt32ArrayPackage(this, Dsp, Text + "Spi Speed control", 32, 0, 2);//Spi Speed Control
-            Speed.mode = control_mode.Write;
+            Speed.mode = Package.PackageMode.Write;
             Speed.DoubleValues = speedval;
             Speed.FriendlyName = "Spi Speed control";
             Dsp.Write(Speed);

@@ -62,7 +62,7 @@ namespace EvviNex
             playPausePackage.DoubleValue    = (double)playPause;
             playPausePackage.parameterName  = Text + "playpause_val";
             playPausePackage.FriendlyName   = "playpause_val";
-            playPausePackage.mode           = 0;
+            playPausePackage.mode           = Package.PackageMode.Write;
             Dsp.Write(playPausePackage);
             int loopState = (int)arr[1];
             FixInt32Package loopPackage = new FixInt32Package(this, Dsp, "", 32, 0);
@@ -71,7 +71,7 @@ namespace EvviNex
             loopPackage.DoubleValue    = (double)(1 - loopState);
             loopPackage.parameterName  = Text + "looppause_val";
             loopPackage.FriendlyName   = "looppause_val";
-            loopPackage.mode           = 0;
+            loopPackage.mode           = Package.PackageMode.Write;
             Dsp.Write(loopPackage);
             double[] speedValues = new double[2];
             speedValues[0]    = (double)arr[2];
@@ -81,7 +81,7 @@ namespace EvviNex
             FixInt32ArrayPackage speedPackage     = new FixInt32ArrayPackage(this, Dsp, Text + "speed", 32, 0, 2);
             speedPackage.DoubleValues             = speedValues;
             speedPackage.FriendlyName             = "speed";
-            speedPackage.mode                     = 0;
+            speedPackage.mode                     = Package.PackageMode.Write;
             Dsp.Write(speedPackage);
             double[] startValues = new double[2];
             // The start position uses the same two-word layout as speed, with the second word
@@ -91,7 +91,7 @@ namespace EvviNex
             FixInt32ArrayPackage startPackage     = new FixInt32ArrayPackage(this, Dsp, Text + "SampleStart_G", 32, 0, 2);
             startPackage.DoubleValues             = startValues;
             startPackage.FriendlyName             = "SampleStart_G";
-            startPackage.mode                     = 0;
+            startPackage.mode                     = Package.PackageMode.Write;
             Dsp.Write(startPackage);
 
             // _fileData is only assigned in the Code getter, so code must be generated before this
@@ -101,7 +101,7 @@ namespace EvviNex
                 FixInt32ArrayPackage filePackage     = new FixInt32ArrayPackage(this, Dsp, Text + "DataFile_ROM", 32, 0, _fileData.Count);
                 filePackage.DoubleValues             = _fileData.ToArray();
                 filePackage.FriendlyName             = "DataFile_ROM";
-                filePackage.mode                     = 0;
+                filePackage.mode                     = Package.PackageMode.Write;
                 Dsp.Write(filePackage);
             }
 
@@ -124,7 +124,7 @@ namespace EvviNex
                 return;
             Package package = ((IDspSigma3IC)Dsp).DataCapture(Text + "playpause_val", new FixInt32Package(this, Dsp, Text + "playpause_val", 32, 0));
             package.parameterName    = Text + "playpause_val";
-            package.mode             = 1;
+            package.mode             = Package.PackageMode.StandardSafeLoad;
             package.capture          = false;
             package.address          = (uint)Dsp.NonModuloAddressMap[Text + "playpause_val"];
             Dsp.Read(package);
@@ -134,7 +134,7 @@ namespace EvviNex
         public void RecievePlayPauseStatus(int val)
         {
             FixInt32Package fixInt32Package = new FixInt32Package(this, Dsp, "", 32, 0);
-            fixInt32Package.mode            = 0;
+            fixInt32Package.mode            = Package.PackageMode.Write;
             fixInt32Package.DoubleValue     = (double)val;
             fixInt32Package.FriendlyName    = "playpause_val";
             fixInt32Package.parameterName   = Text + "playpause_val";
@@ -150,12 +150,12 @@ namespace EvviNex
             numArray[0] = (double)_wavProps.SampleToStart;
             numArray[1] = 0.0;
             FixInt32ArrayPackage int32ArrayPackage  = new FixInt32ArrayPackage(this, Dsp, Text + "SampleStart_G", 32, 0, 2);
-            int32ArrayPackage.mode                  = 0;
+            int32ArrayPackage.mode                  = Package.PackageMode.Write;
             int32ArrayPackage.DoubleValues          = numArray;
             int32ArrayPackage.FriendlyName          = "SampleStart_G";
             Dsp.Write((Package)int32ArrayPackage);
             FixInt32Package fixInt32Package         = new FixInt32Package(this, Dsp, "", 32, 0);
-            fixInt32Package.mode                    = 0;
+            fixInt32Package.mode                    = Package.PackageMode.Write;
             fixInt32Package.DoubleValue             = 0.0;
             fixInt32Package.FriendlyName            = "playpause_val";
             fixInt32Package.parameterName           = Text + "playpause_val";
@@ -166,7 +166,7 @@ namespace EvviNex
         public void RecieveLoopbackStatus(int val)
         {
             FixInt32Package fixInt32Package = new FixInt32Package(this, Dsp, "", 32, 0);
-            fixInt32Package.mode            = 0;
+            fixInt32Package.mode            = Package.PackageMode.Write;
             fixInt32Package.DoubleValue     = (double)(1 - val);
             fixInt32Package.FriendlyName    = "looppause_val";
             fixInt32Package.parameterName   = Text + "looppause_val";
@@ -183,7 +183,7 @@ namespace EvviNex
             numArray[0]                         = (double)(int)speed;
             numArray[1]                         = (speed - (double)(int)speed) * Math.Pow(2.0, 32.0);
             FixInt32ArrayPackage int32ArrayPackage   = new FixInt32ArrayPackage(this, Dsp, Text + "speed", 32, 0, 2);
-            int32ArrayPackage.mode              = 0;
+            int32ArrayPackage.mode              = Package.PackageMode.Write;
             int32ArrayPackage.DoubleValues      = numArray;
             int32ArrayPackage.FriendlyName      = "speed";
             Dsp.Write((Package)int32ArrayPackage);

@@ -58,7 +58,7 @@ namespace EvviNex
             fipack.FriendlyName = "Current Delay (words)";
             // This push uses mode 1, while the one in ReceiveData uses mode 0. The value and
             // parameter name are otherwise identical.
-            fipack.mode = 1;
+            fipack.mode = Package.PackageMode.StandardSafeLoad;
             Dsp.Write(fipack);
         }
 
@@ -72,7 +72,7 @@ namespace EvviNex
                 fipack.DoubleValue = 4 * RepCount * (int)arr[0];
                 fipack.parameterName = Text + "_CURRDELAY";
                 fipack.FriendlyName = "Current Delay (words)";
-                fipack.mode = 0;
+                fipack.mode = Package.PackageMode.Write;
                 Dsp.Write(fipack);
                 
                 if (Pins[repcount].TFarr != null)

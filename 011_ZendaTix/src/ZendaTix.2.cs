@@ -13,7 +13,7 @@ namespace ZendaTix
 {
     [Serializable,
     RequiredAlgIntf(typeof(IZendaTixAlg)),
-    Stacking(Analog.BaseLib.Cell.StackingAttribute.StackDir.UpDown),
+    Stacking(Analog.BaseLib.Cell.StackingAttribute.StackDir.Vertical),
     DisplayName("Transforms a 2Ch input into a 5Ch surround output"),
     CellFriendlyName("ZendaTix"),
     Description("RALDAREN Surround"),
@@ -29,13 +29,11 @@ namespace ZendaTix
         private int modechoice;
         private int sizechoice;
 
-        [System.Reflection.Obfuscation(Exclude = true, ApplyToMembers = false)]
 public ZendaTix()
         {
             dataarr = new ArrayList();
         }
 
-        [System.Reflection.Obfuscation(Exclude = true, ApplyToMembers = false)]
 public ZendaTix(SerializationInfo info, StreamingContext context)
             : base(info, context)
         {
@@ -219,7 +217,7 @@ public override void PackData(Object sender, EventArgs evt)
 
             // Gains and delay go out right after the coefficients, so a repack always ends with
             // the current listening position and room size applied.
-            t_ModeSizeChanged(sender, evt);//send initial Mode/Size
+            t_ModeSizeChanged(controlarr.Count > 0 ? controlarr[0] : sender, evt);//send initial Mode/Size
 
             
         }

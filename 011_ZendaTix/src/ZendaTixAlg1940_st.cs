@@ -108,9 +108,10 @@ namespace ZendaTix
                 // The value o holds how many items the 28.0 group consumed. That count becomes the
                 // offset for the 5.23 group.
                 int o, a;
-                // A cast to string is used for the comparison. An item that is not a string raises
-                // an exception, which the catch below absorbs.
-                if ((string) paramarr[0] == "PILOT")
+                // An item that is not a string is no tag: the list is the 20 values. The cell's
+                // "surround" message (four gains, then the delay in samples) has the PILOT shape
+                // and goes to the same L13 parameters.
+                if (paramarr[0] as string == "PILOT" || paramarr[0] as string == "surround")
                 {
                     // Item 0 is the tag, so values start at item 1.
                     int i = 1;

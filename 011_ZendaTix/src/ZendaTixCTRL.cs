@@ -4,7 +4,6 @@ namespace ZendaTix
     using System.ComponentModel;
     using System.Drawing;
     using System.Windows.Forms;
-    using DataLib;
     using CustomADIControls;
 
     public class ZendaTixCTRL : UserControl
@@ -75,7 +74,46 @@ namespace ZendaTix
         /// </summary>
         private void InitializeComponent()
         {
-          
+            myComboMode = new MyCombo();
+            myComboSize = new MyCombo();
+            labelMode = new Label();
+            labelSize = new Label();
+            pictureBox1 = new PictureBox();
+            labelL = new Label();
+            labelC = new Label();
+            labelR = new Label();
+            labelLS = new Label();
+            labelRS = new Label();
+            SuspendLayout();
+            // The names are the ones the cell's gains and delays are chosen by.
+            myComboMode.DropDownStyle = ComboBoxStyle.DropDownList;
+            myComboMode.Items.AddRange(new object[] { "Front", "Left", "Right", "L Split", "R Split", "C Split", "S Split", "Left+Right", "Left+Surround", "Right+Surround" });
+            myComboMode.SelectedIndex = 0;
+            myComboMode.SetBounds(40, 4, 100, 21);
+            myComboMode.SelectedIndexChanged += new EventHandler(myComboMode_SelectedIndexChanged);
+            myComboSize.DropDownStyle = ComboBoxStyle.DropDownList;
+            myComboSize.Items.AddRange(new object[] { "Small", "Large" });
+            myComboSize.SelectedIndex = 0;
+            myComboSize.SetBounds(40, 28, 100, 21);
+            myComboSize.SelectedIndexChanged += new EventHandler(myComboSize_SelectedIndexChanged);
+            labelMode.Text = "Mode";
+            labelMode.SetBounds(4, 7, 36, 16);
+            labelSize.Text = "Size";
+            labelSize.SetBounds(4, 31, 36, 16);
+            // The listening room: the five speakers around the picture.
+            pictureBox1.SetBounds(40, 56, 100, 60);
+            Label[] speakers = { labelL, labelC, labelR, labelLS, labelRS };
+            string[] names = { "L", "C", "R", "LS", "RS" };
+            int[] x = { 40, 82, 124, 40, 124 }, y = { 56, 56, 56, 100, 100 };
+            for (int i = 0; i < speakers.Length; i++)
+            {
+                speakers[i].Text = names[i];
+                speakers[i].SetBounds(x[i], y[i], 20, 16);
+                Controls.Add(speakers[i]);
+            }
+            Controls.AddRange(new Control[] { myComboMode, myComboSize, labelMode, labelSize, pictureBox1 });
+            Size = new Size(144, 120);
+            ResumeLayout(false);
         }
         #endregion
 
@@ -84,10 +122,12 @@ namespace ZendaTix
         ///<summary> Event handler for the Mode and Size comboboxes</summary>
         private void myComboMode_SelectedIndexChanged(object sender, EventArgs e)
         {
+            OnModeSizeChanged();
         }
 
         private void myComboSize_SelectedIndexChanged(object sender, EventArgs e)
         {
+            OnModeSizeChanged();
         }
 
         #endregion
@@ -103,42 +143,43 @@ namespace ZendaTix
 
         protected virtual void OnModeSizeChanged()
         {
+            if (ModeSizeChanged != null)
+                ModeSizeChanged(this, EventArgs.Empty);
         }
 
         public int ListenMode
         {
             get {
-                // The getter returns 0 here, whatever is selected.
-                return default(int);
+                return myComboMode.SelectedIndex;
             }
 
             set {
+                myComboMode.SelectedIndex = value;
             }
         }
 
         public string ListenModeName
         {
             get {
-                // The getter returns null here, so callers must allow for a missing name.
-                return default(string);
+                return (string)myComboMode.SelectedItem;
             }
         }
 
         public int RoomSize
         {
             get {
-                // The getter returns 0 here, whatever is selected.
-                return default(int);
+                return myComboSize.SelectedIndex;
             }
 
             set {
+                myComboSize.SelectedIndex = value;
             }
         }
 
         public string RoomSizeName
         {
             get {
-                return default(string);
+                return (string)myComboSize.SelectedItem;
             }
         }
 

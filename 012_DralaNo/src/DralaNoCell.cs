@@ -7,9 +7,6 @@ using System.ComponentModel;
 
 using Analog.BaseLib.Algorithm;
 using Analog.BaseLib.Cell;
-using Analog.BaseLib.Parameter;
-
-using DralaNoPackIntf;
 
 namespace DralaNo
 {
@@ -21,7 +18,7 @@ namespace DralaNo
 	[RequiredAlgIntfAttribute(typeof(IDralaNo))]
 	[CellFriendlyName("DralaNo")]
 	[DisplayName("It converts 5.1 channel surround audio to/ntwo channel binaural format for headphone/nor loudspeaker playback.")]
-	[Analog.BaseLib.Cell.Stacking(Analog.BaseLib.Cell.StackingAttribute.StackDir.Down)]
+	[Analog.BaseLib.Cell.Stacking(Analog.BaseLib.Cell.StackingAttribute.StackDir.Vertical)]
     [System.ComponentModel.Category("RALDAREN Algorithms")]
     [System.ComponentModel.Description("RALDAREN Virtual")]
     [ToolboxBitmap(typeof(DralaNoCell), "DralaNo.ico")]
@@ -37,6 +34,11 @@ namespace DralaNo
 		/// FinishDeserialize then leaves the buttons untouched.
 		/// </summary>
 		int savedradiobutton;
+		/// <summary>
+		/// The editor's run and open-for-view flags, which this cell reads before it sends or saves:
+		/// it sends whenever asked and saves its mode.
+		/// </summary>
+		bool bRun = true, bShowAlgOnOpen;
 		public DralaNoCell()
 		{
 			dataarr = new ArrayList();

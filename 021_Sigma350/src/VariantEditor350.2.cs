@@ -6,8 +6,8 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Runtime.CompilerServices;
 
-using Analog.Sigma350;
-using Analog.Sigma350.ADAU1452;
+
+
 using Sigma300;
 using Analog.BaseLib.IC;
 using Analog.FixInt;

@@ -6,7 +6,7 @@ namespace Analog.FixInt
 
     /// <summary>
     /// A run of bits in a word: a name, a width and a value. The word it belongs to (FixWord,
-    /// Register) places it; a field made with a mask keeps the position the mask gives.
+    /// Register) places it.
     /// Changes raise DataChanged unless events are suspended; resuming raises what was held back.
     /// </summary>
     [Serializable]
@@ -31,14 +31,13 @@ namespace Analog.FixInt
         }
 
         /// <summary>
-        /// A field placed by its mask: the lowest set bit is its position (mask 0: laid out by
-        /// the word).
+        /// A field made with a mask number and no name. The word lays it out like any other field:
+        /// its only caller's numbers (ADAU1372) overlap and run past its 8-bit registers, whose
+        /// field widths add up to eight in order, so they give no position.
         /// </summary>
         protected BaseBitsField(int mask, bool signed, int bits)
             : this(string.Empty, signed, bits)
         {
-            if (mask != 0)
-                for (_maskShift = 0; ((mask >> _maskShift) & 1) == 0; _maskShift++) ;
         }
 
         public string Name { get { return _name; } }

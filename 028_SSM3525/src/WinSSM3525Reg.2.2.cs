@@ -3,9 +3,7 @@ using System.Windows.Forms;
 using System.IO;
 using Analog.FixInt;
 using Analog.Data;
-using RALDAREN_GO_CTRLS;
 using Northwoods.Go;
-using ADIGUICtrls;
 //-------------------------------------------------------------------------
 //-------------------------------------------------------------------------
 // Class Name:      WinSSM3525Reg
@@ -269,7 +267,7 @@ namespace SSM3525
                         // and 0x30 in the map, neither is written.
                         if (reg.Address > 0x03 && (reg.Address < 0x11 || reg.Address > 0x13) && reg.Address < 0x2E)
                         {
-                            ((SSM3525_IC)_current_IC).WriteReg(reg);
+                            _current_IC.WriteReg(reg);
                         }
                     }
                     break;
@@ -281,7 +279,7 @@ namespace SSM3525
                         // written here.
                         if (reg.Address > 0x03 && (reg.Address < 0x11 || reg.Address > 0x13) && reg.Address != 0x2E && reg.Address <= 0xDC)
                         {
-                            ((SSM3525_IC)_current_IC).WriteReg(reg);
+                            _current_IC.WriteReg(reg);
                         }
                     }
                     break;

@@ -14,10 +14,10 @@ namespace SSM3525
         private void UpdateInfo(object sender, EventArgs e)
         {
             // The IDs are shown in hex with no prefix.
-            VENDOR_ID_VENDOR_lbl.Text = (regs.VENDOR_ID.GetField("VENDOR"  ) as Analog.FixInt.IntField).Data.ToString("X");
-            DEVICE_ID1_DEVICE1_lbl.Text = (regs.DEVICE_ID1.GetField("DEVICE1"  ) as Analog.FixInt.IntField).Data.ToString("X");
-            DEVICE_ID2_DEVICE2_lbl.Text = (regs.DEVICE_ID2.GetField("DEVICE2"  ) as Analog.FixInt.IntField).Data.ToString("X");
-            REVISION_ID_REVISION_lbl.Text = (regs.REVISION_ID.GetField("REVISION"  ) as Analog.FixInt.IntField).Data.ToString("X");
+            VENDOR_ID_VENDOR_lbl.Text = (regs.VENDOR_ID.GetField("VENDOR_ID") as Analog.FixInt.IntField).Data.ToString("X");
+            DEVICE_ID1_DEVICE1_lbl.Text = (regs.DEVICE_ID1.GetField("DEVICE_ID1") as Analog.FixInt.IntField).Data.ToString("X");
+            DEVICE_ID2_DEVICE2_lbl.Text = (regs.DEVICE_ID2.GetField("DEVICE_ID2") as Analog.FixInt.IntField).Data.ToString("X");
+            REVISION_ID_REVISION_lbl.Text = (regs.REVISION_ID.GetField("REVISION_ID") as Analog.FixInt.IntField).Data.ToString("X");
         }
         
         public void LIM_CTRL3_VBAT_INF_numbx_ValueChanged(object sender, EventArgs e)
@@ -26,7 +26,7 @@ namespace SSM3525
 
             // Maps the 8-bit field linearly onto 4 V to 18 V: 0 gives 4 V, 255 gives 18 V, 128
             // gives 128*14/255+4 = 11.03 V. "#.##" drops trailing zeros, so 0 shows as "4 V".
-            LIM_CTRL3_VBAT_INF_lbl.Text = (((_freg_target.GetField("VBAT_INF") as Analog.FixInt.IntField).Data)* (14d) / (255d) + (4d)).ToString("#.##") + " V";
+            LIM_CTRL3_VBAT_INF_lbl.Text = (((_freg_target.GetField("Unused_LIM3_HOLD_TIME") as Analog.FixInt.IntField).Data)* (14d) / (255d) + (4d)).ToString("#.##") + " V";
 
         }
 
@@ -36,7 +36,7 @@ namespace SSM3525
 
             // Same 4 V to 18 V scale as VBAT_INF, but computed in float and then widened to
             // double.
-            double thres = (((_freg_target.GetField("VBAT_THRES") as Analog.FixInt.IntField).Data * 14f) / 255f + (4f));
+            double thres = (((_freg_target.GetField("VBAT_LIM_HOLD_TIME") as Analog.FixInt.IntField).Data * 14f) / 255f + (4f));
             VBAT_LIM_CTRL2_VBAT_THRES_lbl.Text = thres.ToString("#.##") + " V";
 
         }

@@ -8,12 +8,9 @@ using System.Drawing.Drawing2D;
 using Analog;
 using Analog.Utility;
 using Analog.FixInt;
-using Analog.FixInt.Plus;
 using Northwoods.Go;
-using Northwoods.Go.Model;
 using Analog.Data;
 using CustomADIControls;
-using Analog.Controls;
 using System.Runtime.CompilerServices;
 #endregion
 namespace SSM3525

@@ -6,7 +6,7 @@ using Localization;
 namespace AdvPitchShift
 {
     [Serializable]
-    [StackingAttribute(StackingAttribute.StackDir.topToBottom)]
+    [StackingAttribute(StackingAttribute.StackDir.Vertical)]
     [Analog.Data.UIable()]
     [System.ComponentModel.Category("Licensed Algorithms")]
     [System.ComponentModel.ToolboxItem(false)]

@@ -100,7 +100,7 @@ namespace Sigma100
             _registers.ReadBack += new EventHandler(registers_ReadBack);
             // One package covering the core registers is kept for preserving.
             _registersToPreserve = new Package[1];
-            _registersToPreserve[0] = _registers.Core.CreatePack(Name, true);
+            _registersToPreserve[0] = ((SigmaRegisters)_registers).Core.CreatePack(Name, true);
         }
 
         public string Type

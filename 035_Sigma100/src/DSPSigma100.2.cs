@@ -33,7 +33,7 @@ namespace Sigma100
     Analog.BaseLib.Channel.PartNumber("Sigma100"),
     Category("IC"),
     Analog.BaseLib.IC.ICSupport(KnownColor.Bisque, typeof(EvviNex.IDspSigma100), 10, 12)]
-	public class DSPSigma100 : SigmaIC , IDspSigma2IC, EvviNex.IGPioIC , HWCommsCallback.IReadCallback		
+	public class DSPSigma100 : SigmaIC , IDspSigma2IC, EvviNex.IGPioIC , Analog.BaseLib.HWCommsCallback.IReadCallback		
 	{
 		/// <summary>
 		/// Count of program opcodes the last successful compile produced. The self-boot image
@@ -135,7 +135,7 @@ namespace Sigma100
 			AssemblyProcess100 AsmProcDSP;
 			string docname ="";
 			// An unnamed document adds no suffix, so the folder is just the part name.
-			if (this.Document.Name !="")
+			if (this.Document != null && this.Document.Name !="")
 				docname= "_"+Path.GetFileNameWithoutExtension(this.Document.Name);
 			string dirPath = Directory.GetCurrentDirectory()+@"\"+this.Name+docname+@"\";
 			string filepath = dirPath;
@@ -219,7 +219,7 @@ namespace Sigma100
 				data[portSection]=(int)port;
 				uint dataNum = ((SigmaRegisters)this._registers).SpiMap.DataCaptureRegs[registerIndex];
 				
-				trap[0]=new Package( valueToRead.GetSender(),
+				trap[0]=new Package( valueToRead.sender,
 					this,
 					(uint)dataNum);
                 // Throws if the trap name is missing from TrapMap. Trap numbers above 4095 do not
@@ -550,7 +550,7 @@ namespace Sigma100
 		{
 			_registers = new SigmaRegisters100(this, this.Name+this.PartID);
 			_registers.DataChanged+=new EventHandler(registers_DataChanged);
-			_registers.ReadBack+=new Analog.Data.ControlValueEventHandler(registers_ReadBack);
+			_registers.ReadBack+=new EventHandler(registers_ReadBack);
 			// The core register package is preserved across operations that would otherwise
 			// overwrite it.
 			this._registersToPreserve=new Package[1]{(_registers as SigmaRegisters100).Core.CreatePack(this.Name, true)};

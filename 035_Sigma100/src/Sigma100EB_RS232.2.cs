@@ -25,7 +25,10 @@ namespace Sigma100
 
         // Chunk size for writes in bytes; it must be positive or WriteData never advances through
         // the data.
-        public int BufferSize;
+        public int BufferSize = 40;
+
+        // True when no port is there to talk to: nothing is sent and reads return null.
+        public bool simulate;
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public override bool DoCommunicationInit(ref object port_)
@@ -81,9 +84,9 @@ namespace Sigma100
                     // The chip address advances by words, not bytes: program RAM words are 5
                     // bytes, parameter RAM words 4. With BufferSize 40, a program chunk moves 8
                     // addresses and a parameter chunk 10.
-                    if ((addr >= spiSpecMap.ProgramRam.Start) && (addr <= spiSpecMap.ProgramRam.Stop))
+                    if ((addr >= spiSpecMap.ProgramRam.Start) && (addr <= spiSpecMap.ProgramRam.End))
                         addrincrements = BufferSize / 5;
-                    else if (addr <= spiSpecMap.ParameterRam.Stop)
+                    else if (addr <= spiSpecMap.ParameterRam.End)
                         addrincrements = BufferSize / 4;
                     // The address is truncated to 16 bits, matching the two address bytes sent.
                     addr = (UInt16)(addr + addrincrements);
@@ -151,7 +154,7 @@ namespace Sigma100
             port.Read(dataBytes, 0, dataBytes.Length);
             if (pack.GetType() == typeof(FixInt32Package))
             {
-                ((FixInt32Package)pack).Values = dataBytes;
+                ((FixInt32Package)pack).values = dataBytes;
                 retPack.ReturnData = new double[1];
                 retPack.ReturnData.SetValue(((FixInt32Package)pack).TruncatedValue, 0);
                 retPack.ReturnBytes = dataBytes;
@@ -204,7 +207,7 @@ namespace Sigma100
                 {
                     if (packs[i].read)
                     {
-                        ((FixInt32Package)packs[i]).Values = MakeSubArray(from, index, index + packs[i].values.Length);
+                        ((FixInt32Package)packs[i]).values = MakeSubArray(from, index, index + packs[i].values.Length);
                         index += packs[i].values.Length;
                     }
                     if (packs[i].GetType() == typeof(FixInt32Package))
@@ -231,18 +234,13 @@ namespace Sigma100
                 databuffer.Clear();
                 try
                 {
-                    // Waits until the port is closed, so each frame opens its own session; this
-                    // spins without a timeout.
-                    do
-                    {
-                    }
-                    while (port.IsOpen);
-                    port.Open();
+                    // The port opens with the first frame and stays open for the reply; Close
+                    // closes it.
+                    if (!port.IsOpen)
+                        port.Open();
                     port.BytesToWrite.ToString();
                     port.Write(buffer, 0, writeCount);
                     port.BytesToWrite.ToString();
-                    // The port is closed after every write, so the next Flush can open it again.
-                    port.Close();
                 }
                 catch (Exception)
                 {

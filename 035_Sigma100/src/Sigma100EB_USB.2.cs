@@ -171,11 +171,11 @@ namespace Sigma100
 			{
 				switch (pack.mode)
 				{
-					case PackageMode.Normal:
+					case Package.PackageMode.Write:
 						WriteData(pack.address, pack.values, pack.values.Length);
 						Flush();
 						break;
-					case PackageMode.StandardSafeLoad:
+					case Package.PackageMode.StandardSafeLoad:
 						SafeLoad(pack);
 						break;
 				}
@@ -230,7 +230,7 @@ namespace Sigma100
 						FT_Read(data, rxsize);
 						if (pack.GetType() == typeof(FixInt32Package))
 						{
-							((FixInt32Package)pack).Values = data;
+							((FixInt32Package)pack).values = data;
 							pr.ReturnData = new double[1];
 							pr.ReturnData.SetValue(((FixInt32Package)pack).TruncatedValue, 0);
 							pr.ReturnBytes = data;
@@ -328,7 +328,7 @@ namespace Sigma100
 				{
 					if (packs[i].read)
 					{
-						((FixInt32Package)packs[i]).Values = MakeSubArray(data, pos, pos + packs[i].values.Length);
+						((FixInt32Package)packs[i]).values = MakeSubArray(data, pos, pos + packs[i].values.Length);
 						pos += packs[i].values.Length;
 					}
 					if (packs[i].GetType() == typeof(FixInt32Package))
@@ -375,7 +375,7 @@ namespace Sigma100
 			SetPackPartProtocol(packs);
 			byte[] addresses = GetAddresses(packs[0], packs.Length);
 			bool ret = true;
-			if (packs[0].mode == PackageMode.StandardSafeLoad)
+			if (packs[0].mode == Package.PackageMode.StandardSafeLoad)
 			{
 				if (packs.Length <= 5)
 				{
@@ -459,7 +459,7 @@ namespace Sigma100
 			{
 				foreach (Package pack in packs)
 				{
-					if (pack.mode == PackageMode.Normal || pack.mode == PackageMode.Mute)
+					if (pack.mode == Package.PackageMode.Write || pack.mode == Package.PackageMode.Mute)
 					{
 						foreach (Package pack2 in packs)
 						{

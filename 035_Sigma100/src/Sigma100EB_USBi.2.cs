@@ -53,7 +53,7 @@ namespace Sigma100
             // If there's at least a package with mode SAFELOAD or AUTO_INCREMENT then every package is written on its own
             foreach (Package pack in packs)
             {
-                if (pack.mode == Package.Mode.SAFELOAD || pack.mode == Package.Mode.AUTO_INCREMENT)
+                if (pack.mode == Package.PackageMode.StandardSafeLoad || pack.mode == Package.PackageMode.AUTO_INCREMENT)
                 {
                     Package[] _packs = packs;
                     for (int _index = 0; _index < _packs.Length; _index++)
@@ -68,7 +68,7 @@ namespace Sigma100
 
             // Only the first package's mode is checked here. The whole array is then sent as one
             // AUTO_PAGE safeload. An empty array throws at packs[0].
-            if (packs[0].mode == Package.Mode.AUTO_PAGE)
+            if (packs[0].mode == Package.PackageMode.AUTO_PAGE)
             {
                 if (!WriteSafeLoad(0, packs.Length, 0, null, (Package[]) packs))
                     ret = false;
@@ -246,7 +246,7 @@ namespace Sigma100
 
             // Only AUTO_PAGE packages are written. For any other mode in packs[0], this method
             // writes nothing and still returns true.
-            if (packs[0].mode == Package.Mode.AUTO_PAGE)
+            if (packs[0].mode == Package.PackageMode.AUTO_PAGE)
             {
                 if (packs.Length <= 5)
                 {

@@ -69,6 +69,7 @@ namespace Sigma100
 			}
 
 			_interfaces = new RegisterGroup(this, "Interfaces", interfaces);
+			_hwConfiguration = new RegisterGroup(this, "HWConfiguration");
 
 			// Twelve one-bit fields, Bit0 to Bit11, each named Low for 0 and High for 1.
 			BoolField[] gpioBits = new BoolField[12];
@@ -80,13 +81,13 @@ namespace Sigma100
 			 _adcs =  new RegisterGroup(this, "ADCs",
 	       new IRegister[]
 	       {
-	         new Register(_adcs, "ADC0", ((SpiSpecMap100)_spiMap).AdcRegs, 0,
+	         new Register(this, "ADC0", ((SpiSpecMap100)_spiMap).AdcRegs, 0,
 	                      new IntField("ADC0", true, 8)),
-	         new Register(_adcs, "ADC1", ((SpiSpecMap100)_spiMap).AdcRegs, 1,
+	         new Register(this, "ADC1", ((SpiSpecMap100)_spiMap).AdcRegs, 1,
 	                      new IntField("ADC1", true, 8)),
-	         new Register(_adcs, "ADC2", ((SpiSpecMap100)_spiMap).AdcRegs, 2,
+	         new Register(this, "ADC2", ((SpiSpecMap100)_spiMap).AdcRegs, 2,
 	                      new IntField("ADC2", true, 8)),
-	         new Register(_adcs, "ADC3", ((SpiSpecMap100)_spiMap).AdcRegs, 3,
+	         new Register(this, "ADC3", ((SpiSpecMap100)_spiMap).AdcRegs, 3,
 	                      new IntField("ADC3", true, 8)),
 	       });
 

@@ -15,15 +15,21 @@ namespace SSM3515
     {
         public override void ProtocolInit(RegisterGroup reg)
         {
+            if (reg is Analog.BaseLib.SigmaRegisters)
+                spiSpecMap = ((Analog.BaseLib.SigmaRegisters)reg).SpiMap;
         }
         protected override byte[] CreateWriteBuffer(int size, uint address, byte[] data)
         {
-            // Returns null rather than a buffer, so the base class gets no write bytes from here.
-            return null;
+            // No [AddressByteLength]: the default two address bytes, high first, then the data.
+            byte[] write_buffer = new byte[size + 2];
+            write_buffer[0] = (byte)(address >> 8);
+            write_buffer[1] = (byte)address;
+            System.Array.Copy(data, 0, write_buffer, 2, size);
+            return write_buffer;
         }
         protected override byte[] ReadAddressBuffer(int size, uint addr)
         {
-            return null;
+            return new byte[] { (byte)(addr >> 8), (byte)addr };
         }
         protected override bool SafeLoad(Analog.BaseLib.IC.Package pack)
         {

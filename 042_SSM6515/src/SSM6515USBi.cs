@@ -20,23 +20,30 @@ namespace SSM6515
     {
         #region Overrides
         /// <summary>
-        /// Overrides without calling base, so the base driver's protocol setup never runs for this
-        /// part.
+        /// Takes the register map's spec map (a group that is no SigmaRegisters leaves it unset).
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         public override void ProtocolInit(RegisterGroup reg)
         {
+            if (reg is Analog.BaseLib.SigmaRegisters)
+                spiSpecMap = ((Analog.BaseLib.SigmaRegisters)reg).SpiMap;
         }
+        /// <summary>
+        /// The low address byte, then the data.
+        /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected override byte[] CreateWriteBuffer(int size, uint address, byte[] data)
         {
-            return null;
+            byte[] write_buffer = new byte[size + 1];
+            write_buffer[0] = (byte)address;
+            System.Array.Copy(data, 0, write_buffer, 1, size);
+            return write_buffer;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected override byte[] ReadAddressBuffer(int size, uint addr)
         {
-            return null;
+            return new byte[] { (byte)addr };
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected override bool SafeLoad(Analog.BaseLib.IC.Package pack)

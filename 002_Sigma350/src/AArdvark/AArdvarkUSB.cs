@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.IO.Ports;
 using System.Xml.Serialization;
 using System.Windows.Forms;
-using ADAU145X;
 using EvviNex;
 using Analog.BaseLib.Channel;
 using Analog.BaseLib.IC;

@@ -3,13 +3,10 @@ using System.Collections.Specialized;
 using System.Runtime.CompilerServices;
 using Analog.BaseLib;
 using Analog.BaseLib.Channel;
-using Analog.BaseLib.ChannelUtility;
-using Analog.Instrument.Interface;
 using Analog.BaseLib.IC;
 using Analog.Data;
 
 namespace AD71096{
-    using PackageDirection = EvviNex.Tristate;
 
     /// <summary>
     /// Driver for the AD71096 at the listed bus addresses. Each page is staged in the safeload data

@@ -6,8 +6,6 @@ using Analog.FixInt;
 using Analog.BaseLib.Channel;
 using Analog.BaseLib.IC;
 using EvviNex;
-using ADAU136X; 
-using ADAU176X;
 
 namespace ADAU1772 
 {

@@ -6,8 +6,6 @@ using Analog.BaseLib.Pin;
 using Analog.BaseLib.Channel;
 using Analog.BaseLib.IC;
 using EvviNex;
-using ADAU136X;
-using ADAU176X;
 
 using DrasaZa.ADI;
 

@@ -1,7 +1,6 @@
 using Analog.BaseLib.Channel;
 using Analog.BaseLib.IC;
 using Analog.FixInt;
-using AArdvark.aardvarkUSB;
 using Analog.BaseLib;
 using AardvarkCtrlDotNet;
 using System.Collections.Specialized;

@@ -7,10 +7,7 @@ using Analog.FixInt;
 using Analog.BaseLib.Channel;
 using Analog.BaseLib.IC;
 using EvviNex;
-using ADAU145X;
-using ADAU136X; 
 using DrasaZa.ADI;
-using ADAU176X;
 
 namespace Sigma300 
 {

@@ -1,9 +1,7 @@
 using Analog.BaseLib;
 using Analog.BaseLib.Channel;
 using Analog.BaseLib.IC;
-using Analog.Log;
 using Analog.FixInt;
-using AArdvark.aardvarkUSB;
 using AardvarkCtrlDotNet;
 using System.Collections.Specialized;
 using System.Runtime.CompilerServices;

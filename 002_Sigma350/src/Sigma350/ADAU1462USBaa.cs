@@ -4,7 +4,6 @@ using Analog.BaseLib.Pin;
 using Analog.FixInt;
 using Analog.BaseLib.Channel;
 using Analog.BaseLib.IC;
-using ADAU145X;
 
 namespace Sigma350 
 {
@@ -20,12 +19,12 @@ namespace Sigma350
         /// </summary>
         static ADAU1462USBaa()
         {
-            Lsb = BitVector32.CreateSection(255);
+            lsb = BitVector32.CreateSection(255);
             // Msb is built from Lsb and lands in bits 8-15, so this line must follow the one
             // above.
-            Msb = BitVector32.CreateSection(255, Lsb);
+            msb = BitVector32.CreateSection(255, lsb);
             // A 32767 mask keeps bits 0-14.
-            All = BitVector32.CreateSection(32767);
+            all = BitVector32.CreateSection(32767);
         }
 
         public override void ProtocolInit(RegisterGroup reg) { }

@@ -4,7 +4,6 @@ using Analog.BaseLib.Pin;
 using Analog.FixInt;
 using Analog.BaseLib.Channel;
 using Analog.BaseLib.IC;
-using ADAU145X;
 
 namespace Sigma350 
 {
@@ -22,10 +21,10 @@ namespace Sigma350
         {
             // For 0x0102, Lsb reads 0x02 and Msb reads 0x01, since Msb sits in bits 8-15 right
             // after Lsb.
-            Lsb = BitVector32.CreateSection(255);
-            Msb = BitVector32.CreateSection(255, Lsb);
+            lsb = BitVector32.CreateSection(255);
+            msb = BitVector32.CreateSection(255, lsb);
             // Bits 0-14 only, so bit 15 of a word is outside All.
-            All = BitVector32.CreateSection(32767);
+            all = BitVector32.CreateSection(32767);
         }
 
         public override void ProtocolInit(RegisterGroup reg) { }

@@ -4,7 +4,6 @@ using Analog.BaseLib.Pin;
 using Analog.FixInt;
 using Analog.BaseLib.Channel;
 using Analog.BaseLib.IC;
-using ADAU145X;
 
 namespace Sigma350 
 {
@@ -20,12 +19,12 @@ namespace Sigma350
         /// </summary>
         static ADAU1466USBaa()
         {
-            Lsb = BitVector32.CreateSection(255);
+            lsb = BitVector32.CreateSection(255);
             // Msb starts where Lsb's mask ends, so Lsb must be created first; 0xABCD then yields
             // 0xCD and 0xAB.
-            Msb = BitVector32.CreateSection(255, Lsb);
+            msb = BitVector32.CreateSection(255, lsb);
             // The 15-bit mask makes 32767 the largest value All can hold.
-            All = BitVector32.CreateSection(32767);
+            all = BitVector32.CreateSection(32767);
         }
 
         public override void ProtocolInit(RegisterGroup reg) { }

@@ -4,7 +4,6 @@ using Analog.BaseLib.Pin;
 using Analog.FixInt;
 using Analog.BaseLib.Channel;
 using Analog.BaseLib.IC;
-using ADAU145X;
 
 namespace Sigma350 
 {
@@ -21,10 +20,10 @@ namespace Sigma350
         static ADAU1467USBaa()
         {
             // Lsb takes bits 0-7 and Msb the next eight, so 0x1234 splits into 0x34 and 0x12.
-            Lsb = BitVector32.CreateSection(255);
-            Msb = BitVector32.CreateSection(255, Lsb);
+            lsb = BitVector32.CreateSection(255);
+            msb = BitVector32.CreateSection(255, lsb);
             // All masks bits 0-14, giving 0 to 32767.
-            All = BitVector32.CreateSection(32767);
+            all = BitVector32.CreateSection(32767);
         }
 
         public override void ProtocolInit(RegisterGroup reg) { }

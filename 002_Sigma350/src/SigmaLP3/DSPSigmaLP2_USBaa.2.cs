@@ -3,13 +3,10 @@ using System.Windows.Forms;
 using System.Runtime.CompilerServices;
 using Analog.BaseLib;
 using Analog.BaseLib.Channel;
-using Analog.BaseLib.ChannelUtility;
-using Analog.Instrument.Interface;
 using Analog.BaseLib.IC;
 using Analog.Data;
 
 namespace SigmaLP3{
-    using PackageDirection = EvviNex.Tristate;
 
     /// <summary>
     /// Driver for the DSPSigmaLP3 part number at the listed bus addresses. Data goes to the

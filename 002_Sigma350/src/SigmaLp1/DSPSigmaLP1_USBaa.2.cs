@@ -3,13 +3,10 @@ using System.Windows.Forms;
 using System.Runtime.CompilerServices;
 using Analog.BaseLib;
 using Analog.BaseLib.Channel;
-using Analog.BaseLib.ChannelUtility;
-using Analog.Instrument.Interface;
 using Analog.BaseLib.IC;
 using Analog.Data;
 
 namespace SigmaLp1{
-    using PackageDirection = EvviNex.Tristate;
 
     /// <summary>
     /// Driver for the DSPSigmaLP1 part number at eight bus addresses. Each page goes through the

@@ -1,6 +1,5 @@
 using Analog.BaseLib.Channel;
 using Analog.BaseLib.IC;
-using Analog.BaseLib.Modules;
 using Analog.FixInt;
 
 namespace SigmaLp1

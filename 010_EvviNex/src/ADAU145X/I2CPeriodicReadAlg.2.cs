@@ -44,7 +44,7 @@ namespace EvviNex.ADAU145X
             // to decide whether to skip to idle.
             enable.parameterName = Text + "_enable";
             enable.FriendlyName = "Enable";
-            enable.mode = 0;
+            enable.mode = Package.PackageMode.Write;
             Dsp.Write(enable);
 
             // event mask
@@ -52,7 +52,7 @@ namespace EvviNex.ADAU145X
             event_mask.DoubleValue = ((int[])arr[1])[0];
             event_mask.parameterName = Text + "_event_mask";
             event_mask.FriendlyName = "Event Mask";
-            event_mask.mode = 0;
+            event_mask.mode = Package.PackageMode.Write;
             Dsp.Write(event_mask);
 
             // clone_enable
@@ -60,7 +60,7 @@ namespace EvviNex.ADAU145X
             clone_enable.DoubleValue = (int)arr[2];
             clone_enable.parameterName = Text + "_clone_enable";
             clone_enable.FriendlyName = "Clone Enable";
-            clone_enable.mode = 0;
+            clone_enable.mode = Package.PackageMode.Write;
             Dsp.Write(clone_enable);
 
             // num_clones
@@ -68,7 +68,7 @@ namespace EvviNex.ADAU145X
             num_clones.DoubleValue = (int)arr[3];
             num_clones.parameterName = Text + "_num_clones";
             num_clones.FriendlyName = "Num Clones";
-            num_clones.mode = 0;
+            num_clones.mode = Package.PackageMode.Write;
             Dsp.Write(num_clones);
 
             // periodic_rate_index
@@ -79,7 +79,7 @@ namespace EvviNex.ADAU145X
             periodic_rate_index.DoubleValue = ((int)arr[4] * FS / 1000);
             periodic_rate_index.parameterName = Text + "_periodic_rate_index";
             periodic_rate_index.FriendlyName = "Periodic Rate Index";
-            periodic_rate_index.mode = 0;
+            periodic_rate_index.mode = Package.PackageMode.Write;
             Dsp.Write(periodic_rate_index);
         }
 

@@ -36,7 +36,7 @@ namespace EvviNex.ADAU145X
                 evtExecuted.DoubleValue = (Int32)arr[0];
                 evtExecuted.parameterName = Text + "_Executed";
                 evtExecuted.FriendlyName = "evtExecuted";
-                evtExecuted.mode = 0;
+                evtExecuted.mode = Package.PackageMode.Write;
                 Dsp.Write(evtExecuted);//do it separately since pin mode does not get taken into account when we use pin array based Write
 
                 // The array package is sized from the received Int32[], so the data length follows
@@ -47,21 +47,21 @@ namespace EvviNex.ADAU145X
                 dataOut.DoubleValues = tempdata;
                 dataOut.parameterName = Text + "_DataOut";
                 dataOut.FriendlyName = "dataOut";
-                dataOut.mode = 0;
+                dataOut.mode = Package.PackageMode.Write;
                 Dsp.Write(dataOut);
 
                 evtExecuted = new FixInt32Package(this, Dsp, "", 32, 0);// packing mode 0
                 evtExecuted.DoubleValue = (Int32)arr[2];
                 evtExecuted.parameterName = Text + "_dataOutRtnStatus";
                 evtExecuted.FriendlyName = "dataOutRtnStatus";
-                evtExecuted.mode = 0;
+                evtExecuted.mode = Package.PackageMode.Write;
                 Dsp.Write(evtExecuted);//do it separately since pin mode does not get taken into account when we use pin array based Write
 
                 evtExecuted = new FixInt32Package(this, Dsp, "", 32, 0);// packing mode 0
                 evtExecuted.DoubleValue = (Int32)arr[3];
                 evtExecuted.parameterName = Text + "_MasterCycleOverrunCount";
                 evtExecuted.FriendlyName = "MasterCycleOverrunCount";
-                evtExecuted.mode = 0;
+                evtExecuted.mode = Package.PackageMode.Write;
                 Dsp.Write(evtExecuted);//do it separately since pin mode does not get taken into account when we use pin array based Write
             }
         }
@@ -150,7 +150,7 @@ namespace EvviNex.ADAU145X
                 // unique.
                 for (int i = 0; i < PinCount; i++)
                 {
-                    if (Pins[i].Direction == BasePin.PinDirection.INPUT)
+                    if (Pins[i].Direction == BasePin.PinDirection.Input)
                     {
                         wrName = Pins[i].Name + "_dataHostToDevice";
                         hostToDeviceWriteBufs.Add(wrName);

@@ -63,13 +63,13 @@ namespace EvviNex.ADAU145X
                 addSg.parameterName = Text + @"_File_Add_" + i.ToString() + @"_R0";
                 addSg.FriendlyName = @"File_Add_" + i.ToString() + @"_R0";
                 // Stored only in flash, not sent to the running DSP.
-                addSg.mode = Package.Mode.WriteToFlashOnly;
+                addSg.mode = Package.PackageMode.WriteToFlashOnly;
                 Dsp.Write(addSg);
 
                 addSg = new FixInt32Package(this, this.Dsp, "", 32,0) { DoubleValue = length };
                 addSg.parameterName = Text + @"_File_Add_" + i.ToString() + @"_R1";
                 addSg.FriendlyName = @"File_Add_" + i.ToString() + @"_R1";
-                addSg.mode = Package.Mode.WriteToFlashOnly;
+                addSg.mode = Package.PackageMode.WriteToFlashOnly;
                 Dsp.Write(addSg);
             }
         }

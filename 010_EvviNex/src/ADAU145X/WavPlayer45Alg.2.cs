@@ -87,7 +87,7 @@ namespace EvviNex.ADAU145X
       {
          // Every input pin is made a control pin whatever data type was requested. Output pins
          // keep the requested type.
-         if (dir == BasePin.PinDirection.IN)
+         if (dir == BasePin.PinDirection.Input)
          {
             data = BasePin.PinData.Control;
          }

@@ -50,7 +50,7 @@ namespace EvviNex.Basic_DSP
             {
                 // The package is sized with the doubled BlockSize, not InputBlockSize.
                 FixInt32ArrayPackage Package = new FixInt32ArrayPackage(this, null, this.Text + r3a7Jn5eyWbdTV7cy4.EF1Gv3qoSdtl92ZOCB.U8IPZoo1I(1057704), 8, 24, BlockSize);
-                Package.mode = 0;
+                Package.mode = Package.PackageMode.Write;
                 // The copy keeps the caller's list untouched. Every element after the tag must be
                 // a boxed double, or ToArray throws InvalidCastException. A list holding only the
                 // tag writes an empty value array.

@@ -52,7 +52,7 @@ namespace EvviNex.Basic_DSP
                     // of the doubled BlockSize.
                     FixInt32ArrayPackage p = new FixInt32ArrayPackage(this, null, Text + "c", 8, 24, BlockSize);
 
-                    p.mode = 0;
+                    p.mode = Package.PackageMode.Write;
                     ArrayList list = new ArrayList(arr);
                     // Drops the leading tag, leaving only coefficients. Every remaining element
                     // must be a boxed double, or the array conversion throws.
@@ -65,8 +65,8 @@ namespace EvviNex.Basic_DSP
                     // holding 128 values. Code emits the same name in .MODIFY and in the Coeff
                     // pointer, so the two must stay in step.
                     FixInt32ArrayPackage pkg = new FixInt32ArrayPackage(this, null, "c_co_" + (BlockSize / 2), 8, 24, BlockSize);
-                    pkg.mode = 1;
-                    pkg.protocol = 0;
+                    pkg.mode = Package.PackageMode.StandardSafeLoad;
+                    pkg.protocol = Package.ProtocolType.DefaultProtocol;
                     ArrayList list = new ArrayList(arr);
                     pkg.DoubleValues = (double[])list.GetRange(1, list.Count - 1).ToArray(typeof(double));
                     Dsp.Write(pkg);

@@ -195,7 +195,7 @@ namespace EvviNex.Basic_DSP
 				P9.DoubleValue = (int)arr[0];
 				P9.parameterName = Text + ".16";
 				P9.FriendlyName = "Delay Value";
-				P9.mode = 0;
+				P9.mode = Analog.BaseLib.IC.Package.PackageMode.Write;
 				Dsp.Write( P9 );
 
 				if (Pins[repcount].TFarr != null)
@@ -285,7 +285,7 @@ namespace EvviNex.Basic_DSP
 				{
 				    for(int i=0; i < PinCount; i++)
 				    {
-					   if (Pins[i].Direction == Analog.BaseLib.Pin.BasePin.PinDirection.INPUT)
+					   if (Pins[i].Direction == Analog.BaseLib.Pin.BasePin.PinDirection.Input)
 					   {		
 						  PinName = Pins[i].Name+".value";
 						  arr.Add("MOD_TIMER_OFF");
@@ -330,7 +330,7 @@ namespace EvviNex.Basic_DSP
 				{
 				    for(int j=0; j < PinCount; j++)
 				    {
-					   if(Pins[j].Direction == Analog.BaseLib.Pin.BasePin.PinDirection.INPUT)
+					   if(Pins[j].Direction == Analog.BaseLib.Pin.BasePin.PinDirection.Input)
 					   {		
 						   PinName = Pins[j].Name+".value";
 						   arr.Add("soft inpin "+PinName+";");
@@ -365,7 +365,7 @@ namespace EvviNex.Basic_DSP
 				{
 				    for(int i=0; i < PinCount; i++)
 				    {
-					   if(Pins[i].Direction == Analog.BaseLib.Pin.BasePin.PinDirection.INPUT)
+					   if(Pins[i].Direction == Analog.BaseLib.Pin.BasePin.PinDirection.Input)
 					   {		
 						  PinName = Pins[i].Name+".value";
 						  arr.Add("soft inpin "+PinName+";");

@@ -207,7 +207,7 @@ namespace EvviNex.Filters
             data.a1 = -1 * varr[3];
             data.a2 = -1 * varr[4];
 
-            f2.mode = 1;
+            f2.mode = Package.PackageMode.StandardSafeLoad;
             f2.DoubleValues = varr;
             Dsp.Write(f2);
 
@@ -370,29 +370,29 @@ namespace EvviNex.Filters
                 increment++;
             }
 
-            f.mode = 1;
+            f.mode = Package.PackageMode.StandardSafeLoad;
             f.DoubleValues = coefassync;
             Dsp.Write(f);
             // High bits and filter-out use the 5.23 format. Low bits use 28.0, an integer format,
             // because that branch holds whole powers of two up to 2^22.
             FixInt32Package time1lil = new FixInt32Package(this, Dsp, Text + "_Hold_Time_Constant_High_bits", 5, 23);
-            time1lil.mode = 1;
+            time1lil.mode = Package.PackageMode.StandardSafeLoad;
             time1lil.DoubleValue = tempvalues[0];
             time1lil.FriendlyName = Text + " Hold_Time_Constant_High_bits";
             Dsp.Write(time1lil);
             FixInt32Package time2big = new FixInt32Package(this, Dsp, Text + "_Hold_Time_Constant_Low_bits", 28, 0);
-            time2big.mode = 1;
+            time2big.mode = Package.PackageMode.StandardSafeLoad;
             time2big.DoubleValue = tempvalues[1];
             time2big.FriendlyName = Text + " Hold_Time_Constant_Low_bits";
             Dsp.Write(time2big);
             FixInt32Package time3 = new FixInt32Package(this, Dsp, Text + "_Slew_Filter_Out", 5, 23);
-            time3.mode = 1;
+            time3.mode = Package.PackageMode.StandardSafeLoad;
             time3.DoubleValue = tempvalues[2];
             time3.FriendlyName = Text + " Slew_Filter_Out";
             Dsp.Write(time3);
 
             FixInt32Package tempf = new FixInt32Package(this, Dsp, Text + "_slew_enable_toggle", 5, 23);
-            tempf.mode = 1;
+            tempf.mode = Package.PackageMode.StandardSafeLoad;
             tempf.DoubleValue = 5;
             Dsp.Write(tempf);
 

@@ -83,7 +83,7 @@ namespace EvviNex.Filters
 
 			double[] a = new double[5];
 
-			WeldeLin.FilterCoefficients C = null;
+			CustomADIControls.FilterCoefficients C = null;
 
 			// arr[0] picks the filter kind. In kinds 1 to 5, arr[3] picks the low (0) or high (1)
 			// variant. Any other value leaves C null, and the bypass or coefficient copy below
@@ -91,50 +91,50 @@ namespace EvviNex.Filters
 			switch ((int)arr[0])
 			{
 				case 0:
-					C = WeldeLin.FilterMath.Peaking((double)arr[3], (double)arr[4], (double)arr[5], (double)arr[6], FS);
+					C = CustomADIControls.FilterMath.Peaking((double)arr[3], (double)arr[4], (double)arr[5], (double)arr[6], FS);
 					break;
 
 				case 1:
 					if ((int)arr[3] == 0)
 					{
-						C = WeldeLin.FilterMath.LowShelf((double)arr[4], (double)arr[5], (double)arr[6], (double)arr[7], FS);
+						C = CustomADIControls.FilterMath.LowShelf((double)arr[4], (double)arr[5], (double)arr[6], (double)arr[7], FS);
 					}
 					if ((int)arr[3] == 1)
 					{
-						C = WeldeLin.FilterMath.HighShelf((double)arr[4], (double)arr[5], (double)arr[6], (double)arr[7], FS);
+						C = CustomADIControls.FilterMath.HighShelf((double)arr[4], (double)arr[5], (double)arr[6], (double)arr[7], FS);
 					}
 					break;
 
 				case 2:
 					if ((int)arr[3] == 0)
 					{
-						C = WeldeLin.FilterMath.GeneralLowPass((double)arr[4], (double)arr[5], (double)arr[6], FS);
+						C = CustomADIControls.FilterMath.GeneralLowPass((double)arr[4], (double)arr[5], (double)arr[6], FS);
 					}
 					if ((int)arr[3] == 1)
 					{
-						C = WeldeLin.FilterMath.GeneralHighPass((double)arr[4], (double)arr[5], (double)arr[6], FS);
+						C = CustomADIControls.FilterMath.GeneralHighPass((double)arr[4], (double)arr[5], (double)arr[6], FS);
 					}
 					break;
 
 				case 3:
 					if ((int)arr[3] == 0)
 					{
-						C = WeldeLin.FilterMath.ButterWorthLowPass((double)arr[4], (double)arr[5], FS);
+						C = CustomADIControls.FilterMath.ButterWorthLowPass((double)arr[4], (double)arr[5], FS);
 					}
 					if ((int)arr[3] == 1)
 					{
-						C = WeldeLin.FilterMath.ButterWorthHighPass((double)arr[4], (double)arr[5], FS);
+						C = CustomADIControls.FilterMath.ButterWorthHighPass((double)arr[4], (double)arr[5], FS);
 					}
 					break;
 
 				case 4:
 					if ((int)arr[3] == 0)
 					{
-						C = WeldeLin.FilterMath.BesselLowPass((double)arr[4], (double)arr[5], FS);
+						C = CustomADIControls.FilterMath.BesselLowPass((double)arr[4], (double)arr[5], FS);
 					}
 					if ((int)arr[3] == 1)
 					{
-						C = WeldeLin.FilterMath.BesselHighPass((double)arr[4], (double)arr[5], FS);
+						C = CustomADIControls.FilterMath.BesselHighPass((double)arr[4], (double)arr[5], FS);
 					}
 					break;
 
@@ -143,29 +143,29 @@ namespace EvviNex.Filters
 					{
 						// The Chebyshev calls take arr[6] before arr[5], unlike the other kinds.
 						// Keep this order when changing the record layout.
-						C = WeldeLin.FilterMath.ChebyshevLowPass((double)arr[4], (double)arr[6], (double)arr[5], FS);
+						C = CustomADIControls.FilterMath.ChebyshevLowPass((double)arr[4], (double)arr[6], (double)arr[5], FS);
 					}
 					if ((int)arr[3] == 1)
 					{
-						C = WeldeLin.FilterMath.ChebyshevHighPass((double)arr[4], (double)arr[6], (double)arr[5], FS);
+						C = CustomADIControls.FilterMath.ChebyshevHighPass((double)arr[4], (double)arr[6], (double)arr[5], FS);
 					}
 					break;
 
 				case 6:
-					WeldeLin.FirstOrderType a1 = WeldeLin.FirstOrderType.LowPass;
-					WeldeLin.FirstOrderType a2 = WeldeLin.FirstOrderType.LowPass;
+					CustomADIControls.FirstOrderType a1 = CustomADIControls.FirstOrderType.LowPass;
+					CustomADIControls.FirstOrderType a2 = CustomADIControls.FirstOrderType.LowPass;
 					if ((bool)arr[4])
 					{
-						a1 = WeldeLin.FirstOrderType.HighPass;
+						a1 = CustomADIControls.FirstOrderType.HighPass;
 					}
 					if ((bool)arr[6])
 					{
-						a2 = WeldeLin.FirstOrderType.HighPass;
+						a2 = CustomADIControls.FirstOrderType.HighPass;
 					}
 
 					// Entries 4 and 6 choose high pass (true) or low pass (false) for each
 					// first-order stage.
-					C = WeldeLin.FilterMath.FirstOrderFiltersObsolete((double)arr[3],
+					C = CustomADIControls.FilterMath.FirstOrderFiltersObsolete((double)arr[3],
 						a1, (double)arr[5],
 						a2, (double)arr[7],
 						(double)arr[8],
@@ -175,7 +175,7 @@ namespace EvviNex.Filters
 				case 7:
 					// Kind 7 takes raw coefficients from the settings, in the order A1, A2, B0,
 					// B1, B2, and does not use FS.
-					C = new WeldeLin.FilterCoefficients();
+					C = new CustomADIControls.FilterCoefficients();
 					C.A1 = (double)arr[3];
 					C.A2 = (double)arr[4];
 					C.B0 = (double)arr[5];
@@ -184,7 +184,7 @@ namespace EvviNex.Filters
 					break;
 
 				case 8:
-					C = WeldeLin.FilterMath.AllPass((double)arr[3], (double)arr[4], (double)arr[5], FS);
+					C = CustomADIControls.FilterMath.AllPass((double)arr[3], (double)arr[4], (double)arr[5], FS);
 					break;
 			}
 
@@ -204,7 +204,7 @@ namespace EvviNex.Filters
 			// For example, A1 = -1.8 is written as 1.8 and stored in adss.a1 as -1.8.
 			a[0] = C.B2; a[1] = C.B1; a[2] = C.B0; a[3] = -1 * C.A2; a[4] = -1 * C.A1;
 			adss.b2 = a[0]; adss.b1 = a[1]; adss.b0 = a[2]; adss.a2 = -1 * a[3]; adss.a1 = -1 * a[4];
-			p.mode = 1;
+			p.mode = Package.PackageMode.StandardSafeLoad;
 			p.DoubleValues = a;
 			Dsp.Write(p);
 			CalculateTF();
@@ -237,82 +237,82 @@ namespace EvviNex.Filters
 
 				recdata = arra.GetRange(i * 13, 13);
 
-				WeldeLin.FilterCoefficients C = null;
+				CustomADIControls.FilterCoefficients C = null;
 
 				switch ((int)recdata[0])
 				{
 					case 0:
-						C = WeldeLin.FilterMath.Peaking((double)recdata[3], (double)recdata[4], (double)recdata[5], (double)recdata[6], FS);
+						C = CustomADIControls.FilterMath.Peaking((double)recdata[3], (double)recdata[4], (double)recdata[5], (double)recdata[6], FS);
 						break;
 
 					case 1:
 						if ((int)recdata[3] == 0)
 						{
-							C = WeldeLin.FilterMath.LowShelf((double)recdata[4], (double)recdata[5], (double)recdata[6], (double)recdata[7], FS);
+							C = CustomADIControls.FilterMath.LowShelf((double)recdata[4], (double)recdata[5], (double)recdata[6], (double)recdata[7], FS);
 						}
 						if ((int)recdata[3] == 1)
 						{
-							C = WeldeLin.FilterMath.HighShelf((double)recdata[4], (double)recdata[5], (double)recdata[6], (double)recdata[7], FS);
+							C = CustomADIControls.FilterMath.HighShelf((double)recdata[4], (double)recdata[5], (double)recdata[6], (double)recdata[7], FS);
 						}
 						break;
 
 					case 2:
 						if ((int)recdata[3] == 0)
 						{
-							C = WeldeLin.FilterMath.GeneralLowPass((double)recdata[4], (double)recdata[5], (double)recdata[6], FS);
+							C = CustomADIControls.FilterMath.GeneralLowPass((double)recdata[4], (double)recdata[5], (double)recdata[6], FS);
 						}
 						if ((int)recdata[3] == 1)
 						{
-							C = WeldeLin.FilterMath.GeneralHighPass((double)recdata[4], (double)recdata[5], (double)recdata[6], FS);
+							C = CustomADIControls.FilterMath.GeneralHighPass((double)recdata[4], (double)recdata[5], (double)recdata[6], FS);
 						}
 						break;
 
 					case 3:
 						if ((int)recdata[3] == 0)
 						{
-							C = WeldeLin.FilterMath.ButterWorthLowPass((double)recdata[4], (double)recdata[5], FS);
+							C = CustomADIControls.FilterMath.ButterWorthLowPass((double)recdata[4], (double)recdata[5], FS);
 						}
 						if ((int)recdata[3] == 1)
 						{
-							C = WeldeLin.FilterMath.ButterWorthHighPass((double)recdata[4], (double)recdata[5], FS);
+							C = CustomADIControls.FilterMath.ButterWorthHighPass((double)recdata[4], (double)recdata[5], FS);
 						}
 						break;
 
 					case 4:
 						if ((int)recdata[3] == 0)
 						{
-							C = WeldeLin.FilterMath.BesselLowPass((double)recdata[4], (double)recdata[5], FS);
+							C = CustomADIControls.FilterMath.BesselLowPass((double)recdata[4], (double)recdata[5], FS);
 						}
 						if ((int)recdata[3] == 1)
 						{
-							C = WeldeLin.FilterMath.BesselHighPass((double)recdata[4], (double)recdata[5], FS);
+							C = CustomADIControls.FilterMath.BesselHighPass((double)recdata[4], (double)recdata[5], FS);
 						}
 						break;
 
 					case 5:
 						if ((int)recdata[3] == 0)
 						{
-							C = WeldeLin.FilterMath.ChebyshevLowPass((double)recdata[4], (double)recdata[6], (double)recdata[5], FS);
+							C = CustomADIControls.FilterMath.ChebyshevLowPass((double)recdata[4], (double)recdata[6], (double)recdata[5], FS);
 						}
 						if ((int)recdata[3] == 1)
 						{
-							C = WeldeLin.FilterMath.ChebyshevHighPass((double)recdata[4], (double)recdata[6], (double)recdata[5], FS);
+							C = CustomADIControls.FilterMath.ChebyshevHighPass((double)recdata[4], (double)recdata[6], (double)recdata[5], FS);
 						}
 						break;
 
 					case 6:
-						WeldeLin.FirstOrderType a2 = WeldeLin.FirstOrderType.LowPass;
-						WeldeLin.FirstOrderType a3 = WeldeLin.FirstOrderType.LowPass;
+						CustomADIControls.FirstOrderType a2 = CustomADIControls.FirstOrderType.LowPass;
+						CustomADIControls.FirstOrderType a3 = CustomADIControls.FirstOrderType.LowPass;
 						if ((bool)recdata[4])
 						{
-							a2 = WeldeLin.FirstOrderType.HighPass;
+							a2 = CustomADIControls.FirstOrderType.HighPass;
 						}
 						if ((bool)recdata[6])
 						{
-							a3 = WeldeLin.FirstOrderType.HighPass;
+							a3 = CustomADIControls.FirstOrderType.HighPass;
 						}
 
-						C = WeldeLin.FilterMath.FirstOrderFiltersObsolete((double)recdata[3],
+						C = CustomADIControls.FilterMath.FirstOrderFiltersObsolete((double)recdata[3],
 							a2, (double)recdata[5],
 							a3, (double)recdata[7],
 							(double)recdata[8],
@@ -320,7 +320,7 @@ namespace EvviNex.Filters
 						break;
 
 					case 7:
-						C = new WeldeLin.FilterCoefficients();
+						C = new CustomADIControls.FilterCoefficients();
 						C.A1 = (double)recdata[3];
 						C.A2 = (double)recdata[4];
 						C.B0 = (double)recdata[5];
@@ -329,7 +329,7 @@ namespace EvviNex.Filters
 						break;
 
 					case 8:
-						C = WeldeLin.FilterMath.AllPass((double)recdata[3], (double)recdata[4], (double)recdata[5], FS);
+						C = CustomADIControls.FilterMath.AllPass((double)recdata[3], (double)recdata[4], (double)recdata[5], FS);
 						break;
 				}
 
@@ -351,7 +351,7 @@ namespace EvviNex.Filters
 				a1[cc++] = -1 * C.A1;
 			}
 
-			p.mode = 1;
+			p.mode = Package.PackageMode.StandardSafeLoad;
 			p.DoubleValues = a1;
 			Dsp.Write(p);
 
@@ -360,7 +360,7 @@ namespace EvviNex.Filters
 			double q = (double)arra[2] / 2.00;
 
 			FixInt32Package p7 = new FixInt32Package(this, null, Text + ":DLY1", 32, 0);
-			p7.mode = 0;
+			p7.mode = Package.PackageMode.Write;
 			p7.FriendlyName = "Delay L0";
 
 			// The same value is packed at bit 4 and bit 10, over a low constant of 10. For

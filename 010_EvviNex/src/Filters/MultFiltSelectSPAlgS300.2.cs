@@ -147,7 +147,7 @@ namespace EvviNex.Filters
 
 
 
-                dx.mode = 1;
+                dx.mode = Package.PackageMode.StandardSafeLoad;
                 dx.DoubleValues = doubleValues;
                 Dsp.Write(dx);
 
@@ -229,7 +229,7 @@ namespace EvviNex.Filters
                 doubleValues[doubleValuesIndex++] = -1 * cs.A1;
             }
 
-            dx.mode = 1;
+            dx.mode = Package.PackageMode.StandardSafeLoad;
             dx.DoubleValues = doubleValues;
             Dsp.Write(dx);
 
@@ -240,7 +240,7 @@ namespace EvviNex.Filters
 
 
             FixInt32Package indxmax = new FixInt32Package(this, null, Text + ".NumFilt", 32, 0);
-            indxmax.mode = 0;
+            indxmax.mode = Package.PackageMode.Write;
             indxmax.FriendlyName = "NumFilt";
             // Shift binds tighter than OR, so this is (n << 4) | (n << 10) | 0xA, where n is half
             // of arra[2] with the fraction truncated. Example: arra[2] = 8 gives n = 4, so 64 |

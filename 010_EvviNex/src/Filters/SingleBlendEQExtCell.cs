@@ -36,8 +36,8 @@ namespace EvviNex.Filters
         /// One dialog per filter group for the whole cell. The field is null while that dialog is
         /// closed.
         /// </summary>
-        private CustomVelveRel.FilterGroup _filter1Form;
-        private CustomVelveRel.FilterGroup _filter2Form;
+        private CustomADIControls.FilterGroup _filter1Form;
+        private CustomADIControls.FilterGroup _filter2Form;
         /// <summary>
         /// Coefficient table shared with the IIR editor, holding 10 values per control. It stays
         /// null until the first load.
@@ -596,7 +596,7 @@ namespace EvviNex.Filters
                 _filter1Form = null;
             }
 
-            _filter1Form = new CustomVelveRel.FilterGroup();
+            _filter1Form = new CustomADIControls.FilterGroup();
             // Updates stay suspended while the bindings are wired, and are resumed just before
             // Show.
             _filter1Form.SuspendUpdate(true);
@@ -731,7 +731,7 @@ namespace EvviNex.Filters
                 _filter2Form = null;
             }
 
-            _filter2Form = new CustomVelveRel.FilterGroup();
+            _filter2Form = new CustomADIControls.FilterGroup();
             _filter2Form.SuspendUpdate(true);
             _filter2Form.Closed += new EventHandler(Filter2FormClosed);
             int count = this.controlarr.IndexOf(sender);

@@ -16,6 +16,7 @@ using Analog.BaseLib.Channel;
 using Analog.BaseLib.Pin;
 
 using DrasaZa;
+using RALDAREN;
 
 
 namespace EvviNex.IC_class_and_addins

@@ -41,28 +41,28 @@ namespace EvviNex.LORNELIO
             rxptr0p.DoubleValue = (double)(int)arr[0];
             rxptr0p.parameterName = Text + "." + "rx_ptr0";
             rxptr0p.FriendlyName = "Rx Master 0 Pointer"; ;
-            rxptr0p.mode = ProgDlState.W;
+            rxptr0p.mode = Package.PackageMode.Write;
             Dsp.Write(rxptr0p);
 
             FixInt32Package rxptr1p = new FixInt32Package(this, Dsp, "", 32, 0);
             rxptr1p.DoubleValue = (double)((int[])arr[1])[0];
             rxptr1p.parameterName = Text + "." + "rx_ptr1";
             rxptr1p.FriendlyName = "Rx Master 1 Pointer";
-            rxptr1p.mode = ProgDlState.W;
+            rxptr1p.mode = Package.PackageMode.Write;
             Dsp.Write(rxptr1p);
 
             FixInt32Package txptr0p = new FixInt32Package(this, Dsp, "", 32, 0);
             txptr0p.DoubleValue = (double)(int)arr[2];
             txptr0p.parameterName = Text + "." + "tx_ptr0";
             txptr0p.FriendlyName = "Tx Master 0 Pointer";
-            txptr0p.mode = ProgDlState.W;
+            txptr0p.mode = Package.PackageMode.Write;
             Dsp.Write(txptr0p);
 
             FixInt32Package txptr1p = new FixInt32Package(this, Dsp, "", 32, 0);
             txptr1p.DoubleValue = (double)(int)arr[3];
             txptr1p.parameterName = Text + "." + "tx_ptr1";
             txptr1p.FriendlyName = "Tx Master 1 Pointer";
-            txptr1p.mode = ProgDlState.W;
+            txptr1p.mode = Package.PackageMode.Write;
             Dsp.Write(txptr1p);
             }
         }

@@ -313,6 +313,15 @@ namespace Analog.BaseLib.Algorithm
 			return true;
 		}
 
+		/// <summary>The base check before an algorithm reserves its resources for index a.</summary>
+		protected bool IsInstruments_rePatch(int a)
+		{
+			return PreReserveResources(a);
+		}
+
+		/// <summary>The code of an algorithm that generates none of its own: null, as Code gives then.</summary>
+		protected static ArrayList AlgCode { get { return null; } }
+
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void PreReturnResources()
 		{

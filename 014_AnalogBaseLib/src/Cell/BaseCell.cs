@@ -1650,16 +1650,40 @@ namespace Analog.BaseLib.Cell
         {
         }
 
+        /// <summary>True when the program runs without windows (host-only): cells build no forms.</summary>
+        protected static bool NO_GRAPHICS { get { return ProgramMain.HostOnlyRun; } }
+
         [MethodImpl(MethodImplOptions.NoInlining)]
         public int GetNumberofInstances(BaseIC ic)
         {
-            return 0;
+            return InstancesOn(ic).Count;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public int GetCurrentInstanceNumber(BaseIC ic)
         {
-            return 0;
+            return InstancesOn(ic).IndexOf(this);
+        }
+
+        /// <summary>
+        /// The cells of this cell's type in the document whose algorithms run on ic, in document order.
+        /// </summary>
+        private ArrayList InstancesOn(BaseIC ic)
+        {
+            ArrayList cells = new ArrayList();
+            if (Document != null)
+                foreach (object o in Document)
+                {
+                    BaseCell c = o as BaseCell;
+                    if (c != null && c.GetType() == GetType() && c.AlgStack != null)
+                        foreach (BaseAlgorithm alg in c.AlgStack)
+                            if (alg.Dsp == ic)
+                            {
+                                cells.Add(c);
+                                break;
+                            }
+                }
+            return cells;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

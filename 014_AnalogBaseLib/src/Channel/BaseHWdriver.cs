@@ -100,18 +100,30 @@ namespace Analog.BaseLib.Channel
             portNumber = portNum;
             _chipAddress = chipAddress;
             _partProtocol = PartProtocol.GetNum(protocol);
+            DefinePreservedRegValues(registersToPreserve);
         }
 
         public virtual void ProtocolInit(RegisterGroup reg)
         {
         }
 
+        /// <summary>
+        /// The IC's registers whose current value the driver keeps (the core register), so a
+        /// driver can set one bit of it (safe-load) without changing the others.
+        /// </summary>
+        protected Package[] preservedRegPacks = new Package[0];
+
         protected void DefinePreservedRegValues(Package[] packs)
         {
+            preservedRegPacks = packs ?? new Package[0];
         }
 
+        /// <summary>A write to a preserved register updates the kept value.</summary>
         protected void PreservedRegValues(Package pack)
         {
+            foreach (Package p in preservedRegPacks)
+                if (p.address == pack.address && pack.values.Length == p.values.Length)
+                    p.values = (byte[])pack.values.Clone();
         }
 
         public virtual PackageReturn ReadWrite(Package[] packs)

@@ -77,9 +77,12 @@ namespace Analog.BaseLib.Channel
             return null;
         }
 
+        /// <summary>input[startindex] up to, not including, input[stopindex].</summary>
         protected byte[] MakeSubArray(byte[] input, int startindex, int stopindex)
         {
-            return null;
+            byte[] res = new byte[stopindex - startindex];
+            Array.Copy(input, startindex, res, 0, res.Length);
+            return res;
         }
 
         /// <summary>

@@ -80,6 +80,19 @@ namespace Analog.BaseLib.IC
 			}
 		}
 
+		/// <summary>The bytes as read back from the chip; setting them sets the values they hold.</summary>
+		public byte[] Values
+		{
+			get { return values; }
+			set
+			{
+				values = value ?? new byte[0];
+				doubleValues = new double[values.Length / WordBytes];
+				for (int i = 0; i < doubleValues.Length; i++)
+					doubleValues[i] = ToDouble(values, i * WordBytes, intBits, fracBits);
+			}
+		}
+
 		/// <summary>The first word of values read back as a double (what the chip holds).</summary>
 		public double TruncatedValue
 		{

@@ -59,6 +59,8 @@ namespace Analog.BaseLib.IC
 		public ComStatus status;
 		public object chip;
 		public object sender;
+		/// <summary>Bus address of the chip to reach directly; -1 (the default) for the channel's chip.</summary>
+		public int deviceAddress = -1;
 		/// <summary>Bytes of one register or memory word at address.</summary>
 		public int RegisterByteLength;
 		[NonSerialized]

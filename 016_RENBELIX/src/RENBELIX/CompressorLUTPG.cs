@@ -78,14 +78,14 @@ namespace RENBELIX
 			t.Decay = 10.0;
 			t.Gain = 0.0;
 			t.GraphClicked+=new System.EventHandler(t_GraphClicked);
-			// The UI ids given here (4, 15, 21, 25, 34, 40) are the ones the packing methods read
-			// back, so they must stay in step.
-			t.CurveChanged+=DefineUI(a, 4, t, 4, t.BreakPointsF);
-			t.GainChanged+=DefineUI(a, 15, t, 17, t.Gain);
-			t.HoldChanged+=DefineUI(a, 21, t, 21, t.HoldTime);
-			t.DecayChanged+=DefineUI(a, 25, t, 30, t.Decay);
-			t.TCChanged+=DefineUI(a, 34, t, 34, t.TimeConstant);
-			t.CurveChanged += DefineUI(a, 40, t, 40, t.SoftKnee);
+			// The UI names given here are the ones the packing methods read back, so they must stay
+			// in step.
+			t.CurveChanged+=DefineUI(a, "Curve_Settings", t, "Breakpoints", t.BreakPointsF);
+			t.GainChanged+=DefineUI(a, "Makeup_Gain", t, "Makeup_Gain", t.Gain);
+			t.HoldChanged+=DefineUI(a, "Attack", t, "Attack", t.HoldTime);
+			t.DecayChanged+=DefineUI(a, "Release", t, "Release", t.Decay);
+			t.TCChanged+=DefineUI(a, "Time_Constant", t, "Time_Constant", t.TimeConstant);
+			t.CurveChanged += DefineUI(a, "Level/Gain", t, "Level/Gain", t.SoftKnee);
 			// Any UI data change repacks only the instance whose control raised it.
 			UIsAddDataChanged(new EventHandler(PackIndividualBiQuad));
 			return t;
@@ -98,7 +98,7 @@ namespace RENBELIX
 				d.Active = false;
 			
 			Analog.Data.IUIData[] active = null;
-			foreach( Analog.Data.IUIData d in active )
+			foreach( Analog.Data.IUIData d in active ?? new Analog.Data.IUIData[0] )
 				d.Active = true;
 			
 			return active;
@@ -137,10 +137,10 @@ namespace RENBELIX
 
 			// The timing values go in a fixed order: time constant, hold, decay, then gain. The
 			// algorithm reads them by position, so this order and the one in PackData must match.
-			individualBQarr.Add((uiWhole[34] as IUIData).Data);
-			individualBQarr.Add((uiWhole[21] as IUIData).Data);
-			individualBQarr.Add((uiWhole[25] as IUIData).Data);
-			individualBQarr.Add((uiWhole[15] as IUIData).Data);
+			individualBQarr.Add((uiWhole["Time_Constant"] as IUIData).Data);
+			individualBQarr.Add((uiWhole["Attack"] as IUIData).Data);
+			individualBQarr.Add((uiWhole["Release"] as IUIData).Data);
+			individualBQarr.Add((uiWhole["Makeup_Gain"] as IUIData).Data);
 			
 			// The control's position in controlarr selects which instance the algorithm updates.
 			int ind = controlarr.IndexOf(eventSender);
@@ -175,10 +175,10 @@ namespace RENBELIX
 					arr.Add(temp);
 				}
 				
-				arr.Add((uiWhole[34] as IUIData).Data);
-				arr.Add((uiWhole[21] as IUIData).Data);
-				arr.Add((uiWhole[25] as IUIData).Data);
-				arr.Add((uiWhole[15] as UIData).Data);
+				arr.Add((uiWhole["Time_Constant"] as IUIData).Data);
+				arr.Add((uiWhole["Attack"] as IUIData).Data);
+				arr.Add((uiWhole["Release"] as IUIData).Data);
+				arr.Add((uiWhole["Makeup_Gain"] as UIData).Data);
 			}
 			SendData( sender, arr );
 		}

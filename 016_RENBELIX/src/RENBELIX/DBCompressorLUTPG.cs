@@ -77,7 +77,7 @@ namespace RENBELIX
                 rule.Active = false;
             }
             IUIData[] ar = null;
-            foreach (IUIData active in ar)
+            foreach (IUIData active in ar ?? new IUIData[0])
             {
                 active.Active = true;
             }
@@ -177,8 +177,8 @@ namespace RENBELIX
                 Type[] lstints = (AlgStack[0] as BaseAlgorithm).Dsp.GetType().GetInterfaces();
                 foreach (Type interfce in lstints)
                 {
-                    // MaxGain is set only when the Dsp implements IDBCompressorLUTPG.
-                    if (interfce == typeof(IDBCompressorLUTPG))
+                    // MaxGain is set only when the Dsp implements IAudioObject.
+                    if (interfce == typeof(Analog.DataLib.IAudioObject))
                     {
                         (controlarr[indx] as GeneralCompressor).MaxGain = 23;
                     }

@@ -61,23 +61,23 @@ namespace EvviNex.Filters.Holters
         // Only one output is ever made, and any other request returns null.
         public override BasePin MakePin(BasePin.PinDirection dir, BasePin.PinSignal signal, BasePin.PinData data)
         {
-            if (dir == BasePin.PinDirection.IN)
+            if (dir == BasePin.PinDirection.Input)
             {
-                if (signal == BasePin.PinSignal.ANALOG)
+                if (signal == BasePin.PinSignal.Analog)
                 {
                     if (InputPinCount == 0)
-                    { return new AnalogPin(BasePin.PinDirection.IN, BasePin.PinData.FLOAT, this); }
+                    { return new AnalogPin(BasePin.PinDirection.Input, BasePin.PinData.FLOAT, this); }
                     else if (InputPinCount == 1)
-                    { return new AnalogPin(BasePin.PinDirection.IN, BasePin.PinData.FLOAT, 1, this); }
+                    { return new AnalogPin(BasePin.PinDirection.Input, BasePin.PinData.FLOAT, 1, this); }
                 }
             }
             else
             {
-                if (signal == BasePin.PinSignal.ANALOG)
+                if (signal == BasePin.PinSignal.Analog)
                 {
                     if (OutputPinCount == 0)
                     {
-                        return new AnalogPin(BasePin.PinDirection.OUT, BasePin.PinData.FLOAT, this);
+                        return new AnalogPin(BasePin.PinDirection.Output, BasePin.PinData.FLOAT, this);
                     }
                 }
             }

@@ -9,6 +9,8 @@ using Northwoods.Go;
 using Analog.BaseLib.Cell;
 using Analog.Data;
 
+using WeldeLin.Filters.Holters;
+
 
 namespace EvviNex.Filters.Holters
 {

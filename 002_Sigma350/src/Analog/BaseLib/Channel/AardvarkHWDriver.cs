@@ -1,6 +1,5 @@
 using Analog.BaseLib.IC;
 using AardvarkCtrlDotNet;
-using AArdvark.aardvarkUSB;
 using System.Collections.Concurrent;
 using System.Collections.Specialized;
 using System.Runtime.CompilerServices;

@@ -28,7 +28,7 @@ namespace EvviNex.ADAU145X.Compressor.Other {
 				// a boxed double or ToArray throws.
 				FixInt32ArrayPackage tablestandard = (new FixInt32ArrayPackage(this, null, this.Text + ".table_standard", 8, 24, arr.Count));
 				tablestandard.DoubleValues = (double[])arr.GetRange(0, arr.Count).ToArray(typeof(double));
-				tablestandard.mode = 1;
+				tablestandard.mode = Package.PackageMode.StandardSafeLoad;
 				this.Dsp.Write(tablestandard);
 			} else if (((ParameterName == "X0")| (ParameterName == "X1"))) {
 				FixInt32Package[] packages = new FixInt32Package[4];
@@ -46,21 +46,21 @@ namespace EvviNex.ADAU145X.Compressor.Other {
 					}
 				}
 				packages[0] = (new FixInt32Package(this, null, this.Text + ".m_x", 8, 24));
-				packages[0].mode = 1;
+				packages[0].mode = Package.PackageMode.StandardSafeLoad;
 				packages[0].DoubleValue = slope;
 				packages[1] = (new FixInt32Package(this, null, this.Text + ".m_y", 8, 24));
-				packages[1].mode = 1;
+				packages[1].mode = Package.PackageMode.StandardSafeLoad;
 				packages[1].DoubleValue = ((double)(arr[1]) * slope);
 				packages[2] = (new FixInt32Package(this, null, this.Text + ".x0", 8, 24));
-				packages[2].mode = 1;
+				packages[2].mode = Package.PackageMode.StandardSafeLoad;
 				packages[2].DoubleValue = (double)(arr[0]);
 				packages[3] = (new FixInt32Package(this, null, this.Text + ".x1", 8, 24));
-				packages[3].mode = 1;
+				packages[3].mode = Package.PackageMode.StandardSafeLoad;
 				packages[3].DoubleValue = (double)(arr[1]);
 				this.Dsp.Write(packages);
 			} else if ((ParameterName == "tablelength")) {
 				FixInt32Package tablelengthPackage = (new FixInt32Package(this, null, this.Text + ".tablelength", 8, 24));
-				tablelengthPackage.mode = 1;
+				tablelengthPackage.mode = Package.PackageMode.StandardSafeLoad;
 				// This sends count - 1 scaled by 2^-24, so the raw 8.24 word holds the integer
 				// last index. For example, 16 entries give 15 * 2^-24, whose raw word is 15.
 				tablelengthPackage.DoubleValue = (((double)(arr[0]) - 1) * Math.Pow(2, -24));
@@ -75,8 +75,8 @@ namespace EvviNex.ADAU145X.Compressor.Other {
 			double[] tableValues = new double[(dataarr.Count - 3)];
 			FixInt32ArrayPackage tablestandard = (new FixInt32ArrayPackage(this, null, this.Text + ".table_standard", 8, 24, tableValues.Length));
 			tablestandard.DoubleValues = (double[])dataarr.GetRange(3, tableValues.Length).ToArray(typeof(double));
-			tablestandard.protocol = 0;
-			tablestandard.mode = 1;
+			tablestandard.protocol = Package.ProtocolType.DefaultProtocol;
+			tablestandard.mode = Package.PackageMode.StandardSafeLoad;
 			this.Dsp.Write(tablestandard);
 			double slope;
 			if ((((double)(dataarr[0]) - (double)(dataarr[1])) == 0D)) {
@@ -90,25 +90,25 @@ namespace EvviNex.ADAU145X.Compressor.Other {
 				}
 			}
 			packages[0] = (new FixInt32Package(this, null, this.Text + ".m_x", 8, 24));
-			packages[0].mode = 1;
+			packages[0].mode = Package.PackageMode.StandardSafeLoad;
 			packages[0].FriendlyName = "m_x";
 			packages[0].DoubleValue = slope;
 			packages[1] = (new FixInt32Package(this, null, this.Text + ".m_y", 8, 24));
-			packages[1].mode = 1;
+			packages[1].mode = Package.PackageMode.StandardSafeLoad;
 			packages[1].FriendlyName = ".m_y";
 			packages[1].DoubleValue = ((double)(dataarr[1]) * slope);
 			packages[2] = (new FixInt32Package(this, null, this.Text + ".tablelength", 8, 24));
-			packages[2].mode = 1;
+			packages[2].mode = Package.PackageMode.StandardSafeLoad;
 			packages[2].FriendlyName = "tablelength";
 			// The entry count is encoded as in ReceiveSingleCoeff: (n - 1) * 2^-24, so the raw
 			// word equals the last index.
 			packages[2].DoubleValue = (((double)(dataarr[2]) - 1) * Math.Pow(2, -24));
 			packages[3] = (new FixInt32Package(this, null, this.Text + ".x0", 8, 24));
-			packages[3].mode = 1;
+			packages[3].mode = Package.PackageMode.StandardSafeLoad;
 			packages[3].FriendlyName = ".x0";
 			packages[3].DoubleValue = (double)(dataarr[0]);
 			packages[4] = (new FixInt32Package(this, null, this.Text + ".x1", 8, 24));
-			packages[4].mode = 1;
+			packages[4].mode = Package.PackageMode.StandardSafeLoad;
 			packages[4].FriendlyName = ".x1";
 			packages[4].DoubleValue = (double)(dataarr[1]);
 			this.Dsp.Write(packages);

@@ -73,11 +73,11 @@ namespace EvviNex.ADAU145X.Volume.Envelope
                     pga = new FixInt32Package(this, _dsp, Text + GainTable + i, 8, 24);
                     pga.DoubleValue = gt[i];
                     pga.FriendlyName = GainTableGain + i;
-                    pga.mode = 0;
+                    pga.mode = Package.PackageMode.Write;
                     _dsp.Write(pga);
                 }
                 FixInt32Package gi = new FixInt32Package(this, _dsp, Text + UpdateRate, 8, 24);
-                gi.mode = 0;
+                gi.mode = Package.PackageMode.Write;
                 gi.DoubleValue = (double)arr[1];
                 gi.FriendlyName = ADAU145X_ResourcesVol.GainIncrement;
                 _dsp.Write(gi);
@@ -90,7 +90,7 @@ namespace EvviNex.ADAU145X.Volume.Envelope
                     t = new FixInt32Package(this, _dsp, Text + _LoopingDuration + i, 32, 0);
                     t.DoubleValue = ld[i];
                     t.FriendlyName = GenGainEnvChime.TIME_VALUE_BASE + i;
-                    t.mode = 0;
+                    t.mode = Package.PackageMode.Write;
                     _dsp.Write(t);
                 }
             }
@@ -108,7 +108,7 @@ namespace EvviNex.ADAU145X.Volume.Envelope
                 // 3.
                 t.DoubleValue = ((IChimeWGainGUI)_cell).NumberOfGainPoints - 1;
                 t.FriendlyName = ADAU145X_ResourcesVol.OneShotMode;
-                t.mode = 0;
+                t.mode = Package.PackageMode.Write;
                 _dsp.Write(t);
 
                 // In this path arr[0] holds the step times, arr[1] the gain table and arr[2] the
@@ -123,7 +123,7 @@ namespace EvviNex.ADAU145X.Volume.Envelope
                     pga = new FixInt32Package(this, _dsp, Text + GainTable + i, 8, 24);
                     pga.DoubleValue = gt[i];
                     pga.FriendlyName = GainTableGain + i;
-                    pga.mode = 0;
+                    pga.mode = Package.PackageMode.Write;
                     _dsp.Write(pga);
                 }
 
@@ -135,19 +135,19 @@ namespace EvviNex.ADAU145X.Volume.Envelope
                     lp = new FixInt32Package(this, _dsp, Text + _LoopingDuration + i, 32, 0);
                     lp.DoubleValue = ld[i];
                     lp.FriendlyName = GenGainEnvChime.TIME_VALUE_BASE + i;
-                    lp.mode = 0;
+                    lp.mode = Package.PackageMode.Write;
                     _dsp.Write(lp);
                 }
 
 
                 FixInt32Package gi = new FixInt32Package(this, _dsp, Text + UpdateRate, 8, 24);
-                gi.mode = 0;
+                gi.mode = Package.PackageMode.Write;
                 gi.DoubleValue = (double)arr[2];
                 gi.FriendlyName = ADAU145X_ResourcesVol.GainIncrement;
                 _dsp.Write(gi);
 
                 FixInt32Package m_UpdateRatePrackage = new FixInt32Package(this, _dsp, this.Text + PeriodMultiplier, 8, 24);
-                m_UpdateRatePrackage.mode = 0;
+                m_UpdateRatePrackage.mode = Package.PackageMode.Write;
                 // The multiplier is always this fixed constant and is never taken from arr.
                 m_UpdateRatePrackage.DoubleValue = 0.25e-6;
                 m_UpdateRatePrackage.FriendlyName = ADAU145X_ResourcesVol.MutliplierConst;

@@ -91,13 +91,13 @@ namespace EvviNex.ADAU145X.Volume.Envelope
                     fixIntGainTableValue.DoubleValue = gainTable[i];
                     // Friendly names must match the Gain_Table_ variables declared in Code.
                     fixIntGainTableValue.FriendlyName = "Gain_Table_" + i;
-                    fixIntGainTableValue.mode = 0;
+                    fixIntGainTableValue.mode = Package.PackageMode.Write;
                     Dsp.Write(fixIntGainTableValue);
                 }
 
                 // Gain Increment Value
                 var fixInt32PackageGainIncrementCount = new FixInt32Package(this, Dsp, Text + "coefF_2", 8, 24);
-                fixInt32PackageGainIncrementCount.mode = 0;
+                fixInt32PackageGainIncrementCount.mode = Package.PackageMode.Write;
                 // Unboxing needs a boxed double; a boxed int throws InvalidCastException.
                 fixInt32PackageGainIncrementCount.DoubleValue = (double)arr[1];
                 fixInt32PackageGainIncrementCount.FriendlyName = "Gain_increment";
@@ -112,7 +112,7 @@ namespace EvviNex.ADAU145X.Volume.Envelope
                     var envelopeSignalSelPackage = new FixInt32Package(this, Dsp, Text + "Env_Sel_Table_1_" + i, 32, 0);
                     envelopeSignalSelPackage.DoubleValue = gainEnvelopeSignalCount[i];
                     envelopeSignalSelPackage.FriendlyName = "Env_Sel_Table_" + i;
-                    envelopeSignalSelPackage.mode = 0;
+                    envelopeSignalSelPackage.mode = Package.PackageMode.Write;
                     Dsp.Write(envelopeSignalSelPackage);
                 }
             }
@@ -133,7 +133,7 @@ namespace EvviNex.ADAU145X.Volume.Envelope
                 // The last table index, not the count: 8 gain points are written as 7.
                 fixInt32PackageGainTableCount.DoubleValue = (Cell as IChimeWGainGUI).NumberOfGainPoints - 1;
                 fixInt32PackageGainTableCount.FriendlyName = "Gain_Table_DM_Start";
-                fixInt32PackageGainTableCount.mode = 0;
+                fixInt32PackageGainTableCount.mode = Package.PackageMode.Write;
                 Dsp.Write(fixInt32PackageGainTableCount);
 
                 // Gain Table Values
@@ -143,7 +143,7 @@ namespace EvviNex.ADAU145X.Volume.Envelope
                     var fixIntGainTableValue = new FixInt32Package(this, Dsp, Text + "Gain Table_2" + i, 8, 24);
                     fixIntGainTableValue.DoubleValue = gainTable[i];
                     fixIntGainTableValue.FriendlyName = "Gain_Table_" + i;
-                    fixIntGainTableValue.mode = 0;
+                    fixIntGainTableValue.mode = Package.PackageMode.Write;
                     Dsp.Write(fixIntGainTableValue);
                 }
 
@@ -154,13 +154,13 @@ namespace EvviNex.ADAU145X.Volume.Envelope
                     var envelopeSignalSelPackage = new FixInt32Package(this, Dsp, Text + "Env_Sel_Table_1_" + i, 32, 0);
                     envelopeSignalSelPackage.DoubleValue = gainEnvelopeSignalCount[i];
                     envelopeSignalSelPackage.FriendlyName = "Env_Sel_Table_" + i;
-                    envelopeSignalSelPackage.mode = 0;
+                    envelopeSignalSelPackage.mode = Package.PackageMode.Write;
                     Dsp.Write(envelopeSignalSelPackage);
                 }
 
                 // Gain Increment Value
                 var fixInt32PackageGainIncrementCount = new FixInt32Package(this, Dsp, Text + "coefF_2", 8, 24);
-                fixInt32PackageGainIncrementCount.mode = 0;
+                fixInt32PackageGainIncrementCount.mode = Package.PackageMode.Write;
                 // Unboxing needs a boxed double; a boxed int throws InvalidCastException.
                 fixInt32PackageGainIncrementCount.DoubleValue = (double)arr[2];
                 fixInt32PackageGainIncrementCount.FriendlyName = "Gain_increment";
@@ -168,7 +168,7 @@ namespace EvviNex.ADAU145X.Volume.Envelope
 
                 // sample time
                 var fixInt32PackageSampleTime = new FixInt32Package(this, Dsp, Text + "sample_time_2", 8, 24);
-                fixInt32PackageSampleTime.mode = 0;
+                fixInt32PackageSampleTime.mode = Package.PackageMode.Write;
                 // A constant, not taken from the dialog.
                 fixInt32PackageSampleTime.DoubleValue = 0.00000025;
                 fixInt32PackageSampleTime.FriendlyName = "sample_time";

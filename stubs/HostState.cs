@@ -1,0 +1,41 @@
+// Stand-in for the editor's host state that chip parts read (namespace Analog.BaseLib.Channel):
+// ChannelTypes, the family of the part being placed, and SigmaMessageBox, the editor's message
+// box (here it writes to standard error and answers OK).
+using System;
+using System.Windows.Forms;
+
+namespace Analog.BaseLib.Channel
+{
+	public static class ChannelTypes
+	{
+		public static class PartNamePackage
+		{
+			public enum Type { Sigma100, Sigma200, Sigma300 }
+		}
+
+		/// <summary>The family of the part being placed; the stand-in editor places Sigma100 parts.</summary>
+		public static PartNamePackage.Type currentpartType = PartNamePackage.Type.Sigma100;
+	}
+}
+
+namespace Analog.Logging
+{
+	public static class SigmaMessageBox
+	{
+		public static DialogResult Show(string text)
+		{
+			return Show(text, "", MessageBoxButtons.OK, MessageBoxIcon.None);
+		}
+
+		public static DialogResult Show(string text, string caption)
+		{
+			return Show(text, caption, MessageBoxButtons.OK, MessageBoxIcon.None);
+		}
+
+		public static DialogResult Show(string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon)
+		{
+			Console.Error.WriteLine((caption.Length > 0 ? caption + ": " : "") + text);
+			return DialogResult.OK;
+		}
+	}
+}
