@@ -22,7 +22,7 @@ namespace EvviNex
     public interface IChime { }
     public interface IChimeVCO { }
     public interface IChimeWGain { }
-    public interface IChimeWGainGUI { }
+    public interface IChimeWGainGUI { int NumberOfFreqPoints { get; } int NumberOfGainPoints { get; } }
     public interface IComAlgNogain4_Gen_Properties { }
     public interface IComboAlgNoGain { }
     public interface IComplexConjugate { }
@@ -152,7 +152,11 @@ namespace EvviNex
     public interface ISignalDetect { }
     public interface Isin_lookupAlg { }
     public interface Isine_sharc_Alg { }
-    public interface ISingleHoltersPack { }
+    public interface ISingleHoltersPack
+    {
+        System.Collections.Generic.List<bool> DoublePrecision { get; set; }
+        void ReceiveSingleHoltersPack(System.Collections.ArrayList arr, string delimeter, int repcount);
+    }
     public interface ISoftClip { }
     public interface ISoftClipAsymm { }
     public interface ISoftClipAsymmTanH { }
@@ -177,11 +181,11 @@ namespace EvviNex
     public interface IVoltageControlledDelayAlg { }
     public interface IWhiteN { }
     public interface IWhiteNNew { }
-    public interface IWindowAnalysisBlockSize { }
+    public interface IWindowAnalysisBlockSize { int BlockSize { get; } }
     public interface IWindowingAlg { }
     public interface IWindowingAnalysisAlg { }
     public interface IWindowingSynthesisAlg { }
-    public interface IWindowSynthesisBlockSize { }
+    public interface IWindowSynthesisBlockSize { int BlockSize { get; } }
     public interface IXFade { }
     public interface ParamExtOutAlgInterface { }
 }

@@ -96,7 +96,7 @@ public override void PackData(Object sender, EventArgs evt)
             
             dataarr.Clear();
 
-            double FS = AlgStack[0].FS;
+            double FS = ((BaseAlgorithm)AlgStack[0]).FS;
             double a =0;
             double b=0;
             double c=0;
@@ -229,7 +229,7 @@ private void t_ModeSizeChanged(object sender, EventArgs e)
                 return;
 
                             
-            double FS = AlgStack[0].FS;
+            double FS = ((BaseAlgorithm)AlgStack[0]).FS;
             // The sender must be the ZendaTixCTRL, because both choices are read from it by
             // display name.
             string listenmode = ((ZendaTixCTRL)sender).ListenModeName;

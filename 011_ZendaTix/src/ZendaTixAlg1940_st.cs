@@ -120,30 +120,30 @@ namespace ZendaTix
                     // written one at a time.
                     FixInt32Package p28p0L13p0 = new FixInt32Package(this, null, Text + "_L13p0", 5, 23);
                     // Mode 1 is set before the value on every package in this method.
-                    p28p0L13p0.mode = 1;
+                    p28p0L13p0.mode = Package.PackageMode.StandardSafeLoad;
                     p28p0L13p0.DoubleValue = (Double) paramarr[i];
                     Dsp.Write(p28p0L13p0);
                     // Each i++ moves to the next item. L13p0 to L13p4 use items 1 to 5.
                     i++;
                     FixInt32Package p28p0L13p1 = new FixInt32Package(this, null, Text + "_L13p1", 5, 23);
-                    p28p0L13p1.mode = 1;
+                    p28p0L13p1.mode = Package.PackageMode.StandardSafeLoad;
                     p28p0L13p1.DoubleValue = (Double) paramarr[i];
                     Dsp.Write(p28p0L13p1);
                     i++;
                     FixInt32Package p28p0L13p2 = new FixInt32Package(this, null, Text + "_L13p2", 5, 23);
-                    p28p0L13p2.mode = 1;
+                    p28p0L13p2.mode = Package.PackageMode.StandardSafeLoad;
                     p28p0L13p2.DoubleValue = (Double) paramarr[i];
                     Dsp.Write(p28p0L13p2);
                     i++;
                     FixInt32Package p28p0L13p3 = new FixInt32Package(this, null, Text + "_L13p3", 5, 23);
-                    p28p0L13p3.mode = 1;
+                    p28p0L13p3.mode = Package.PackageMode.StandardSafeLoad;
                     p28p0L13p3.DoubleValue = (Double) paramarr[i];
                     Dsp.Write(p28p0L13p3);
                     i++;
                     // Only this fifth value is built with 28 integer bits and 0 fractional bits;
                     // the four before it are built as 5.23.
                     FixInt32Package p28p0L13p4 = new FixInt32Package(this, null, Text + "_L13p4", 28, 0);
-                    p28p0L13p4.mode = 1;
+                    p28p0L13p4.mode = Package.PackageMode.StandardSafeLoad;
                     p28p0L13p4.DoubleValue = (Double) paramarr[i];
                     Dsp.Write(p28p0L13p4);
                 }
@@ -154,7 +154,7 @@ namespace ZendaTix
                     for(a = 0; a < varbs28p0.Length; a++)
                     {
                         packarray28p0[a].parameterName = Text + varbs28p0[a];
-                        packarray28p0[a].mode = 1;
+                        packarray28p0[a].mode = Package.PackageMode.StandardSafeLoad;
                         // Items 0 to 6 fill the 28.0 group in the order of varbs28p0.
                         packarray28p0[a].DoubleValue = (Double) paramarr[a];
                     }
@@ -167,7 +167,7 @@ namespace ZendaTix
                     for(a = 0; a < varbs5p23.Length; a++)
                     {
                         packarray5p23[a].parameterName = Text + varbs5p23[a];
-                        packarray5p23[a].mode = 1;
+                        packarray5p23[a].mode = Package.PackageMode.StandardSafeLoad;
                         // Item a + o. For example, a = 0 reads item 7 and a = 12 reads item 19.
                         packarray5p23[a].DoubleValue = (Double) paramarr[a + o];
                     }
@@ -176,15 +176,15 @@ namespace ZendaTix
                     // The next three gains are constants, not taken from the incoming values. They
                     // are written again on every normal update, after the two groups.
                     FixInt32Package p28p0L35 = new FixInt32Package(this, null, Text + "_L35", 5, 23);
-                    p28p0L35.mode = 1;
+                    p28p0L35.mode = Package.PackageMode.StandardSafeLoad;
                     p28p0L35.DoubleValue = 0.707945823669434;
                     Dsp.Write(p28p0L35);
                     FixInt32Package p28p0L41 = new FixInt32Package(this, null, Text + "_L41", 5, 23);
-                    p28p0L41.mode = 1;
+                    p28p0L41.mode = Package.PackageMode.StandardSafeLoad;
                     p28p0L41.DoubleValue = 6;
                     Dsp.Write(p28p0L41);
                     FixInt32Package p28p0L48 = new FixInt32Package(this, null, Text + "_L48", 5, 23);
-                    p28p0L48.mode = 1;
+                    p28p0L48.mode = Package.PackageMode.StandardSafeLoad;
                     p28p0L48.DoubleValue = 2.82842707633972;
                     Dsp.Write(p28p0L48);
                 }

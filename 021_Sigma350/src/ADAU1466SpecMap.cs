@@ -10,7 +10,7 @@ namespace Sigma350
     /// form fixed-size sets, and the count in each set is part of the map. Adding or removing a
     /// member changes that set, so keep the numbering continuous.
     /// </summary>
-    public class ADAU1466SpecMap : SigmaSpiSpecMap
+    public partial class ADAU1466SpecMap : SigmaSpiSpecMap
     {
         /// <summary>
         /// Core information object taken from the Sigma300 namespace. It is held privately and is

@@ -8,7 +8,7 @@ namespace Sigma350
     /// <summary>
     /// The ADAU146x specmap.
     /// </summary>
-    public class ADAU146xSpecMap : SigmaSpiSpecMap
+    public partial class ADAU146xSpecMap : SigmaSpiSpecMap
     {
         /// <summary>
         /// Private to this class, so derived maps and other parts of the tool cannot read or

@@ -9,9 +9,9 @@ namespace Sigma350
     using System.Xml.Serialization;
 
     /// <summary>
-    /// A class that represents MELRITRA1466 registers
+    /// The ADAU1466 register accessors that the other pieces lack
     /// </summary>
-    public partial class MELRITRA1466Registers : SigmaRegisters
+    public partial class ADAU1466Registers : SigmaRegisters
     {
         /// <summary>
         /// Each register property is read-only and virtual, so a derived class may return a

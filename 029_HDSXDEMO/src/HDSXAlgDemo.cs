@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using Analog.BaseLib.Algorithm;
 using Analog.BaseLib.Pin;
 using Analog.BaseLib.IC;
-using Analog.BaseLib.Exceptions;
 
 using System.Runtime.Serialization;
 

@@ -7,14 +7,12 @@ using System.Runtime.Serialization;
 using System.Windows.Forms;
 using Analog.BaseLib.Algorithm;
 using Analog.BaseLib.Cell;
-using Analog.BaseLib.Data;
 using Analog.Data;
-using Analog.EvviNex;
 namespace HDSX_DEMO
 {
 	[Serializable]
 	[UIable]
-	[StackingAttribute(StackingAttribute.StackDir.Input)]
+	[StackingAttribute(StackingAttribute.StackDir.Vertical)]
 	[UISerializable]
 	[Category("Licensed Algorithms")]
 	[DisplayName("HDSX ®\nHigh Definition Sound Expansion (demo)")]
@@ -50,6 +48,12 @@ public	class HDSXCell2Demo : BaseCell
 		}
 		public override void PackData(object sender, EventArgs evt)
 		{
+			// One countdown at a time: the one a previous PackData started stops here.
+			if (t != null)
+			{
+				t.Stop();
+				t.Tick -= new System.EventHandler(t_Tick);
+			}
 			t = new System.Windows.Forms.Timer();
 			t.Tick += new System.EventHandler(t_Tick);
 			t.Interval = 1000;

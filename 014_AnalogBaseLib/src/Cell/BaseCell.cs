@@ -185,7 +185,7 @@ namespace Analog.BaseLib.Cell
         /// needs its own (SerializationInfo, StreamingContext) constructor, or restoring it throws
         /// a SerializationException.
         /// </summary>
-        public abstract void FinishDeserialize();
+        public virtual void FinishDeserialize() { }
 
 
         /// <summary>
@@ -1567,7 +1567,7 @@ namespace Analog.BaseLib.Cell
         /// The signature matches EventHandler, so this can be attached directly to a control's
         /// change event.
         /// </summary>
-        public abstract void PackData(object sender, EventArgs evt);
+        public virtual void PackData(object sender, EventArgs evt) { }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private bool ArrAlgSupCheck(System.Collections.ArrayList arAd, Type tAlg, Type tDsp)

@@ -4,6 +4,7 @@ using System.Collections;
 
 using Analog.BaseLib.Algorithm;
 using Analog.BaseLib.Pin;
+using CBList;
 using Analog.ADIUSBi;
 
 using System.Windows.Forms;

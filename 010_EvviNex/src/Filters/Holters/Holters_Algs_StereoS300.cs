@@ -9,6 +9,7 @@ using Analog.ADIUSBi;
 
 using Analog.BaseLib.Algorithm;
 using Analog.BaseLib.Pin;
+using CBList;
 
 namespace EvviNex.Filters.Holters
 {
