@@ -31,7 +31,6 @@ public static partial class ProgramMain
 		{ "save", SaveCommand },
 		{ "open", OpenCommand },
 		{ "linkundo", LinkUndoCommand },
-		{ "adav", AdavCommand },
 	};
 
 	[STAThread]
