@@ -89,6 +89,44 @@ namespace Analog.ADIUSBi
 			return address;
 		}
 
+		/// <summary>
+		/// Word-addressed chips (a register or memory word of wordBytes bytes per address step):
+		/// stores data from address on, word by word, and logs it as a byte write.
+		/// </summary>
+		public static bool Write(int chipAddress, uint address, byte[] data, int wordBytes)
+		{
+			if (wordBytes <= 1)
+				return Write(chipAddress, address, data);
+			lock (files)
+			{
+				Dictionary<long, byte> file;
+				if (!words.TryGetValue(chipAddress, out file))
+					words[chipAddress] = file = new Dictionary<long, byte>();
+				for (int i = 0; i < data.Length; i++)
+					file[((long)(address + (uint)(i / wordBytes)) << 8) | (uint)(i % wordBytes)] = data[i];
+				log.Add(string.Format("W 0x{0:X2} 0x{1:X4} {2}", chipAddress, address, BitConverter.ToString(data)));
+			}
+			return true;
+		}
+
+		/// <summary>size bytes of the words from address on, as last written.</summary>
+		public static byte[] Read(int chipAddress, uint address, int size, int wordBytes)
+		{
+			if (wordBytes <= 1)
+				return Read(chipAddress, address, size);
+			byte[] data = new byte[size];
+			lock (files)
+			{
+				Dictionary<long, byte> file;
+				if (words.TryGetValue(chipAddress, out file))
+					for (int i = 0; i < size; i++)
+						file.TryGetValue(((long)(address + (uint)(i / wordBytes)) << 8) | (uint)(i % wordBytes), out data[i]);
+			}
+			return data;
+		}
+
+		private static readonly Dictionary<int, Dictionary<long, byte>> words = new Dictionary<int, Dictionary<long, byte>>();
+
 		/// <summary>Adds a line to the log (an adapter's frame).</summary>
 		public static void Note(string line)
 		{
@@ -100,6 +138,7 @@ namespace Analog.ADIUSBi
 			lock (files)
 			{
 				files.Clear();
+				words.Clear();
 				log.Clear();
 			}
 		}

@@ -509,7 +509,12 @@ namespace CustomADIControls.Compressor
 		public CurveEditorForm CurveForm = new CurveEditorForm();
 		public CheckBox checkBox1 = new CheckBox(), softknee = new CheckBox();
 		public Knob knobPlusText1 = new Knob();
-		public void CurveInit(bool dB, int points, PointF[] curve) { BreakPointsF = curve; }
+		/// <summary>An empty curve starts as the 1:1 line of the given number of points, 3 dB apart up to 0 dB.</summary>
+		public void CurveInit(bool dB, int points, PointF[] curve)
+		{
+			if (curve.Length == 0) { curve = new PointF[points]; for (int i = 0; i < points; i++) curve[i] = new PointF(3 * (i - points + 1), 3 * (i - points + 1)); }
+			BreakPointsF = curve;
+		}
 	}
 }
 namespace CustomADIControls.TimerWatch { class _NsAnchor { } }

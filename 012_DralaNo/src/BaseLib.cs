@@ -44,6 +44,8 @@ namespace DralaNo
 
         public override void Initialize(BaseCell cell, string sDspName, int iAlgCellIdx)
         {
+            // The base sets the name, the chip and the pins.
+            base.Initialize(cell, sDspName, iAlgCellIdx);
         }
 
         public override void ReceiveData(ArrayList paramarr, int repcount)
@@ -109,6 +111,8 @@ namespace DralaNo
 
         public override void Initialize(BaseCell cell, string sDspName, int iAlgCellIdx)
         {
+            // The base sets the name, the chip and the pins.
+            base.Initialize(cell, sDspName, iAlgCellIdx);
         }
 
         public override void ReceiveData(ArrayList paramarr, int repcount)

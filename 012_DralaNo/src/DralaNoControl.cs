@@ -28,6 +28,7 @@ namespace DralaNo
 			for (int i = 0; i < buttons.Length; i++)
 			{
 				buttons[i] = new RadioButton();
+				buttons[i].Name = "radioButton" + (i + 1);
 				buttons[i].Text = "Mode " + (i + 1);
 				buttons[i].Location = new Point(4, 4 + 20 * i);
 				buttons[i].Size = new Size(80, 18);

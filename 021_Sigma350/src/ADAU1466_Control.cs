@@ -3,6 +3,7 @@ using Sigma350; // used for Hardware reference
 using System.Xml;    // Required for saving and loading of register values
 using System.Data.SqlTypes;
 using Analog.FixInt;
+using Analog.Data;
 
 using Analog.BaseLib;
 using System.Windows.Forms ;

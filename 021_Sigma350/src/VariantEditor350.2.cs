@@ -64,6 +64,11 @@ namespace Sigma350
 
 
     }
+    /// <summary>The editor of the IC's variant (null: a new one is made when needed).</summary>
+    public VariantEditor350(Sigma350IC s300IC, Variant variant) : this(s300IC)
+    {
+      _Variant = variant;
+    }
     #endregion Constructor(s)
 
     [MethodImpl(MethodImplOptions.NoInlining)]

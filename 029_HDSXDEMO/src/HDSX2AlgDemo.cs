@@ -49,7 +49,7 @@ namespace HDSX_DEMO
                 // Every other pin (indexes 2 to 9, the gain, bypass, air and volume controls) is
                 // made non-streaming. The DSP reads them as control values, not as per-sample
                 // audio.
-                data = Analog.BaseLib.Pin.BasePin.PinData.NON_STREAMING;
+                data = Analog.BaseLib.Pin.BasePin.PinData.Control;
             }
 
             return base.MakePin(dir, signal, data);
@@ -69,14 +69,14 @@ namespace HDSX_DEMO
             // Mode 1 means the value is given as a double and converted to the 5.23 format when
             // written. For example, 1.5 becomes 1.5 * 2^23 = 12582912.
             inScale1.DoubleValue = 1.5;
-            inScale1.mode = 1;
+            inScale1.mode = Package.PackageMode.StandardSafeLoad;
             Dsp.Write(inScale1);
 
             // Second input scale, set to the same 1.5 as the first, so both input channels get
             // equal gain.
             FixInt32Package inScale2 = new FixInt32Package(this, null, Text + Licensing.StringLookup.GetString(28), 5, 23);
             inScale2.DoubleValue = 1.5;
-            inScale2.mode = 1;
+            inScale2.mode = Package.PackageMode.StandardSafeLoad;
             Dsp.Write(inScale2);
 
             // This first instance is replaced straight away on the next line. It only gives fc a
@@ -99,17 +99,17 @@ namespace HDSX_DEMO
             p[4] = new FixInt32Package(this, Dsp, Text + Licensing.StringLookup.GetString(124), 5, 23);
 
             p[0].DoubleValue = fc.B0;
-            p[0].mode = 1;
+            p[0].mode = Package.PackageMode.StandardSafeLoad;
             p[1].DoubleValue = fc.B1;
-            p[1].mode = 1;
+            p[1].mode = Package.PackageMode.StandardSafeLoad;
             p[2].DoubleValue = fc.B2;
-            p[2].mode = 1;
+            p[2].mode = Package.PackageMode.StandardSafeLoad;
             // The feedback coefficients are sent negated. The DSP program adds the A terms instead
             // of subtracting them. For example, A1 = -1.8 is stored as +1.8.
             p[3].DoubleValue = -1.0 * fc.A1;
-            p[3].mode = 1;
+            p[3].mode = Package.PackageMode.StandardSafeLoad;
             p[4].DoubleValue = -1.0 * fc.A2;
-            p[4].mode = 1;
+            p[4].mode = Package.PackageMode.StandardSafeLoad;
             Dsp.Write(p);
 
 
@@ -133,30 +133,30 @@ namespace HDSX_DEMO
             p6[8] = new FixInt32Package(this, Dsp, Text + Licensing.StringLookup.GetString(368), 5, 23);
             p6[9] = new FixInt32Package(this, Dsp, Text + Licensing.StringLookup.GetString(396), 5, 23);
             p6[0].DoubleValue = fc.B0;
-            p6[0].mode = 1;
+            p6[0].mode = Package.PackageMode.StandardSafeLoad;
             p6[1].DoubleValue = fc.B1;
-            p6[1].mode = 1;
+            p6[1].mode = Package.PackageMode.StandardSafeLoad;
             p6[2].DoubleValue = fc.B2;
-            p6[2].mode = 1;
+            p6[2].mode = Package.PackageMode.StandardSafeLoad;
             p6[3].DoubleValue = -1.0 * fc.A1;
-            p6[3].mode = 1;
+            p6[3].mode = Package.PackageMode.StandardSafeLoad;
             p6[4].DoubleValue = -1.0 * fc.A2;
-            p6[4].mode = 1;
+            p6[4].mode = Package.PackageMode.StandardSafeLoad;
 
             // fc is reused here, so the high-shelf values must already be copied into p6[0..4]
             // before this call replaces them.
             fc = CustomADIControls.FilterMath.LowShelf(3, 250, 1.0, 0.0, this.FS);
 
             p6[5].DoubleValue = fc.B0;
-            p6[5].mode = 1;
+            p6[5].mode = Package.PackageMode.StandardSafeLoad;
             p6[6].DoubleValue = fc.B1;
-            p6[6].mode = 1;
+            p6[6].mode = Package.PackageMode.StandardSafeLoad;
             p6[7].DoubleValue = fc.B2;
-            p6[7].mode = 1;
+            p6[7].mode = Package.PackageMode.StandardSafeLoad;
             p6[8].DoubleValue = -1.0 * fc.A1;
-            p6[8].mode = 1;
+            p6[8].mode = Package.PackageMode.StandardSafeLoad;
             p6[9].DoubleValue = -1.0 * fc.A2;
-            p6[9].mode = 1;
+            p6[9].mode = Package.PackageMode.StandardSafeLoad;
 
             // One Write for both sections, so the high and low shelves change together.
             Dsp.Write(p6);
@@ -165,7 +165,7 @@ namespace HDSX_DEMO
             // gain.
             FixInt32Package co1 = new FixInt32Package(this, null, Text + Licensing.StringLookup.GetString(424), 5, 23);
             co1.DoubleValue = 0.1259;
-            co1.mode = 1;
+            co1.mode = Package.PackageMode.StandardSafeLoad;
             Dsp.Write(co1);
 
 
@@ -281,38 +281,38 @@ namespace HDSX_DEMO
             // within about ±0.49, well inside the format's range.
             FixInt32ArrayPackage p11 = new FixInt32ArrayPackage(this, null, Text + Licensing.StringLookup.GetString(452), 5, 23, 101);
             p11.DoubleValues = xl.ToArray();
-            p11.mode = 1;
+            p11.mode = Package.PackageMode.StandardSafeLoad;
             Dsp.Write(p11);
 
             // -0.5 and +0.5 form a pair of opposite-signed volume coefficients written to separate
             // cells.
             FixInt32Package hpfAhpVolApp = new FixInt32Package(this, null, Text + Licensing.StringLookup.GetString(482), 5, 23);
             hpfAhpVolApp.DoubleValue = -0.5;
-            hpfAhpVolApp.mode = 1;
+            hpfAhpVolApp.mode = Package.PackageMode.StandardSafeLoad;
             Dsp.Write(hpfAhpVolApp);
 
             FixInt32Package hpfAhpVolAtt = new FixInt32Package(this, null, Text + Licensing.StringLookup.GetString(518), 5, 23);
             hpfAhpVolAtt.DoubleValue = 0.5;
-            hpfAhpVolAtt.mode = 1;
+            hpfAhpVolAtt.mode = Package.PackageMode.StandardSafeLoad;
             Dsp.Write(hpfAhpVolAtt);
 
             // Uses the 28.0 format, so 100 is written as the plain integer 100 and not as a
             // fraction.
             FixInt32Package bgnUpd = new FixInt32Package(this, null, Text + Licensing.StringLookup.GetString(550), 28, 0);
             bgnUpd.DoubleValue = 100;
-            bgnUpd.mode = 1;
+            bgnUpd.mode = Package.PackageMode.StandardSafeLoad;
             Dsp.Write(bgnUpd);
 
             FixInt32Package hpfAHPCornerFreq = new FixInt32Package(this, null, Text + Licensing.StringLookup.GetString(592), 5, 23);
             // 0.2 is sent as a 5.23 fraction, which is 0.2 * 2^23, about 1677722.
             hpfAHPCornerFreq.DoubleValue = 0.2;
-            hpfAHPCornerFreq.mode = 1;
+            hpfAHPCornerFreq.mode = Package.PackageMode.StandardSafeLoad;
             Dsp.Write(hpfAHPCornerFreq);
 
             FixInt32Package vol = new FixInt32Package(this, null, Text + Licensing.StringLookup.GetString(634), 5, 23);
             // 1.77827941 = 10^(5/20), which is a +5 dB boost as a linear gain.
             vol.DoubleValue = 1.77827941;
-            vol.mode = 1;
+            vol.mode = Package.PackageMode.StandardSafeLoad;
             Dsp.Write(vol);
         }
 

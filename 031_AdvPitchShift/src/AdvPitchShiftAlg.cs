@@ -45,7 +45,7 @@ namespace AdvPitchShift
                 }
                 // Mode is reset before every write, as ReceiveData does when it creates the
                 // package.
-                packshift.mode = 0;
+                packshift.mode = Package.PackageMode.Write;
                 this.Dsp.Write(packshift);
             }
         }
@@ -57,7 +57,7 @@ namespace AdvPitchShift
             if (packenable != null)
             {
                 packenable.DoubleValue = on;
-                packenable.mode = 0;
+                packenable.mode = Package.PackageMode.Write;
                 this.Dsp.Write(packenable);
             }
         }
@@ -76,7 +76,7 @@ namespace AdvPitchShift
             // The two numbers passed with each package are 28,0 for count-like values and 5,23 for
             // gain-like ones. Keep the same pair when moving a value between packages.
             packmask = new FixInt32Package(this, this.Dsp, "packmask" + this.Text, 28, 0); packmask.FriendlyName = "Dither |<";
-                packmask.mode = 0;
+                packmask.mode = Package.PackageMode.Write;
             }
             // This fixed value is written on every call, not only when the package is created.
             packmask.DoubleValue = 255;
@@ -84,7 +84,7 @@ namespace AdvPitchShift
             if (packshift == null)
             {
             packshift = new FixInt32Package(this, this.Dsp, "packshift" + this.Text, 5, 23); packshift.FriendlyName = "Pitch Shift |<";
-                packshift.mode = 0;
+                packshift.mode = Package.PackageMode.Write;
             }
 
             // This uses the same dB-to-linear mapping and sign rule as FrequencyChanged. The two
@@ -104,7 +104,7 @@ namespace AdvPitchShift
             {
                 packenable = new FixInt32Package(this, this.Dsp, "packenable" + this.Text, 5, 23);
                 packenable.FriendlyName = "Dither |<=";
-                packenable.mode = 0;
+                packenable.mode = Package.PackageMode.Write;
             }
             // The bool is stored as 1 or 0 so that it goes through the same numeric package path
             // as the other values.
@@ -121,12 +121,12 @@ namespace AdvPitchShift
             {
                 packmxx = new FixInt32Package(this, this.Dsp, "packmxx" + this.Text, 28, 0);
                 packmxx.FriendlyName = "Buffer Size";
-                packmxx.mode = 0;
+                packmxx.mode = Package.PackageMode.Write;
             }
             // A fixed constant, written on every call and independent of arra.
             packmxx.DoubleValue = 345675;
             this.Dsp.Write(this.packmxx);
-            if (packwhitegain == null) { packwhitegain = new FixInt32Package(this, this.Dsp, "packwhitegain" + this.Text, 5, 23); packwhitegain.FriendlyName = "Dither Amplitude"; packwhitegain.mode = 0; }
+            if (packwhitegain == null) { packwhitegain = new FixInt32Package(this, this.Dsp, "packwhitegain" + this.Text, 5, 23); packwhitegain.FriendlyName = "Dither Amplitude"; packwhitegain.mode = Package.PackageMode.Write; }
             // The dither amplitude is fixed here. No arra entry changes it.
             packwhitegain.DoubleValue = 0.02371;
             this.Dsp.Write(this.packwhitegain);
@@ -134,7 +134,7 @@ namespace AdvPitchShift
             // The parameter name uses "packscalingsize" while the field is packscalingfactor. The
             // name string is what the chip-side symbol is built from, so change the two together,
             // if at all.
-            if (packscalingfactor == null) { packscalingfactor = new FixInt32Package(this, this.Dsp, "packscalingsize" + this.Text, 28, 0); packscalingfactor.FriendlyName = "Data Buffer Size"; packscalingfactor.mode = 0; }
+            if (packscalingfactor == null) { packscalingfactor = new FixInt32Package(this, this.Dsp, "packscalingsize" + this.Text, 28, 0); packscalingfactor.FriendlyName = "Data Buffer Size"; packscalingfactor.mode = Package.PackageMode.Write; }
             // This sends half of arra[2]. For example, a size of 1024 gives 512, and an odd size
             // such as 1025 gives 512.5 before the package converts it.
             packscalingfactor.DoubleValue = (double)arra[2] / (2.0);
@@ -143,7 +143,7 @@ namespace AdvPitchShift
             {
                 packLimit1buffersize = new FixInt32Package(this, this.Dsp, "packLimit1buffersize" + this.Text, 28, 0);
                 packLimit1buffersize.FriendlyName = "packLimit1buffersize";
-                packLimit1buffersize.mode = 0;
+                packLimit1buffersize.mode = Package.PackageMode.Write;
             }
             // This sends the full arra[2], so it is always twice the value written just above.
             packLimit1buffersize.DoubleValue = (double)arra[2];

@@ -175,7 +175,9 @@ namespace AdvPitchShift
             PitchShiftSlider.CanEditMin = true;
             PitchShiftSlider.CanEditRes = true;
             PitchShiftSlider.CenterRegion = region2;
-            PitchShiftSlider.ControlValueTable = (Hashtable)componentResourceManager.GetObject("PitchShiftSlider.ControlValueTable");
+            // The control's resources (PitchShiftCtrl.resx) are not in the tree: the slider keeps no value table then.
+            try { PitchShiftSlider.ControlValueTable = (Hashtable)componentResourceManager.GetObject("PitchShiftSlider.ControlValueTable"); }
+            catch (System.Resources.MissingManifestResourceException) { }
             PitchShiftSlider.Font = new Font("Tahoma", 9f, FontStyle.Regular, GraphicsUnit.Pixel);
             PitchShiftSlider.FreqLock = false;
             PitchShiftSlider.HorizontalIncrement = 1.0;

@@ -23,7 +23,7 @@ namespace Analog.BaseLib.Algorithm
     [Serializable]
     abstract public class BaseAlgorithm: ISerializable, IReadCallback
 	{
-		protected ArrayList _pins;
+		protected PinList _pins;
 
 		protected BaseCell _cell;
 
@@ -96,7 +96,7 @@ namespace Analog.BaseLib.Algorithm
         [MethodImpl(MethodImplOptions.NoInlining)]
         public BaseAlgorithm()
         {
-            _pins = new ArrayList();
+            _pins = new PinList();
             algcontrols = new ArrayList();
         }
 
@@ -144,7 +144,7 @@ namespace Analog.BaseLib.Algorithm
             // failed step must still leave them non-null.
             algcontrols = new ArrayList();          
 
-            _pins = new ArrayList();
+            _pins = new PinList();
 
             // This count is read with no guard, so a stream without "cmentPins" cannot be loaded
             // at all; a count of zero leaves _pins empty.
@@ -566,7 +566,7 @@ namespace Analog.BaseLib.Algorithm
 		}
 
 		[Browsable(false)]
-		public ArrayList Pins
+		public PinList Pins
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get { return _pins; }
@@ -952,4 +952,11 @@ namespace Analog.BaseLib.Algorithm
         #endregion
 
     }
+
+	/// <summary>The pins of an algorithm, in order; an item is a BasePin.</summary>
+	[Serializable]
+	public class PinList : ArrayList
+	{
+		public new BasePin this[int index] { get { return (BasePin)base[index]; } set { base[index] = value; } }
+	}
 }
