@@ -59,8 +59,11 @@ namespace AardvarkCtrlDotNet
 			Port = -1;
 		}
 
-		/// <summary>Writes data at address (MSB first) to the chip; burst picks the burst padding.</summary>
-		public bool Write(CommsFormat format, bool spi, int chipAddress, byte[] address, byte[] data, bool burst)
+		/// <summary>
+		/// Writes data at address (MSB first) to the chip; burst picks the burst padding. wordBytes:
+		/// the bytes one address step of the chip holds there, which the device's register file needs.
+		/// </summary>
+		public bool Write(CommsFormat format, bool spi, int chipAddress, byte[] address, byte[] data, bool burst, int wordBytes)
 		{
 			if (!IsOpen)
 				return false;
@@ -69,21 +72,26 @@ namespace AardvarkCtrlDotNet
 			frame.AddRange(new byte[burst ? bus.zeroPaddingBurstWrite : bus.zeroPaddingSingleWrite]);
 			frame.AddRange(data);
 			Device.Note(string.Format("A {0} 0x{1:X2} {2}", spi ? "SPI" : "I2C", chipAddress, BitConverter.ToString(frame.ToArray())));
-			byte[] buffer = new byte[address.Length + data.Length];
-			address.CopyTo(buffer, 0);
-			data.CopyTo(buffer, address.Length);
-			return Device.Write(chipAddress, address.Length, buffer);
+			return Device.Write(chipAddress, ToAddress(address), data, wordBytes);
 		}
 
 		/// <summary>size bytes from address (MSB first) on, as the chip answers.</summary>
-		public byte[] Read(CommsFormat format, bool spi, int chipAddress, byte[] address, int size)
+		public byte[] Read(CommsFormat format, bool spi, int chipAddress, byte[] address, int size, int wordBytes)
 		{
 			if (!IsOpen)
 				return null;
 			BusFormat bus = spi ? format.SPI : format.I2C;
-			byte[] data = Device.Read(chipAddress, address, size);
+			byte[] data = Device.Read(chipAddress, ToAddress(address), size, wordBytes);
 			Device.Note(string.Format("A {0} 0x{1:X2} {2} > {3}", spi ? "SPI" : "I2C", chipAddress, BitConverter.ToString(Head(bus, bus.readInstruction, chipAddress, address).ToArray()), BitConverter.ToString(data)));
 			return data;
+		}
+
+		static uint ToAddress(byte[] address)
+		{
+			uint value = 0;
+			foreach (byte b in address)
+				value = (value << 8) | b;
+			return value;
 		}
 
 		static List<byte> Head(BusFormat bus, byte instruction, int chipAddress, byte[] address)

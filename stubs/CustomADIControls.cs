@@ -520,3 +520,9 @@ namespace CustomADIControls.Compressor
 namespace CustomADIControls.TimerWatch { class _NsAnchor { } }
 namespace CustomADIControls.UiForm { class _NsAnchor { } }
 namespace CustomADIControls.Utilitys { class _NsAnchor { } }
+
+namespace CustomADIControls
+{
+	/// <summary>One-band level meter; the meters of the parts derive from it.</summary>
+	public class SingleBandLevel : UserControl { }
+}

@@ -48,6 +48,14 @@ namespace Localization
 		public static bool ee2RJTFW8(int id) { return false; }
 	}
 }
+namespace ResourceHost
+{
+	/// <summary>The string table of the ADAU1777 chip, read by number: gives "" for every number.</summary>
+	public static class ResourceLookup
+	{
+		public static string GetString(int id) { return ""; }
+	}
+}
 namespace Bootstrap
 {
 	public static class EmbeddedPayloadDecryptor

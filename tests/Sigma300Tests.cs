@@ -33,7 +33,7 @@ namespace Tests
 			Assert.Equal(0x6004L, (long)regs.SpiMap.SafeLoadDataRegs.End);
 		}
 
-		[Fact(Skip = "the only ADAU145x drivers are the Aardvark ones of part 002, not yet in the build")]
+		[Fact]
 		public void DownloadSendsTheGroupsToTheDevice()
 		{
 			Assert.Contains("0xF050", Run.Command("download", "ADAU1452", "AARDVARK"));

@@ -12,17 +12,12 @@ using System.Drawing.Design;
 
 using EvviNex;
 using BaseLib;
-using NWLib;
 
-using Analog.BaseLib.Utilities;
 using Analog.BaseLib.Cell;
-using Analog.BaseLib.SynthesisDC;
-using Analog.BaseLib.PinCol;
 using Analog.BaseLib.Pin;
 using Analog.BaseLib.Algorithm;
 
 using System.Numerics;
-using FixIntLib;
 
 
 namespace _1772Blocks

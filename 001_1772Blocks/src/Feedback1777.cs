@@ -4,8 +4,6 @@ using System.Windows.Forms;
 using System.Runtime.Serialization;
 
 using Analog.BaseLib.Cell;
-using Analog.BaseLib.LineStyle;
-using Analog.BaseLib.Direction;
 using Analog.BaseLib.Algorithm;
 using Analog.BaseLib.Pin;
 using Analog.Data;

@@ -4,8 +4,6 @@ using System.Windows.Forms;
 using System.Runtime.Serialization;
 using System.ComponentModel;
 using Analog.BaseLib.Cell;
-using Analog.BaseLib.LineStyle;
-using Analog.BaseLib.Direction;
 using Analog.BaseLib.Algorithm;
 using EvviNex;
 using Northwoods.Go;

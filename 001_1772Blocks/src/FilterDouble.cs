@@ -5,9 +5,6 @@ using System.Runtime.Serialization.Formatters.Binary;
 using EvviNex;
 using Analog.BaseLib;
 using Analog.BaseLib.Algorithm;
-using Analog.BaseLib.Runtime;
-using Analog.BaseLib.Runtime.Memory;
-using FixIntLib;
 
 namespace _1772Blocks
 {

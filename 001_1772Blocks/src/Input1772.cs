@@ -3,9 +3,6 @@ using System.Collections;
 using System.Runtime.Serialization;
 using EvviNex;
 using Analog.BaseLib.Algorithm;
-using Analog.BaseLib.Runtime;
-using Analog.BaseLib.Runtime.Memory;
-using FixIntLib;
 
 namespace _1772Blocks
 {

@@ -8,7 +8,6 @@ using Analog.Data;
 
 
 using Analog.BaseLib.Pin;
-using Analog.BaseLib.Direction;
 using System.Windows.Forms;
 using Analog.BaseLib.Cell;
 using System.Drawing;

@@ -3,7 +3,6 @@ using System.Collections;
 using System.Runtime.Serialization;
 using System.Windows.Forms;
 using Analog.BaseLib.Algorithm;
-using Analog.BaseLib.Catalog;
 using Analog.BaseLib.Pin;
 using EvviNex;
 

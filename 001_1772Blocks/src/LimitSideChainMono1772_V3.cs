@@ -7,9 +7,6 @@ using EvviNex;
 using Analog.BaseLib;
 using Analog.BaseLib.Algorithm;
 using Analog.BaseLib.Pin;
-using Analog.BaseLib.Runtime;
-using Analog.BaseLib.Runtime.Memory;
-using FixIntLib;
 
 namespace _1772Blocks
 {

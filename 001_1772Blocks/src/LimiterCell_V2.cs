@@ -5,8 +5,6 @@ using System.ComponentModel;
 using System.Runtime.Serialization;
 
 using Analog.BaseLib.Cell;
-using Analog.BaseLib.LineStyle;
-using Analog.BaseLib.Direction;
 using Analog.BaseLib.Algorithm;
 using Analog.Data;
 

@@ -6,9 +6,6 @@ using EvviNex;
 using Analog.BaseLib;
 using Analog.BaseLib.Algorithm;
 using Analog.BaseLib.Cell;
-using Analog.BaseLib.Runtime;
-using Analog.BaseLib.Runtime.Memory;
-using FixIntLib;
 using Analog.BaseLib.Pin;
 
 namespace _1772Blocks

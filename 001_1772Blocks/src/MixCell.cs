@@ -1,6 +1,5 @@
 using System;
 using Analog.BaseLib.Cell;
-using Analog.BaseLib.CellCtrls;
 using System.Windows.Forms;
 using System.Runtime.Serialization;
 using System.ComponentModel;

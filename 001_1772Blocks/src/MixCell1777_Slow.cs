@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Runtime.Serialization;
 using System.Windows.Forms;
 using Analog.BaseLib.Cell;
-using Analog.BaseLib.CellCtrls;
 
 namespace _1772Blocks
 {

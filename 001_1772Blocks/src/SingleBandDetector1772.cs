@@ -9,7 +9,6 @@ namespace _1772Blocks {
     using Analog.BaseLib.Algorithm;
     using Analog.BaseLib.Cell;
     using BaseLib;
-    using DataLib;
     using System.Drawing.Drawing2D;
     using System.Runtime.Serialization;
     

@@ -9,7 +9,6 @@ namespace _1772Blocks
 	using Analog.BaseLib.Cell;
 	using Analog.BaseLib.Pin;
 	using BaseLib;
-	using DataLib;
 	using Northwoods.Go;
 	using System.Runtime.Serialization;
 	

@@ -6,11 +6,9 @@ using Analog.BaseLib.Cell;
 using Analog.BaseLib.Algorithm;
 using Analog.BaseLib.Pin;
 using Analog.Data;
-using Analog.Expr;
 using EvviNex;
 using CustomADIControls;
 using System.Runtime.Serialization;
-using Analog.Acc;
 
 //=====================================================
 namespace _1772Blocks

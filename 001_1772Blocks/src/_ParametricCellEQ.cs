@@ -5,14 +5,12 @@ using System.Runtime.Serialization;
 using System.ComponentModel;
 using CustomADIControls;
 using EvviNex;
-using EvviNex.TaborWindow;
 using Northwoods.Go;
 using Analog.BaseLib;
 using Analog.BaseLib.Cell;
 using Analog.BaseLib.Algorithm;
 using Analog.DataLib;
 using Analog.Data;
-using Analog.Expr;
 
 namespace _1772Blocks
 {

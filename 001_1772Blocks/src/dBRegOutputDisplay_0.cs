@@ -4,7 +4,6 @@ namespace _1772Blocks
 	using System.Collections;
 	using Analog.BaseLib.Algorithm;
 	using BaseLib;
-	using DataLib;
 	using System.Runtime.Serialization;
 	
 	

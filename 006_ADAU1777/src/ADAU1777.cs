@@ -1,6 +1,6 @@
 namespace ADAU1777
 {
-  using ADAU1777Compiler;
+  using ADAU177xCompiler;
   using EvviNex;
   using Analog.BaseLib;
   using Analog.BaseLib.Channel;

@@ -7,7 +7,6 @@ using Analog.BaseLib;
 using Analog.BaseLib.IC;
 using Analog.BaseLib.Channel;
 using Analog.FixInt;
-using Analog.Syntax;
 using Analog.Data;
 using EvviNex;
 

@@ -1,9 +1,7 @@
 using Analog.Data;
 using Analog.BaseLib;
-using Analog.EvviNex;
 using System.Windows.Forms;
-using ADAU1777SigmaStudio;
-using ADAU1777Compiler;
+using ADAU177xCompiler;
 
 namespace ADAU1777
 {

@@ -72,6 +72,7 @@ namespace EvviNex
     public interface II2CRead { }
     public interface IILinIntCoeff { }
     public interface IIn2 { }
+    public interface IIn3 { }
     public interface IIndependentStdCompressor { }
     public interface IIndependentStdCompressorMono { }
     public interface IIndependentStdPeakCompressor { }
@@ -210,4 +211,9 @@ namespace EvviNex.Compressor.Standard.RMS_Processors
 namespace EvviNex.Filters
 {
     public interface IEQSingleBlendCell { }
+    // Named by the 1772/1777 blocks (001) and the ADAU1777 (006).
+    public interface IAbs { }
+    public interface IIn3 { }
+    public interface IDSPNoiseCancelling { }
+    public interface IHWVolNoiseCancel { }
 }

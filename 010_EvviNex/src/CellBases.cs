@@ -127,4 +127,28 @@ namespace EvviNex
 		public MasterControlPortCell() : base() { }
 		public MasterControlPortCell(SerializationInfo info, StreamingContext context) : base(info, context) { }
 	}
+
+	/// <summary>Mixer cells (several inputs into one output).</summary>
+	[Serializable, ToolboxItem(false)]
+	public class MergingCell : LibraryCell
+	{
+		public MergingCell() : base() { }
+		public MergingCell(SerializationInfo info, StreamingContext context) : base(info, context) { }
+	}
+
+	/// <summary>Mixer cells with one control for every input.</summary>
+	[Serializable, ToolboxItem(false)]
+	public class SingleCntrlMixerCell : MergingCell
+	{
+		public SingleCntrlMixerCell() : base() { }
+		public SingleCntrlMixerCell(SerializationInfo info, StreamingContext context) : base(info, context) { }
+	}
+
+	/// <summary>Mute cell.</summary>
+	[Serializable, ToolboxItem(false)]
+	public class MuteCell : LibraryCell
+	{
+		public MuteCell() : base() { }
+		public MuteCell(SerializationInfo info, StreamingContext context) : base(info, context) { }
+	}
 }

@@ -61,6 +61,15 @@ namespace EvviNex
     /// <summary>IC with GPIO pins.</summary>
     public interface IGPioIC { }
 
+    /// <summary>IC whose parameters can be written by safe load.</summary>
+    public interface ISafeLoad { }
+
+    /// <summary>IC with S/PDIF inputs and outputs.</summary>
+    public interface ISpdifIC { }
+
+    /// <summary>IC with asynchronous sample rate converters.</summary>
+    public interface IAsrcIC { }
+
     /// <summary>Channel that passes packages from one chip to another chip on the same channel.</summary>
     public interface ICrossCommChips
     {

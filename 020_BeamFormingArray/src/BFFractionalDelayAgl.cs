@@ -3,12 +3,9 @@ using System.Collections;
 using System.Runtime.Serialization;
 
 using Analog.BaseLib.Algorithm;
-using Analog.BaseLib.AnalysisTool;
-using Analog.Devices.UserDebug;
 using Analog.BaseLib.IC;
 using Analog.BaseLib.Pin;
 using Analog.ComplexN;
-using Analog.Devices.Utils;
 using EvviNex;
 
 namespace BeamFormingArray
@@ -90,14 +87,14 @@ namespace BeamFormingArray
                 {
                     WriteNewFractionalDelay((double)arr[0]);
 
-                    FixInt32Package p = new FixInt32Package(this, Dsp, Text + ",Paramters.distance", 28, 0);//the address M2.8 is used by both 2135 and sigma1
+                    FixInt32Package p = new FixInt32Package(this, Dsp, Text + ".Paramters.distance", 28, 0);//the address M2.8 is used by both 2135 and sigma1
                     // Integer division, so 3 samples gives a distance of 1.
                     p.DoubleValue = (int)arr[1] / 2;
                     p.FriendlyName = "distance";
                     p.mode = 0;//don't read back since reading back is for UI. Just write the parameter one time.
                     this.Dsp.Write(p);
 
-                    FixInt32Package p1 = new FixInt32Package(this, Dsp,Text +".Paramters.distance", 28, 0);//the address M2.8 is used by both 2135 and sigma1
+                    FixInt32Package p1 = new FixInt32Package(this, Dsp,Text +".Paramters.maxdelay", 28, 0);//the address M2.8 is used by both 2135 and sigma1
                     p1.DoubleValue = (int)arr[1];
                     p1.FriendlyName = "max delay";
                     p1.mode = 0;//don't read back since reading back is for UI. Just write the parameter one time.
@@ -153,8 +150,9 @@ namespace BeamFormingArray
                     if (((BasePin)this.Pins[p]).TFarr != null && zminusx[0]!=null)
                     {
                         data *= zminusx[0];
-                        ((BasePin)this.Pins[p + 1]).TFarr = data;
-                        ((BasePin)this.Pins[p + 1]).SendToOpposedPin();
+                        // The inputs come first, then one output per repetition (Pins[2] for one).
+                        ((BasePin)this.Pins[(int)(2 * RepCount) + p / 2]).TFarr = data;
+                        ((BasePin)this.Pins[(int)(2 * RepCount) + p / 2]).SendToOpposedPin();
                     }
                 }
             }

@@ -22,7 +22,7 @@ namespace BeamFormingArray
 	/// settings are kept in the fields below, so they survive closing the form and saving.
 	/// </summary>
 	[Serializable, ToolboxBitmap(typeof(BeamForming), "BF.ico"), DisplayName("Beam Forming"), UIableAttribute,
-		StackingAttribute(),CellFriendlyName("BF"), RequiredAlgIntf(typeof(IBFFractionalDelay)),
+		StackingAttribute(StackingAttribute.StackDir.None),CellFriendlyName("BF"), RequiredAlgIntf(typeof(IBFFractionalDelay)),
 	Category("ADI Algorithms"), Description("Beam Forming Designer")]
 		public class BeamForming : BaseCell
 		{

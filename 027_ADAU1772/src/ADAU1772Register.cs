@@ -5,7 +5,6 @@ namespace ADAU1772
     using EvviNex;
     using Analog.BaseLib;
     using Analog.BaseLib.Channel;
-    using Analog.BaseLib.GUI;
     using Analog.BaseLib.IC;
     using Analog.Data;
     using System.Collections.Specialized;

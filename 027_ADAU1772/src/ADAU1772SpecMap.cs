@@ -1,6 +1,5 @@
 using Analog.Data;
 using Analog.BaseLib;
-using Analog.EvviNex;
 using Analog;
 
 namespace ADAU1772

@@ -1,4 +1,3 @@
-using DataLib2;
 using System.Windows.Forms;
 using Analog.BaseLib.IC;
 using Analog.BaseLib.EvviNex;

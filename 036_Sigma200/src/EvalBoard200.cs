@@ -6,20 +6,12 @@ using System.Drawing;
 using Analog.BaseLib.Channel;
 using Analog.BaseLib.IC;
 using Analog.Data;
-using Analog.Sigma200Compiler;
 using CustomADIControls;
 using Analog.Logging;
 using EvviNex;
-using Sigma200.Properties;
 using Analog.BaseLib;
-using Analog.BaseLib.BaseConnector;
-using Analog.Sigma200Base.SubUiForm;
-using Analog.Sigma200Base.Frm;
 using System.Runtime.Serialization;
 using Northwoods.Go;
-using Analog.Sigma200Base.Connectors;
-using Analog.Sigma200Base.Nodes;
-using Analog.Sigma200Base.Sigma200ChipUI;
 
 
 

@@ -3,9 +3,7 @@ using System.Windows.Forms;
 using System.Drawing;
 using Analog.BaseLib.Channel;
 using Analog.BaseLib.IC;
-using Analog.Flic.FlicFile.Sigma200;
 using CustomADIControls.UiForm;
-using Sigma200.Properties;
 
 namespace Sigma200
 {

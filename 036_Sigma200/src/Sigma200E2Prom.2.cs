@@ -3,20 +3,12 @@ using System.Windows.Forms;
 using Analog.BaseLib.Channel;
 using Analog.BaseLib.IC;
 using Analog.Data;
-using Analog.Sigma200Compiler;
 using CustomADIControls;
 using Analog.Logging;
 using EvviNex;
 using Analog.BaseLib;
-using Analog.BaseLib.BaseConnector;
-using Analog.Sigma200Base.SubUiForm;
 using Northwoods.Go;
-using Analog.Sigma200Base.Connectors;
-using Analog.Sigma200Base.Sigma200ChipUI.Settings;
-using Analog.Sigma200Base.Nodes;
-using Analog.Sigma200Base.Sigma200ChipUI;
 using CustomADIControls.Utilitys;
-using Analog.Flic.FlicFile.Sigma200;
 
 namespace Sigma200
 {

@@ -9,7 +9,6 @@ using Analog.BaseLib.IC;
 using Analog.BaseLib;
 using Analog.Data;
 using Analog.FixInt;
-using Analog.LinkLib;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 

@@ -7,7 +7,6 @@ using Analog.Data;
 using Analog.BaseLib;
 using Analog.BaseLib.Channel;
 using Analog.BaseLib.IC;
-using Analog.BaseLib.Alert;
 
 
 namespace Sigma200

@@ -4,7 +4,6 @@ using System.Collections.Specialized;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Xml;
-using Analog.FixInt.fp;
 using Analog.FixInt;
 using LinkLib;
 using Sigma200Compiler;

@@ -3,7 +3,6 @@ using System.Windows.Forms ;
 using CustomADIControls ;
 using BaseLib ;
 using Analog.FixInt ;
-using FixIntLib ;
 using LinkLib ;
 
 namespace Sigma200 {

@@ -88,6 +88,12 @@ namespace EvviNex
 			return m ?? MemoryField.Empty;
 		}
 
+		/// <summary>The names of the IC's properties that the property window shows.</summary>
+		protected virtual System.Collections.Specialized.StringCollection GetVisibleProperties()
+		{
+			return new System.Collections.Specialized.StringCollection();
+		}
+
 		public virtual string PartID { get { return string.Empty; } }
 		public int Datamem { get { return datamem; } set { datamem = value; } }
 		public int OtherDatamem { get { return _otherDatamem; } set { _otherDatamem = value; } }

@@ -1,12 +1,9 @@
 using Analog.BaseLib.Algorithm;
 using Analog.BaseLib.Cell;
 using Analog.BaseLib.IC;
-using Analog.BaseLib.Module;
 using Analog.BaseLib.Pin;
 using Analog.FixInt;
 using EvviNex;
-using ADIUSBi;
-using LP3Compiler;
 using Microsoft.Win32;
 using Northwoods.Go;
 using System;
@@ -18,9 +15,7 @@ using System.Runtime.Serialization;
 using System.Windows.Forms;
 using System.Xml;
 using Analog.BaseLib.Channel;
-using Analog.BaseLib.Dialog;
 using Analog.BaseLib;
-using Northwoods.Go.Tools;
 using System.Xml.Serialization;
 
 namespace SigmaLP3

@@ -1,11 +1,8 @@
 using Analog.BaseLib.Algorithm;
 using Analog.BaseLib.IC;
-using Analog.BaseLib.Module;
 using Analog.BaseLib.Pin;
 using EvviNex;
-using ADIUSBi;
 using Northwoods.Go;
-using Northwoods.Go.Tools;
 using System;
 using System.ComponentModel;
 using System.Drawing;

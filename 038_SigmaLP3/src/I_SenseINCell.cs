@@ -4,7 +4,6 @@ using System.ComponentModel;
 using Analog.BaseLib.Cell;
 using System.Drawing;
 using System.Windows.Forms;
-using SigmaLP3.Properties;
 using Analog.BaseLib.Algorithm;
 using Analog.BaseLib.Pin;
 
@@ -23,7 +22,7 @@ namespace SigmaLP3
     [RequiredAlgIntfAttribute(typeof(II_Sense))]
     [ToolboxItem(false)]
     [CellFriendlyName("I_Sense IN")]
-    [Stacking(Analog.BaseLib.Cell.StackingAttribute.StackDir.Stack_In_Top)]
+    [Stacking(Analog.BaseLib.Cell.StackingAttribute.StackDir.Vertical)]
 
     [ToolboxBitmap(typeof(ICInput), "Icons.inputcell.ico")]
     public class I_SenseINCell : Analog.BaseLib.Cell.BaseCell

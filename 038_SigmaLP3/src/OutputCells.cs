@@ -11,7 +11,7 @@ namespace SigmaLP3
     /// </summary>
     [Serializable]
     [ToolboxBitmap(typeof(EvviNex.OutputCell), "Icons.Outputcell.ico")]
-    [Analog.BaseLib.Cell.StackingAttribute(Analog.BaseLib.Cell.StackingAttribute.StackDir.BotTop)]
+    [Analog.BaseLib.Cell.StackingAttribute(Analog.BaseLib.Cell.StackingAttribute.StackDir.Vertical)]
     [Analog.BaseLib.Cell.RequiredAlgIntfAttribute(new Type[] { typeof(ISP1Out) })]
     [ToolboxItem(false)]
     [Description("SP1 OUT"), Category("IO")]
@@ -87,7 +87,7 @@ namespace SigmaLP3
     /// </summary>
     [Serializable]
     [ToolboxBitmap(typeof(EvviNex.OutputCell), "Icons.Outputcell.ico")]
-    [Analog.BaseLib.Cell.StackingAttribute(Analog.BaseLib.Cell.StackingAttribute.StackDir.BotTop)]
+    [Analog.BaseLib.Cell.StackingAttribute(Analog.BaseLib.Cell.StackingAttribute.StackDir.Vertical)]
     [Analog.BaseLib.Cell.RequiredAlgIntfAttribute(new Type[] { typeof(ISP2Out) })]
     [ToolboxItem(false)]
     [Description("SP2 OUT"), Category("IO")]
@@ -151,7 +151,7 @@ namespace SigmaLP3
     /// </summary>
     [Serializable]
     [ToolboxBitmap(typeof(EvviNex.OutputCell), "Icons.Outputcell.ico")]
-    [Analog.BaseLib.Cell.StackingAttribute(Analog.BaseLib.Cell.StackingAttribute.StackDir.BotTop)]
+    [Analog.BaseLib.Cell.StackingAttribute(Analog.BaseLib.Cell.StackingAttribute.StackDir.Vertical)]
     [Analog.BaseLib.Cell.RequiredAlgIntfAttribute(new Type[] { typeof(ISRCIN_OUT) })]
     [ToolboxItem(false)]
     [Description("SRC IN OUT"), Category("IO")]
@@ -215,7 +215,7 @@ namespace SigmaLP3
     /// </summary>
     [Serializable]
     [ToolboxBitmap(typeof(EvviNex.OutputCell), "Icons.Outputcell.ico")]
-    [Analog.BaseLib.Cell.StackingAttribute(Analog.BaseLib.Cell.StackingAttribute.StackDir.BotTop)]
+    [Analog.BaseLib.Cell.StackingAttribute(Analog.BaseLib.Cell.StackingAttribute.StackDir.Vertical)]
     [Analog.BaseLib.Cell.RequiredAlgIntfAttribute(new Type[] { typeof(ISRCOUT_OUT) })]
     [ToolboxItem(false)]
     [Description("SRC OUT OUT"), Category("IO")]
@@ -278,7 +278,7 @@ namespace SigmaLP3
     /// </summary>
     [Serializable]
     [ToolboxBitmap(typeof(EvviNex.OutputCell), "Icons.Outputcell.ico")]
-    [Analog.BaseLib.Cell.StackingAttribute(Analog.BaseLib.Cell.StackingAttribute.StackDir.BotTop)]
+    [Analog.BaseLib.Cell.StackingAttribute(Analog.BaseLib.Cell.StackingAttribute.StackDir.Vertical)]
     [Analog.BaseLib.Cell.RequiredAlgIntfAttribute(new Type[] { typeof(IDACOUT) })]
     [ToolboxItem(false)]
     [Description("DAC OUT"), Category("IO")]
@@ -332,7 +332,7 @@ namespace SigmaLP3
     /// </summary>
     [Serializable]
     [ToolboxBitmap(typeof(EvviNex.OutputCell), "Icons.Outputcell.ico")]
-    [Analog.BaseLib.Cell.StackingAttribute(Analog.BaseLib.Cell.StackingAttribute.StackDir.BotTop)]
+    [Analog.BaseLib.Cell.StackingAttribute(Analog.BaseLib.Cell.StackingAttribute.StackDir.Vertical)]
     [Analog.BaseLib.Cell.RequiredAlgIntfAttribute(new Type[] { typeof(IInterpolator) })]
     [ToolboxItem(false)]
     [Description("Interpolator OUT"), Category("IO")]

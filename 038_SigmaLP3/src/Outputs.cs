@@ -18,7 +18,7 @@ namespace SigmaLP3
 		[Analog.BaseLib.Algorithm.TreeToolBoxAtt("Output")]
 		[Serializable]
 		[Obsolete]
-		public class ICSigmaLP3Out : Analog.BaseLib.Algorithm.BaseAlgorithm, EvviNex.IOutputResources, Analog.BaseLib.Algorithm.IOutput, EvviNex.IDspSigmaLP3
+		public class ICSigmaLP3Out : Analog.BaseLib.Algorithm.BaseAlgorithm, EvviNex.IOutputResources, EvviNex.IOutput, EvviNex.IDspSigmaLP3
 		{
 			/// <summary>
 			/// Default constructor required for serialization.

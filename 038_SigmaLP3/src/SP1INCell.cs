@@ -15,7 +15,7 @@ namespace SigmaLP3
     /// Any algorithm placed in this cell must implement ISIP1. ToolboxItem(false) keeps the cell
     /// out of the toolbox, and its category is IO.
     /// </summary>
-    [Serializable, Category("IO"), StackingAttribute(StackingAttribute.StackDir.SNone), Description("SP1 IN"),
+    [Serializable, Category("IO"), StackingAttribute(StackingAttribute.StackDir.None), Description("SP1 IN"),
         CellFriendlyName("SP1 IN"), ToolboxBitmap(typeof(ICInput), "Icons.inputcell.ico"), ToolboxItem(false),
         DisplayName("Serial Port 1 In"), RequiredAlgIntfAttribute(new Type[] { typeof(ISIP1) })]
     public class SP1INCell : BaseCell

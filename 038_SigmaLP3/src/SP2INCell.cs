@@ -1,5 +1,4 @@
 using System;
-using SigmaLP3.Controls;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using System.Security.Permissions;
@@ -10,7 +9,6 @@ using Analog.BaseLib.Cell;
 using Analog.BaseLib.Algorithm;
 using Analog.BaseLib.Pin;
 using Analog.BaseLib;
-using SigmaLP3.LP3;
 using EvviNex;
 
 namespace SigmaLP3
@@ -19,7 +17,7 @@ namespace SigmaLP3
 	/// Input cell for serial port 2.
 	/// </summary>
 	[RequiredAlgIntfAttribute(new Type[] { typeof(ISIP2) })]
-	[StackingAttribute(StackingAttribute.StackDir.VERTICAL)]
+	[StackingAttribute(StackingAttribute.StackDir.Vertical)]
 	[Category("IO")]
 	[Description("SP2 IN")]
 	[CellFriendlyName("SP2 IN")]
@@ -61,7 +59,7 @@ namespace SigmaLP3
         public override Control CreateAlgCtrl(int a)
         {
             // The argument is not used, and every call returns a new InputCtrl.
-            return new EvviNex.InputCtrl();
+            return new CustomADIControls.InputCtrl();
         }
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

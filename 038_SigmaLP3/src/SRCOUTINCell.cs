@@ -1,6 +1,5 @@
 using System;
 using System.Drawing;
-using SigmaLP3.Controls;
 using Analog.BaseLib.Pin;
 using System.Windows.Forms;
 using Analog.BaseLib.Cell;
@@ -10,7 +9,6 @@ using System.Security.Permissions;
 using System.Runtime.Serialization;
 using Analog.BaseLib.Algorithm;
 using System.Runtime.CompilerServices;
-using SigmaLP3.LP3;
 using EvviNex;
 
 namespace SigmaLP3
@@ -20,7 +18,7 @@ namespace SigmaLP3
 	/// </summary>
 	[
 	RequiredAlgIntfAttribute(new Type[] { typeof(ISRCOUT_IN) }),
-	StackingAttribute(StackingAttribute.StackDir.VERTICAL),
+	StackingAttribute(StackingAttribute.StackDir.Vertical),
 	Category("IO"),
 	Description("SRC OUT"),
 	CellFriendlyName("SRC OUT IN"),
@@ -62,7 +60,7 @@ namespace SigmaLP3
         public override Control CreateAlgCtrl(int a)
         {
             // The argument is not used, and every call returns a new InputCtrl.
-            return new EvviNex.InputCtrl();
+            return new CustomADIControls.InputCtrl();
         }
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

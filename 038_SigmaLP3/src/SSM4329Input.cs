@@ -1,7 +1,6 @@
 using EvviNex;
 using Analog.BaseLib.Algorithm;
 using Analog.BaseLib.Pin;
-using FixInt;
 using System;
 using System.Collections;
 using System.Reflection.Emit;

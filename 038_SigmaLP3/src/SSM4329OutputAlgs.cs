@@ -3,8 +3,6 @@ using Analog.BaseLib.Algorithm;
 using EvviNex;
 using System.Collections;
 using System.Runtime.Serialization;
-using Analog.BaseLib.SerialPort;
-using Analog.BaseLib.FirmwareVersion;
 
 namespace SigmaLP3
 {

@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using LinkLib;
 using Analog.Data;
 using Analog.BaseLib;
 

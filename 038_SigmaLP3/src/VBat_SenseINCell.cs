@@ -4,11 +4,9 @@ using Analog.BaseLib.Cell;
 using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
-using SigmaLP3.Properties;
 using System.Runtime.Serialization.Formatters.Binary;
 using System.Xml.Serialization;
 using System.Reflection.Emit;
-using FixInt;
 using Analog.BaseLib.Algorithm;
 using Analog.BaseLib.Pin;
 
@@ -27,7 +25,7 @@ namespace SigmaLP3
     [RequiredAlgIntfAttribute(typeof(IVBat))]
     [ToolboxItem(false)]
     [CellFriendlyName("VBat_Sense IN")]
-    [Stacking(Analog.BaseLib.Cell.StackingAttribute.StackDir.Stack_In_Top)]
+    [Stacking(Analog.BaseLib.Cell.StackingAttribute.StackDir.Vertical)]
 
     [ToolboxBitmap(typeof(ICInput), "Icons.inputcell.ico")]
     public class VBat_SenseINCell : Analog.BaseLib.Cell.BaseCell

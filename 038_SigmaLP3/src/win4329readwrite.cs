@@ -2,13 +2,10 @@ using System;
 using System.Collections;
 using System.Windows.Forms;
 using System.Collections.Specialized;
-using ADI;
 
 using Analog;
 using Analog.BaseLib;
 
-using Analog.ADIChipHWComms;
-using Analog.SPIPort;
 
 using Analog.BaseLib.HWCommsCallback;
 
@@ -100,7 +97,7 @@ namespace SigmaLP3
 		/// This property is used to send the data to the Win4329ReadWrite in order for it to write the data.
 		/// </summary>
 		/// 
-		public IC.Package WriteData
+		public Package WriteData
 		{
 			get { return null; }
 			set
@@ -110,7 +107,7 @@ namespace SigmaLP3
 		}//End WriteData
 
 
-		public IC.Package ReadData
+		public Package ReadData
 		{
 			get { return null; }
 			set

@@ -10,6 +10,8 @@ using Analog.BaseLib.Pin;
 using Analog.FixInt;
 using Northwoods.Go;
 using AArdvark;
+using AardvarkCtrlDotNet;
+using System.Linq;
 
 using System.Collections.Concurrent;
 using System.Runtime.ExceptionServices;
@@ -37,11 +39,12 @@ namespace AArdvark
         /// Deserializing an ISerializable type without this constructor throws
         /// SerializationException.
         /// </summary>
-        public AArdvarkUSB(SerializationInfo info, StreamingContext context)
+        public AArdvarkUSB(SerializationInfo info, StreamingContext context) : base(info, context)
         {
         }
         public override void GetObjectData(SerializationInfo info, StreamingContext context)
         {
+            base.GetObjectData(info, context);
         }
         public override void FinishDeserialization() { }
         #endregion CONSTRUCTOR
@@ -53,8 +56,17 @@ namespace AArdvark
         {  }
 
 
+        /// <summary>The adapter choice of chip select i: the ports of the adapters found.</summary>
         public override Control CreateCtrl(int i)
-        { return null;}
+        {
+            _combo = new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList, Tag = i };
+            _combo.SelectionChangeCommitted += combo_SelectionChangeCommitted;
+            RefreshComboBox();
+            return _combo;
+        }
+        ComboBox _combo;
+        /// <summary>The adapter port chosen (the first found until one is chosen).</summary>
+        int _port;
       
         #endregion Initialization
         #region online
@@ -74,52 +86,102 @@ namespace AArdvark
         { }
 
         private void combo_SelectionChangeCommitted(object sender, EventArgs e)
-        { }
+        {
+            if (_combo.SelectedItem != null)
+                _port = (int)_combo.SelectedItem;
+        }
         #endregion  online
         protected override int PCdevicesCount(string pcProtocol)
-        {  return 0; }
+        {  return pcProtocol == PCprotocol.AARDVARK ? AardvarkCtrl.FindDevices().Length : 0; }
         
         public override BaseHWdriver CleanHWDriver(BaseIC ic)
-        {  return null;  }
+        {  return base.CleanHWDriver(ic);  }
 
         /// <summary>
         /// partProtocol is passed by ref, so an override can replace the caller's string.
         /// </summary>
         protected override int ChipAddress(int[] addressSupported, ref string partProtocol, int cs)
-        { return (0); }
-        public override int AllowedIC { get { return (0); } }
+        { return base.ChipAddress(addressSupported, ref partProtocol, cs); }
+        /// <summary>One chip per chip select; the adapter has one.</summary>
+        public override int AllowedIC { get { return (1); } }
         
         /// <summary>  write to devices that dont talk to connected IC  </summary>
-        public void WriteCrossChip(int csSender, params Package[] packs) { }
+        public void WriteCrossChip(int csSender, params Package[] packs)
+        {
+            foreach (Package pack in packs)
+                WriteToOtherChip(KeyOf(pack.chip, csSender), pack);
+        }
 
-        public void WriteE2PromFile(HWdriverKey epromHWKey, Package[] packs) { }
+        public void WriteE2PromFile(HWdriverKey epromHWKey, Package[] packs) { WriteToOtherChip(epromHWKey, packs); }
+
+        /// <summary>The key of the driver that serves chip (csSender's when the chip is not joined).</summary>
+        HWdriverKey KeyOf(object chip, int csSender)
+        {
+            foreach (System.Collections.DictionaryEntry e in ics)
+                if (e.Value == chip)
+                    return (HWdriverKey)e.Key;
+            return new HWdriverKey(csSender);
+        }
 
         /// <summary>   allows Channel's driver to talk ot other drivers not connected to Channel drivers IC 
         /// </summary>
         public bool ReadCrossChip(int csSender, params Package[] packs)
-        {  return true;  }
+        {  return packs.All(pack => ReadFromOtherChip(KeyOf(pack.chip, csSender), pack));  }
 
-        protected override BaseHWdriver DefineHWDriverDefault(string pcProtocol, BaseHWPin pin) { return null; }
+        /// <summary>
+        /// The Aardvark driver of the part of the IC at pin (ForceHWdriver may name another part),
+        /// set to the adapter port, its chip address and protocol, and joined to the IC.
+        /// </summary>
+        protected override BaseHWdriver DefineHWDriverDefault(string pcProtocol, BaseHWPin pin)
+        {
+            BaseIC ic = ics[pin.Key] as BaseIC ?? (pin.LinkedPin == null ? null : pin.LinkedPin.ParentNode as BaseIC);
+            if (ic == null)
+                return null;
+            string part = ForceHWdriver(pin.Key.CS, pcProtocol, PartNumber.GetName(ic.GetType()));
+            if (string.IsNullOrEmpty(part))
+                part = PartNumber.GetName(ic.GetType());
+            Type t = typeof(AArdvarkUSB).Assembly.GetTypes().FirstOrDefault(d => typeof(AardvarkHWDriver).IsAssignableFrom(d) && !d.IsAbstract
+                && PartNumber.GetName(d) == part && PCprotocol.GetNames(d).Contains(pcProtocol));
+            if (t == null)
+                return null;
+            BaseHWdriver driver = (BaseHWdriver)Activator.CreateInstance(t, true);
+            string partProtocol = driver.GetDefaultProtocol() ?? PartProtocol.I2C;
+            driver.InitChannel(0, _port, ChipAddress(driver.GetPartAddressSupported(), ref partProtocol, pin.Key.CS), partProtocol);
+            driver.ProtocolInit(ic.Registers);
+            SetHWDriverAndIC(pin.Key, driver, ic);
+            return driver;
+        }
 
         protected override void SetHWDriverAndIC(HWdriverKey key, BaseHWdriver driver, BaseIC ic)
-        {  }
+        {  base.SetHWDriverAndIC(key, driver, ic); }
+
+        ProgressEventHandler _errorDriver;
 
         public event ProgressEventHandler ErrorDriver
         {
-            add { }
-            remove { }
+            add { _errorDriver += value; }
+            remove { _errorDriver -= value; }
         }
 
         /// <summary>
         /// Being protected internal, these overloads can be reached from derived classes and from
         /// anywhere in the same assembly.
         /// </summary>
-        protected internal virtual void OnErrorDriver(string action, object val) { }
-        protected internal virtual void OnErrorDriver(ProgressEventArgs e) { }
+        protected internal virtual void OnErrorDriver(string action, object val) { OnErrorDriver(new ProgressEventArgs(action, -1, null, val)); }
+        protected internal virtual void OnErrorDriver(ProgressEventArgs e) { if (_errorDriver != null) _errorDriver(this, e); }
         #region USB DeviceNotification
-        public override void UsbDeviceNotification(bool newDeviceFound) { }
+        public override void UsbDeviceNotification(bool newDeviceFound) { RefreshComboBox(); }
 
         #endregion USB DeviceNotification
-        public void RefreshComboBox() { }
+        /// <summary>Lists the adapters found in the choice of CreateCtrl.</summary>
+        public void RefreshComboBox()
+        {
+            if (_combo == null)
+                return;
+            _combo.Items.Clear();
+            foreach (int port in AardvarkCtrl.FindDevices())
+                _combo.Items.Add(port);
+            _combo.SelectedItem = _combo.Items.Contains(_port) ? (object)_port : null;
+        }
     }
 }

@@ -19,11 +19,11 @@ namespace ADAU1772
     [PartAddresses(120, 122, 124, 125, 126)]
     internal class ADAU1772EB_USBaa : AardvarkHWDriver
     {
-        public override void ProtocolInit(RegisterGroup reg) { }
-        protected override bool SafeLoad(Package pack) { return true; }
+        public override void ProtocolInit(RegisterGroup reg) { base.ProtocolInit(reg); }
+        protected override bool SafeLoad(Package pack) { return base.SafeLoad(pack); }
         /// <summary>
         /// Called without packs, params passes an empty array, not null.
         /// </summary>
-        protected override bool WriteSafeLoad(int pageNum, int numWordinPage, int zeroPading, byte[] addresses, params Package[] packs) { return true; }
+        protected override bool WriteSafeLoad(int pageNum, int numWordinPage, int zeroPading, byte[] addresses, params Package[] packs) { return base.WriteSafeLoad(pageNum, numWordinPage, zeroPading, addresses, packs); }
     }
 }

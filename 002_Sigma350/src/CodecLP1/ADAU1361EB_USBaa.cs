@@ -21,11 +21,11 @@ namespace CodecLP1
     [PartAddresses(112, 114, 116, 118, 120, 122, 124, 126)]
     internal class ADAU1361EB_USBaa : AardvarkHWDriver        
     {            
-        public override void ProtocolInit(RegisterGroup reg) {}      
-        protected override bool SafeLoad(Package pack) { return true; } 
+        public override void ProtocolInit(RegisterGroup reg) { base.ProtocolInit(reg); }      
+        protected override bool SafeLoad(Package pack) { return base.SafeLoad(pack); } 
         /// <summary>
         /// When no packs are given, params passes an empty array, not null.
         /// </summary>
-        protected override bool WriteSafeLoad(int pageNum, int numWordinPage, int zeroPading, byte[] addresses, params Package[] packs) { return true; }
+        protected override bool WriteSafeLoad(int pageNum, int numWordinPage, int zeroPading, byte[] addresses, params Package[] packs) { return base.WriteSafeLoad(pageNum, numWordinPage, zeroPading, addresses, packs); }
     }
 }

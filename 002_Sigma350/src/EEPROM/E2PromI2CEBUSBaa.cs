@@ -26,81 +26,90 @@ namespace EEPROM
         [MethodImpl(MethodImplOptions.NoInlining)]
 		protected override bool SafeLoad(Package pack)
 	{
-		return true;
+		return base.SafeLoad(pack);
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
 		protected override bool WriteSafeLoad(int pageNum, int numWordinPage, int zeroPading, byte[] addresses, params Package[] packs)
 	{
-		return true;
+		return base.WriteSafeLoad(pageNum, numWordinPage, zeroPading, addresses, packs);
 	}
 
-	// The add and remove accessors store nothing, so handlers attached here are not kept.
+	ProgressEventHandler _progress;
+
+	// The handlers are kept in _progress; OnProgress calls them.
 	public event ProgressEventHandler Progress
 	{
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		add
 		{
+			_progress += value;
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		remove
 		{
+			_progress -= value;
 		}
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
 		protected internal virtual void OnProgress(ProgressEventArgs e)
 	{
+		if (_progress != null)
+			_progress(this, e);
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
 		public override bool Write(Package pack)
 	{
-		return true;
+		return base.Write(pack);
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
 		public override bool Write(Package[] packs)
 	{
-		return true;
+		return base.Write(packs);
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
 		protected override byte[] CreateWriteBuffer(int size, uint address, byte[] data)
 	{
-		return default(byte[]);
+		return base.CreateWriteBuffer(size, address, data);
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
 		protected override byte[] ReadAddressBuffer(int size, uint addr)
 	{
-		return default(byte[]);
+		return base.ReadAddressBuffer(size, addr);
 	}
 
 	// registersToPreserve is a params array, so callers may pass none.
 	[MethodImpl(MethodImplOptions.NoInlining)]
 		public override void InitChannel(int portAddr, int portNum, int chipAddress, string protocol, params Package[] registersToPreserve)
 	{
+		base.InitChannel(portAddr, portNum, chipAddress, protocol, registersToPreserve);
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
 		protected override byte[] GetAddresses(Package pack, int pages, bool safeLoad)
 	{
-		return default(byte[]);
+		return base.GetAddresses(pack, pages, safeLoad);
 	}
 
-	// The following properties are the EEPROM settings required by IE2PromProperties. Each setter
-	// discards its value and each getter returns 0.
+	// The following properties are the EEPROM settings required by IE2PromProperties, kept in
+	// _settings in this order; the speed starts at 400 kHz, the others at 0 until set.
+	readonly int[] _settings = { 0, 0, 0, 0, 0, 0, 400, 0, 0 };
 	public int SPI_ADDRESS_BYTES
 	{
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
+			_settings[0] = value;
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return default(int);
+			return _settings[0];
 		}
 	}
 
@@ -109,11 +118,12 @@ namespace EEPROM
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
+			_settings[1] = value;
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return default(int);
+			return _settings[1];
 		}
 	}
 
@@ -122,11 +132,12 @@ namespace EEPROM
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
+			_settings[2] = value;
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return default(int);
+			return _settings[2];
 		}
 	}
 
@@ -135,11 +146,12 @@ namespace EEPROM
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
+			_settings[3] = value;
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return default(int);
+			return _settings[3];
 		}
 	}
 
@@ -148,11 +160,12 @@ namespace EEPROM
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
+			_settings[4] = value;
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return default(int);
+			return _settings[4];
 		}
 	}
 
@@ -162,11 +175,12 @@ namespace EEPROM
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
+			_settings[5] = value;
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return default(int);
+			return _settings[5];
 		}
 	}
 
@@ -176,11 +190,12 @@ namespace EEPROM
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
+			_settings[6] = value;
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return default(int);
+			return _settings[6];
 		}
 	}
 
@@ -189,11 +204,12 @@ namespace EEPROM
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
+			_settings[7] = value;
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return default(int);
+			return _settings[7];
 		}
 	}
 
@@ -203,11 +219,12 @@ namespace EEPROM
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
+			_settings[8] = value;
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return default(int);
+			return _settings[8];
 		}
 	}
     }

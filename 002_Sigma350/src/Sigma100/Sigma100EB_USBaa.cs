@@ -28,32 +28,32 @@ namespace Sigma100
         [MethodImpl(MethodImplOptions.NoInlining)]
 		public override void ProtocolInit(RegisterGroup reg)
 	{
-	}
+	base.ProtocolInit(reg); }
 
 	// Overrides the base array write, so writes for this part take this path instead of the shared
 	// one.
 	[MethodImpl(MethodImplOptions.NoInlining)]
 		public override bool Write(Package[] packs)
 	{
-		return true;
+		return base.Write(packs);
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
 		protected override bool SafeLoad(Package pack)
 	{
-		return true;
+		return base.SafeLoad(pack);
 	}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		protected override bool WriteSafeLoad(int pageNum, int numWordinPage, int zeroPading, byte[] addresses, params Package[] packs)
 	{
-		return true;
+		return base.WriteSafeLoad(pageNum, numWordinPage, zeroPading, addresses, packs);
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
 		protected override byte[] GetAddresses(Package pack, int Pages, bool safeLoad)
 	{
-		return default(byte[]);
+		return base.GetAddresses(pack, Pages, safeLoad);
 	}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

@@ -33,9 +33,9 @@ namespace Sigma300
             all = BitVector32.CreateSection(32767);
         }
 
-        public override void ProtocolInit(RegisterGroup reg) { }
-        protected override bool SafeLoad(Package pack) { return true; }
-        protected override bool WriteSafeLoad(int pageNum, int numWordinPage, int zeroPading, byte[] addresses, params Package[] packs) { return true; }
-        protected override byte[] GetAddresses(Package pack, int Pages, bool safeLoad) { return null; }
+        public override void ProtocolInit(RegisterGroup reg) { base.ProtocolInit(reg); }
+        protected override bool SafeLoad(Package pack) { return base.SafeLoad(pack); }
+        protected override bool WriteSafeLoad(int pageNum, int numWordinPage, int zeroPading, byte[] addresses, params Package[] packs) { return base.WriteSafeLoad(pageNum, numWordinPage, zeroPading, addresses, packs); }
+        protected override byte[] GetAddresses(Package pack, int Pages, bool safeLoad) { return base.GetAddresses(pack, Pages, safeLoad); }
     }
 }

@@ -30,24 +30,24 @@ namespace Sigma300
         [MethodImpl(MethodImplOptions.NoInlining)]
 		public override void ProtocolInit(RegisterGroup reg)
 	{
-	}
+	base.ProtocolInit(reg); }
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
 		protected override bool SafeLoad(Package pack)
 	{
-		return true;
+		return base.SafeLoad(pack);
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
 		protected override bool WriteSafeLoad(int pageNum, int numWordinPage, int zeroPading, byte[] addresses, params Package[] packs)
 	{
-		return true;
+		return base.WriteSafeLoad(pageNum, numWordinPage, zeroPading, addresses, packs);
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
 		protected override byte[] GetAddresses(Package pack, int Pages, bool safeLoad)
 	{
-		return default(byte[]);
+		return base.GetAddresses(pack, Pages, safeLoad);
 	}
     }
 
@@ -72,24 +72,24 @@ namespace Sigma300
         [MethodImpl(MethodImplOptions.NoInlining)]
 		public override void ProtocolInit(RegisterGroup reg)
 	{
-	}
+	base.ProtocolInit(reg); }
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
 		protected override bool SafeLoad(Package pack)
 	{
-		return true;
+		return base.SafeLoad(pack);
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
 		protected override bool WriteSafeLoad(int pageNum, int numWordinPage, int zeroPading, byte[] addresses, params Package[] packs)
 	{
-		return true;
+		return base.WriteSafeLoad(pageNum, numWordinPage, zeroPading, addresses, packs);
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
 		protected override byte[] GetAddresses(Package pack, int Pages, bool safeLoad)
 	{
-		return default(byte[]);
+		return base.GetAddresses(pack, Pages, safeLoad);
 	}
     }
 }

@@ -55,9 +55,22 @@ namespace Analog.BaseLib.Channel
             return true;
         }
 
+        /// <summary>
+        /// The start address of each of Pages pages of pack, two bytes each (MSB first). A page is
+        /// one fill of the safe-load data registers (a single word without safe load).
+        /// </summary>
         protected override byte[] GetAddresses(Package pack, int Pages, bool safeLoad)
         {
-            return null;
+            Analog.Data.MemoryField regs = safeLoad && spiSpecMap is SigmaSpiSpecMap ? ((SigmaSpiSpecMap)spiSpecMap).SafeLoadDataRegs : null;
+            int page = regs == null || regs.Size == 0 ? 1 : (int)regs.Size;
+            byte[] addresses = new byte[Pages * 2];
+            for (int i = 0; i < Pages; i++)
+            {
+                uint a = pack.address + (uint)(i * page);
+                addresses[2 * i] = (byte)(a >> 8);
+                addresses[2 * i + 1] = (byte)a;
+            }
+            return addresses;
         }
 
         /// <summary>
@@ -177,7 +190,9 @@ namespace Analog.BaseLib.Channel
             foreach (Package pack in packs)
             {
                 SetPackPartProtocol(pack);
-                if (pack.mode == Package.PackageMode.StandardSafeLoad)
+                if (pack is PackDelay)
+                    System.Threading.Thread.Sleep(((PackDelay)pack).Delay);
+                else if (pack.mode == Package.PackageMode.StandardSafeLoad)
                     ok &= SafeLoad(pack);
                 else
                     ok &= WriteData(pack.address, pack.RegisterByteLength, pack.values, pack.Length);

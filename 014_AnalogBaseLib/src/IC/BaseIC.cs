@@ -1031,6 +1031,12 @@ namespace Analog.BaseLib.IC
         {
         }
 
+        /// <summary>The names of the properties the property window shows; chips add their own.</summary>
+        protected virtual System.Collections.Specialized.StringCollection GetVisibleProperties()
+        {
+            return new System.Collections.Specialized.StringCollection();
+        }
+
         public virtual void FrameClosing()
         {
         }

@@ -157,7 +157,7 @@ namespace Analog.BaseLib.Channel
 		AardvarkCtrl adapter = Adapter;
 		byte[] buffer = CreateWriteBuffer(size, addr, data), address = MakeSubArray(buffer, 0, _address_byte_length);
 		return adapter != null && adapter.Write(getCommsFormat(nICType != 0 ? nICType : GetICType(null)), IsSpi, _chipAddress, address,
-			MakeSubArray(buffer, _address_byte_length, buffer.Length), size > (regByteLen > 0 ? regByteLen : 4));
+			MakeSubArray(buffer, _address_byte_length, buffer.Length), size > (regByteLen > 0 ? regByteLen : 4), WordBytes(addr));
 	}
 
 	/// <summary>The adapter has no A2B bus: the write goes as any other.</summary>
@@ -171,8 +171,15 @@ namespace Analog.BaseLib.Channel
 		protected virtual bool ReadData(ref byte[] readBuf, uint addr, int size, int regByteLen, string sICName, int nICType = 0)
 	{
 		AardvarkCtrl adapter = Adapter;
-		readBuf = adapter == null ? null : adapter.Read(getCommsFormat(nICType != 0 ? nICType : GetICType(null)), IsSpi, _chipAddress, ReadAddressBuffer(size, addr), size);
+		readBuf = adapter == null ? null : adapter.Read(getCommsFormat(nICType != 0 ? nICType : GetICType(null)), IsSpi, _chipAddress, ReadAddressBuffer(size, addr), size, WordBytes(addr));
 		return readBuf != null;
+	}
+
+	/// <summary>The bytes of one address step at addr: its memory or register word in the chip's map (1 without a map).</summary>
+	int WordBytes(uint addr)
+	{
+		Analog.Data.MemoryField field = spiSpecMap == null ? null : spiSpecMap.GetMemoryField(addr);
+		return field != null && field.IsNotEmpty ? System.Math.Max(field.Bytes, field.BytesWrite) : 1;
 	}
 
 	/// <summary>Opens the adapter on the port given by InitChannel.</summary>
@@ -242,30 +249,32 @@ namespace Analog.BaseLib.Channel
 		SetPackPartProtocol(pack);
 		if (map == null || map.SafeLoadDataRegs == null || !map.SafeLoadDataRegs.IsNotEmpty || map.SafeLoadAddressRegs == null || !map.SafeLoadAddressRegs.IsNotEmpty)
 			return WriteData(pack.address, pack.RegisterByteLength, pack.values, pack.Length, ChipName(pack));
-		int word = map.SafeLoadDataRegs.BytesWrite, page = (int)map.SafeLoadDataRegs.Size, words = pack.values.Length / word;
+		// A parameter word narrower than a data register is padded with leading zeros.
+		int width = map.SafeLoadDataRegs.BytesWrite, pad = spiSpecMap.ParameterRam.Contain(pack.address) ? System.Math.Max(0, width - spiSpecMap.ParameterRam.BytesWrite) : 0;
+		int page = (int)map.SafeLoadDataRegs.Size, words = pack.values.Length / (width - pad);
 		int pages = (words + page - 1) / page;
 		byte[] addresses = GetAddresses(pack, pages, true);
 		bool ok = true;
 		for (int p = 0; p < pages; p++)
-			ok &= WriteSafeLoad(p, System.Math.Min(page, words - p * page), 0, addresses, pack);
+			ok &= WriteSafeLoad(p, System.Math.Min(page, words - p * page), pad, addresses, pack);
 		return ok;
 	}
 
 	/// <summary>
-	/// One safe-load page: numWordinPage words to the data registers, then 00 00 aH aL 00 00 nH nL
+	/// One safe-load page: numWordinPage words (each after zeroPading zero bytes) to the data registers, then 00 00 aH aL 00 00 nH nL
 	/// (the page's target address and word count) to the address registers.
 	/// </summary>
 	[MethodImpl(MethodImplOptions.NoInlining)]
 		protected override bool WriteSafeLoad(int pageNum, int numWordinPage, int zeroPading, byte[] addresses, params Package[] packs)
 	{
 		SigmaSpiSpecMap map = (SigmaSpiSpecMap)spiSpecMap;
-		int word = map.SafeLoadDataRegs.BytesWrite, page = (int)map.SafeLoadDataRegs.Size;
-		byte[] data = new byte[numWordinPage * word];
+		int width = map.SafeLoadDataRegs.BytesWrite, word = width - zeroPading, page = (int)map.SafeLoadDataRegs.Size;
+		byte[] data = new byte[numWordinPage * width];
 		for (int k = 0; k < numWordinPage; k++)
 			if (packs.Length == 1)
-				System.Array.Copy(packs[0].values, (pageNum * page + k) * word, data, k * word, word);
+				System.Array.Copy(packs[0].values, (pageNum * page + k) * word, data, k * width + zeroPading, word);
 			else
-				System.Array.Copy(packs[pageNum * page + k].values, 0, data, k * word, word);
+				System.Array.Copy(packs[pageNum * page + k].values, 0, data, k * width + zeroPading, word);
 		BitVector32 count = new BitVector32(numWordinPage);
 		byte[] target = { 0, 0, addresses[pageNum * 2], addresses[pageNum * 2 + 1], 0, 0, (byte)count[byte1], (byte)count[byte0] };
 		string chip = ChipName(packs[0]);

@@ -1,0 +1,153 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Analog.BaseLib.Algorithm;
+using Analog.BaseLib.Cell;
+using Analog.BaseLib.IC;
+using Northwoods.Go;
+using Xunit;
+
+namespace Tests
+{
+	/// <summary>An AD1940 for the ZendaTix block: no IC with the IDsp1940 marker is in the program yet.</summary>
+	[ICSupport(KnownColor.Bisque, typeof(EvviNex.IDsp1940), 10, 12)]
+	public class Test1940IC : Sigma100.ADAU1401 { }
+
+	/// <summary>DralaNoAlg that keeps the list the cell sends (its own ReceiveData writes nothing).</summary>
+	[Serializable]
+	public class KeptDralaNoAlg : DralaNo.DralaNoAlg
+	{
+		public ArrayList Received;
+		public override void ReceiveData(ArrayList paramarr, int repcount) { Received = new ArrayList(paramarr); }
+	}
+
+	/// <summary>
+	/// Parts 011, 012, 016, 029, 031: the surround, surround expander, compressor, HDSX trial and
+	/// pitch shifter blocks. Their controls are windows controls: without a display they are skipped.
+	/// </summary>
+	public class Plugins21Tests
+	{
+		static bool NoDisplay { get { return Environment.GetEnvironmentVariable("DISPLAY") == null; } }
+
+		/// <summary>The cell with the algorithm on the IC, as the cell command places it.</summary>
+		static BaseAlgorithm Place(BaseCell cell, BaseIC ic, Type alg, List<Package> written, out Control ctrl)
+		{
+			GoDocument doc = new GoDocument();
+			doc.Add(ic);
+			ic.DataPackWritten += delegate(object s, EventArgs e) { if (s is Package[]) written.AddRange((Package[])s); };
+			cell.Text = cell.GetType().Name + "1";
+			doc.Add(cell);
+			cell.InitializeCellView(null);
+			Assert.True(cell.IsChipSupported(ic.GetType(), alg));
+			BaseAlgorithm a = cell.AddAlgorithm(alg, ic.GetType().Name);
+			a.FS = 48000;
+			ctrl = cell.CreateAlgCtrl(0);
+			cell.InitAlgControl(ctrl);
+			return a;
+		}
+
+		static string Bytes(List<Package> written, string name)
+		{
+			return BitConverter.ToString(written.Last(p => p.parameterName == name).values);
+		}
+
+		[Fact]
+		public void ZendaTixSendsTableCoefficientsAndSurround()
+		{
+			if (NoDisplay) return;
+			List<Package> written = new List<Package>();
+			Control c;
+			BaseCell cell = new ZendaTix.ZendaTix();
+			BaseAlgorithm alg = Place(cell, new Test1940IC(), typeof(ZendaTix.ZendaTixAlg1940_st), written, out c);
+			ZendaTix.ZendaTixCTRL ctrl = (ZendaTix.ZendaTixCTRL)c;
+			ctrl.ListenMode = 1;
+			ctrl.RoomSize = 1;
+			Assert.Equal("Left", ctrl.ListenModeName);
+			written.Clear();
+			cell.PackData(cell, EventArgs.Empty);
+			// 7 table values (28.0), 13 coefficients (5.23), 3 fixed gains, then 4 gains and the delay.
+			Assert.Equal(28, written.Count);
+			Assert.Equal("00-00-01-F8", Bytes(written, "ZendaTix1M1_VIR_ENAB"));   // 504 at 48 kHz
+			Assert.Equal("00-00-09-60", Bytes(written, "ZendaTix1_L13p4"));       // Left, Large: 2400 samples
+			Assert.Equal("00-5A-9D-F8", Bytes(written, "ZendaTix1_L13p0"));       // 0.7079 in 5.23
+			Assert.Equal("Program ZendaTix1", alg.Code[0]);
+		}
+
+		[Fact]
+		public void DralaNoSendsModeFlagsAndCoefficients()
+		{
+			if (NoDisplay) return;
+			Assert.Contains("algorithm DralaNoAlg (Surround Expander) FS 48000, pins 8", Run.Command("cell", "DralaNoCell", "ADAU1401", "radioButton5.Checked=True"));
+			List<Package> written = new List<Package>();
+			Control c;
+			DralaNo.DralaNoCell cell = new DralaNo.DralaNoCell();
+			KeptDralaNoAlg alg = (KeptDralaNoAlg)Place(cell, new Sigma100.ADAU1401(), typeof(KeptDralaNoAlg), written, out c);
+			((DralaNo.DralaNoControl)c).radioButton5.Checked = true;
+			Assert.Equal(48, alg.Received.Count);
+			Assert.Equal(new object[] { 0.0, 0.0, 0.0, 0.0, 1.0, 0.0, 1.0 }, alg.Received.GetRange(0, 7).ToArray());
+			Assert.Equal(1 / Math.Sqrt(2), (double)alg.Received[47]);
+		}
+
+		[Fact]
+		public void CompressorCellsNameTheirValuesAndHaveNoAlgorithm()
+		{
+			if (NoDisplay) return;
+			int exit;
+			Run.Command(out exit, "cell", "CompressorLUTPG", "ADAU1401"); // no algorithm fits (none in the program)
+			Assert.NotEqual(0, exit);
+			foreach (BaseCell cell in new BaseCell[] { new RENBELIX.CompressorLUTPG(), new RENBELIX.DBCompressorLUTPG() })
+			{
+				cell.Text = "Comp1";
+				CustomADIControls.Compressor.GeneralCompressor g = (CustomADIControls.Compressor.GeneralCompressor)cell.CreateAlgCtrl(0);
+				Assert.Equal(33, g.DataPoints.Length);
+				Analog.Data.IUIGroup rep = cell.UIs.GetUIRep(0);
+				Assert.Equal(120.0, ((Analog.Data.IUIData)rep["Time_Constant"]).Data);
+				Assert.Equal(10.0, ((Analog.Data.IUIData)rep["Release"]).Data);
+				Assert.NotNull(rep["Curve_Settings"]);
+			}
+		}
+
+		[Fact]
+		public void HdsxTrialCountsDownUnlicensed()
+		{
+			if (NoDisplay) return;
+			string text = Run.Command("cell", "HDSXCell2Demo", "ADAU1401");
+			Assert.Contains("packages: 24", text);
+			Assert.Contains("  HDSXCell2Demo1 @0x0000: 00 C0 00 00", text); // the name's hidden part stays ""
+			Control c;
+			BaseCell cell = new HDSX_DEMO.HDSXCell2Demo();
+			Place(cell, new Sigma100.ADAU1401(), typeof(HDSX_DEMO.HDSX2AlgDemo), new List<Package>(), out c);
+			cell.PackData(c, EventArgs.Empty);
+			cell.PackData(c, EventArgs.Empty);
+			FieldInfo counter = cell.GetType().GetField("timercounter", BindingFlags.NonPublic | BindingFlags.Instance);
+			MethodInfo tick = cell.GetType().GetMethod("t_Tick", BindingFlags.NonPublic | BindingFlags.Instance);
+			Assert.Equal(87, counter.GetValue(cell)); // 2^23 / (2 * 48000) seconds
+			Assert.False(Licensing.StringLookup.IsLicensed(0));
+			tick.Invoke(cell, new object[] { null, EventArgs.Empty });
+			Label label = ((HDSX_DEMO.HDSXControl3_Demo)c).label18;
+			Assert.Equal("86", label.Text);
+			counter.SetValue(cell, 1);
+			tick.Invoke(cell, new object[] { null, EventArgs.Empty });
+			Assert.Equal(Color.Red, label.ForeColor);
+			Assert.Equal("", label.Text);
+			Assert.Null(cell.GetType().GetField("t", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(cell));
+		}
+
+		[Fact]
+		public void PitchShifterSendsNothingBehindItsGate()
+		{
+			if (NoDisplay) return;
+			string text = Run.Command("cell", "AdvPCell", "ADAU1401");
+			Assert.False(Localization.FeatureGate.ee2RJTFW8(0));
+			Assert.Contains("algorithm AdvPitchShiftAlg (Advanced Pitch Shifter Trial) FS 48000, pins 2", text);
+			Assert.Contains("packages: 0", text);
+			// The code lines keep only the block's name and numbers: their hidden strings stay "".
+			string code = text.Substring(text.IndexOf("code of AdvPCell1:") + 18);
+			Assert.Matches(@"^[\d\s.\-]*$", code.Replace("/* Implementation of Stretch only", "").Replace("module", "").Replace("AdvPCell1", "").Replace("lines", ""));
+		}
+	}
+}
