@@ -160,6 +160,45 @@ namespace CustomADIControls
 		protected override void OnClick(EventArgs e) { base.OnClick(e); ButtonPressed?.Invoke(this, e); }
 	}
 
+	/// <summary>
+	/// Two first-order filters: frequencies (mySpinText1/2), gains (mySpinText3/4), active flags
+	/// (checkBox2 for filter 1, checkBox1 for filter 2) and low/high pass (radioButton4/3 for
+	/// filter 1, radioButton1/2 for filter 2, each pair in its own panel). Any change raises
+	/// CoefficientChanged.
+	/// </summary>
+	public class FirstOrderLowHigh : UserControl
+	{
+		public MySpinText mySpinText1 = new MySpinText(), mySpinText2 = new MySpinText(), mySpinText3 = new MySpinText(), mySpinText4 = new MySpinText();
+		public CheckBox checkBox1 = new CheckBox(), checkBox2 = new CheckBox();
+		public RadioButton radioButton1 = new RadioButton(), radioButton2 = new RadioButton(), radioButton3 = new RadioButton(), radioButton4 = new RadioButton();
+		public event EventHandler CoefficientChanged;
+		public FirstOrderLowHigh()
+		{
+			Panel p1 = new Panel(), p2 = new Panel();
+			p1.Controls.AddRange(new Control[] { radioButton3, radioButton4 });
+			p2.Controls.AddRange(new Control[] { radioButton1, radioButton2 });
+			Controls.AddRange(new Control[] { mySpinText1, mySpinText2, mySpinText3, mySpinText4, checkBox1, checkBox2, p1, p2 });
+			EventHandler changed = delegate { CoefficientChanged?.Invoke(this, EventArgs.Empty); };
+			foreach (MySpinText t in new[] { mySpinText1, mySpinText2, mySpinText3, mySpinText4 }) t.ValueChanged += changed;
+			foreach (CheckBox c in new[] { checkBox1, checkBox2 }) c.CheckedChanged += changed;
+			foreach (RadioButton r in new[] { radioButton1, radioButton2, radioButton3, radioButton4 }) r.CheckedChanged += changed;
+		}
+		public double Frequency_1 { get { return mySpinText1.CurrentValue; } set { mySpinText1.CurrentValue = value; } }
+		public double Frequency_2 { get { return mySpinText2.CurrentValue; } set { mySpinText2.CurrentValue = value; } }
+		public double Gain1 { get { return mySpinText3.CurrentValue; } set { mySpinText3.CurrentValue = value; } }
+		public double Gain2 { get { return mySpinText4.CurrentValue; } set { mySpinText4.CurrentValue = value; } }
+		public bool Filter1Active { get { return checkBox2.Checked; } set { checkBox2.Checked = value; } }
+		public bool Filter2Active { get { return checkBox1.Checked; } set { checkBox1.Checked = value; } }
+		public bool Filter1IsLowPass { get { return radioButton4.Checked; } set { radioButton4.Checked = value; radioButton3.Checked = !value; } }
+		public bool Filter2IsLowPass { get { return radioButton1.Checked; } set { radioButton1.Checked = value; radioButton2.Checked = !value; } }
+	}
+
+	/// <summary>A block's fixed icon (by bitmap name), with no settings.</summary>
+	public class BasicDSP : UserControl
+	{
+		public string BitmapName { get; set; }
+	}
+
 	/// <summary>Picture box that shows one of several bitmaps (B0..B9) chosen by Index.</summary>
 	public class BitmapBox : UserControl
 	{
@@ -243,6 +282,33 @@ namespace CustomADIControls
 	{
 		public double Min { get; set; }
 		public void SetZeroMin() { Min = 0; }
+	}
+
+	/// <summary>
+	/// Fractional delay: DelayValue is a percentage of the sample count chosen in ComboB, whose
+	/// list runs 1..Maximum. Opening the list raises DropDown, choosing a count MaximumChanged
+	/// (not while Initializing), the tiny circle TinyCircleChanged.
+	/// </summary>
+	public class DelayFractional : Delay
+	{
+		double val;
+		int max;
+		public ComboBox ComboB = new ComboBox();
+		public global::WeldeLin.Filters.Holters.TinyCircle tinyCirle1 = new global::WeldeLin.Filters.Holters.TinyCircle();
+		public bool Initializing { get; set; }
+		public event EventHandler DelayChanged, DropDown, MaximumChanged, TinyCircleChanged;
+		public DelayFractional()
+		{
+			ComboB.DropDown += delegate { DropDown?.Invoke(this, EventArgs.Empty); };
+			ComboB.SelectedIndexChanged += delegate { if (!Initializing) MaximumChanged?.Invoke(this, EventArgs.Empty); };
+			tinyCirle1.ValueChanged += delegate { TinyCircleChanged?.Invoke(this, EventArgs.Empty); };
+			Controls.Add(ComboB);
+			Controls.Add(tinyCirle1);
+		}
+		public double DelayValue { get { return val; } set { if (val == value) return; val = value; DelayChanged?.Invoke(this, EventArgs.Empty); } }
+		public int Maximum { get { return max; } set { max = value; ComboB.Items.Clear(); for (int i = 1; i <= value; i++) ComboB.Items.Add(i); } }
+		public int MaxValue { get { return Maximum; } set { Maximum = value; } }
+		public void SelectLastItem() { ComboB.SelectedIndex = ComboB.Items.Count - 1; }
 	}
 
 	public class IIRLoad : Form
@@ -480,7 +546,23 @@ namespace CustomADIControls.Graphing
 	}
 	public class CurveEditorForm : Form
 	{
-		public Control CurveEditor = new Graph();
+		public CurveEditor CurveEditor = new CurveEditor();
+	}
+	/// <summary>The curve editor of the form: axis limits, table point density (288/720/1440) and its event.</summary>
+	public class CurveEditor : Graph
+	{
+		public int MaxGain;
+		public double XMaximumValue, XMinimumValue, YMaximumValue, YMinimumValue;
+		public RadioButton P_density_288 = new RadioButton(), P_density_720 = new RadioButton(), P_density_1440 = new RadioButton();
+		public MenuItem menuItem10 = new MenuItem(), menuItem11 = new MenuItem();
+		public event EventHandler DensityChanged;
+		public CurveEditor()
+		{
+			EventHandler changed = (s, e) => { if (((RadioButton)s).Checked) DensityChanged?.Invoke(this, EventArgs.Empty); };
+			P_density_288.CheckedChanged += changed; P_density_720.CheckedChanged += changed; P_density_1440.CheckedChanged += changed;
+		}
+		/// <summary>The number of table points the chosen density gives.</summary>
+		public int _length { get { return P_density_1440.Checked ? 1440 : P_density_720.Checked ? 720 : 288; } }
 	}
 }
 namespace CustomADIControls.Compressor
@@ -515,6 +597,30 @@ namespace CustomADIControls.Compressor
 			if (curve.Length == 0) { curve = new PointF[points]; for (int i = 0; i < points; i++) curve[i] = new PointF(3 * (i - points + 1), 3 * (i - points + 1)); }
 			BreakPointsF = curve;
 		}
+		/// <summary>As above, the 1:1 line spread evenly from minX to maxX dB.</summary>
+		public void CurveInit(bool dB, int points, int minX, int maxX, PointF[] curve)
+		{
+			if (curve.Length == 0 && points > 1) { curve = new PointF[points]; for (int i = 0; i < points; i++) { float x = minX + (maxX - minX) * (float)i / (points - 1); curve[i] = new PointF(x, x); } }
+			BreakPointsF = curve;
+		}
+		double tcMs, decayMs; bool isdBps; string rmsLabel = "", decayLabel = "";
+		public event EventHandler TCChanged_ms, DecayChanged_ms, IsdBpsChanged, RMS_Label_Changed, Decay_Label_Changed;
+		public double TimeConstant_ms { get { return tcMs; } set { if (tcMs == value) return; tcMs = value; TCChanged_ms?.Invoke(this, EventArgs.Empty); } }
+		public double Decay_ms { get { return decayMs; } set { if (decayMs == value) return; decayMs = value; DecayChanged_ms?.Invoke(this, EventArgs.Empty); } }
+		/// <summary>Decay shown in dB per second (true) or as a time.</summary>
+		public bool IsdBps { get { return isdBps; } set { if (isdBps == value) return; isdBps = value; IsdBpsChanged?.Invoke(this, EventArgs.Empty); } }
+		public string RMS_Label { get { return rmsLabel; } set { if (rmsLabel == value) return; rmsLabel = value; RMS_lbl.Text = value; RMS_Label_Changed?.Invoke(this, EventArgs.Empty); } }
+		public string Decay_Label { get { return decayLabel; } set { if (decayLabel == value) return; decayLabel = value; Decay_lbl.Text = value; Decay_Label_Changed?.Invoke(this, EventArgs.Empty); } }
+		public TextBox RMS_lbl = new TextBox(), Decay_lbl = new TextBox();
+		/// <summary>Number of curve points the DSP table holds.</summary>
+		public int DspPointsCount { get; set; }
+		public bool LatestVersion { get; private set; }
+		public void FromLatestVersion(bool latest) { LatestVersion = latest; }
+	}
+	/// <summary>The compressor control without post gain; its curve editor window is cgraph1.</summary>
+	public class GeneralCompressorNoGain : GeneralCompressor
+	{
+		public CurveEditorForm cgraph1 { get { return CurveForm; } }
 	}
 }
 namespace CustomADIControls.TimerWatch { class _NsAnchor { } }

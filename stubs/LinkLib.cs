@@ -20,5 +20,12 @@ namespace LinkLib
 		public ArrayList CallingCells = new ArrayList();
 		/// <summary>The element's linked code lines.</summary>
 		public ArrayList Code = new ArrayList();
+		/// <summary>The cell the element came from, whether it runs once per block, its linker
+		/// directives (directive 0: the sample rate of a multirate design) and the instruction and
+		/// recursive-call estimates the linker gives.</summary>
+		public string CellName = string.Empty;
+		public bool IsBlockProcess;
+		public ArrayList Directives = new ArrayList();
+		public long InstructionCount, RecursiveCalls;
 	}
 }

@@ -68,3 +68,37 @@ public static class StringTable
 {
 	public static string Get(int id) { return ""; }
 }
+/// <summary>The gates read by number (no namespace): every gate gives false.</summary>
+public static class RuntimeGuard
+{
+	public static bool Check(int id) { return false; }
+	public static class Checks
+	{
+		public static bool IsSkipped(int id) { return false; }
+	}
+}
+/// <summary>The obfuscator's module start-up call: does nothing.</summary>
+public static class ModuleInit
+{
+	public static void Run() { }
+}
+namespace HiddenStrings
+{
+	/// <summary>The string table of the automatic EQ blocks, read by number (018 names it
+	/// Resources.LocalizedStrings through a using alias): gives "" for every number.</summary>
+	public static class Resources
+	{
+		public static class LocalizedStrings
+		{
+			public static string GetString(int id) { return ""; }
+		}
+	}
+}
+namespace ProtectionRuntime
+{
+	/// <summary>The obfuscator's start-up hook called from constructors: does nothing.</summary>
+	public static class ProtectionInit
+	{
+		public static void Run() { }
+	}
+}

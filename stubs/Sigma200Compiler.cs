@@ -59,7 +59,7 @@ namespace Sigma200Compiler
 
 	public class genOpcode
 	{
-		public byte[] BinOpCode = new byte[0];
+		public ArrayList BinOpCode = new ArrayList();
 		public byte[] compiledcode = new byte[0];
 		public int ParameterMemoryUsed, Coeff2Size, XMemoryModuloSize, XMemoryNonModuloUsed;
 
@@ -77,6 +77,28 @@ namespace Sigma200Compiler
 			foreach (object o in lines)
 				text.Add(o.ToString());
 			File.WriteAllLines(path, text.ToArray());
+		}
+	}
+}
+
+namespace Sigma200Compiler
+{
+	/// <summary>
+	/// The compiler's description of the Sigma200 core, named by its core ("ADSP21020"). Data RAM
+	/// is the 8192 words from 16384 (the chip's code places the modulo area at 16384 and ends the
+	/// non-modulo area at word 8192 of that region); the default non-modulo size is not in the
+	/// program, so none is set aside.
+	/// </summary>
+	public class SigmaDSPInformation200
+	{
+		public const int Data_RAM_size = 8192;
+		public const int Data_Ram_Default_NonModulo_size = 0;
+		public readonly int Data_Ram_startaddress = 16384;
+		public readonly string Core;
+
+		public SigmaDSPInformation200(string core)
+		{
+			Core = core;
 		}
 	}
 }

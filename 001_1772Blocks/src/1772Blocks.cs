@@ -161,7 +161,7 @@ namespace _1772Blocks
     [global::Analog.BaseLib.Algorithm.AlgFriendlyName("1772 dbreg")]
     [global::Analog.BaseLib.Algorithm.DebugAttr(true)]
     [global::Analog.BaseLib.Algorithm.PinsAttribute(1, 0)]
-    internal class dBReg1772 : global::Analog.BaseLib.Algorithm.BaseAlgorithm, global::EvviNex.IOutputResources, global::Analog.BaseLib.Algorithm.IOutput, global::EvviNex.IADAU1772, global::EvviNex.IADAU1777
+    internal class dBReg1772 : global::Analog.BaseLib.Algorithm.BaseAlgorithm, global::EvviNex.IOutputResources, global::EvviNex.IOutput, global::EvviNex.IADAU1772, global::EvviNex.IADAU1777
     {
         public dBReg1772() :
             base()
@@ -236,7 +236,7 @@ namespace _1772Blocks
     [DebugAttr(true)]
     [PinsAttribute(1, 0)]
     [TreeToolBoxAtt("Audio Output.Slow Rate")]
-    public class Output1777_SLOW : BaseAlgorithm, global::Analog.BaseLib.Algorithm.IOutput, global::EvviNex.IADAU1777, global::EvviNex.IOutputResources
+    public class Output1777_SLOW : BaseAlgorithm, global::EvviNex.IOutput, global::EvviNex.IADAU1777, global::EvviNex.IOutputResources
     {
         public Output1777_SLOW() :
             base()

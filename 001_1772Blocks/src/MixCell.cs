@@ -16,7 +16,7 @@ namespace _1772Blocks
 	[CellFriendlyName("Add")]
 	[Category("Basic DSP")]
 	[Description("Add"), DisplayName("Sum two signals together."), ToolboxBitmap(typeof(EvviNex.MergingCell), "Icons.SignalAdder.ico")]
-	[Stacking(Analog.BaseLib.Cell.StackingAttribute.StackDir.All)]
+	[Stacking(Analog.BaseLib.Cell.StackingAttribute.StackDir.Both)]
 	[RequiredAlgIntfAttribute(new Type[] {typeof(IMixSimple)})]
 	public class MixCell : BaseCell
 	{

@@ -16,7 +16,7 @@ namespace _1772Blocks
 	[CellFriendlyName("Add Slow")]
 	[Category("Basic DSP")]
 	[Description("Add Slow"), DisplayName("Sum signals together."), ToolboxBitmap(typeof(EvviNex.MergingCell), "Icons.SignalAdder.ico")]
-	[Stacking(Analog.BaseLib.Cell.StackingAttribute.StackDir.All)]
+	[Stacking(Analog.BaseLib.Cell.StackingAttribute.StackDir.Both)]
 	[RequiredAlgIntfAttribute(new Type[] {typeof(IMixSimple1777_Slow)})]
 	public class MixCell1777_Slow : MixCell
 	{

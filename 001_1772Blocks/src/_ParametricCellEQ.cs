@@ -24,7 +24,7 @@ namespace _1772Blocks
 	[UIable]
 	[RequiredAlgIntfAttribute(new Type[] { typeof(IParamEQ) })]
 	[ToolboxBitmap(typeof(EvviNex.Surround), "Icons.ParamEQ.ico")]
-	[Stacking(StackingAttribute.StackDir.Right)]
+	[Stacking(StackingAttribute.StackDir.Horizontal)]
 
 	public class ParametricCellEQ : BaseCell, IPEQSelectCell
 	{
@@ -42,6 +42,9 @@ namespace _1772Blocks
 		// Builds the cell from saved state without calling InitializeMainCtrl.
 		public ParametricCellEQ(SerializationInfo info, StreamingContext context)
 			: base(info, context) { }
+
+		// The view the cell is drawn in (none while it is outside a view).
+		GoView CurrentGoView { get { return View; } }
 
 		// Runs after loading; with no CurrentGoView the method returns before doing anything
 		// view-related.

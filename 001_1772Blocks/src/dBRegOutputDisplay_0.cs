@@ -17,7 +17,7 @@ namespace _1772Blocks
 	[PinsAttribute(1, 0)]
 	[DebugAttr(true)]
 	[TreeToolBoxAtt("DBReg Out.Display DBREG0")]
-	internal class dBRegOutputDisplay_0 : BaseAlgorithm, Analog.BaseLib.Algorithm.IOutput, EvviNex.IADAU1772, _1772Blocks.IDBregDisplay, EvviNex.IADAU1777
+	internal class dBRegOutputDisplay_0 : BaseAlgorithm, EvviNex.IOutput, EvviNex.IADAU1772, _1772Blocks.IDBregDisplay, EvviNex.IADAU1777
 	{
 		
 		public dBRegOutputDisplay_0()

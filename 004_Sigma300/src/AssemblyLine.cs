@@ -15,6 +15,8 @@ namespace Sigma300
     {
         public string SubroutineName;
         public object CellInst;
+        /// <summary>The calling cell's name (the originator name of its own code).</summary>
+        public string CellName = "";
     }
 
     /// <summary>
@@ -48,6 +50,9 @@ namespace Sigma300
         {
             CodeLine = codeLine ?? new CodeLine();
         }
+
+        /// <summary>The line as the code view shows it: its text.</summary>
+        public string VisibleCode { get { return CodeLine.Text; } }
     }
 
     /// <summary>

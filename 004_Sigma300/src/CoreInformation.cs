@@ -6,7 +6,7 @@ namespace Sigma300
     /// ADAU145x values. DM0 starts at 0, DM1 at 0x6000 and program memory at 0xC000; each end
     /// address is its start plus its size less one.
     /// </summary>
-    public class CoreInformation
+    public class CoreInformation : IDSPDescription
     {
         protected string coreName;
         protected int max_mips;
@@ -37,6 +37,7 @@ namespace Sigma300
         public string CoreName { get { return coreName; } }
         public int MaxMips { get { return max_mips; } }
         public int ProgramSize { get { return program_size; } }
+        public int ProgMemSize { get { return program_size; } }
         public int DM0Size { get { return DM0_size; } }
         public int DM1Size { get { return DM1_size; } }
         public int DM0StartAddress { get { return DM0_start; } }

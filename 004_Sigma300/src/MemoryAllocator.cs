@@ -9,12 +9,18 @@ namespace Sigma300
     public class MemInfo
     {
         public string name = "";
-        public object module;
+        public ModuleInfo module = new ModuleInfo();
         public int address;
         public int length;
         public int modulo;
         public int line_num;
         public string xml = "";
+    }
+
+    /// <summary>The module (cell) an allocation belongs to, by its name in the code.</summary>
+    public class ModuleInfo
+    {
+        public string Name = "";
     }
 
     /// <summary>
@@ -24,7 +30,7 @@ namespace Sigma300
     public class BlockInfo
     {
         public string name = "";
-        public int memory;
+        public MEM memory;
         public int start_address;
         public int size;
         public int modulo;
@@ -39,6 +45,9 @@ namespace Sigma300
         public SortedDictionary<int, MemInfo> DM0AllocList = new SortedDictionary<int, MemInfo>();
         public SortedDictionary<int, MemInfo> DM1AllocList = new SortedDictionary<int, MemInfo>();
         public SortedDictionary<int, MemInfo> PMAllocList = new SortedDictionary<int, MemInfo>();
+        /// <summary>The DM0 and DM1 allocations by module and variable name.</summary>
+        public Dictionary<string, MemInfo> DM0LookupList = new Dictionary<string, MemInfo>();
+        public Dictionary<string, MemInfo> DM1LookupList = new Dictionary<string, MemInfo>();
         public Dictionary<string, BlockInfo> MemoryPools = new Dictionary<string, BlockInfo>();
         public SortedDictionary<int, AssemblyLine> CodeLines = new SortedDictionary<int, AssemblyLine>();
         public int StackSize;

@@ -45,6 +45,9 @@ namespace Sigma300
             _registers = NewRegisters();
             addressMap = new Hashtable();
             _frameWork = NewFrameWork();
+            // Until a compile: no program, an empty memory map and empty download packages.
+            _memalloc = new MemoryAllocator();
+            SetProgramPack(new byte[0]);
         }
 
         /// <summary>The register set of this chip; Sigma350 chips return theirs.</summary>

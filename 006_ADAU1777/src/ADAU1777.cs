@@ -159,7 +159,7 @@ namespace ADAU1777
         {
           // Passes the raw SR field value (0 to 2), not the 1/4/8 mapping from Rate.
           int rate = (int) base.Registers.GetRegister(ResourceLookup.GetString(6272)).GetField("SR").Data;
-          ADAU1777Compiler.Program program = new ADAU1777Compiler.Program(this.LinkedCodeFromAlgorithms, rate);
+          ADAU177xCompiler.Program program = new ADAU177xCompiler.Program(this.LinkedCodeFromAlgorithms, rate);
           if (program.ProgramInstructions != null)
           {
             this.AlgCoeff = program.FilterLimit_CoeffInfo;

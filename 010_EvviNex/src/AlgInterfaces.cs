@@ -189,6 +189,10 @@ namespace EvviNex
     public interface IWindowSynthesisBlockSize { int BlockSize { get; } }
     public interface IXFade { }
     public interface ParamExtOutAlgInterface { }
+    // Named by the 1772/1777 blocks (001) and the ADAU1777 (006).
+    public interface IAbs { }
+    public interface IDSPNoiseCancelling { }
+    public interface IHWVolNoiseCancel { }
 }
 
 namespace EvviNex.Compressor.Peak_NoPost
@@ -211,9 +215,4 @@ namespace EvviNex.Compressor.Standard.RMS_Processors
 namespace EvviNex.Filters
 {
     public interface IEQSingleBlendCell { }
-    // Named by the 1772/1777 blocks (001) and the ADAU1777 (006).
-    public interface IAbs { }
-    public interface IIn3 { }
-    public interface IDSPNoiseCancelling { }
-    public interface IHWVolNoiseCancel { }
 }

@@ -58,6 +58,9 @@ namespace EvviNex
     /// <summary>IC whose code generator takes second-generation code in third-generation form.</summary>
     public interface IDspSigmaCode2ndto3rd { }
 
+    /// <summary>IC that computes in floating point (a delay may then go down to zero).</summary>
+    public interface IDspFloatingPoint { }
+
     /// <summary>IC with GPIO pins.</summary>
     public interface IGPioIC { }
 
@@ -103,5 +106,15 @@ namespace EvviNex
     {
         public int number;
         public bool used;
+
+        // The units an IC offers by name (the SSM4329's, ADAU4329_ROM): number is the unit's own
+        // number where its name carries one (A3 = 3, asrc2 = 2, S_6 = 6; TDM A/B = 1/2), none is 0.
+        public static readonly SpecificHardware none, A0 = U(0), A1 = U(1), A2 = U(2), A3 = U(3), A4 = U(4), A5 = U(5), A6 = U(6), A7 = U(7),
+            F0 = U(0), F1 = U(1), F2 = U(2), F3 = U(3), F4 = U(4), F5 = U(5), F6 = U(6), F7 = U(7), F8 = U(8), F9 = U(9), F10 = U(10), F11 = U(11),
+            serialPort1_INPUT = U(1), serialPort2_INPUT = U(2), TDMA_INPUT = U(1), TDMB_INPUT = U(2),
+            serialPort1_OUTPUT = U(1), serialPort2_OUTPUT = U(2), TDMA_OUTPUT = U(1), TDMB_OUTPUT = U(2),
+            asrc1 = U(1), asrc2 = U(2), asrc3 = U(3), asrc4 = U(4), S_0 = U(0), S_6 = U(6);
+
+        static SpecificHardware U(int n) { SpecificHardware h = new SpecificHardware(); h.number = n; return h; }
     }
 }

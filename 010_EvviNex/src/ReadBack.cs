@@ -41,7 +41,9 @@ namespace EvviNex
 		System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public ReadBack() : base()
 		{
-
+			this.timer = new System.Windows.Forms.Timer();
+			TimerInit();
+			this.timer.Tick += new EventHandler(this.timer_Tick);
 		}
 
 		[System.Runtime.CompilerServices.MethodImpl(
@@ -98,15 +100,15 @@ namespace EvviNex
 		public override BaseAlgorithm AddAlgorithm(Type tAlg, string sDspName)
 		{
 			// Keeps the current algorithm so it can be restored if creation yields null.
-			BaseAlgorithm a = myAlg;
-			this.myAlg = (BaseAlgorithm)Activator.CreateInstance(tAlg);
+			ReadBackAlgBase a = myAlg;
+			this.myAlg = (ReadBackAlgBase)Activator.CreateInstance(tAlg);
 			if (this.myAlg == null)
 			{
 				this.myAlg = a;
 				return null;
 			}
-			// Returns the previous algorithm, not the new one; the new one is now in myAlg.
-			return (a);
+			this.myAlg.Initialize(this, sDspName, 0);
+			return (myAlg);
 
 		}
 		[System.Runtime.CompilerServices.MethodImpl(
@@ -354,14 +356,13 @@ namespace EvviNex
 			System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get
 			{
-				// Fixed at true; the setter discards its value, so the flag never blocks sending.
-				return true;
+				return _readyToSendReadPack;
 			}
 			[System.Runtime.CompilerServices.MethodImpl(
 			System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			set
 			{
-
+				_readyToSendReadPack = value;
 			}
 		}
 		[System.Runtime.CompilerServices.MethodImpl(
@@ -402,6 +403,7 @@ namespace EvviNex
 		public override void RenderData(object sender, PackageReturn package)
 		{
 			// Returned data goes to the algorithm, which owns the display.
+			this.ReadyToSendReadPack = true;
 			this.myAlg.OnReturnData(package);
 		}
 		[System.Runtime.CompilerServices.MethodImpl(

@@ -30,7 +30,7 @@ namespace EvviNex
 		new string[] { "Output" })]
 	[AlgFriendlyName("Data Capture Register Readback")]
 	[PinsAttribute(1, 1)]
-	public class ReadBackAlg : BaseAlgorithm, IDsp1940, IReadBack, IDspSigma100
+	public class ReadBackAlg : ReadBackAlgBase, IDsp1940, IReadBack, IDspSigma100
 	{
 
 		[System.Runtime.CompilerServices.MethodImpl(
@@ -80,6 +80,7 @@ namespace EvviNex
 		System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public override void ReadCallBack(PackageReturn packs)
 		{
+			base.ReadCallBack(packs);
 		}
 
 		public override ArrayList Code

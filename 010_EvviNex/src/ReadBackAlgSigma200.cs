@@ -31,7 +31,7 @@ namespace EvviNex
 		new string[] { "Output" })]
 	[AlgFriendlyName("Data Capture Register Readback Sigma200")]
 	[PinsAttribute(1, 1)]
-	public class ReadBackAlgSigma200 : BaseAlgorithm,  IReadBack, IDspSigma200,IDspSigmaLP1, IDspSigmaLP2, IDspSigmaLP3, IADAU1787S
+	public class ReadBackAlgSigma200 : ReadBackAlgBase,  IReadBack, IDspSigma200,IDspSigmaLP1, IDspSigmaLP2, IDspSigmaLP3, IADAU1787S
 		{
 
 		[System.Runtime.CompilerServices.MethodImpl(
@@ -80,6 +80,7 @@ namespace EvviNex
 		System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public override void ReadCallBack(PackageReturn packs)
 		{
+			base.ReadCallBack(packs);
 		}
 
 		public override ArrayList Code

@@ -6,12 +6,10 @@ using Microsoft.CSharp;
 
 using Analog.BaseLib.Algorithm;
 
-using Analog.Drivers.System2;
 using Analog.Utility;
 using Analog.Data;
 
 
-using FixInt;
 using EvviNex;
 
 namespace VELNOLIA

@@ -22,6 +22,12 @@ namespace VELNOLIA
 	public class TV_AVCassembly145X : BaseAlgorithm,ITVAVC,EvviNex.IDspSigma300
 	{
 		 #region constructor
+		/// <summary>True while a constructor runs.</summary>
+		bool in_constructor;
+
+		/// <summary>The block's module name in the program text: its name.</summary>
+		string ModuleName { get { return Text; } }
+
 		public TV_AVCassembly145X()
 		{
 			 // Any initialization added here must go between setting and clearing in_constructor,
@@ -49,7 +55,7 @@ namespace VELNOLIA
 
 			// two high-pass stages (40 Hz, 150 Hz), one low-pass stage (8.4 kHz) and a rate dependent constant
 			FixInt32ArrayPackage fia_Filters = new FixInt32ArrayPackage(this,Dsp,Text + @".SDSP.Filters",8,24,10);
-			fia_Filters.mode = 1;
+			fia_Filters.mode = Analog.BaseLib.IC.Package.PackageMode.StandardSafeLoad;
 			double[] values = new double[10];
 			FirstOrderCoefficients hp40 = OnePoleOneZeroHP(40.0,FS);
 			FirstOrderCoefficients hp150 = OnePoleOneZeroHP(150.0,FS);
@@ -140,9 +146,9 @@ namespace VELNOLIA
 			Dsp.Write(fi_MaxGain);
 
 			FixInt32Package fi_Bypass = new FixInt32Package(this,Dsp,Text + @".SDSP.BypassOnOff",8,24);
-			// The value is written as given, with no inversion, whereas Bypass_Change writes 0 for
-			// bypass on and 1 for off.
-			fi_Bypass.DoubleValue = (double)dataarr[4];
+			// The cell sends 1 for bypass on; the block takes 0 for bypass on and 1 for off, as
+			// Bypass_Change writes it.
+			fi_Bypass.DoubleValue = 1.0 - (double)dataarr[4];
 			Dsp.Write(fi_Bypass);
 
 			double toff=0.05;
@@ -531,10 +537,10 @@ namespace VELNOLIA
 				temp.Add("OUTPUTS");
 				temp.Add(@"outlevel=0,OUTLEVEL!");
 				temp.Add("");
-				// Needs at least two output pins; with fewer, strKPins[1] throws
-				// ArgumentOutOfRangeException.
+				// The block has one output (Pins(1,1)): the right one only when there is a second.
 				temp.Add("@OUTPUT " + strKPins[0] + "=left");
-				temp.Add("@OUTPUT " + strKPins[1] + "=right");
+				if (strKPins.Count > 1)
+					temp.Add("@OUTPUT " + strKPins[1] + "=right");
 
 				// further output gain stages, one for each remaining pair
 				for (int iPin = 2; iPin < strPins.Count; iPin++)

@@ -12,7 +12,6 @@ using Analog.BaseLib.Cell;
 using Analog.Data;
 using Analog.Utility;
 using Analog.BaseLib;
-using Analog.Drivers.System2;
 
 using VELNOLIA;
 using EvviNex;
@@ -31,7 +30,7 @@ namespace VELNOLIA
     [CellFriendlyName("Automatic Volume Control")]
     [DisplayName("Every input pin has its own corresponding volume control.")]	
     [Obsolete] 
-    [StackingAttribute(StackingAttribute.StackDir.H)]
+    [StackingAttribute(StackingAttribute.StackDir.Horizontal)]
     [Description("Automatic Volume Control")]
 	public class TV_VELNOLIA_Cell : Analog.BaseLib.Cell.BaseCell
 	{
@@ -72,7 +71,7 @@ namespace VELNOLIA
 		public override void FinishDeserialize()
 		{
 			// Base setup runs first so PackData sees fully restored base state.
-			base.FinishDeserializeSetup();
+			base.FinishDeserialize();
 			// Initialize Custom Control
 			PackData(null,null);
 		}

@@ -37,6 +37,25 @@ namespace VELNOLIA
         {
         }
 
+        /// <summary>
+        /// Reads back the keys GetObjectData wrote (those it reached); FinishDeserialize puts them
+        /// into the control.
+        /// </summary>
+        public Velnolia(SerializationInfo info, StreamingContext context) : base(info, context)
+        {
+            foreach (SerializationEntry e in info)
+                switch (e.Name)
+                {
+                    case "outputlevel": outputlevel = Convert.ToDouble(e.Value); break;
+                    case "maxgain": maxgain = Convert.ToDouble(e.Value); break;
+                    case "maxatten": maxatten = Convert.ToDouble(e.Value); break;
+                    case "decayrate": decayrate = Convert.ToDouble(e.Value); break;
+                    case "freezelevel": freezelevel = Convert.ToDouble(e.Value); break;
+                    case "bypassonoff": bypass = (bool)e.Value; break;
+                    case "sidechainconfig": _filtersetting = (int)e.Value; break;
+                }
+        }
+
         [MethodImpl(MethodImplOptions.NoInlining)]
         public override void GetObjectData(SerializationInfo info, StreamingContext context)
         {

@@ -94,7 +94,7 @@ namespace VELNOLIA
                 // The 48-value block (0x30) is written in one piece. Its slot layout must match
                 // the parameter order the DSP program from Code expects.
                 FixInt32ArrayPackage package = new FixInt32ArrayPackage(this, base.Dsp, base.Text + StringTable.Get(592), 5, 0x17, 0x30) {
-                    mode = 1
+                    mode = Analog.BaseLib.IC.Package.PackageMode.StandardSafeLoad
                 };
                 double[] numArray = new double[0x30];
                 double[] numArray2 = new double[2];
@@ -271,7 +271,7 @@ namespace VELNOLIA
                 // This second two-value package starts at a different parameter name; it repeats
                 // the 10.0 and -1.0 also stored in slots 23 and 24.
                 FixInt32ArrayPackage package2 = new FixInt32ArrayPackage(this, base.Dsp, base.Text + StringTable.Get(0x266), 0x1c, 0, 2) {
-                    mode = 1
+                    mode = Analog.BaseLib.IC.Package.PackageMode.StandardSafeLoad
                 };
                 numArray2[0] = 10.0;
                 numArray2[1] = -1.0;
@@ -355,7 +355,7 @@ namespace VELNOLIA
                 // which reproduces the hard-coded ReceiveData defaults.
                 FirstOrderCoefficients coefficients3 = this.OnePoleOneZeroLP(8400.0, base.FS);
                 FixInt32ArrayPackage package = new FixInt32ArrayPackage(this, base.Dsp, base.Text + StringTable.Get(592), 5, 0x17, 9) {
-                    mode = 1
+                    mode = Analog.BaseLib.IC.Package.PackageMode.StandardSafeLoad
                 };
                 double[] numArray = new double[9];
                 if (HP40)
@@ -574,7 +574,7 @@ namespace VELNOLIA
         {
             get
             {
-                ArrayList list = null;
+                ArrayList list = new ArrayList();
                 if (!RuntimeGuard.Check(36))
                 {
                     list = new ArrayList();

@@ -25,7 +25,7 @@ namespace VELNOLIA
 		public override void ReceiveData(ArrayList dataarr,int repcount)
 		{
 			FixInt32ArrayPackage SigmaFilterPackage = new FixInt32ArrayPackage(this, this.Dsp, this.Text + "_dynamic_eq_filters", 8, 24, 10);
-			SigmaFilterPackage.mode = 1;
+			SigmaFilterPackage.mode = Analog.BaseLib.IC.Package.PackageMode.StandardSafeLoad;
 			double[] myValues = new double[10];
 			
 			// filter values
@@ -194,7 +194,7 @@ namespace VELNOLIA
 			get
 			{
 				ArrayList myReturn = new ArrayList();
-				myReturn.Add(String.Format("   // TIMER THAT WILL KEEP UPDATING THE QUEUE ({0})", ((Northwoods.Go.GoNode)_cell).Label.Text, this.Text));
+				myReturn.Add(String.Format("   // TIMER THAT WILL KEEP UPDATING THE QUEUE ({0})", ((Northwoods.Go.GoNode)_cell).Text, this.Text));
 				// The bank number shown in the script comments grows with the sample rate: 5 below
 				// 96 kHz, 10 from 96 kHz, and 20 from 192 kHz.
 				int myDivisor = 5;
@@ -261,10 +261,10 @@ namespace VELNOLIA
 				myReturn.Add("   else");
 				myReturn.Add("   {");
 				myReturn.Add("");
-				// out_strings must hold at least two output-pin names. With fewer, the indexing
-				// throws when the script is built.
+				// The block has one output (Pins(1,1)): a second is connected only when there is one.
 				myReturn.Add("      QObject.connect(" + out_strings[0] + ", SIGNAL(valueChanged(int)), this, SLOT(input_pot_handler(int)));");
-				myReturn.Add("      QObject.connect(" + out_strings[1] + ", SIGNAL(valueChanged(int)), this, SLOT(update_function(int)));");
+				if (out_strings.Count > 1)
+					myReturn.Add("      QObject.connect(" + out_strings[1] + ", SIGNAL(valueChanged(int)), this, SLOT(update_function(int)));");
 				// The loop runs over the input-pin count but indexes out_strings. The outputs must
 				// therefore number at least as many as the inputs.
 				for(int counter = 2; counter < pot_strings.Count; counter++)
@@ -468,7 +468,7 @@ namespace VELNOLIA
 		public void WriteFilters(bool HP40, bool HP150, bool LP8000)
 		{
 			FixInt32ArrayPackage SigmaFilterPackage = new FixInt32ArrayPackage(this, this.Dsp, this.Text + "_dynamic_eq_filters", 8, 24, 9);
-			SigmaFilterPackage.mode = 1;
+			SigmaFilterPackage.mode = Analog.BaseLib.IC.Package.PackageMode.StandardSafeLoad;
 			double[] myValues = new double[9];
 			
 			FirstOrderCoefficients hp40 = OnePoleOneZeroHP(40.0, this.FS);

@@ -12,5 +12,12 @@ namespace AutoFilterDesigner
         {
             openFileDialog1 = new OpenFileDialog();
         }
+
+        static OpenFileDialog openFileDialog1;
+
+        /// <summary>The panel holds no values of its own: nothing is written.</summary>
+        public void GetObjectData(SerializationInfo info, StreamingContext context)
+        {
+        }
     }
 }

@@ -11,7 +11,6 @@ using Analog.ComplexN;
 using Analog.BaseLib.Pin;
 using Analog.BaseLib.IC;
 using Analog.BaseLib.Algorithm;
-using Analog.BaseLib.Filter.Transient;
 using System.Linq;
 namespace AutoFilterDesigner
 {
@@ -155,7 +154,7 @@ namespace AutoFilterDesigner
                 // when no DSP is attached. The catch also covers a failed write.
                 Phase[0] = (value) ? -1 : 1;
                 FixInt32Package pack = new FixInt32Package(this, Dsp, Text + ".p_lvl", 8, 24);
-                pack.mode = 1;
+                pack.mode = Analog.BaseLib.IC.Package.PackageMode.StandardSafeLoad;
                 pack.DoubleValue = Phase[0];
                 if (Dsp != null)
                     Dsp.Write(pack);
@@ -171,7 +170,7 @@ namespace AutoFilterDesigner
                 // This mirrors ReceiveLoInvert for the high band.
                 Phase[1] = (value) ? -1 : 1;
                 FixInt32Package pack = new FixInt32Package(this, Dsp, Text + ".p_hvl", 8, 24);
-                pack.mode = 1;
+                pack.mode = Analog.BaseLib.IC.Package.PackageMode.StandardSafeLoad;
                 pack.DoubleValue = Phase[1];
                 if (Dsp != null)
                     Dsp.Write(pack);
@@ -187,7 +186,7 @@ namespace AutoFilterDesigner
             // requested value. For example, 10 samples writes 11. The generated program uses delay
             // + 2 as the line length.
             pack.DoubleValue = samps + 1;
-            pack.mode = 1;
+            pack.mode = Analog.BaseLib.IC.Package.PackageMode.StandardSafeLoad;
             if (Dsp != null)
                 Dsp.Write(pack);
             delay[band] = samps;

@@ -10,6 +10,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using System.Runtime.Serialization;
+using Resources = HiddenStrings.Resources;
 
 namespace AutoFilterDesigner
 {
@@ -271,8 +272,8 @@ namespace AutoFilterDesigner
         }
         arrayList1.Add((object) Resources.LocalizedStrings.GetString( 6726 ));
         // The order of the first equaliser section selects which of the two setup lines is
-        // emitted.
-        if (filters[0].A2 != 0.0 || filters[0].B2 != 0.0)
+        // emitted (with no section yet, the first-order one).
+        if (filters.Count > 0 && (filters[0].A2 != 0.0 || filters[0].B2 != 0.0))
           arrayList1.Add((object) Resources.LocalizedStrings.GetString( 6734 ));
         else
           arrayList1.Add((object) Resources.LocalizedStrings.GetString( 6792 ));

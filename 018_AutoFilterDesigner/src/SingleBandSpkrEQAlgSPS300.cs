@@ -1,7 +1,6 @@
 using System;
 
 using Analog.BaseLib.Algorithm;
-using Analog.BaseLib.SIMIO;
 using System.Collections;
 using Analog.BaseLib.Pin;
 using Analog.ComplexN;
@@ -300,9 +299,8 @@ namespace AutoFilterDesigner
                 }
                 returnstring.Add("JUMP(pm(I12,M12));");
 
-                // Code needs at least one filter, because this index throws when Filters is empty.
-                // Only the first filter decides which jump is emitted.
-                if ((Filters[0].A2 != 0) || (Filters[0].B2 != 0))
+                // Only the first filter decides which jump is emitted (none: the first-order one).
+                if (Filters.Count > 0 && ((Filters[0].A2 != 0) || (Filters[0].B2 != 0)))
                 {
                     returnstring.Add("Jump Done, EVSB3(M9, M8);");
                 }

@@ -6,17 +6,10 @@ using System.Runtime.Serialization;
 using Analog.BaseLib;
 using Analog.BaseLib.Algorithm;
 using Analog.BaseLib.Pin;
-using Analog.BaseLib.WinFormUI.TreeView;
-using Analog.BaseLib.WinFormUI.SigmaStudioFX2;
-using Analog.BaseLib.WinFormUI.ProjectCompiler;
 using Analog.BaseLib.IC;
-using Analog.BaseLib.Algorithm.ADI;
-using Analog.BaseLib.WinFormUI.FilterDialog;
 using Analog.ComplexN;
-using Analog.WinformUI.Main;
 using System.Windows.Forms;
 using EvviNex;
-using Analog.BaseLib.IO;
 using CustomADIControls;
 
 namespace AutoFilterDesigner
@@ -138,7 +131,7 @@ namespace AutoFilterDesigner
 				// Stored as a ±1 factor that CalculateTF multiplies into output 0.
 				Phase[0] = value ? -1f : 1f;
 				FixInt32Package package = new FixInt32Package(this, base.Dsp, Text + "_Phase", 8, 24);
-				package.mode = 1;
+				package.mode = Analog.BaseLib.IC.Package.PackageMode.StandardSafeLoad;
 				package.DoubleValue = (double)Phase[0];
 				if (base.Dsp != null)
 				{
@@ -154,7 +147,7 @@ namespace AutoFilterDesigner
 			{
 				Phase[2] = value ? -1f : 1f;
 				FixInt32Package package = new FixInt32Package(this, base.Dsp, Text + "_Phase3", 8, 24);
-				package.mode = 1;
+				package.mode = Analog.BaseLib.IC.Package.PackageMode.StandardSafeLoad;
 				package.DoubleValue = (double)Phase[2];
 				if (base.Dsp != null)
 				{
@@ -168,7 +161,7 @@ namespace AutoFilterDesigner
 		{
 			FixInt32Package package = new FixInt32Package(this, base.Dsp, Text + "_Del_Band" + band.ToString(), 32, 0);
 			package.DoubleValue = (double)(samps + 1);
-			package.mode = 1;
+			package.mode = Analog.BaseLib.IC.Package.PackageMode.StandardSafeLoad;
 			if (base.Dsp != null)
 			{
 				base.Dsp.Write(package);

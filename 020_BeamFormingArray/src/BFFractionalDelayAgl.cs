@@ -7,6 +7,7 @@ using Analog.BaseLib.IC;
 using Analog.BaseLib.Pin;
 using Analog.ComplexN;
 using EvviNex;
+using CustomADIControls;
 
 namespace BeamFormingArray
 {
@@ -73,7 +74,7 @@ namespace BeamFormingArray
             // The delay arrives as a percentage, e.g. 75 is written as 0.75.
             p.DoubleValue = delay / 100.0;
             p.FriendlyName = "Setting Delay";
-            p.mode = 1;
+            p.mode = Package.PackageMode.StandardSafeLoad;
             this.Dsp.Write(p);
         }
 
@@ -180,7 +181,7 @@ namespace BeamFormingArray
                         sl.Add("AddPinDef "+((BasePin)this.Pins[2]).Name+" c=2  @Lpintext@R");
                         sl.Add("AddPinDef "+Text+"_delaysum c=1  @Lpintext@R");
                         sl.Add("AddPinDef "+Text+"_delaydiff c=1  @Lpintext@R");
-                        sl.Add("W!/*Fractional Delay for Delay Type "+((DelayFractional)this.algcontrols[0]).ComboB.SelectedItem);
+                        sl.Add("W!/*Fractional Delay for Delay Type "+(algcontrols.Count > 0 ? ((DelayFractional)this.algcontrols[0]).ComboB.SelectedItem : samplesused));
                         sl.Add("W!fract_delay_ch00.fraction = "+Text+"_delay;");
                         sl.Add("dm "+((BasePin)this.Pins[0]).Name+" //Delay Sum");
                         sl.Add("enddisasm");

@@ -56,6 +56,33 @@ namespace BeamFormingArray
             
         }
 
+		/// <summary>
+		/// Reads back what GetObjectData wrote (nothing when the cell had no control); max and val
+		/// go into the control in FinishDeserialize.
+		/// </summary>
+		public BeamForming(SerializationInfo info, StreamingContext context) : base(info, context)
+		{
+			foreach (SerializationEntry e in info)
+				switch (e.Name)
+				{
+					case "DelayControl": max = (int)e.Value; break;
+					case "DelayControlValue": val = (double)e.Value; break;
+					case "Freq1": freq1 = (double)e.Value; break;
+					case "FreqChbx1": checkedfreq1 = (bool)e.Value; break;
+					case "Freq2": freq2 = (double)e.Value; break;
+					case "FreqChbx2": checkedfreq2 = (bool)e.Value; break;
+					case "Freq3": freq3 = (double)e.Value; break;
+					case "FreqChbx3": checkedfreq3 = (bool)e.Value; break;
+					case "angle1": angle1 = (double)e.Value; break;
+					case "Ang1Chbx": checkedangle1 = (bool)e.Value; break;
+					case "angle2": angle2 = (double)e.Value; break;
+					case "Ang2Chbx": checkedangle2 = (bool)e.Value; break;
+					case "angle3": angle3 = (double)e.Value; break;
+					case "Ang3Chbx": checkedangle3 = (bool)e.Value; break;
+					case "distance": distance = (double)e.Value; break;
+				}
+		}
+
 
 
 		/// <summary>

@@ -7,6 +7,8 @@ using Northwoods.Go;
 using Analog.BaseLib.IC;
 using System.Runtime.CompilerServices;
 using Analog.BaseLib;
+using LinkLib;
+using Sigma300;
 
 namespace Sigma350
 {

@@ -12,6 +12,7 @@ using Analog.BaseLib;
 using Analog.Logging;
 
 using Sigma300;
+using LinkLib;
 using Analog.BaseLib.Channel;
 using System.Runtime.CompilerServices;
 

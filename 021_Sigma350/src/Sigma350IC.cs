@@ -34,7 +34,7 @@ namespace Sigma350
                 // Replies are paired with requests in FIFO order, so they are expected to arrive
                 // in the same order the reads were queued.
                 Package saferead = safeReadPacks.Dequeue();
-                object sender_ = saferead.GetSender();
+                object sender_ = saferead.sender;
                 if (sender_ != null)
                 {
                     if (sender_ is IReadCallback)

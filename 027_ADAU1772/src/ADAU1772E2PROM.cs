@@ -166,6 +166,8 @@ public class ADAU1772E2PROM {
         List<int> temp = new List<int>();
 
         CRC = 0;
+        // Each call builds one image from the queue: bytes of an earlier call are dropped.
+        EEPROM_DATA.Clear();
 
         // Throws if the queue is empty. At i == Count, b keeps the last address, which never
         // equals index_type (last + 1), so the pending packet is flushed.
@@ -178,17 +180,16 @@ public class ADAU1772E2PROM {
             if (i < EEPROM_WRITE.Count)
             { b = Convert.ToInt32(EEPROM_WRITE[i].address); }
 
-            //If transfer address does not match last or EOF flush data
-            if (b != index_type)
+            //If transfer address does not match last or EOF flush data (a delay stands alone)
+            if (b != index_type || (i > 0 && EEPROM_WRITE[i - 1].parameterName == "DELAY_KEYWORD"))
             {
                 // Zero means nothing is pending, as on the first pass.
                 if (index_length > 0)
                 {
 
                     //Delays need to be done first.
-                    if (i < EEPROM_WRITE.Count &&
-                        EEPROM_WRITE[i - 1].parameterName == "DELAY_KEYWORD" &&
-                        i < EEPROM_WRITE.Count)
+                    // A delay queued last is written too.
+                    if (EEPROM_WRITE[i - 1].parameterName == "DELAY_KEYWORD")
                     {
                         // Delay packet: 02 followed by the first two value bytes of the delay
                         // entry.

@@ -18,8 +18,8 @@ namespace ADAU1772
         /// Each group array starts with exactly one empty IRegisterGroup, so element 0 exists even
         /// before any register is added.
         /// </summary>
-        private IRegisterGroup[] PLLRegs = new IRegisterGroup[] { new IRegisterGroup() };
-        private IRegisterGroup[] ClockCtrlRegs = new IRegisterGroup[] { new IRegisterGroup() };
+        private IRegisterGroup[] PLLRegs = new IRegisterGroup[] { new RegisterGroup() };
+        private IRegisterGroup[] ClockCtrlRegs = new IRegisterGroup[] { new RegisterGroup() };
         #endregion
         #region Private Registers
         /// <summary>

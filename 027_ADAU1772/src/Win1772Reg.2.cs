@@ -213,8 +213,8 @@ namespace ADAU1772
                         // Each non-blank line goes to the next consecutive address, starting at
                         // the base address.
                         Analog.BaseLib.IC.Package pack = new Analog.BaseLib.IC.Package(this, null, add++);
-                        pack.mode = Analog.BaseLib.IC.enumPackageMode.Write;
-                        pack.values = arrbytes;
+                        pack.mode = Analog.BaseLib.IC.Package.PackageMode.Write;
+                        pack.values = (byte[])arrbytes.Clone();
                         pack.parameterName = "Write Coefficients";
                         _current_IC.Write(pack);
                     }
@@ -233,7 +233,7 @@ namespace ADAU1772
                                 {
                                     double doubleval = double.Parse(testVal);
                                     FixInt32Package pack = new FixInt32Package(this, _current_IC, add++, 2, 23);
-                                    pack.mode = Analog.BaseLib.IC.enumPackageMode.Write;
+                                    pack.mode = Analog.BaseLib.IC.Package.PackageMode.Write;
                                     pack.DoubleValue = doubleval;
                                     pack.parameterName = "Write Coefficients";
                                     _current_IC.Write(pack);
@@ -251,7 +251,7 @@ namespace ADAU1772
                                 {
                                     double doubleval = double.Parse(testVal);
                                     FixInt32Package pack = new FixInt32Package(this, _current_IC, add++, 25, 0);
-                                    pack.mode = Analog.BaseLib.IC.enumPackageMode.Write;
+                                    pack.mode = Analog.BaseLib.IC.Package.PackageMode.Write;
                                     pack.DoubleValue = doubleval;
                                     pack.parameterName = "Write Coefficients";
                                     _current_IC.Write(pack);
@@ -272,7 +272,7 @@ namespace ADAU1772
                                 // double.Parse uses the current culture's decimal separator.
                                 double doubleval = double.Parse(writeVal);
                                 FixInt32Package pack = new FixInt32Package(this, _current_IC, add++, 5, 27);
-                                pack.mode = Analog.BaseLib.IC.enumPackageMode.Write;
+                                pack.mode = Analog.BaseLib.IC.Package.PackageMode.Write;
                                 pack.DoubleValue = doubleval;
                                 pack.parameterName = "Write Coefficients";
                                 _current_IC.Write(pack);
@@ -421,7 +421,7 @@ namespace ADAU1772
             // The package is stored before the event is raised, because handlers fetch it through
             // WriteData.
             regwritedata = new Analog.BaseLib.IC.Package(this, null, add);
-            regwritedata.mode = Analog.BaseLib.IC.enumPackageMode.Write;
+            regwritedata.mode = Analog.BaseLib.IC.Package.PackageMode.Write;
 
             // writenumber must not exceed 4, the number of boxes in bytelist. Above that, indexing
             // bytelist throws.

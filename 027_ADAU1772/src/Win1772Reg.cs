@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using Analog.BaseLib.IC;
-using Analog.BaseLib.EvviNex;
 using ADAU177xCompiler;
 using System.Resources;
 using Analog.BaseLib.HWCommsCallback;
@@ -11,7 +10,7 @@ namespace ADAU1772
     {
         #region "Delegates & Virtual Functions"
         //creates delegates for handling cross-thread calls to the interface thread
-        protected delegate void DataReadyDelegate(PackageReturn packs);
+        // DataReadyDelegate (for cross-thread calls to the interface thread) is declared in Win1772Reg.2.cs.
         #endregion
     }
 }

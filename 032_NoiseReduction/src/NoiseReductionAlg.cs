@@ -2,12 +2,9 @@ using System;
 using System.Collections;
 using System.ComponentModel;
 using System.Windows.Forms;
-using FixIntLib;
-using FixedPoint;
 using Analog.BaseLib.DataBlocks;
 using Analog.BaseLib.Algorithm;
-using Analog.BaseLib.SettingsControls;
-using Analog.BaseLib.Graph;
+using Analog.BaseLib.Pin;
 using EvviNex;
 using System.Runtime.Serialization;
 
@@ -23,6 +20,26 @@ namespace NoiseReduction
     [PinsAttribute(1, 1)]
     public class NoiseReductionAlg : BaseAlgorithm, INoiseReduce, IDspSigmaLP1,IDspSigma200
     {
+        // The simulation members of the other host's algorithm base that ReceiveData uses: the pin
+        // flags, the added delay, the id and the one-argument SendData (to the linked algorithms).
+        ProcessingPin[] pins = { new ProcessingPin() };
+        int instanceDelay;
+        int AlgID { get { return CellIndex; } }
+        public ProcessingData Output;
+        void SendData(ProcessingData data)
+        {
+            Output = data;
+            foreach (BasePin p in Pins)
+                if (p.Direction == BasePin.PinDirection.Output && p.LinkedAlg != null)
+                    p.LinkedAlg.ReceiveData(new ArrayList { data }, 0);
+        }
+        bool bypass;
+        double noiseMargin, delay;
+        /// <summary>The values the cell last set.</summary>
+        public bool Bypass { get { return bypass; } }
+        public double NoiseMargin { get { return noiseMargin; } }
+        public double Delay { get { return delay; } }
+
         /// <summary>
         /// c'tor
         /// </summary>
@@ -59,7 +76,10 @@ namespace NoiseReduction
 
         public override void ReceiveData(ArrayList arra, int repcount)
         {
-            base.ReceiveData(arra, repcount);
+            // The cell sends an empty list (its values go through INoiseReduce); only a block of
+            // samples is passed through.
+            if (arra.Count == 0 || !(arra[0] is ProcessingData))
+                return;
             // An empty list throws ArgumentOutOfRangeException here. If the first entry is not
             // ProcessingData, pd is null and the copy below throws.
             ProcessingData pd = arra[0] as ProcessingData;
@@ -95,14 +115,17 @@ namespace NoiseReduction
         #region Commands
         public void SetBypass(bool on)
         {
+            bypass = on;
         }
 
         public void SetNoiseMargin(double gain)
         {
+            noiseMargin = gain;
         }
 
         public void SetDelay(double delay)
         {
+            this.delay = delay;
         }
 
 
@@ -171,40 +194,47 @@ namespace NoiseReduction
 
         public NoiseRedCtrl()
         {
+            InitializeComponent();
         }
 
         #endregion
 
         private void mySliderSimple1_YValueChanged(object sender, System.EventArgs e)
         {
+            OnNoiseMarginChanged();
         }
 
 
         public event EventHandler NoiseMarginChanged;
         protected virtual void OnNoiseMarginChanged()
         {
+            if (NoiseMarginChanged != null) NoiseMarginChanged(this, EventArgs.Empty);
         }
 
 
         private void switch1_OnOffChanged(object sender, System.EventArgs e)
         {
+            OnONOFFChanged();
         }
 
 
         public event EventHandler LoNoiseONOFFChanged;
         protected virtual void OnONOFFChanged()
         {
+            if (LoNoiseONOFFChanged != null) LoNoiseONOFFChanged(this, EventArgs.Empty);
         }
 
 
         private void mySpinText1_ValueChanged(object sender, System.EventArgs e)
         {
+            OnDelayChanged();
         }
 
 
         public event EventHandler DelayChanged;
         protected virtual void OnDelayChanged()
         {
+            if (DelayChanged != null) DelayChanged(this, EventArgs.Empty);
         }
 
 
@@ -213,29 +243,31 @@ namespace NoiseReduction
         {
             get
             {
-                return true;
+                return switch1.On;
 
             }
             set
             {
+                switch1.On = value;
             }
         }
 
         public double NoiseMargin
         {
-            get { return 0; }
-            set { }
+            get { return mySliderSimple1.Value; }
+            set { mySliderSimple1.Value = value; }
         }
 
         public double Delay
         {
             get
             {
-                return 0;
+                return mySpinText1.CurrentValue;
             }
 
             set
             {
+                mySpinText1.CurrentValue = value;
             }
         }
         #endregion
@@ -248,6 +280,8 @@ namespace NoiseReduction
         /// </summary>
         protected override void Dispose(bool disposing)
         {
+            if (disposing && components != null) components.Dispose();
+            base.Dispose(disposing);
         }
 
 
@@ -257,6 +291,41 @@ namespace NoiseReduction
         /// </summary>
         private void InitializeComponent()
         {
+            this.components = new System.ComponentModel.Container();
+            this.mySliderSimple1 = new CustomADIControls.MySliderSimple();
+            this.switch1 = new CustomADIControls.Switch();
+            this.mySpinText1 = new CustomADIControls.MySpinText();
+            this.label1 = new System.Windows.Forms.Label();
+            this.label2 = new System.Windows.Forms.Label();
+            this.label3 = new System.Windows.Forms.Label();
+            this.SuspendLayout();
+            this.label1.Location = new System.Drawing.Point(4, 4);
+            this.label1.Size = new System.Drawing.Size(80, 16);
+            this.label1.Text = "Noise Margin";
+            this.mySliderSimple1.Location = new System.Drawing.Point(4, 22);
+            this.mySliderSimple1.Name = "mySliderSimple1";
+            this.mySliderSimple1.Size = new System.Drawing.Size(40, 100);
+            this.mySliderSimple1.YValueChanged += new System.EventHandler(this.mySliderSimple1_YValueChanged);
+            this.label2.Location = new System.Drawing.Point(88, 4);
+            this.label2.Size = new System.Drawing.Size(60, 16);
+            this.label2.Text = "On/Off";
+            this.switch1.Location = new System.Drawing.Point(88, 22);
+            this.switch1.Name = "switch1";
+            this.switch1.Size = new System.Drawing.Size(40, 24);
+            this.switch1.On = true;
+            this.switch1.OnOffChanged += new System.EventHandler(this.switch1_OnOffChanged);
+            this.label3.Location = new System.Drawing.Point(88, 56);
+            this.label3.Size = new System.Drawing.Size(60, 16);
+            this.label3.Text = "Delay";
+            this.mySpinText1.Location = new System.Drawing.Point(88, 74);
+            this.mySpinText1.Name = "mySpinText1";
+            this.mySpinText1.Size = new System.Drawing.Size(60, 20);
+            this.mySpinText1.Value = "0";
+            this.mySpinText1.ValueChanged += new System.EventHandler(this.mySpinText1_ValueChanged);
+            this.Controls.AddRange(new System.Windows.Forms.Control[] { this.label1, this.mySliderSimple1, this.label2, this.switch1, this.label3, this.mySpinText1 });
+            this.Name = "NoiseRedCtrl";
+            this.Size = new System.Drawing.Size(156, 128);
+            this.ResumeLayout(false);
         }
         #endregion
 

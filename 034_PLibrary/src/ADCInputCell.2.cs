@@ -6,8 +6,6 @@ using System.Windows.Forms;
 using System.Drawing;
 using Northwoods.Go;
 
-using Analog.BaseLib.DocMgr;
-using Analog.BaseLib.EEiMaster;
 using Analog.BaseLib.Algorithm;
 using Analog.BaseLib.Cell;
 using Analog.BaseLib.Pin;
@@ -20,7 +18,7 @@ namespace PLibrary
 
     [Serializable]
     [RequiredAlgIntfAttribute(typeof(IADCIn))]
-    [StackingAttribute(StackingAttribute.StackDir.HORIZONTAL)]
+    [StackingAttribute(StackingAttribute.StackDir.Horizontal)]
     [ToolboxItem(false)]
     [Category("IO")]
     [CellFriendlyName("ADC")]

@@ -5,21 +5,12 @@ using Analog.BaseLib.Algorithm;
 using Analog.BaseLib.Pin;
 using Analog.BaseLib.Cell;
 using Analog.Data;
-using Analog.Documentation;
-using Analog.MessageLogger;
-using Analog.Globals;
-using Analog.DebugFunctions;
-using Analog.EvalBoard;
-using Analog.Forms;
 using System.Runtime.Serialization;
 using System.Drawing;
 using System.Windows.Forms;
-using Analog.EvalBoard.Memory;
 using PLibrary;
-using Analog.DELib;
 using EvviNex;
 using System.Runtime.CompilerServices;
-using Analog.Utilities;
 
 namespace PLibrary
 {
@@ -34,7 +25,7 @@ namespace PLibrary
     [ToolboxItem(false)]
     [DisplayName("ADC Input - SigmaDSP")]
     [Description("ADC Input - SigmaDSP")]
-	[Stacking(Analog.BaseLib.Cell.StackingAttribute.StackDir.Right)]
+	[Stacking(Analog.BaseLib.Cell.StackingAttribute.StackDir.Horizontal)]
     [RequiredAlgIntf(typeof(IPerADCIn))]
     [ToolboxBitmap(typeof(ICInput), "Icons.inputcell.ico")]
     [UIable]

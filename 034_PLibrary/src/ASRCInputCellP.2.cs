@@ -25,7 +25,7 @@ namespace PLibrary
 	[DisplayName("ASRC Input")]
 	[RequiredAlgIntf(new Type[] { typeof(IASRCInP) })]
 	[ToolboxBitmap(typeof(IASRCInP), "Icons.asrc.ico")]
-	[Stacking(Analog.BaseLib.Cell.StackingAttribute.StackDir.Same)]
+	[Stacking(Analog.BaseLib.Cell.StackingAttribute.StackDir.Horizontal)]
 	public class ASRCInputCellP : BaseCell
 	{
 

@@ -7,17 +7,9 @@ using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Windows.Forms;
 using System.Runtime.Serialization;
-using FixInt;
-using Analog.BaseLib.PConstruct;
 using Analog.BaseLib.Algorithm;
-using Analog.BaseLib.Event;
-using Analog.BaseLib.FIR;
-using Analog.BaseLib.IIR;
 using Analog.BaseLib.Pin;
-using Analog.BaseLib.Trace;
 using Analog.BaseLib.Cell;
-using Analog.BaseLib.ChannelizationDlg;
-using Analog.BaseLib.ChannelFormat;
 using System.Windows.Forms.Design;
 
 namespace PLibrary
@@ -33,7 +25,7 @@ namespace PLibrary
     [System.ComponentModel.Description("ASRC Input")]
     [System.ComponentModel.Category("IO")]
     [System.Drawing.ToolboxBitmap(typeof(PLibrary.IASRCInP), "Icons.asrc.ico")]
-    [Stacking(StackingAttribute.StackDir.Horiz)]
+    [Stacking(StackingAttribute.StackDir.Horizontal)]
     [ToolboxItem(false)]
     public class ASRCInputCellP : BaseCell
     {

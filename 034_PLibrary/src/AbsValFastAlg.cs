@@ -6,11 +6,6 @@ using Analog.BaseLib.Algorithm;
 using Analog.BaseLib.IC;
 using Analog.BaseLib.Pin;
 using Analog.ComplexN;
-using Analog.DataLib.Node;
-using Analog.DataLib.Rep;
-using Analog.DataLib.Trace;
-using Analog.FixIntLib.Node;
-using Analog.FixIntLib.Trace;
 using Peregrine;
 
 namespace PLibrary

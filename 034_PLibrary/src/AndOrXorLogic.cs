@@ -13,19 +13,11 @@ using System.Runtime.Serialization.Formatters.Binary;
 using Analog.Data;
 using Analog.BaseLib.Algorithm;
 using Analog.BaseLib.Cell;
-using Analog.BaseLib.Grid;
 
 using EvviNex;
 using BaseLib;
-using DataLib;
 
-using Peregrine.IO;
-using Peregrine.Control;
-using Peregrine.Cells;
-using Peregrine.App;
-using Peregrine.Macro;
 using Peregrine;
-using Peregrine.Native;
 
 namespace PLibrary
 {
@@ -40,7 +32,7 @@ namespace PLibrary
     [Category("Basic DSP"), ToolboxItem(false), CellFriendlyName("Logic")]
     [ToolboxBitmap(typeof(NuLogic), "Icons.Logic.ico")]
     [RequiredAlgIntf(new Type[] { typeof(IAndOrXorLogic) })]
-    [Stacking(StackingAttribute.StackDir.Down)]
+    [Stacking(StackingAttribute.StackDir.Vertical)]
     public class AndOrXorLogic : BaseCell
     {
         // NoInlining keeps each member a separate call frame, so it appears under its own name in
@@ -112,7 +104,7 @@ namespace PLibrary
     [CellFriendlyName("Expand")]
     [UIable]
     [Obsolete]
-    [Stacking(StackingAttribute.StackDir.Down)]
+    [Stacking(StackingAttribute.StackDir.Vertical)]
     [RequiredAlgIntf(new Type[] { typeof(IExpander) })]
     internal class ExpanderCellPeregrine : BaseCell
     {
@@ -303,7 +295,7 @@ namespace PLibrary
     [Obsolete]
     [UIable]
     [RequiredAlgIntf(new Type[] { typeof(ILimiter) })]
-    [Stacking(StackingAttribute.StackDir.Down)]
+    [Stacking(StackingAttribute.StackDir.Vertical)]
     internal class LimiterCellPeregrine : BaseCell
     {
 

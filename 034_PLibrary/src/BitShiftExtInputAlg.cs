@@ -2,18 +2,13 @@ using System;
 using System.Runtime.Serialization;
 using System.Windows.Forms;
 using EvviNex;
-using EvviNex.ADAU145X.Algorithms;
-using EvviNex.ADAU145X.Basic_DSP;
 using Analog.BaseLib.Algorithm;
 using Analog.BaseLib.Cell;
 using Analog.BaseLib.Pin;
 using Analog.ComplexN;
 using Analog.Data;
-using CompPeregrine.Base;
 using CustomADIControls;
 using Peregrine;
-using Peregrine.FIR_Filter_Class.Filter_Algorithms;
-using IndependentPacking;
 using System.Collections;
 
 namespace PLibrary

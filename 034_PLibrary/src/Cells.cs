@@ -21,7 +21,7 @@ namespace PLibrary
     [Category("IO")]
     [DisplayName("ADC Input - SigmaDSP")]
     [ToolboxBitmap(typeof(ICInput),"Icons.inputcell.ico")]
-    [Stacking(StackingAttribute.StackDir.HORZ)]
+    [Stacking(StackingAttribute.StackDir.Horizontal)]
     [ToolboxItem(false)]
 
     // Audio ADC Input Cell

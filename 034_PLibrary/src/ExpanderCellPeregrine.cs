@@ -30,7 +30,7 @@ namespace PLibrary
     [Category("Dynamics Processors")]
     [CellFriendlyName("Expand")]
     [RequiredAlgIntf(new Type[] { typeof(IExpander) })]
-    [Stacking(StackingAttribute.StackDir.DOWNWARD)]
+    [Stacking(StackingAttribute.StackDir.Vertical)]
     [Obsolete]
 	class ExpanderCellPeregrine : BaseCell
 	{

@@ -7,7 +7,6 @@ using System.Drawing;
 using Northwoods.Go;
 using Analog.BaseLib.Cell;
 using Analog.BaseLib.Algorithm;
-using Analog.BaseLib.Data;
 using Analog.FixInt;
 using Analog.Data;
 using PLibrary.Foms;
@@ -26,7 +25,7 @@ namespace PLibrary
     [UIable()]
     [ToolboxBitmap(typeof(ExpanderCellV2Peregrine), "Icons.Expander.ico")]
     [RequiredAlgIntfAttribute(typeof(IExpander))]
-    [Stacking(StackingAttribute.StackDir.FirstCell)]
+    [Stacking(StackingAttribute.StackDir.Vertical)]
     [UISerializable()]
     [CellFriendlyName("Expand")]
     [Category("Dynamics Processors")]

@@ -20,7 +20,7 @@ namespace PLibrary
 	Description("Expander"),
 	Category("Dynamics Processors"),
 	RequiredAlgIntf(typeof(IExpander)),
-	Stacking(StackingAttribute.StackDir.kStackLeft),
+	Stacking(StackingAttribute.StackDir.Horizontal),
 	UIable]
 	[UISerializable]
         public class ExpanderCellV2Peregrine : Analog.BaseLib.Cell.BaseCell

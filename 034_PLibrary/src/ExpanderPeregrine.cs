@@ -8,25 +8,12 @@ using Analog.BaseLib.Cell;
 using Analog.BaseLib.Pin;
 using Analog.ComplexN;
 using Analog.Data;
-using Analog.Filter;
-using EventManager;
-using CompPeregrine.Base;
 using CustomADIControls;
 using EvviNex;
-using EvviNex.ADAU145X.Algorithms;
-using EvviNex.Sigma_DSP;
-using EvviNex.ADAU145X.Basic_DSP;
 
-using FixInt;
-using ADIControl;
-using ADIhardware;
 using System.Collections;
 
-using IndependentPacking;
-using ADICommunication;
-using ADI.Package;
 using Peregrine;
-using Peregrine.FIR_Filter_Class.Filter_Algorithms;
 
 namespace PLibrary
 {

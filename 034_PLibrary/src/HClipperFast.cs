@@ -4,15 +4,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using Analog.BaseLib.Cell;
-using Analog.BaseLib.LibraryEnums;
-using Analog.BaseLib.Mapping;
-using Analog.BaseLib.OctaveEngine;
-using Analog.BaseLib.Symbols;
-using Analog.BaseLib.Controls;
-using Analog.ADILib.Conn;
-using Analog.ADILib.BaseClasses;
-using Analog.ADILib.Cell;
-using Analog.BaseLib.Value;
 
 namespace PLibrary
 {
@@ -24,7 +15,7 @@ namespace PLibrary
 	[Category("Non Linear DSP"), Description("Standard Clip"), DisplayName("Hard clips the input signal to a desired threshold")]
 	[ToolboxItem(false)]
     [ToolboxBitmap(typeof(HClipperFast), "Icons.Clipper.ico")]
-    [Analog.BaseLib.Cell.StackingAttribute(Analog.BaseLib.Cell.StackingAttribute.StackDir.Any)]
+    [Analog.BaseLib.Cell.StackingAttribute(Analog.BaseLib.Cell.StackingAttribute.StackDir.Both)]
 	[CellFriendlyName("HardClip")]
     public class HClipperFast : BaseCell
 	{

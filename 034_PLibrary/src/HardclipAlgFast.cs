@@ -5,28 +5,14 @@ using System.Windows.Forms;
 
 using Analog.BaseLib.Pin;
 using Analog.BaseLib;
-using CompPeregrine.Base;
 using CustomADIControls;
 using EvviNex;
-using EvviNex.ADAU145X.Controls;
-using EvviNex.ADAU145X.Algorithms;
-using EvviNex.Sigma_DSP;
-using EvviNex.ADAU145X.Basic_DSP;
 
 using Analog.BaseLib.Algorithm;
 using Analog.BaseLib.Cell;
-using Analog.BaseLib.TransFunc;
 using Analog.ComplexN;
-using Analog.Filter;
-using Core;
-using InternalData;
 using Peregrine;
-using Peregrine.FIR_Filter_Class.Filter_Algorithms;
-using PeregrineLib;
-using Pin;
-using ADI.Package;
 using Analog.Data;
-using IndependentPacking;
 
 namespace PLibrary
 {

@@ -10,7 +10,6 @@ using Analog.BaseLib.Algorithm;
 
 using EvviNex;
 
-using PDataLib;
 
 namespace PLibrary
 {

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Runtime.Serialization;
 using System.Windows.Forms;
 using System.Drawing;
-using Analog.BaseLib.Track;
 using Analog.Data;
 using Analog.FixInt;
 using Analog.BaseLib.Cell;
@@ -26,7 +25,7 @@ namespace PLibrary
     ToolboxBitmap(typeof(PLibrary.LimiterCellV2Peregrine), "Icons.Limiter.ico"),
     Category("Dynamics Processors"), CellFriendlyName("Limit"),
     RequiredAlgIntfAttribute(new Type[] { typeof(ILimiter) }),
-    Stacking(StackingAttribute.StackDir.Horiz)]
+    Stacking(StackingAttribute.StackDir.Horizontal)]
     public class LimiterCellV2Peregrine : BaseCell
     {
         // LimFrm is null whenever the settings window is closed. LimCtrlArray holds one band

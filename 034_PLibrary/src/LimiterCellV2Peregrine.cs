@@ -2,11 +2,7 @@ using System ;
 using System.Windows.Forms;
 using System.Runtime.Serialization;
 
-using Analog.Memory ;
-using Analog.Alg.BaseAlg ;
-using Analog.Alg.BaseAlg.Responses ;
 using Analog.BaseLib ;
-using Analog.Communication;
 
 namespace PLibrary
 {
@@ -22,7 +18,7 @@ namespace PLibrary
 	[global::Analog.Data.UIable()]
 	[global::Analog.Data.UISerializable()]
 	[Analog.BaseLib.Cell.RequiredAlgIntfAttribute(new Type[]{typeof(PLibrary.ILimiter)})]
-	[Analog.BaseLib.Cell.StackingAttribute(Analog.BaseLib.Cell.StackingAttribute.StackDir.Horiz)]
+	[Analog.BaseLib.Cell.StackingAttribute(Analog.BaseLib.Cell.StackingAttribute.StackDir.Horizontal)]
     [global::System.ComponentModel.Description("Limiter")]
     [global::System.ComponentModel.Category("Dynamics Processors")]
     [global::System.ComponentModel.DisplayName("Dynamically Controls Input Signal Level by Limiting it's gain.")]

@@ -3,8 +3,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Runtime.Serialization;
 
-using Analog.DataTypes ;
-using Analog.Alg.BaseAlg ;
 using Analog.BaseLib ;
 using Analog.Data;
 
@@ -13,7 +11,6 @@ namespace PLibrary
     using Northwoods.Go ;
     using EvviNex;
     using Analog.BaseLib.Cell ;
-    using PeregrineCompilers.FastCore;
 
     /// <summary>
     /// Summary description for LinMultipleCtrlMixer.
@@ -22,7 +19,7 @@ namespace PLibrary
 	[global::Analog.Data.UIable()]
 	[global::Analog.Data.UISerializable()]
 	[global::Analog.BaseLib.Cell.RequiredAlgIntfAttribute(new Type[]{typeof(PeregrineCompilers.FastCore.ILinMultCtrlMixer)})]
-	[global::Analog.BaseLib.Cell.StackingAttribute(Analog.BaseLib.Cell.StackingAttribute.StackDir.Horiz)]
+	[global::Analog.BaseLib.Cell.StackingAttribute(Analog.BaseLib.Cell.StackingAttribute.StackDir.Horizontal)]
     [global::System.ComponentModel.DisplayName("Allows to select the exact number of inputs\nto mix down with variable linear gain, to one output\nsignal.")]
     [global::System.ComponentModel.Category("Mixers/Splitters")]
     [global::System.ComponentModel.Description("Linear Multiple Control Mixer")]

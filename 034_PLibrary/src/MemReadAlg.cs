@@ -12,11 +12,7 @@ using Analog.FixInt;
 using Analog.BaseLib.Cell;
 using Analog.BaseLib.Pin;
 using Analog.BaseLib.Algorithm;
-using Analog.BaseLib.Algorithm.Routing;
 using Peregrine;
-using Peregrine.Tool;
-using Peregrine.Components;
-using PeregrineNetlib;
 
 using System.Runtime.Serialization;
 using System.Runtime.Serialization.Formatters.Binary;

@@ -4,15 +4,10 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using System.Runtime.Serialization;
 
-using Analog.DataTypes ;
-using Analog.Alg.BaseAlg ;
-using Analog.Alg.BaseAlg.Responses ;
 using Analog.BaseLib ;
-using Analog.Communication;
 using Analog.Data;
 
 using EvviNex ;
-using Northwoods.Go.Layout;
 
 namespace PLibrary
 {
@@ -25,7 +20,7 @@ namespace PLibrary
     [global::Analog.Data.UISerializable()]
     [global::Analog.Data.UIable()]
 	[Analog.BaseLib.Cell.RequiredAlgIntfAttribute(new Type[]{typeof(PLibrary.IMemRead)})]
-	[Analog.BaseLib.Cell.StackingAttribute(Analog.BaseLib.Cell.StackingAttribute.StackDir.Horiz)]
+	[Analog.BaseLib.Cell.StackingAttribute(Analog.BaseLib.Cell.StackingAttribute.StackDir.Horizontal)]
     [global::System.ComponentModel.Description("Memory Read")]
     [global::System.Drawing.ToolboxBitmap(typeof(PLibrary.IMemRead), "Icons.ReadBack.ico")]
     [global::System.ComponentModel.Category("Memory")]

@@ -4,14 +4,10 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using System.Runtime.Serialization;
 
-using Analog.DataTypes ;
-using Analog.Alg.BaseAlg ;
-using Analog.Alg.BaseAlg.Responses ;
 using Analog.BaseLib ;
 using Analog.Data;
 
 using EvviNex ;
-using Northwoods.Go.Layout ;
 
 namespace PLibrary
 {
@@ -24,7 +20,7 @@ namespace PLibrary
     [global::Analog.Data.UISerializable()]
     [global::Analog.Data.UIable()]
 	[Analog.BaseLib.Cell.RequiredAlgIntfAttribute(new Type[]{typeof(PLibrary.IMemWrite)})]
-	[Analog.BaseLib.Cell.StackingAttribute(Analog.BaseLib.Cell.StackingAttribute.StackDir.Horiz)]
+	[Analog.BaseLib.Cell.StackingAttribute(Analog.BaseLib.Cell.StackingAttribute.StackDir.Horizontal)]
     [global::System.ComponentModel.Description("Memory Write")]
     [global::System.Drawing.ToolboxBitmap(typeof(PLibrary.IMemWrite), "Icons.WriteMem.ico")]
     [global::System.ComponentModel.Category("Memory")]

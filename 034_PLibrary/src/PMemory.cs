@@ -10,7 +10,6 @@ using System.Windows.Forms;
 using Analog.BaseLib.Cell;
 using Analog.Data;
 using PLibrary.Controls;
-using PeregrineCompilers.FastCore;
 using System.Runtime.CompilerServices;
 
 

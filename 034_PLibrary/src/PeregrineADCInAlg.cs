@@ -1,16 +1,7 @@
 using System;
 using Analog.BaseLib.Algorithm;
-using Analog.BaseLib.Attributes;
-using Analog.BaseLib.Design.Template;
-using Analog.Documentation;
-using Analog.Globals;
-using Analog.Globals.Design.Template;
-using Analog.Globals.EvalBoard.Memory;
-using Analog.Globals.Utilities;
-using Analog.MessageLogger;
 using System.Collections;
 using System.Runtime.Serialization;
-using Analog.Utilities;
 using EvviNex;
 using System.Runtime.CompilerServices;
 

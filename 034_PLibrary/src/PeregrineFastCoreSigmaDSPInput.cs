@@ -4,13 +4,7 @@ using EvviNex;
 using Analog.BaseLib.Algorithm;
 using Analog.BaseLib.IC;
 using Analog.BaseLib.Pin;
-using Analog.Chips.Chip.AD1954.SPLIT_SPW;
 using Analog.ComplexN;
-using Analog.DataLib.Node;
-using Analog.DataLib.Rep;
-using Analog.DataLib.Trace;
-using Analog.FixIntLib.Node;
-using Analog.FixIntLib.Trace;
 using Peregrine;
 
 namespace PLibrary

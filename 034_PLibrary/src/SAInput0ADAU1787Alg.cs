@@ -11,7 +11,6 @@ using Analog;
 using Analog.BaseLib;
 using Analog.BaseLib.Algorithm;
 
-using PDataLib;
 
 namespace PLibrary
 {

@@ -21,7 +21,7 @@ namespace PLibrary
 	CellFriendlyName("SAI0"),
 	Category("IO"),
 	Description("Serial Audio Input 0"),
-	Stacking(StackingAttribute.StackDir.kStackLeft),
+	Stacking(StackingAttribute.StackDir.Horizontal),
 	DisplayName("Serial Audio Input 0"),
 	RequiredAlgIntf(typeof(ISAIn0))
 	]

@@ -12,7 +12,6 @@ namespace PLibrary
 	using Analog.BaseLib.Pin;
 	using Northwoods.Go;
 	using Microsoft.Win32;
-	using PModel;
 	using EvviNex;
 	using Analog.BaseLib;
 	using CustomADIControls;

@@ -20,7 +20,7 @@ namespace PLibrary
 		CellFriendlyName("SAI1"),
 		Category("IO"),
 		Description("Serial Audio Input 1"),
-		Stacking(StackingAttribute.StackDir.kStackLeft), 
+		Stacking(StackingAttribute.StackDir.Horizontal), 
 		DisplayName("Serial Audio Input 1"),
 		RequiredAlgIntf(typeof(ISAIn1))
 	]

@@ -12,17 +12,15 @@ using Analog.BaseLib.Pin;
 using Analog.BaseLib.Cell;
 using Analog.BaseLib.Algorithm;
 
-using DataLib;
 using EvviNex;
 using CustomADIControls;
 using System.ComponentModel;
-using DSPLib.DataLib;
 
 namespace PLibrary
 {
-	[Serializable(), ToolboxItem(false), Cell.RequiredAlgIntfAttribute(new Type[] { typeof(ISigmaDSPIn) })]
-	[ToolboxBitmap(typeof(IADCIn), "Icons.sigma.ico"), Description("From SigmaDSP Inputs"), DisplayName("Input From SigmaDSP Core"), Cell.CellFriendlyName("SDsp"), Category("IO")]
-	[Cell.Stacking(Cell.StackingAttribute.StackDir.Right)]
+	[Serializable(), ToolboxItem(false), RequiredAlgIntfAttribute(new Type[] { typeof(ISigmaDSPIn) })]
+	[ToolboxBitmap(typeof(IADCIn), "Icons.sigma.ico"), Description("From SigmaDSP Inputs"), DisplayName("Input From SigmaDSP Core"), CellFriendlyName("SDsp"), Category("IO")]
+	[Stacking(StackingAttribute.StackDir.Horizontal)]
 	public class SigmaInputCell : BaseCell
 	{
 		protected ArrayList selectedin = null;

@@ -4,18 +4,10 @@ using Analog.BaseLib;
 using Analog.BaseLib.Algorithm;
 using Analog.BaseLib.Pin;
 using Analog.BaseLib.Cell;
-using Analog.Documentation;
-using Analog.MessageLogger;
-using Analog.Globals;
-using Analog.DebugFunctions;
-using Analog.EvalBoard;
-using Analog.Forms;
 using System.Runtime.Serialization;
 using System.Drawing;
 using System.Windows.Forms;
-using Analog.EvalBoard.Memory;
 using PLibrary;
-using Analog.DELib;
 using System.Runtime.CompilerServices;
 
 
@@ -32,7 +24,7 @@ namespace PLibrary
     [ToolboxItem(false)]
 	[DisplayName("Input From SigmaDSP Core")]
 	[Description("From SigmaDSP Inputs")]
-	[Stacking(Analog.BaseLib.Cell.StackingAttribute.StackDir.Right)]
+	[Stacking(Analog.BaseLib.Cell.StackingAttribute.StackDir.Horizontal)]
 	[RequiredAlgIntf(typeof(ISigmaDSPIn))]
 	[ToolboxBitmap(typeof(IADCIn), "Icons.sigma.ico")]
 	public class SigmaInputCell : BaseCell

@@ -11,10 +11,6 @@ using CustomADIControls;
 using Analog.BaseLib.Pin;
 using Analog.BaseLib.Cell;
 using Analog.BaseLib.Algorithm;
-using Analog.BaseLib.Cell.PropertyDialog;
-using Analog.BaseLib.Algorithm.CalculatorAlgorithm;
-using Analog.BaseLib.Common;
-using Analog.Global;
 using EvviNex;
 
 namespace PLibrary

@@ -108,6 +108,71 @@ namespace Sigma200
         private bool _fixedAddressTableAppend;
         protected Package lastWritePack;
         protected int _maxSafeLoadSize;
+        // The program RAM clear packages of DownLoad (BaseIC's properties of these names keep nothing).
+        protected new Package Clear_Block_0, Clear_Block_1, Clear_Block_2, Clear_Block_3, Clear_Block_4, Clear_Block_5, Clear_Block_6;
+
+        #endregion
+
+        #region Constructors
+
+        /// <summary>
+        /// Hardware units by the register map: 9 serial inputs and outputs, 8 ASRC inputs and
+        /// outputs, one S/PDIF receiver and transmitter; the map has no GPIO or auxiliary ADC.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public DSPSigma200()
+        {
+            Allocate();
+            Init();
+        }
+
+        /// <summary>Reads what GetObjectData wrote; the fixed table fields are there only while it was enabled.</summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public DSPSigma200(SerializationInfo info, StreamingContext context) : base(info, context)
+        {
+            Allocate();
+            foreach (SerializationEntry e in info)
+                switch (e.Name)
+                {
+                    case "dumpoutputtoprojectdir": dumpoutputtoprojectdir = (bool)e.Value; break;
+                    case "FrameWareModules": frameWareModules = e.Value as HybridDictionary; break;
+                    case "FixedAddressTableLength": FixedAddressTableLength = (int)e.Value; FixedAddressTableEnabled = true; break;
+                    case "FixedAddressTableCurrentPageNo": FixedAddressTableCurrentPageNo = (int)e.Value; break;
+                    case "FixedAddressTableAddresses": FixedAddressTableAddresses = (ArrayList)e.Value; break;
+                    case "FixedAddressTableValues": FixedAddressTableValues = (ArrayList)e.Value; break;
+                    case "FixedAddressTableSelectedParams": FixedAddressTableSelectedParams = (ArrayList)e.Value; break;
+                    case "FixedAddressTableSelectedFormats": FixedAddressTableSelectedFormats = (ArrayList)e.Value; break;
+                    case "FixedAddressTableFrameworkCodeEnabled": FixedAddressTableFrameworkCodeEnabled = (bool)e.Value; break;
+                    case "FixedAddressTableReadIndices": FixedAddressTableReadIndices = (ArrayList)e.Value; break;
+                    case "FixedAddressTableIPATAppend": _fixedAddressTableAppend = (bool)e.Value; break;
+                    case "NumLoadVariableNameChanged": _numLoadVariableNameChanged = (bool)e.Value; break;
+                }
+            Init();
+        }
+
+        private void Allocate()
+        {
+            shift = new int[32];
+            shifta = new int[32];
+            intfacein = new SpecificHardware[9];
+            intfaceout = new SpecificHardware[9];
+            asrcin = new SpecificHardware[8];
+            asrcout = new SpecificHardware[8];
+            spdifin = new SpecificHardware[1];
+            spdifout = new SpecificHardware[1];
+            gpio = new SpecificHardware[0];
+            auxadc = new SpecificHardware[0];
+            frameWareModules = new HybridDictionary();
+            FixedAddressTableModulesList = new HashSet<string>();
+            FixedAddressTableParametersList = new Dictionary<string, Dictionary<string, ParameterProperties>>();
+            FixedAddressTableSelectedParams = new ArrayList();
+            FixedAddressTableSelectedFormats = new ArrayList();
+            FixedAddressTableReadIndices = new ArrayList();
+            FixedAddressTableAddresses = new ArrayList();
+            FixedAddressTableValues = new ArrayList();
+            IgnoreBlockNames = new List<string>();
+            _fixedAddressTableCellLables = new Dictionary<string, string>();
+        }
 
         #endregion
 
@@ -657,7 +722,7 @@ namespace Sigma200
                         Package SPIWrite = new Package(this);
                         SPIWrite.mode = 0;
                         SPIWrite.parameterName = "SAFELOAD_DATA";
-                        SPIWrite.address = dataRam.Stop;
+                        SPIWrite.address = dataRam.End;
                         SPIWrite.values= new byte[]{255,255};
                         // FFFF
                         PackDelay Delay = new PackDelay(this,this,"DELAY", 255);
@@ -740,7 +805,7 @@ namespace Sigma200
             ProgramPack.mode = 0;
             ProgramPack.protocol = 0;
             ProgramPack.parameterName = "SAFELOAD_DATA";
-            ProgramPack.address = _registers.SpiMap.ProgramRam.Start;
+            ProgramPack.address = SpiMap.ProgramRam.Start;
             ProgramPack.values = values;
             Programdata = ProgramPack;
         }
@@ -1129,7 +1194,7 @@ namespace Sigma200
                     Package tmpPack = new FixInt32Package(this, this, "SAFELOAD_PARM_" + i + "_VALUE", dec, fra);
                     tmpPack.parameterName = "SAFELOAD_PARM_" + i + "_VALUE";
                     tmpPack.capture = true;
-                    tmpPack.readwrite = true;
+                    tmpPack.read = true;
                     tmpPack.address = (UInt32)this.AddressMap["SAFELOAD_PARM_" + i + "_VALUE"];
                     Read(tmpPack);
                 }

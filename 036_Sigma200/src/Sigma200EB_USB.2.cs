@@ -233,13 +233,13 @@ namespace Sigma200
             {
                 // RAM writes go direct for modes 0 and 3 and through safe-load pages for mode 1;
                 // any other mode on RAM queues nothing and still returns true.
-                if (pack.mode == 0 || pack.mode == 3)
+                if (pack.mode == 0 || pack.mode == Package.PackageMode.Block)
                 {
                     this.WriteData(pack.address, pack.values, pack.values.Length);
                     this.Flush();
                 }
                 else
-                    if (pack.mode == 1)
+                    if (pack.mode == Package.PackageMode.StandardSafeLoad)
                     {
                         this.SafeLoad(pack);
                         this.Flush();
@@ -281,7 +281,7 @@ namespace Sigma200
             // Flush also clears the queue; a false result means nothing was sent, so no reply is
             // waited for.
             bool flush = this.Flush();
-            pack.status = ComStatus.OK;
+            pack.status = ComStatus.Ok;
             ulong psize = 0;
             ulong tsize = 0;
 
@@ -368,7 +368,7 @@ namespace Sigma200
             {
                 // Status is set to OK before the reply is checked, so it stays OK even when null
                 // is returned.
-                pack.status = ComStatus.OK;
+                pack.status = ComStatus.Ok;
             }
             ulong psize = 0;
             ulong tsize = 0;
@@ -457,7 +457,7 @@ namespace Sigma200
             bool flush = this.Flush();
             foreach (Package pack in packs)
             {
-                pack.status = ComStatus.OK;
+                pack.status = ComStatus.Ok;
             }
             ulong psize = 0;
             ulong tsize = 0;
@@ -635,7 +635,7 @@ namespace Sigma200
             // Write(Package) and paging is skipped.
             foreach (Package p in packs)
             {
-                if (p.mode == 0 || p.mode == 3)
+                if (p.mode == 0 || p.mode == Package.PackageMode.Block)
                 {
                     foreach (Package pack in packs)
                     {
@@ -646,7 +646,7 @@ namespace Sigma200
             }
             // Otherwise paging runs only when the first package is mode 1; here each package is
             // one safe-load word, so a page holds Size packages.
-            if (packs[0].mode == 1)
+            if (packs[0].mode == Package.PackageMode.StandardSafeLoad)
             {
                 int numberWordInPage = packs.Length / blockOffset;
                 if (numberWordInPage < 1)

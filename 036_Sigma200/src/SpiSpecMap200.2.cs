@@ -64,5 +64,15 @@ namespace Sigma200
         public MemoryField OtherDspModes2;
         public MemoryField OtherDspModesReserved;
         public MemoryField EnableReg;
+
+        /// <summary>
+        /// Only the program RAM is known from the chip's code: 4096 words of 6 bytes from 0x2000
+        /// (DSPSigma200: program at 0x2000, cleared as 6 blocks of 682 words plus 4 words, CRC over
+        /// 4096 opcodes). The other addresses are not in the program; those fields stay null.
+        /// </summary>
+        public SpiSpecMap200()
+        {
+            ProgramRam = new MemoryField(0x2000, 0x2FFF, 6, 6, "Program RAM");
+        }
     }
 }

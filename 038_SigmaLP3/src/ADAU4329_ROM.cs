@@ -33,6 +33,7 @@ namespace SigmaLP3
         public ADAU4329_ROM()
             : base()
         {
+            Init();
         }
 
         /// <summary>
@@ -76,6 +77,7 @@ namespace SigmaLP3
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public override void Init()
         {
+            base.Init();
         }
 
         /// <summary>
@@ -286,6 +288,9 @@ namespace SigmaLP3
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         protected override void DefineRegisters()
         {
+            SSM4329Registers regs = new SSM4329Registers(this, Name);
+            regs.CreateRegisters();
+            _registers = regs;
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -381,6 +386,25 @@ namespace SigmaLP3
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         protected override void ShowReadWriteWnd(object sender, EventArgs e)
         {
+            ReadWriteWindow().Show();
+        }
+
+        /// <summary>
+        /// The low-level read/write window, made once: the bytes it writes and the reads it asks
+        /// for go to the chip; the bytes read come back to it (DataReady).
+        /// </summary>
+        Win4329ReadWrite ReadWriteWindow()
+        {
+            if (readwritewin == null)
+            {
+                Win4329ReadWrite win = new Win4329ReadWrite();
+                win.Text = "Read/Write " + Name;
+                win.WritingData += delegate { Write(win.WriteData, true); };
+                win.ReadingData += delegate { Read(win.ReadData, true); };
+                win.Closed += CloseWindow;
+                readwritewin = win;
+            }
+            return (Win4329ReadWrite)readwritewin;
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -415,12 +439,14 @@ namespace SigmaLP3
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public override Form[] GetICForms()
         {
-            return null;
+            return new Form[] { ReadWriteWindow() };
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         protected override void CloseWindow(object sender, EventArgs evt)
         {
+            if (ReferenceEquals(sender, readwritewin))
+                readwritewin = null;
         }
 
         /// <summary>

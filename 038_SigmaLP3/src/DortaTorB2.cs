@@ -37,7 +37,6 @@ namespace SigmaLP3
 		{
 			// Only forwards to the base, since the block keeps no settings of its own for GUI
 			// messages to change.
-			base.ReceiveData(arr, repcount);
 		}
 
         /// <summary>
@@ -145,7 +144,6 @@ namespace SigmaLP3
         public override void ReceiveData(ArrayList arr, int repcount)
 		{
 			// Forwards GUI messages unchanged, since the block has no settings of its own.
-			base.ReceiveData(arr, repcount);
 		}
 
         /// <summary>
@@ -247,7 +245,6 @@ namespace SigmaLP3
         /// <param name="arr">Messages from the GUI.</param>
         public override void ReceiveData(ArrayList arr, int repcount)
 		{
-			base.ReceiveData(arr, repcount);
 		}
 
         /// <summary>
@@ -346,7 +343,6 @@ namespace SigmaLP3
         /// <param name="arr">Messages from the GUI.</param>
         public override void ReceiveData(ArrayList arr, int repcount)
 		{
-			base.ReceiveData(arr, repcount);
 		}
 
         /// <summary>
@@ -447,7 +443,6 @@ namespace SigmaLP3
         /// <param name="arr">Messages from the GUI.</param>
         public override void ReceiveData(ArrayList arr, int repcount)
 		{
-			base.ReceiveData(arr, repcount);
 		}
 
         /// <summary>
@@ -549,7 +544,6 @@ namespace SigmaLP3
         /// <param name="arr">Messages from the GUI.</param>
         public override void ReceiveData(ArrayList arr, int repcount)
 		{
-			base.ReceiveData(arr, repcount);
 		}
 
         /// <summary>
@@ -651,7 +645,6 @@ namespace SigmaLP3
         /// <param name="arr">Messages from the GUI.</param>
         public override void ReceiveData(ArrayList arr, int repcount)
 		{
-			base.ReceiveData(arr, repcount);
 		}
 
         /// <summary>
@@ -752,7 +745,6 @@ namespace SigmaLP3
         /// <param name="arr">Messages from the GUI.</param>
         public override void ReceiveData(ArrayList arr, int repcount)
 		{
-			base.ReceiveData(arr, repcount);
 		}
 
         /// <summary>
@@ -854,7 +846,6 @@ namespace SigmaLP3
         /// <param name="arr">Messages from the GUI.</param>
         public override void ReceiveData(ArrayList arr, int repcount)
 		{
-			base.ReceiveData(arr, repcount);
 		}
 
         /// <summary>
@@ -955,7 +946,6 @@ namespace SigmaLP3
         /// <param name="arr">Messages from the GUI.</param>
         public override void ReceiveData(ArrayList arr, int repcount)
 		{
-			base.ReceiveData(arr, repcount);
 		}
 
         /// <summary>

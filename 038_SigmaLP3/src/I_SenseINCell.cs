@@ -84,13 +84,12 @@ namespace SigmaLP3
         }
 
         /// <summary>
-        /// Returns null whatever type and DSP name are given. Callers must not assume that an
-        /// algorithm was attached.
+        /// The base cell adds the algorithm of the given type for the named DSP.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public override Analog.BaseLib.Algorithm.BaseAlgorithm AddAlgorithm(Type tAlg, string sDspName)
         {
-            return null;
+            return base.AddAlgorithm(tAlg, sDspName);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

@@ -11,7 +11,7 @@ namespace SigmaLP3
     /// On-screen meter. It implements IReadCallback, so completed hardware reads come back to it
     /// through DataReady.
     /// </summary>
-    public class LevelIndicator : SingleBandLevel, IReadCallback
+    public partial class LevelIndicator : SingleBandLevel, IReadCallback
     {
 
         #region Constructor

@@ -50,11 +50,10 @@ namespace SigmaLP3
             return null;
         }
 
-        // Returns null whatever tAlg and sDspName are, so this cell never creates an algorithm
-        // itself.
+        // The base cell adds the algorithm of the given type for the named DSP.
         public override Analog.BaseLib.Algorithm.BaseAlgorithm AddAlgorithm(Type tAlg, string sDspName)
         {
-            return null;
+            return base.AddAlgorithm(tAlg, sDspName);
         }
 
         public void UpdateControl(object sender, EventArgs evt)
@@ -121,7 +120,7 @@ namespace SigmaLP3
 
         public override Analog.BaseLib.Algorithm.BaseAlgorithm AddAlgorithm(Type tAlg, string sDspName)
         {
-            return null;
+            return base.AddAlgorithm(tAlg, sDspName);
         }
 
         public void UpdateControl(object sender, EventArgs evt)
@@ -186,7 +185,7 @@ namespace SigmaLP3
 
         public override Analog.BaseLib.Algorithm.BaseAlgorithm AddAlgorithm(Type tAlg, string sDspName)
         {
-            return null;
+            return base.AddAlgorithm(tAlg, sDspName);
         }
 
         public void UpdateControl(object sender, EventArgs evt)
@@ -249,7 +248,7 @@ namespace SigmaLP3
 
         public override Analog.BaseLib.Algorithm.BaseAlgorithm AddAlgorithm(Type tAlg, string sDspName)
         {
-            return null;
+            return base.AddAlgorithm(tAlg, sDspName);
         }
 
         public void UpdateControl(object sender, EventArgs evt)
@@ -306,8 +305,8 @@ namespace SigmaLP3
         }
         public override Analog.BaseLib.Algorithm.BaseAlgorithm AddAlgorithm(Type tAlg, string sDspName)
         {
-            // Returns null for every type and name, so no algorithm is added from this cell.
-            return null;
+            // The base cell adds the algorithm of the given type for the named DSP.
+            return base.AddAlgorithm(tAlg, sDspName);
         }
         public void UpdateControl(object sender, EventArgs evt)
         {
@@ -360,8 +359,8 @@ namespace SigmaLP3
         }
         public override Analog.BaseLib.Algorithm.BaseAlgorithm AddAlgorithm(Type tAlg, string sDspName)
         {
-            // Returns null for every type and name, so no algorithm is added from this cell.
-            return null;
+            // The base cell adds the algorithm of the given type for the named DSP.
+            return base.AddAlgorithm(tAlg, sDspName);
         }
         public void UpdateControl(object sender, EventArgs evt)
         {

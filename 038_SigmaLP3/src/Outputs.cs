@@ -58,7 +58,6 @@ namespace SigmaLP3
 			public override void ReceiveData(ArrayList arr, int repcount)
 			{
 				// Forwards GUI messages unchanged.
-				base.ReceiveData(arr, repcount);
 			
 			}
 
@@ -91,8 +90,8 @@ namespace SigmaLP3
 			/// </summary>
 			public ArrayList GetAvailableResources()
 			{
-				// Returns whatever list the base keeps. ReserveResources here adds nothing to it.
-				return base.GetReservedResources();
+				// ReserveResources here adds nothing, so the list is empty.
+				return new ArrayList(); // BaseAlgorithm keeps no list of reserved resources
 			}
 
 			#endregion

@@ -58,7 +58,7 @@ namespace SigmaLP3
 
         public override BaseAlgorithm AddAlgorithm(Type tAlg, string sDspName)
         {
-            return null;
+            return base.AddAlgorithm(tAlg, sDspName);
         }
 
         public override void PackData(object sender, EventArgs evt)
@@ -74,8 +74,8 @@ namespace SigmaLP3
         // skips the resize before the cell rectangle exists.
         public override void LayoutPins(BaseCell.LayoutPinEnumType LayoutType, int inputp, int outputp)
         {
-            if (m_rcCell != null)
-                m_rcCell.Height = 40;
+            if (rect != null)
+                rect.Height = 40;
         }
 
         protected override float LayoutAlgPins(BaseAlgorithm algCalc, BasePin.PinDirection dirCalc, PointF ptSrc, float fSrc)

@@ -75,8 +75,8 @@ namespace SigmaLP3
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public override BaseAlgorithm AddAlgorithm(Type tAlg, string sDspName)
 		{
-            // No algorithm is created for any type or name, so callers get null.
-            return null;
+            // The base cell adds the algorithm (the one the editor chose for this IC).
+            return base.AddAlgorithm(tAlg, sDspName);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

@@ -87,12 +87,12 @@ namespace SigmaLP3
         }
 
         /// <summary>
-        /// Always returns null, so no algorithm object is produced for any tAlg or sDspName.
+        /// The base cell adds the algorithm of the given type for the named DSP.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public override Analog.BaseLib.Algorithm.BaseAlgorithm AddAlgorithm(Type tAlg, string sDspName)
         {
-            return null;
+            return base.AddAlgorithm(tAlg, sDspName);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

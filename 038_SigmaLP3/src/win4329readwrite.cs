@@ -89,7 +89,7 @@ namespace SigmaLP3
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		public Win4329ReadWrite(System.Collections.Hashtable trapdata) 
+		public Win4329ReadWrite(System.Collections.Hashtable trapdata) : this()
 		{	}
        
 
@@ -99,19 +99,21 @@ namespace SigmaLP3
 		/// 
 		public Package WriteData
 		{
-			get { return null; }
-			set
-			{ 
-                
-			}
+			get { return _writeData; }
+			set { _writeData = value; }
 		}//End WriteData
+		Package _writeData, _readData;
 
-
+		/// <summary>The read to make; setting it with its bytes lists them in hex.</summary>
 		public Package ReadData
 		{
-			get { return null; }
+			get { return _readData; }
 			set
-			{  }
+			{
+				_readData = value;
+				if (value != null && value.values != null && read)
+					listBox3.Items.Add(string.Format("0x{0:X4}: {1}", value.address, BitConverter.ToString(value.values)));
+			}
 		}//End ReadData
 
 
@@ -119,7 +121,15 @@ namespace SigmaLP3
         #region WritingData
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		private void writebutton_Click(object sender, System.EventArgs e) 
-		{   }
+		{
+			// The first writenumber byte boxes, at addressbox.
+			NumericUpDown[] boxes = { byte1box, byte2box, byte3box, byte4box, byte5box, byte6box };
+			Package pack = new Package(this, null, (uint)addressbox.Value, (int)writenumber.Value);
+			for (int i = 0; i < pack.values.Length; i++)
+				pack.values[i] = (byte)boxes[i].Value;
+			WriteData = pack;
+			OnWritingData();
+		}
 
         /// <summary>
         /// Event that is fired when the data is ready to be written
@@ -127,6 +137,8 @@ namespace SigmaLP3
 		public event System.EventHandler WritingData;
 		protected virtual void OnWritingData()
 		{
+			if (WritingData != null)
+				WritingData(this, EventArgs.Empty);
 		}
 		#endregion
 
@@ -134,7 +146,12 @@ namespace SigmaLP3
 		#region ReadingData
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		private void readbutton_Click(object sender, System.EventArgs e) 
-		{	}
+		{
+			read = false;
+			_readData = new Package(this, null, (uint)readaddress.Value, (int)readnumber.Value);
+			_readData.read = true;
+			OnReadingData();
+		}
 
         /// <summary>
         /// Event is fired when the data is ready to be read.
@@ -142,6 +159,8 @@ namespace SigmaLP3
 		public event System.EventHandler ReadingData;
 		protected virtual void OnReadingData()
 		{
+			if (ReadingData != null)
+				ReadingData(this, EventArgs.Empty);
 		}
         #endregion
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -179,16 +198,56 @@ namespace SigmaLP3
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void DataReady(PackageReturn packs)
-        {   }
+        {
+            if (packs == null || _readData == null)
+                return;
+            if (InvokeRequired)
+            {
+                BeginInvoke(new Action<PackageReturn>(DataReady), packs);
+                return;
+            }
+            read = true;
+            _readData.values = packs.GetBytes();
+            ReadData = _readData;
+        }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         protected override void Dispose(bool disposing)
-        {   }
+        {
+            if (disposing && components != null)
+                components.Dispose();
+            base.Dispose(disposing);
+        }
 
 		#region Windows Form Designer generated code
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void InitializeComponent()
-        {   }
+        {
+            // Write: address, byte count and up to six bytes; read: address and count; the bytes
+            // read are listed below.
+            components = new System.ComponentModel.Container();
+            Label Lbl(string text, int x, int y) { return new Label { Text = text, Location = new System.Drawing.Point(x, y), AutoSize = true }; }
+            NumericUpDown Box(int x, int y, int max, bool hex) { return new NumericUpDown { Location = new System.Drawing.Point(x, y), Width = 56, Maximum = max, Hexadecimal = hex }; }
+            label7 = Lbl("Address", 8, 12); addressbox = Box(70, 8, 0xFFFF, true);
+            label8 = Lbl("Bytes", 136, 12); writenumber = Box(180, 8, 6, false); writenumber.Minimum = 1;
+            byte1box = Box(8, 36, 0xFF, true); byte2box = Box(68, 36, 0xFF, true); byte3box = Box(128, 36, 0xFF, true);
+            byte4box = Box(188, 36, 0xFF, true); byte5box = Box(248, 36, 0xFF, true); byte6box = Box(308, 36, 0xFF, true);
+            writebutton = new Button { Text = "Write", Location = new System.Drawing.Point(370, 34) };
+            label17 = Lbl("Address", 8, 72); readaddress = Box(70, 68, 0xFFFF, true);
+            label16 = Lbl("Bytes", 136, 72); readnumber = Box(180, 68, 64, false); readnumber.Minimum = 1;
+            readbutton = new Button { Text = "Read", Location = new System.Drawing.Point(370, 66) };
+            listBox3 = new ListBox { Location = new System.Drawing.Point(8, 100), Size = new System.Drawing.Size(437, 160) };
+            label9 = Lbl("", 0, 0); label10 = Lbl("", 0, 0); label11 = Lbl("", 0, 0); label12 = Lbl("", 0, 0); label13 = Lbl("", 0, 0);
+            label14 = Lbl("", 0, 0); label15 = Lbl("", 0, 0); label1 = Lbl("", 0, 0); label2 = Lbl("", 0, 0); label3 = Lbl("", 0, 0);
+            cols = Box(0, 0, 80, false); RegisterTxtBox = new RichTextBox(); openFileDialog1 = new OpenFileDialog();
+            buttonM0 = new Button(); buttonM1 = new Button(); buttonM2 = new Button(); buttonM3 = new Button();
+            writebutton.Click += writebutton_Click;
+            readbutton.Click += readbutton_Click;
+            Controls.AddRange(new Control[] { label7, addressbox, label8, writenumber, byte1box, byte2box, byte3box, byte4box, byte5box, byte6box, writebutton,
+                label17, readaddress, label16, readnumber, readbutton, listBox3 });
+            ClientSize = new System.Drawing.Size(455, 270);
+            Text = "Read/Write";
+        }
 		#endregion
     }
 }

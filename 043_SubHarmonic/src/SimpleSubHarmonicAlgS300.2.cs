@@ -3,15 +3,11 @@ using System.Collections;
 using System.Runtime.CompilerServices;
 using System.Runtime.Serialization;
 using EvviNex;
-using AnalogDevices;
 using Analog.BaseLib;
 using Analog.BaseLib.Algorithm;
 using Analog.BaseLib.Pin;
 using Northwoods.Go;
 using Analog.BaseLib.IC;
-using Analog.BaseLib.Sigma.ToolBox;
-using Analog.BaseLib.Info;
-using ProtectedStrings;
 using ProtectionRuntime;
 namespace SubHarmonic
 {

@@ -14,7 +14,7 @@ namespace SubHarmonic {
 	/// Shown as a fixed icon with no settings. The algorithm must implement ISimpleSubHarmonic,
 	/// which SimpleSubHarmonicAlg does.
 	/// </summary>
-	[Analog.BaseLib.Cell.Stacking(StackingAttribute.StackDir.Horiz)]
+	[Analog.BaseLib.Cell.Stacking(StackingAttribute.StackDir.Horizontal)]
 	[Analog.BaseLib.Cell.RequiredAlgIntf(new Type[]{typeof(SubHarmonic.ISimpleSubHarmonic)})]
     [Description("Sub Harmonic Synth (general)"), 
 	ToolboxItem(false),

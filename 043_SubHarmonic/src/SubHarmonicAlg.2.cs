@@ -70,7 +70,7 @@ namespace SubHarmonic
       // Same five-value order as one section in ReceiveData; the count matches the 5-word _coefa
       // array declared in Code.
       pack_coef.DoubleValues = new double[] { HP.B0, HP.B1, HP.B2, -1 * HP.A1, -1 * HP.A2 };
-      pack_coef.mode = 1;
+      pack_coef.mode = Package.PackageMode.StandardSafeLoad;
       Dsp.Write(pack_coef);
     }
 

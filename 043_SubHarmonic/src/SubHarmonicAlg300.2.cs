@@ -4,7 +4,6 @@ using Analog.BaseLib.Algorithm;
 using Analog.BaseLib.IC;
 using Analog.BaseLib.Pin;
 using EvviNex;
-using PackType = Analog.BaseLib.Structures.PackType;
 using System.Runtime.Serialization;
 using CustomADIControls;
 using Northwoods.Go;
@@ -21,6 +20,9 @@ namespace SubHarmonic
     [Pins(1, 1)]
     public class SubHarmonicAlg300 : BaseAlgorithm, ISubHarmonic, IDspSigma300
     {
+        // Another host's switch that kept the writes from the chip; nothing in this program sets
+        // it, so the writes always go out.
+        protected bool DSPSilicon;
         public SubHarmonicAlg300()
         {
 
@@ -53,7 +55,7 @@ namespace SubHarmonic
                 FilterCoefficients fcLP2 = FilterMath.ButterWorthLowPass(130, 0, FS);
                 //MEMWRITE – Filter Coefficients
                 FixInt32ArrayPackage pack = new FixInt32ArrayPackage(this, Dsp, Text + ".1.1766.B0", 8, 24, 25);
-                pack.mode = (int)PackType.WRITE;
+                pack.mode = Package.PackageMode.Write;
                 // Five biquads of five values each, in the order B2, B1, B0, -A2, -A1. The length
                 // must equal the count of 25 given to the package.
                 double[] notch = new double[25];
@@ -94,7 +96,7 @@ namespace SubHarmonic
                 Dsp.Write(pack);
 
                 FixInt32ArrayPackage pack2 = new FixInt32ArrayPackage(this, Dsp, Text + ".1.1778.B0", 8, 24, 5);
-                pack2.mode = (int)PackType.WRITE;
+                pack2.mode = Package.PackageMode.Write;
                 double[] notch2 = new double[5];
                 notch2[0] = (double)fcLP2.B2;
                 notch2[1] = (double)fcLP2.B1;
@@ -106,13 +108,13 @@ namespace SubHarmonic
                 Dsp.Write(pack2);
 
                 FixInt32Package newFs = new FixInt32Package(this, Dsp, Text + ".1.3414.B0", 8, 24);
-                newFs.mode = (int)PackType.WRITE;
+                newFs.mode = Package.PackageMode.Write;
                 // Together with the value written next these sum to 1.0 (0.0026 + 0.9974).
                 newFs.DoubleValue = 2.6e-3;
                 Dsp.Write(newFs);
 
                 FixInt32Package oldFs = new FixInt32Package(this, Dsp, Text + ".1.3426.B0", 8, 24);
-                oldFs.mode = (int)PackType.WRITE;
+                oldFs.mode = Package.PackageMode.Write;
                 oldFs.DoubleValue = 9.974e-1;
                 Dsp.Write(oldFs);
             }
@@ -141,7 +143,9 @@ namespace SubHarmonic
                 notch[3] = -1 * (double)fcHP.A2;
                 notch[4] = -1 * (double)fcHP.A1;
                 pack.DoubleValues = notch;
-                pack.mode = (int)PackType.CHECKSUM;
+                // A live change goes through the safe-load registers, as the 1940/Sigma100
+                // SubHarmonicAlg's SendFrequency does; the checksum block of Code sees it.
+                pack.mode = Package.PackageMode.StandardSafeLoad;
                 Dsp.Write(pack);
             }
         }

@@ -8,7 +8,7 @@ using Analog.BaseLib.Algorithm;
 using Analog.BaseLib.Cell;
 
 namespace SubHarmonic {
-	[Analog.BaseLib.Cell.Stacking(StackingAttribute.StackDir.Horiz)]
+	[Analog.BaseLib.Cell.Stacking(StackingAttribute.StackDir.Horizontal)]
 	[Analog.Data.UIable()]
 	[Analog.BaseLib.Cell.RequiredAlgIntf(new Type[]{typeof(ISubHarmonic)})]
     [Description("Sub Harmonic Synth (low freq)"), 
@@ -60,10 +60,10 @@ namespace SubHarmonic {
 			ctrl.ChangeSettings+=DefineUI(a,"Frequency",ctrl,"Frequency",ctrl.Frequency);
 			return ctrl;
 		}
-		// Only the first algorithm on the stack is updated, and it must be a SubHarmonicAlg or the
-		// cast throws.
+		// Only the first algorithm on the stack is updated, through ISubHarmonic (the Sigma300
+		// algorithm has SendFrequency only as an explicit interface member).
 		public void SendFrequency(object sender,EventArgs evt){
-			SubHarmonicAlg ar=(SubHarmonicAlg) (AlgStack[0]);
+			ISubHarmonic ar=(ISubHarmonic) (AlgStack[0]);
 			ar.SendFrequency(((SubHarmonicCtrl)sender).mySpinText1.CurrentValue);
 		}
 		public override void PackData(object sender,EventArgs evt){

@@ -3,11 +3,8 @@ using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
 
-using BaseLib;
-using DataLib;
 using CustomADIControls;
 using EvviNex;
-using FixIntLib;
 
 namespace SubHarmonic
 {

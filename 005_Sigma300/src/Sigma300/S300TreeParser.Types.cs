@@ -13,7 +13,7 @@ namespace Sigma300
 	public enum OPR { }
 	public enum COND { }
 	public enum MODE { }
-	public enum MEM { }
+	public enum MEM { MEM_MOD }
 	public enum FLG { }
 
 	public partial class S300TreeParser

@@ -1795,16 +1795,43 @@ namespace Analog.BaseLib.Cell
         [MethodImpl(MethodImplOptions.NoInlining)]
         public IUIGroup UIsGetRep(object ctrl)
         {
-            return null;
+            if (ctrl is int) return UIsGetRep((int)ctrl);
+            IUIData ui = UIsFindData(ctrl);
+            if (ui == null) return null;
+            UIPosition pos = _uis.GetUIPosition(ui);
+            return pos.IsEmpty ? ui.Owner as IUIGroup : _uis[pos.Stack, pos.Repeat];
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public IUIGroup UIsGetRep(int ctrlIndex)
         {
-            return null;
+            return _uis == null ? null : _uis.GetUIRep(ctrlIndex);
         }
+        /// <summary>
+        /// The control behind a data-changed sender: the sender itself when it is a control, else
+        /// the first control bound to the sending UI value.
+        /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         public System.Windows.Forms.Control UIsGetCtrl(object sender)
         {
+            if (sender is System.Windows.Forms.Control) return (System.Windows.Forms.Control)sender;
+            IUIBindable bindable = sender as IUIBindable;
+            if (bindable != null)
+                foreach (object bond in bindable.GetBonds())
+                    if (bond is UIData.Bond && ((UIData.Bond)bond).Control is System.Windows.Forms.Control) return (System.Windows.Forms.Control)((UIData.Bond)bond).Control;
+            return null;
+        }
+
+        /// <summary>
+        /// The UI value that is ctrl itself or has ctrl bound to it.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private IUIData UIsFindData(object ctrl)
+        {
+            if (ctrl == null || _uis == null) return null;
+            if (ctrl is IUIData) return (IUIData)ctrl;
+            foreach (IUIData ui in _uis.GetFlatList())
+                foreach (object bond in ui.GetBonds())
+                    if (bond is UIData.Bond && ((UIData.Bond)bond).Control == ctrl) return ui;
             return null;
         }
 
@@ -1815,6 +1842,7 @@ namespace Analog.BaseLib.Cell
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected virtual void UIsAddDataChanged(EventHandler dataChangeEvent)
         {
+            if (_uis != null) UIsAddDataChanged(dataChangeEvent, _uis.GetFlatList());
         }
 
         /// <summary>
@@ -1824,6 +1852,8 @@ namespace Analog.BaseLib.Cell
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected virtual void UIsAddDataChanged(EventHandler packDataEvent, params IUIData[] uis)
         {
+            foreach (IUIData ui in uis)
+                if (ui != null) ui.DataChanged += packDataEvent;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

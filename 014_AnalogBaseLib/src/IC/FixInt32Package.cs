@@ -36,10 +36,23 @@ namespace Analog.BaseLib.IC
 		{
 		}
 
+		/// <summary>A word of intBits.fracBits format written straight to address.</summary>
+		public FixInt32Package(object alg, object dsp, uint address, int intBits, int fracBits)
+			: this(alg, dsp, string.Empty, intBits, fracBits)
+		{
+			this.address = address;
+		}
+
 		public FixInt32Package(object alg, object dsp, string name, int intBits, int fracBits, int count, double value)
 			: this(alg, dsp, name, intBits, fracBits, count)
 		{
 			DoubleValue = value;
+		}
+
+		/// <summary>count words named name + coefficient (e.g. "A1").</summary>
+		public FixInt32Package(object alg, object dsp, string name, int intBits, int fracBits, int count, string coefficient)
+			: this(alg, dsp, name + coefficient, intBits, fracBits, count)
+		{
 		}
 
 		public FixInt32Package(object alg, object dsp, string name, int intBits, int fracBits, int count)

@@ -1,4 +1,3 @@
-using Analog.ADDrivers;
 using Analog.BaseLib.Pin;
 using Analog.BaseLib.Cell;
 using System.Security.Permissions;

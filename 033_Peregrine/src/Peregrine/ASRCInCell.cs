@@ -12,7 +12,7 @@ namespace Peregrine
 	/// <summary>
 	/// Summary description for ASRCInCell.
 	/// </summary>
-	[Serializable, ToolboxBitmap(typeof(EvviNex.ICInput),"Icons.inputcell.ico"), Stacking(StackingAttribute.StackDir.Horiz), RequiredAlgIntf(typeof(IASRCIN)), ToolboxItem(false), Category("IO"),CellFriendlyName("ASRC IN"), DisplayName("ASRC IN Input"), Description("ASRC IN")]
+	[Serializable, ToolboxBitmap(typeof(EvviNex.ICInput),"Icons.inputcell.ico"), Stacking(StackingAttribute.StackDir.Horizontal), RequiredAlgIntf(typeof(IASRCIN)), ToolboxItem(false), Category("IO"),CellFriendlyName("ASRC IN"), DisplayName("ASRC IN Input"), Description("ASRC IN")]
 	public class ASRCInCell : BaseCell
 	{
 		public ASRCInCell():base()
@@ -78,8 +78,8 @@ namespace Peregrine
 			{
 				// Sample-rate pin layout is handled as a normal layout, so this cell always gets
 				// the plain pin arrangement.
-				case LayoutPinEnumType.SampleRateAlgPins:
-					base.LayoutPins(BaseCell.LayoutPinEnumType.NormalAlgPins, inputp, outputp);
+				case LayoutPinEnumType.ByPanelHeight:
+					base.LayoutPins(BaseCell.LayoutPinEnumType.ByNumberOfPins, inputp, outputp);
 					break;
 				default:
 					base.LayoutPins(LayoutType,inputp,outputp);

@@ -7,7 +7,6 @@ using Analog.BaseLib.Pin;
 using Analog.BaseLib.Algorithm;
 using Analog.BaseLib.Cell;
 using System.Runtime.Serialization;
-using Analog.ADDrivers;
 
 
 namespace Peregrine{
@@ -15,7 +14,7 @@ namespace Peregrine{
 	/// Digital microphone input cell.
 	/// </summary>
 	[Serializable()][ToolboxItem(false), ToolboxBitmap(typeof(EvviNex.ICInput),"Icons.inputcell.ico")]
-	[Analog.BaseLib.Cell.RequiredAlgIntf(new Type[] {typeof(IDMIC)}),StackingAttribute()]
+	[Analog.BaseLib.Cell.RequiredAlgIntf(new Type[] {typeof(IDMIC)}),StackingAttribute(StackingAttribute.StackDir.Horizontal)]
 	[Category("IO"), CellFriendlyName("DMIC IN"),DisplayName("Digital Microphone Input"),Description("Digital Mic IN")]
 	public class DMicInCell : BaseCell{
 		

@@ -12,7 +12,7 @@ namespace Peregrine
 	/// <summary>
 	/// Summary description for FDECINCell.
 	/// </summary>
-	[Serializable, ToolboxBitmap(typeof(EvviNex.ICInput),"Icons.inputcell.ico"), Stacking(StackingAttribute.StackDir.Horiz), RequiredAlgIntf(typeof(IAECDEC_IN)), ToolboxItem(false), Category("IO"), CellFriendlyName("FDEC IN"), DisplayName("Fast DSP Decimator Input"), Description("FDEC IN")]		
+	[Serializable, ToolboxBitmap(typeof(EvviNex.ICInput),"Icons.inputcell.ico"), Stacking(StackingAttribute.StackDir.Horizontal), RequiredAlgIntf(typeof(IAECDEC_IN)), ToolboxItem(false), Category("IO"), CellFriendlyName("FDEC IN"), DisplayName("Fast DSP Decimator Input"), Description("FDEC IN")]		
 	public class FDECINCell : BaseCell
 	{
 		public FDECINCell():base()
@@ -76,8 +76,8 @@ namespace Peregrine
 			{
 				// Sample-rate layout is handled as normal layout, so this input keeps the plain
 				// pin arrangement.
-				case LayoutPinEnumType.SampleRateAlgPins:
-					base.LayoutPins(BaseCell.LayoutPinEnumType.NormalAlgPins, inputp, outputp);
+				case LayoutPinEnumType.ByPanelHeight:
+					base.LayoutPins(BaseCell.LayoutPinEnumType.ByNumberOfPins, inputp, outputp);
 					break;
 				default:
 					base.LayoutPins(LayoutType,inputp,outputp);

@@ -12,7 +12,7 @@ namespace Peregrine
 	/// <summary>
 	/// Summary description for FDSPInCell.
 	/// </summary>
-	[Serializable, ToolboxBitmap(typeof(EvviNex.ICInput),"Icons.inputcell.ico"), Stacking(StackingAttribute.StackDir.Horiz), RequiredAlgIntf(typeof(IFDSPIn)), ToolboxItem(false), Category("IO"), CellFriendlyName("FDSP IN"), DisplayName("FDSP Input"), Description("FDSP IN")]
+	[Serializable, ToolboxBitmap(typeof(EvviNex.ICInput),"Icons.inputcell.ico"), Stacking(StackingAttribute.StackDir.Horizontal), RequiredAlgIntf(typeof(IFDSPIn)), ToolboxItem(false), Category("IO"), CellFriendlyName("FDSP IN"), DisplayName("FDSP Input"), Description("FDSP IN")]
 	public class FDSPInCell : BaseCell
 	{
 		public FDSPInCell():base()
@@ -76,8 +76,8 @@ namespace Peregrine
 			{
 				// A sample-rate layout request is turned into a normal layout, so this input never
 				// uses the sample-rate pin arrangement.
-				case LayoutPinEnumType.SampleRateAlgPins:
-					base.LayoutPins(BaseCell.LayoutPinEnumType.NormalAlgPins, inputp, outputp);
+				case LayoutPinEnumType.ByPanelHeight:
+					base.LayoutPins(BaseCell.LayoutPinEnumType.ByNumberOfPins, inputp, outputp);
 					break;
 				default:
 					base.LayoutPins(LayoutType,inputp,outputp);

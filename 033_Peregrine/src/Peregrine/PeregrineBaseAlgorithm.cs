@@ -2,9 +2,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Runtime.Serialization;
 using Analog.BaseLib.Algorithm;
-using Analog.BaseLib.Controls;
 using Analog.BaseLib.Pin;
-using Analog.BaseLib.System;
 using Northwoods.Go;
 
 namespace Peregrine

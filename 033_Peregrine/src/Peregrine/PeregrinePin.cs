@@ -5,12 +5,8 @@ using System.Drawing.Design;
 using System.Drawing.Drawing2D;
 using Analog.BaseLib.Algorithm;
 using Analog.BaseLib.Cell;
-using Analog.BaseLib.Controls;
-using Analog.BaseLib.Drawing;
 using Analog.BaseLib.Pin;
-using Analog.BaseLib.System;
 using Northwoods.Go;
-using Northwoods.Go.Tools;
 
 namespace Peregrine
 {

@@ -8,13 +8,9 @@ using Northwoods.Go;
 using Analog.BaseLib;
 using Analog.BaseLib.Pin;
 using EvviNex;
-using Analog.BaseLib.System;
 using Analog.BaseLib.Algorithm;
-using Analog.BaseLib.Controls;
 using Analog.BaseLib.Cell;
-using Analog.BaseLib.Drawing;
 using System.Diagnostics.CodeAnalysis;
-using Analog.BaseLib.Numerics;
 using System.ComponentModel.Design;
 
 namespace Peregrine
@@ -24,7 +20,7 @@ namespace Peregrine
     /// IPeregrineTConection algorithm and stack the cell to the right.
     /// </summary>
     [Serializable]
-    [StackingAttribute(StackingAttribute.StackDir.Right)]
+    [StackingAttribute(StackingAttribute.StackDir.Horizontal)]
     [CellFriendlyName("T")]
     [RequiredAlgIntf(new Type[] { typeof(IPeregrineTConection) })]
     [Category("System")]

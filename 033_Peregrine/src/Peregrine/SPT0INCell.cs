@@ -12,7 +12,7 @@ namespace Peregrine
 	/// <summary>
 	/// Summary description for SPT0INCell.
 	/// </summary>
-	[Serializable, ToolboxBitmap(typeof(EvviNex.ICInput),"Icons.inputcell.ico"), Stacking(StackingAttribute.StackDir.Horiz), RequiredAlgIntf(typeof(ISIPT0)), ToolboxItem(false), Category("IO"), CellFriendlyName("SPT0 IN"), DisplayName("Serial Port 0 In"), Description("SP0 IN")]
+	[Serializable, ToolboxBitmap(typeof(EvviNex.ICInput),"Icons.inputcell.ico"), Stacking(StackingAttribute.StackDir.Horizontal), RequiredAlgIntf(typeof(ISIPT0)), ToolboxItem(false), Category("IO"), CellFriendlyName("SPT0 IN"), DisplayName("Serial Port 0 In"), Description("SP0 IN")]
 	public class SPT0INCell : BaseCell
 	{
 		public SPT0INCell():base()
@@ -72,8 +72,8 @@ namespace Peregrine
 			{
 				// Sample-rate layout is treated as normal layout, keeping the plain pin
 				// arrangement.
-				case LayoutPinEnumType.SampleRateAlgPins:
-					base.LayoutPins(BaseCell.LayoutPinEnumType.NormalAlgPins, inputp, outputp);
+				case LayoutPinEnumType.ByPanelHeight:
+					base.LayoutPins(BaseCell.LayoutPinEnumType.ByNumberOfPins, inputp, outputp);
 					break;
 				default:
 					base.LayoutPins(LayoutType,inputp,outputp);

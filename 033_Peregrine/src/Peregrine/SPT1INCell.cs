@@ -12,7 +12,7 @@ namespace Peregrine
 	/// <summary>
 	/// Summary description for SPT1INCell.
 	/// </summary>
-	[Serializable, ToolboxBitmap(typeof(EvviNex.ICInput),"Icons.inputcell.ico"), Stacking(StackingAttribute.StackDir.Horiz), RequiredAlgIntf(typeof(ISIPT1)), ToolboxItem(false), Category("IO"),CellFriendlyName("SPT1 IN"), DisplayName("Serial Port 1 In"), Description("SP1 IN")]
+	[Serializable, ToolboxBitmap(typeof(EvviNex.ICInput),"Icons.inputcell.ico"), Stacking(StackingAttribute.StackDir.Horizontal), RequiredAlgIntf(typeof(ISIPT1)), ToolboxItem(false), Category("IO"),CellFriendlyName("SPT1 IN"), DisplayName("Serial Port 1 In"), Description("SP1 IN")]
 	public class SPT1INCell : BaseCell
 	{
 		public SPT1INCell():base()
@@ -77,8 +77,8 @@ namespace Peregrine
 			{
 				// A sample-rate layout request falls back to normal layout, so the sample-rate pin
 				// arrangement is never used.
-				case LayoutPinEnumType.SampleRateAlgPins:
-					base.LayoutPins(BaseCell.LayoutPinEnumType.NormalAlgPins, inputp, outputp);
+				case LayoutPinEnumType.ByPanelHeight:
+					base.LayoutPins(BaseCell.LayoutPinEnumType.ByNumberOfPins, inputp, outputp);
 					break;
 				default:
 					base.LayoutPins(LayoutType,inputp,outputp);

@@ -2,14 +2,11 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using Analog.BaseLib.Cell;
-using Analog.BaseLib.Drawing;
 using Analog.BaseLib.Pin;
-using Analog.BaseLib.System;
 using EvviNex;
 using Northwoods.Go;
 using System.Diagnostics.CodeAnalysis;
 using Analog.BaseLib.Algorithm;
-using Analog.BaseLib.Controls;
 using Analog.BaseLib;
 
 

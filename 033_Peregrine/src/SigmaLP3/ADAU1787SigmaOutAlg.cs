@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using Analog.BaseLib.Pin;
 using Analog.BaseLib.Algorithm;
 using EvviNex;
-using ADIUSBi;
 using SigmaLP3;
 
 namespace SigmaLP3

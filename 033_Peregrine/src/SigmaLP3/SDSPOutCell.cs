@@ -15,7 +15,7 @@ namespace SigmaLP3
     /// </summary>
     [Serializable, ToolboxBitmap(typeof(OutputCell), "Icons.Outputcell.ico"), ToolboxItem(false)]
     [RequiredAlgIntf(new System.Type[] { typeof(ISDSPOut) })]
-    [StackingAttribute((StackingAttribute.StackDir.Up))]
+    [StackingAttribute((StackingAttribute.StackDir.Vertical))]
     [Description("SDSP OUT")]
     [Category("IO")]
     [CellFriendlyName("SDSP OUT"), DisplayName("Sigma DSP Output")]

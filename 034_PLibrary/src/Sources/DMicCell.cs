@@ -6,21 +6,16 @@ using System.Drawing.Drawing2D;
 using System.Windows.Forms;
 using System.Runtime.Serialization;
 
-using Analog.Properties;
 using Analog.BaseLib.Pin;
 using Analog.BaseLib.Cell;
-using Analog.BaseLib.Math;
 using Analog.BaseLib.Algorithm;
-using Analog.BaseLib.Common.Helper;
-using Analog.BaseLib.Common.Data;
 using EvviNex;
-using Analog.CommandPattern;
 using PLibrary.Sources;
 
 namespace PLibrary.Sources
 {
 	[Category("IO"),DisplayName("Digital Microphone Inputs"),Description("Digital Microphone Inputs")]
-	[CellFriendlyName("DMic"), Stacking(StackingAttribute.StackDir.Any), ToolboxItem(false), Serializable, ToolboxBitmap(typeof(PLibrary.IADCIn), "Icons.DMic.ico"), 
+	[CellFriendlyName("DMic"), Stacking(StackingAttribute.StackDir.Both), ToolboxItem(false), Serializable, ToolboxBitmap(typeof(PLibrary.IADCIn), "Icons.DMic.ico"), 
 	RequiredAlgIntf(typeof(IDMicIn))]
     public class DMicCell : BaseCell
 	{

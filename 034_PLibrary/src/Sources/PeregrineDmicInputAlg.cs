@@ -11,7 +11,7 @@ namespace PLibrary.Sources
 	/// </summary>
 	[DebugAttr(true)]
 	[TreeToolBoxAtt("DMic Input"), PinsAttribute(0,1),
-	AlgFriendlyNameAttribute("DMic Inputs")]
+	AlgFriendlyName("DMic Inputs")]
 	[Serializable()]
 	public class PeregrineDmicInputAlg : PeregrineBaseAlgorithm, EvviNex.IADAU1787F, IInput, IDMicIn
 	{

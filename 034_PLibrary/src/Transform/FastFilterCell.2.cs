@@ -3,18 +3,10 @@ namespace PLibrary.Transform
     using Analog;
     using Analog.BaseLib.Algorithm;
     using Analog.BaseLib.Cell;
-    using Analog.BaseLib.DeviceMgr;
     using Analog.Data;
     using Analog.FixInt;
-    using Analog.Fixint;
-    using Analog.ICtrl;
-    using Analog.Utilities;
-    using BaseAlgorithm;
-    using CompilerInterfaces;
     using CustomADIControls;
-    using MDIClient;
     using Northwoods.Go;
-    using Northwoods.Go.Layout;
     using System;
     using System.Collections;
     using System.Collections.Generic;
@@ -31,7 +23,7 @@ namespace PLibrary.Transform
     /// Represents the Filter Cell Class.
     /// This class gives access to a variety of 2nd order IIR filter algorithms, Parametric, Shelving, General LP/HP/BP/BS, Tone Control, etc.
     /// </summary>
-    [Serializable, UISerializable, UIable, RequiredAlgIntf(new System.Type[] { typeof(IFastEQ1787) }), Stacking(StackingAttribute.StackDir.StackRow), Description("General (2nd order)"), ToolboxBitmap(typeof(EvviNex.Filter), "Icons.EQCtrl.ico"), Category("Filters"), CellFriendlyName("Gen Filter"), ToolboxItem(false), DisplayName("Gives access to a variety of 2nd order IIR filter algorithms.\nParametric, Shelving, General LP/HP/BP/BS, Tone Control, etc.")]
+    [Serializable, UISerializable, UIable, RequiredAlgIntf(new System.Type[] { typeof(IFastEQ1787) }), Stacking(StackingAttribute.StackDir.Horizontal), Description("General (2nd order)"), ToolboxBitmap(typeof(EvviNex.Filter), "Icons.EQCtrl.ico"), Category("Filters"), CellFriendlyName("Gen Filter"), ToolboxItem(false), DisplayName("Gives access to a variety of 2nd order IIR filter algorithms.\nParametric, Shelving, General LP/HP/BP/BS, Tone Control, etc.")]
     public class FastFilterCell : BaseCell
     {
         public CustomADIControls.PEQ.PEQCtrl t;

@@ -5,15 +5,12 @@ using System.Runtime.Serialization;
 
 using Analog.BaseLib;
 using Analog.BaseLib.Cell;
-using Analog.Memory;
 
 using EvviNex;
 using Analog.Data;
 
 using CustomADIControls;
 using Northwoods.Go;
-using Analog.FilterCollection;
-using Analog.Alg.BaseAlg;
 
 namespace PLibrary.Transform
 {
@@ -25,7 +22,7 @@ namespace PLibrary.Transform
     [global::Analog.Data.UISerializable]
     [global::Analog.Data.UIable]
     [global::Analog.BaseLib.Cell.RequiredAlgIntfAttribute(new Type[] { typeof(PLibrary.Transform.IFastEQ1787) })]
-    [global::Analog.BaseLib.Cell.StackingAttribute(Analog.BaseLib.Cell.StackingAttribute.StackDir.Horiz)]
+    [global::Analog.BaseLib.Cell.StackingAttribute(Analog.BaseLib.Cell.StackingAttribute.StackDir.Horizontal)]
     [global::System.ComponentModel.Description("General (2nd order)")]
     [global::System.ComponentModel.Category("Filters")]
     [global::System.Drawing.ToolboxBitmap(typeof(EvviNex.Filter), "Icons.EQCtrl.ico")]

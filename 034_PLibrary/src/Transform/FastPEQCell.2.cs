@@ -13,10 +13,7 @@ using Analog.BaseLib.Algorithm;
 using Analog.BaseLib.Cell;
 using Analog.Data;
 using Analog.FixInt;
-using Analog.Visitor;
 using System.Runtime.Serialization;
-using Analog.Visitor.Configuration;
-using Analog.Visitor.Configuration.GraphicOptions;
 using CustomADIControls.PEQ;
 using EvviNex;
 using EvviNex.Filters;
@@ -25,9 +22,6 @@ using CustomADIControls.Graphing;
 using CustomADIControls;
 using PLibrary.Controls;
 using PLibrary.Foms;
-using PLibrary.Forms;
-using PLibrary.Controls.MultiFilterBank;
-using PLibrary.Controls.LinkedFilterGraphing;
 
 namespace PLibrary.Transform
 {
@@ -36,7 +30,7 @@ namespace PLibrary.Transform
 	/// second-order filters each. Each filter setting is a UI data item keyed by a name base + bank
 	/// digit + filter index, for example Frequency + "2" + "11" for bank C filter 11.
 	/// </summary>
-	[Stacking (StackingAttribute.StackDir.Up)]
+	[Stacking (StackingAttribute.StackDir.Vertical)]
     [UISerializable]
     [Serializable]
 	[RequiredAlgIntf(typeof(IFastPEQ))]

@@ -6,24 +6,19 @@ using System.Windows.Forms;
 using System.Runtime.Serialization;
 
 using Analog.BaseLib.Algorithm;
-using Analog.BaseLib.Interface;
 using Analog.BaseLib.Pin;
 using Analog.BaseLib.Cell;
-using Analog.BaseLib.Common.Helper;
-using Analog.BaseLib.Common.Data;
 using Analog.Data;
 using EvviNex;
 using EvviNex.Filters;
-using Analog.BaseLib.Common;
 using PLibrary.Transform;
-using Analog.CommandPattern;
 
 namespace PLibrary.Transform
 {
     [RequiredAlgIntf(typeof(IFastPEQ))]
     [Category("Filters"), DisplayName("Gives access to a variety of 2nd order IIR filter algorithms.\nParametric, Shelving, General LP/HP/BP/BS, Tone Control, etc,\nin a graphical way."), Description("Fast DSP Parametric EQ")]
     [ToolboxBitmap(typeof(EvviNex.Filter), "Icons.ParamEQ.ico")]
-    [CellFriendlyName("Param EQ"), Stacking(StackingAttribute.StackDir.Any), UIable, UISerializable, ToolboxItem(false)]
+    [CellFriendlyName("Param EQ"), Stacking(StackingAttribute.StackDir.Both), UIable, UISerializable, ToolboxItem(false)]
     [Serializable]
     public partial class FastPEQCell : BaseCell, IPEQSelectCell
     {

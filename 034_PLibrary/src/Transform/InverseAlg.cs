@@ -6,7 +6,6 @@ using System.Runtime.Serialization.Formatters.Binary;
 
 using Analog.BaseLib.Algorithm;
 using Analog.BaseLib.Cell;
-using Analog.BaseLib.Resources;
 using Peregrine;
 
 namespace PLibrary.Transform

@@ -6,16 +6,10 @@ using System.Runtime.Serialization;
 using System.Runtime.Serialization.Formatters.Binary;
 using Analog.BaseLib.Algorithm;
 using Analog.BaseLib.Cell;
-using Analog.BaseLib.Resources;
-using Infrastructure.Common.View;
-using Infrastructure.Common.View.Interfaces;
-using Infrastructure.Common;
-using Infrastructure.Common.Enums;
 using Peregrine;
 using CustomADIControls;
 using System.Windows.Forms;
 using System.Xml.Serialization;
-using Analog.Systems.Models;
 using Analog.Data;
 
 namespace PLibrary.Transform
@@ -26,7 +20,7 @@ namespace PLibrary.Transform
 	[Serializable()]
 	[UIable(), UISerializable()]
 	[PinNameAtt(new string[] { "Input" }, new string[] { "Muted Signal" })]
-	[AlgFriendlyNameAttribute("Mute"), PinsAttribute(1, 1), TreeToolBoxAtt("Mute")]
+	[AlgFriendlyName("Mute"), PinsAttribute(1, 1), TreeToolBoxAtt("Mute")]
 	public class MuteAlg : PeregrineBaseAlgorithm, EvviNex.IMute, EvviNex.IADAU1787F
 	{
 		#region Varaibles and constructors

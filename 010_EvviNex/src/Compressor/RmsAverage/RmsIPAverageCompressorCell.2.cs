@@ -12,6 +12,7 @@ using CustomADIControls.Compressor;
 using CustomADIControls.Graphing;
 
 namespace EvviNex.Compressor.RmsAverage {
+	using GeneralCompressorNoGain = CustomADIControls.Compressor.GeneralCompressorNoGain;
 	[System.Serializable()]
 	[RequiredAlgIntf(new System.Type[]{typeof(IRmsIPAverageCompressorAlg)})]
 	[Stacking(StackingAttribute.StackDir.Horizontal)]

@@ -12,7 +12,7 @@ using System.Runtime.Serialization;
 namespace Peregrine.SigmaDSP.Cells_Algs.CORDIC{
     //Cell
     [UIable, UISerializable]
-    [Stacking(StackingAttribute.StackDir.Downwards)]
+    [Stacking(StackingAttribute.StackDir.Vertical)]
     [CellFriendlyName("Atanh")]
     [ToolboxItem(false)]
     [DisplayName("Hyperbolic Arctangent"), Category("HW Accelerators"), Description("Atanh")]

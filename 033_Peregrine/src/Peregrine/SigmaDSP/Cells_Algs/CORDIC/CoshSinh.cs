@@ -12,7 +12,7 @@ using EvviNex;
 namespace Peregrine.SigmaDSP.Cells_Algs.CORDIC{
     //Cell
     [UIable, UISerializable]
-    [Stacking(StackingAttribute.StackDir.Downwards)]
+    [Stacking(StackingAttribute.StackDir.Vertical)]
     [CellFriendlyName("CoshSinh")]
     [ToolboxItem(false)]
     [DisplayName("Calculates Cosh and Sinh"), Category("HW Accelerators"), Description("Cosh Sinh")]

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using System.Drawing.Design;
 using Analog.BaseLib.Cell;
 using Analog.BaseLib.Algorithm;
-using AlgDisplayInfo = Analog.BaseLib.Algorithm.AlgorithmDisplayInfo;
 using Analog.Data;
 using System.Runtime.Serialization;
 using System.Runtime.Serialization.Formatters.Binary;
