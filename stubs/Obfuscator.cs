@@ -102,3 +102,18 @@ namespace ProtectionRuntime
 		public static void Run() { }
 	}
 }
+namespace WindNoise
+{
+	/// <summary>The wind-noise cells' hidden strings by key: gives "" for every key.</summary>
+	public static class Strings
+	{
+		public static string Get(string key) { return ""; }
+	}
+
+	/// <summary>The wind-noise cells' hidden strings and bypass gates by number: "" and false.</summary>
+	public static class EncryptDecrypt
+	{
+		public static string GetEncryptedString(int id) { return ""; }
+		public static bool CheckBypass(int id) { return false; }
+	}
+}

@@ -32,6 +32,7 @@ public static partial class ProgramMain
 		{ "open", OpenCommand },
 		{ "linkundo", LinkUndoCommand },
 		{ "adav", AdavCommand },
+		{ "compile", CompileCommand },
 	};
 
 	[STAThread]

@@ -43,7 +43,8 @@ namespace Sigma300
         public bool PipelineCheckEnbable, IsMultiRate, FixedSafeLoadAddress;
         public string OutputDir = "", Code = "";
         public List<string> CodeLines = new List<string>();
-        public SortedDictionary<int, KeyValuePair<double, int>> MultiRateRegions = new SortedDictionary<int, KeyValuePair<double, int>>();
+        /// <summary>The rate regions of a multirate design (null for one rate).</summary>
+        public SortedDictionary<int, KeyValuePair<double, int>> MultiRateRegions;
         public List<IBlockPortData> BlockInputData = new List<IBlockPortData>(), BlockOutputData = new List<IBlockPortData>();
         public Dictionary<string, string> Configurations = new Dictionary<string, string>();
         public ErrorManager ErrorMgr = new ErrorManager();

@@ -33,6 +33,13 @@ namespace Sigma300
     {
         protected delegate void DataReadyDelegate(PackageReturn packs);
 
+        /// <summary>The design the chip is placed in (BaseIC gives none).</summary>
+        public new Northwoods.Go.GoDocument Document
+        {
+            get { return _doc ?? ((Northwoods.Go.GoObject)this).Document; }
+            set { _doc = value; }
+        }
+
         public Variant _variant = new Variant();
         protected VariantEditor _var;
         public VariantEditor var { get { return _var; } }

@@ -308,7 +308,7 @@ namespace ADAU1777
         this.OrderedPackWithFlatBiq = new ArrayList(this.otherpacks.Count);
         this.OrderedPackWithFlatBiq = (ArrayList) this.otherpacks.Clone();
         this.otherpacks.Clear();
-        this.OrderedPackWithFlatBiq.Sort(new PacksSorting(SortDirection.ascending));
+        this.OrderedPackWithFlatBiq.Sort(new PacksSorting(SortDirection.Ascending));
       }
     }
 

@@ -49,7 +49,7 @@ namespace EvviNex
             // Once any pin exists, each further outgoing pin is marked non-audio.
             if (BasePin.PinDirection.Output == dir && PinCount != 0)
             {
-                data = BasePin.PinData.Non_Audio;
+                data = BasePin.PinData.NonAudio;
             }
             return base.MakePin(dir, signal, data);
         }

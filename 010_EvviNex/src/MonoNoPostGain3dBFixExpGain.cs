@@ -59,7 +59,7 @@ namespace EvviNex
 
             // Assumes a Freq pin is always an output; an input Freq pin would fail the OutputPin
             // cast.
-            if (data == BasePin.PinData.Freq)
+            if (data == BasePin.PinData.Frequency)
             {
                 pin.LabelText = "Gain";
                 ((OutputPin)pin).FSFormattable = true;

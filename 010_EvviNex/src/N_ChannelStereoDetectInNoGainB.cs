@@ -64,7 +64,7 @@ namespace EvviNex
 
             // A Freq pin becomes the gain output; this algorithm declares a single output, so the
             // label applies only if a Freq pin is made.
-            if (data == BasePin.PinData.Freq)
+            if (data == BasePin.PinData.Frequency)
             {
                 pin.LabelText = "Gain";
                 ((OutputPin)pin).FSFormattable = true;
@@ -149,7 +149,7 @@ namespace EvviNex
             BasePin pin = base.MakePin(dir, signal, data);
 
             // Relabels the Freq output as the gain output and allows full-scale formatting.
-            if (data == BasePin.PinData.Freq)
+            if (data == BasePin.PinData.Frequency)
             {
                 pin.LabelText = "Gain";
                 ((OutputPin)pin).FSFormattable = true;

@@ -177,7 +177,7 @@ namespace EvviNex
             // Pins created while PinCount is 0, 3, 4 or 5 are forced to fourStepFloat; every other
             // pin keeps the requested data type.
             if ((PinCount == 0) || (PinCount == 3) || (PinCount == 4) || (PinCount == 5))
-                data = BasePin.PinData.fourStepFloat;
+                data = BasePin.PinData.FourStepFloat;
             return base.MakePin(dir, signal, data);
         }
 

@@ -167,7 +167,7 @@ namespace EvviNex
 			// PinCount is the number of pins made so far, so Index Input and both Ext Detect
 			// inputs become aggregated pins.
 			if(PinCount == 0 || PinCount == 3 || PinCount == 4) {
-				data = BasePin.PinData.aggregated;
+				data = BasePin.PinData.Aggregated;
 			}
 			return base.MakePin(dir, signal, data);
 		}

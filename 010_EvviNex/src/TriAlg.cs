@@ -51,7 +51,7 @@ namespace EvviNex
                 for (int i=0; i<_cntIN; i++)
                 {
                     // Input pins use Fract data.
-                    pin = MakePin(BasePin.PinDirection.Input, BasePin.PinSignal.Digital, BasePin.PinData.Fract);
+                    pin = MakePin(BasePin.PinDirection.Input, BasePin.PinSignal.Digital, BasePin.PinData.Fract28);
                     pNameAtt = (PinNameAtt)Attribute.GetCustomAttribute(this.GetType(), typeof(PinNameAtt));
                     // Names come from the attribute only where it marks the index valid.
                     if (pNameAtt != null && pNameAtt.isValidInputPinName(i))

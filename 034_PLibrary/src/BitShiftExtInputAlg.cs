@@ -11,6 +11,8 @@ using CustomADIControls;
 using Peregrine;
 using System.Collections;
 
+using PLibrary.Controls;
+
 namespace PLibrary
 {
     /// <summary>

@@ -9,6 +9,7 @@ using Analog.DataLib;
 using Analog.BaseLib.Algorithm;
 using Analog.BaseLib.Pin;
 using Analog.BaseLib.IC;
+using Peregrine;
 
 using Analog.ComplexN;
 using Analog.Data;

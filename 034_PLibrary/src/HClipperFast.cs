@@ -5,6 +5,8 @@ using System.Drawing;
 using System.Windows.Forms;
 using Analog.BaseLib.Cell;
 
+using PLibrary.Controls;
+
 namespace PLibrary
 {
     [Serializable]

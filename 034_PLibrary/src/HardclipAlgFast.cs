@@ -14,6 +14,8 @@ using Analog.ComplexN;
 using Peregrine;
 using Analog.Data;
 
+using PLibrary.Controls;
+
 namespace PLibrary
 {
     /// <summary>

@@ -15,6 +15,8 @@ using Analog.FixInt;
 using PLibrary.Foms;
 
 
+using PLibrary.Controls;
+
 namespace PLibrary
 {
 	/// <summary>

@@ -12,5 +12,9 @@ namespace WindNoise
 	public interface IWindNoiseV2
 	{
 		void ReceiveIndividualCoeff(ArrayList CoeffArr, string parameter);
+		/// <summary>The output filter pair the cell computes in its pop-up.</summary>
+		void DownloadOptionalFilter(CustomADIControls.FilterCoefficients filters, CustomADIControls.FilterCoefficients highPass);
+		/// <summary>The detection filter the cell computes in its pop-up.</summary>
+		void DownloadOptionalDetectionFilter(CustomADIControls.FilterCoefficients filters);
 	}
 }

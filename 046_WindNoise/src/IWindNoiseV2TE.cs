@@ -14,5 +14,9 @@ namespace WindNoise
 	public interface IWindNoiseV2TE
 	{
 		void ReceiveIndividualCoeff(ArrayList CoeffArr, string parameter);
+		/// <summary>The output filter pair the cell computes in its pop-up.</summary>
+		void DownloadOptionalFilter(CustomADIControls.FilterCoefficients filters, CustomADIControls.FilterCoefficients highPass);
+		/// <summary>The detection filter and the fixed low-pass biquad after it.</summary>
+		void DownloadOptionalDetectionFilter(CustomADIControls.FilterCoefficients filters, CustomADIControls.FilterCoefficients extra);
 	}
 }

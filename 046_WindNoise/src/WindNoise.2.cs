@@ -26,7 +26,7 @@ namespace WindNoise
 	[Category("ADI Algorithms")]
 	[UISerializable, UIable, RequiredAlgIntf(new Type[] { typeof(IWindNoise) })]
 	[ToolboxBitmap(typeof(WindNoise),"WindNoise.ico")]
-    [Stacking(StackingAttribute.StackDir.Out)]
+    [Stacking(StackingAttribute.StackDir.Vertical)]
 	public class WindNoise:BaseCell
 	{
         // Filter settings below are kept on the cell, outside the UI bindings, and written out in
@@ -53,6 +53,32 @@ namespace WindNoise
         public WindNoise()
             : base()
 		{
+        }
+
+        /// <summary>
+        /// Reads back the values GetObjectData writes, under the same keys; a design saved
+        /// without them keeps the defaults.
+        /// </summary>
+        public WindNoise(SerializationInfo info, StreamingContext context)
+            : base(info, context)
+        {
+            try
+            {
+                modfilter = info.GetBoolean(Strings.Get("271Aclv5C"));
+                freq1 = info.GetDouble(Strings.Get("2bED7wMvm"));
+                freq2 = info.GetDouble(Strings.Get("27jw7uYmo"));
+                gain1 = info.GetDouble(Strings.Get("27Gs7uYmo"));
+                gain2 = info.GetDouble(Strings.Get("271i7uYmo"));
+                detfreq1 = info.GetDouble(Strings.Get("27Lc6EqVPJ"));
+                detfreq2 = info.GetDouble(Strings.Get("277FPcrJWP"));
+                detisfilter1lowpass = info.GetBoolean(Strings.Get("27rzIx04"));
+                detisfilter2lowpass = info.GetBoolean(Strings.Get("27N8WKOT"));
+                detgain1 = info.GetDouble(Strings.Get("277l7ksn4"));
+                detgain2 = info.GetDouble(Strings.Get("27hT7ksn4"));
+                detfilter1active = info.GetBoolean(Strings.Get("274p7ksn4"));
+                detfilter2active = info.GetBoolean(Strings.Get("27ZH7ksn4"));
+            }
+            catch (SerializationException) { }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

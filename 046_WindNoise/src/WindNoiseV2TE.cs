@@ -22,7 +22,7 @@ namespace WindNoise
     [UIable]
     [UISerializable]
     [Category("ADI Algorithms")]
-    [StackingAttribute(StackingAttribute.StackDir.Single)]
+    [StackingAttribute(StackingAttribute.StackDir.None)]
     [CellFriendlyName("WN")]
     [RequiredAlgIntfAttribute(typeof(IWindNoiseV2TE))]
     [ToolboxBitmap(typeof(WindNoiseV2TE), "WindNoise.ico")]
@@ -234,7 +234,8 @@ namespace WindNoise
 
         void tinyCirle2_Click(object sender, EventArgs e)
         {
-            if (!EncryptDecrypt.CheckBypass(132))
+            // Same polarity as the other pop-up and the downloads: the bypass check keeps it shut.
+            if (EncryptDecrypt.CheckBypass(132))
             {
                 return;
             }

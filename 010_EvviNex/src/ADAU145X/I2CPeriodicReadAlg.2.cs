@@ -90,7 +90,7 @@ namespace EvviNex.ADAU145X
         {
             // The first pin made is always an integer pin, whatever data type was requested.
             if (PinCount == 0)
-                data = BasePin.PinData.Int;
+                data = BasePin.PinData.Int32;
 
             return base.MakePin(dir, signal, data);
         }

@@ -68,7 +68,7 @@ namespace EvviNex.ADAU145X
         public override BasePin MakePin(BasePin.PinDirection dir, BasePin.PinSignal signal, BasePin.PinData data)
         {
             // Every pin is forced to 32-bit integer, whatever data type the caller requests.
-            data = BasePin.PinData.PIN_INT32;
+            data = BasePin.PinData.Int32;
             return base.MakePin(dir, signal, data);
         }
         // No resources are tracked, so reservation always succeeds and ReturnResources has nothing

@@ -33,7 +33,7 @@ namespace EvviNex.Basic_DSP
         public override BasePin MakePin(BasePin.PinDirection dir, BasePin.PinSignal signal, BasePin.PinData data)
         {
             // The requested data type is ignored, so pins are always 32-bit float.
-            return base.MakePin(dir, signal, BasePin.PinData.FLOAT_32);
+            return base.MakePin(dir, signal, BasePin.PinData.Float32);
         }
 
         public override void ReceiveData(ArrayList arr, int repcount)

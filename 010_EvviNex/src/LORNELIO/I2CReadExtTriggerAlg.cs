@@ -70,7 +70,7 @@ namespace EvviNex.LORNELIO
         public override BasePin MakePin(BasePin.PinDirection dir, BasePin.PinSignal signal, BasePin.PinData data)
         {
             // Every pin is made as I2C data, whatever data type the caller asked for.
-            data = BasePin.PinData.i2c;
+            data = BasePin.PinData.I2C;
             return base.MakePin(dir, signal, data);
         }
 

@@ -78,6 +78,25 @@ namespace Analog.BaseLib.Pin
 			Slow_Rate_OUT = 0x0009,
 			Unknown = 0x000A,
 			Dependent = 0x000B,
+			// Kinds the block library's pins name (one spelling each).
+			Int32 = 0x000C,
+			Float32 = 0x000D,
+			Fract28 = 0x000E,
+			Double = 0x000F,
+			Bool = 0x0010,
+			Char = 0x0011,
+			Array = 0x0012,
+			Address = 0x0013,
+			Frequency = 0x0014,
+			IC = 0x0015,
+			Mute = 0x0016,
+			NonAudio = 0x0017,
+			Normal = 0x0018,
+			Aggregated = 0x0019,
+			FourStepFloat = 0x001A,
+			Parameter = 0x001B,
+			I2C = 0x001C,
+			Real = 0x001D,
 		}
 
 		/// <summary>

@@ -53,8 +53,7 @@ namespace Peregrine
 
 		public override BaseAlgorithm AddAlgorithm(Type tAlg,string sDspName)
 		{
-			// No algorithm is added here; callers get null back and must handle it.
-			return null;
+			return base.AddAlgorithm(tAlg, sDspName);
 		}
 
 		public override void PackData(object sender, EventArgs evt)

@@ -51,7 +51,7 @@ namespace Peregrine{
 		// Returns null for every algorithm type and DSP name, so no algorithm gets added through
 		// this cell.
 		public override Analog.BaseLib.Algorithm.BaseAlgorithm AddAlgorithm(Type tAlg, string sDspName) {
-				return null;
+				return base.AddAlgorithm(tAlg, sDspName);
 		}
 
 		public override void PackData(object sender, System.EventArgs evt) {

@@ -52,8 +52,7 @@ namespace Peregrine
 
 		public override BaseAlgorithm AddAlgorithm(Type tAlg,string sDspName)
 		{
-			// No algorithm is created here; callers receive null and must allow for it.
-			return null;
+			return base.AddAlgorithm(tAlg, sDspName);
 		}
 
 		public override void PackData(object sender, EventArgs evt)

@@ -94,10 +94,9 @@ namespace Peregrine
         {
         }
 
-        // Returns null; no algorithm is attached by this call.
         public override BaseAlgorithm AddAlgorithm(System.Type tAlg, string sDspName)
         {
-            return null;
+            return base.AddAlgorithm(tAlg, sDspName);
         }
 
         [SuppressMessage("Microsoft.Usage", "CA1806:DoNotIgnoreMethodResults", MessageId = "Analog.BaseLib.System.SerializationHelper.CheckFriendlyNameExist(System.String)")]

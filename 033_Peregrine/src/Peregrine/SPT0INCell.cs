@@ -48,8 +48,7 @@ namespace Peregrine
 
 		public override BaseAlgorithm AddAlgorithm(Type tAlg,string sDspName)
 		{
-			// No algorithm is added; callers get null and must handle it.
-			return null;
+			return base.AddAlgorithm(tAlg, sDspName);
 		}
 
 		public override void PackData(object sender, EventArgs evt)

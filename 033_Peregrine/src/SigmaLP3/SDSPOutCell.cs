@@ -52,7 +52,7 @@ namespace SigmaLP3
         // cell.
         public override Analog.BaseLib.Algorithm.BaseAlgorithm AddAlgorithm(System.Type tAlg, string sDspName)
         {
-            return null;
+            return base.AddAlgorithm(tAlg, sDspName);
         }
 
         public void UpdateControl(object sender, EventArgs evt)

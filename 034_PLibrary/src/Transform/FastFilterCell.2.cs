@@ -1,3 +1,5 @@
+using PLibrary.Controls;
+
 namespace PLibrary.Transform
 {
     using Analog;

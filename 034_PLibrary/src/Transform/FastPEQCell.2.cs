@@ -76,6 +76,14 @@ namespace PLibrary.Transform
         string PackDataBankInUse;
         string PackDataFilterIndex;
 
+        /// <summary>
+        /// The filter selected in the cell's control; the first before the control exists.
+        /// </summary>
+        public int SelectedFilter
+        {
+            get { return mainCtrl == null ? 0 : mainCtrl.CurrentIndex; }
+        }
+
         #region Constructors
         /// <summary>
         /// Starts with one filter displayed. The serialization constructor below uses the same

@@ -12,6 +12,8 @@ using System.Windows.Forms;
 using System.Xml.Serialization;
 using Analog.Data;
 
+using PLibrary.Controls;
+
 namespace PLibrary.Transform
 {
 	/// <summary>

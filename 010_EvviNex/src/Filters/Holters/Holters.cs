@@ -19,7 +19,7 @@ namespace EvviNex.Filters.Holters
     [PinNameAtt(new string[] { "In L", "In R" }, new string[] { "Out L", "Out R" })]
     [AlgFriendlyName("2 Channel - High Order Shelving w Table Lookup interpolation SP")]
     [Analog.BaseLib.Algorithm.Pins(2, 2)]
-    public class Holters_Algs_Stereo_SP_TI : BaseAlgorithm, IHolters_TI, ISingleHoltersPack, IDspSigma200, IDspSigmaLP1, IDspSigmaLP2, IDspSigmaLP3, IADAU1787S
+    public class Holters_Algs_Stereo_SP_TI : HoltersAlgBase, IHolters_TI, ISingleHoltersPack, IDspSigma200, IDspSigmaLP1, IDspSigmaLP2, IDspSigmaLP3, IADAU1787S
     {
         #region Constructor / Dispose
 
@@ -160,7 +160,7 @@ namespace EvviNex.Filters.Holters
     [PinNameAtt(new string[] { "In" }, new string[] { "Out" })]
     [AlgFriendlyName("1 Channel - High Order Shelving w Table Lookup interpolation SP")]
     [Analog.BaseLib.Algorithm.Pins(1, 1)]
-    public class Holters_Algs_Mono_SP_TI : BaseAlgorithm, IHolters_TI, ISingleHoltersPack, IDspSigma200, IDspSigmaLP1, IDspSigmaLP2, IDspSigmaLP3, IADAU1787S
+    public class Holters_Algs_Mono_SP_TI : HoltersAlgBase, IHolters_TI, ISingleHoltersPack, IDspSigma200, IDspSigmaLP1, IDspSigmaLP2, IDspSigmaLP3, IADAU1787S
     {
         #region Constructor / Dispose
 
@@ -279,7 +279,7 @@ namespace EvviNex.Filters.Holters
     [AlgFriendlyName("1 Channel - High Order Shelving w Table Lookup interpolation DP")]
     [PinNameAtt(new string[] { "In" }, new string[] { "Out" })]
     [Analog.BaseLib.Algorithm.Pins(1, 1)]
-    public class Holters_Algs_Mono_DP_TI : BaseAlgorithm, IHolters_TI, ISingleHoltersPack, IDspSigma200, IDspSigmaLP1, IDspSigmaLP2, IDspSigmaLP3, IADAU1787S
+    public class Holters_Algs_Mono_DP_TI : HoltersAlgBase, IHolters_TI, ISingleHoltersPack, IDspSigma200, IDspSigmaLP1, IDspSigmaLP2, IDspSigmaLP3, IADAU1787S
     {
         #region Constructor / Dispose
 
@@ -397,7 +397,7 @@ namespace EvviNex.Filters.Holters
     [AlgFriendlyName("1 Channel - High Order Shelving w Table Lookup interpolation Double Prec w Scaled Gain at 9.19 Format")]
     [PinNameAtt(new string[] { "In" }, new string[] { "Out" })]
     [Analog.BaseLib.Algorithm.Pins(1, 1)]
-    public class Holters_Algs_Mono_DP_TI_Scaled : BaseAlgorithm, IHolters_TI, ISingleHoltersPack, IDspSigma200, IDspSigmaLP1, IDspSigmaLP2, IDspSigmaLP3, IADAU1787S
+    public class Holters_Algs_Mono_DP_TI_Scaled : HoltersAlgBase, IHolters_TI, ISingleHoltersPack, IDspSigma200, IDspSigmaLP1, IDspSigmaLP2, IDspSigmaLP3, IADAU1787S
     {
         #region Constructor / Dispose
 
@@ -521,7 +521,7 @@ namespace EvviNex.Filters.Holters
     [AlgFriendlyName("1 Channel - High Order Shelving External Gain DP")]
     [PinNameAtt(new string[] { "In", "Ext Gain In" }, new string[] { "Out" })]
     [Analog.BaseLib.Algorithm.Pins(2, 1)]
-    public class Holters_Algs_1CH_ExDet_DP : BaseAlgorithm, IHolters_ExtDet, ISingleHoltersPack, IDspSigma200, IDspSigmaLP1, IDspSigmaLP2, IDspSigmaLP3, IADAU1787S
+    public class Holters_Algs_1CH_ExDet_DP : HoltersAlgBase, IHolters_ExtDet, ISingleHoltersPack, IDspSigma200, IDspSigmaLP1, IDspSigmaLP2, IDspSigmaLP3, IADAU1787S
     {
         #region Constructor / Dispose
 

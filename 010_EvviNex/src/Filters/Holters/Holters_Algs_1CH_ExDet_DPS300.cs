@@ -18,7 +18,7 @@ namespace EvviNex.Filters.Holters
     /// </summary>
     [Serializable]
     [TreeToolBoxAtt("High Order Shelving.Optimized.Double Precision.1 Ch"), PinsAttribute(2, 1), PinNameAtt(new string[] { "In", "Ext Gain In" }, new string[] { "Out" }), AlgFriendlyName("1 Channel - High Order Shelving External Gain DP")]
-    public class Holters_Algs_1CH_ExDet_DPS300 : BaseAlgorithm, IHolters_ExtDet, ISingleHoltersPack, IDspSigma300
+    public class Holters_Algs_1CH_ExDet_DPS300 : HoltersAlgBase, IHolters_ExtDet, ISingleHoltersPack, IDspSigma300
     {
         public Holters_Algs_1CH_ExDet_DPS300()
             : base()
@@ -67,9 +67,9 @@ namespace EvviNex.Filters.Holters
                 if (signal == BasePin.PinSignal.Analog)
                 {
                     if (InputPinCount == 0)
-                    { return new AnalogPin(BasePin.PinDirection.Input, BasePin.PinData.FLOAT, this); }
+                    { return base.MakePin(BasePin.PinDirection.Input, signal, BasePin.PinData.Float32); }
                     else if (InputPinCount == 1)
-                    { return new AnalogPin(BasePin.PinDirection.Input, BasePin.PinData.FLOAT, 1, this); }
+                    { return base.MakePin(BasePin.PinDirection.Input, signal, BasePin.PinData.Float32); }
                 }
             }
             else
@@ -78,7 +78,7 @@ namespace EvviNex.Filters.Holters
                 {
                     if (OutputPinCount == 0)
                     {
-                        return new AnalogPin(BasePin.PinDirection.Output, BasePin.PinData.FLOAT, this);
+                        return base.MakePin(BasePin.PinDirection.Output, signal, BasePin.PinData.Float32);
                     }
                 }
             }

@@ -19,7 +19,7 @@ namespace EvviNex.Filters.Holters
     /// </summary>
     [Serializable]
     [TreeToolBoxAtt("High Order Shelving.Optimized.Single Precision.1 Ch"), PinsAttribute(1, 1), PinNameAtt(new string[] { "In" }, new string[] { "Out" }), AlgFriendlyName("1 Channel - High Order Shelving w Table Lookup interpolation SP")]
-    public class Holters_Algs_Mono_SP_TIS300 : BaseAlgorithm, IHolters_TI, ISingleHoltersPack, IDspSigma300
+    public class Holters_Algs_Mono_SP_TIS300 : HoltersAlgBase, IHolters_TI, ISingleHoltersPack, IDspSigma300
     {
         public Holters_Algs_Mono_SP_TIS300()
             : base()

@@ -19,7 +19,7 @@ namespace EvviNex.Filters.Holters
     /// </summary>
     [Serializable]
     [TreeToolBoxAtt("High Order Shelving.Configurable Precision.2 Ch"), PinsAttribute(2, 2), PinNameAtt(new string[] { "In L", "In R" }, new string[] { "Out L", "Out R" }), AlgFriendlyName("2 Channel - High Order Shelving")]
-    public class Holters_Algs_StereoS300 : BaseAlgorithm, IHolters, ISingleHoltersPack, IDspSigma300
+    public class Holters_Algs_StereoS300 : HoltersAlgBase, IHolters, ISingleHoltersPack, IDspSigma300
     {
         public Holters_Algs_StereoS300()
             : base()

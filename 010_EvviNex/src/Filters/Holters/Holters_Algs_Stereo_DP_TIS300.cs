@@ -19,7 +19,7 @@ namespace EvviNex.Filters.Holters
     /// </summary>
     [Serializable]
     [TreeToolBoxAtt("High Order Shelving.Optimized.Double Precision.2 Ch"), PinsAttribute(2, 2), PinNameAtt(new string[] { "In L", "In R" }, new string[] { "Out L", "Out R" }), AlgFriendlyName("2 Channel - High Order Shelving w Table Lookup interpolation DP")]
-    public class Holters_Algs_Stereo_DP_TIS300 : BaseAlgorithm, IHolters_TI, ISingleHoltersPack, IDspSigma300
+    public class Holters_Algs_Stereo_DP_TIS300 : HoltersAlgBase, IHolters_TI, ISingleHoltersPack, IDspSigma300
     {
         public Holters_Algs_Stereo_DP_TIS300()
             : base()

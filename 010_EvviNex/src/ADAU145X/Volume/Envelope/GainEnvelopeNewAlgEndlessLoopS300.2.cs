@@ -39,7 +39,7 @@ namespace EvviNex.ADAU145X.Volume.Envelope
         {
             // The first pin made, the Reset Envelope input, is always forced to carry param data
             // whatever the caller asked for.
-            if (PinCount == 0) data = BasePin.PinData.param;
+            if (PinCount == 0) data = BasePin.PinData.Parameter;
 
             return base.MakePin(dir, signal, data);
         }

@@ -48,7 +48,7 @@ namespace EvviNex.ADAU145X.Volume.Envelope
             // The first pin created gets MUTE data whatever data type is requested; per the pin
             // name order this is the "Reset Envelope" input, read as Pins[0] in Code.
             if (PinCount == 0)
-                data = BasePin.PinData.MUTE;
+                data = BasePin.PinData.Mute;
             return base.MakePin(dir, signal, data);
         }
 

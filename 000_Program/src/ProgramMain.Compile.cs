@@ -1,0 +1,108 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using Analog.ADIUSBi;
+using Analog.BaseLib;
+using Analog.BaseLib.Algorithm;
+using Analog.BaseLib.Channel;
+using Analog.BaseLib.IC;
+using Analog.Data.Persistor;
+using Northwoods.Go;
+using Sigma300;
+
+public static partial class ProgramMain
+{
+	/// <summary>
+	/// The design document a compile reads: its file in the current folder (the cache folder goes
+	/// beside it), 48 kHz, and the compiler output it was sent.
+	/// </summary>
+	sealed class CompileDoc : GoDocument, IDesignDoc
+	{
+		public List<string> CompilerOutput = new List<string>();
+		public string GetGlobalName(object cell) { GoNode n = cell as GoNode; return n != null ? n.Text : Convert.ToString(cell); }
+		public bool Modified { get; set; }
+		public void SendCompilerOutputText(List<string> lines) { CompilerOutput.AddRange(lines); }
+		public int DefaultFS() { return 48000; }
+		public bool IsFrozen { get; set; }
+		public bool AllowCommunication { get; set; }
+		public string Location { get { return Path.Combine(Directory.GetCurrentDirectory(), Name + ".dspproj"); } }
+		public void PackAllControlsToFile() { }
+		public SettingsFileOptions UIsSettingsFileOptions { get { return null; } }
+	}
+
+	/// <summary>
+	/// compile &lt;IC&gt; [--selfboot] &lt;Cell or Algorithm&gt; ...: places each block as cell/alg do, hands
+	/// its code to the IC as the linker would (one linked element per block, in order), compiles,
+	/// and prints the result, the compiler output with the resource summary, the program and
+	/// parameter data and the files in the design's cache folder. --selfboot then joins the IC
+	/// to the Aardvark channel, writes the self-boot image to the stand-in device and verifies it.
+	/// </summary>
+	static int CompileCommand(string[] args, TextWriter output)
+	{
+		bool selfboot = args.Contains("--selfboot");
+		args = args.Where(a => a != "--selfboot").ToArray();
+		if (args.Length < 1)
+			throw new ArgumentException("usage: compile <IC> [--selfboot] <Cell or Algorithm> ...");
+		Sigma300IC ic = NewIC(args[0]) as Sigma300IC;
+		if (ic == null)
+			throw new ArgumentException("no compiler for " + args[0]);
+		CompileDoc doc = new CompileDoc { Name = "design" };
+		doc.Add(ic);
+		ic.Document = doc;
+		ArrayList linked = new ArrayList(), algorithms = new ArrayList();
+		for (int i = 1; i < args.Length; i++)
+		{
+			bool isCell = TypesDerivedFrom("BaseCell").Any(t => t.Name == args[i]);
+			CellDesign d = isCell ? PlaceCell(FindType("BaseCell", args[i]), args[0], null) : PlaceCell(typeof(ValuesCell), args[0], FindType("BaseAlgorithm", args[i]));
+			d.Cell.Text = args[i] + i;
+			LinkLib.LinkElement e = new LinkLib.LinkElement { CellName = d.Cell.Text };
+			e.CallingCells.Add(d.Cell);
+			foreach (BaseAlgorithm alg in d.Cell.AlgStack)
+			{
+				algorithms.Add(alg);
+				if (alg.Code != null)
+					e.Code.AddRange(alg.Code);
+			}
+			linked.Add(e);
+		}
+		ic.LinkedCodeFromAlgorithms = linked;
+		bool failed = ic.Compile(algorithms);
+		output.WriteLine("compile {0}: {1}", DspNameOf(ic), failed ? "failed" : "complete");
+		foreach (string line in doc.CompilerOutput)
+			output.WriteLine("out     " + line);
+		output.WriteLine("program {0} bytes @0x{1:X4}", ic.Programdata.values.Length, ic.Programdata.address);
+		output.WriteLine("params  {0} bytes @0x{1:X4}", ic.Paramdata.values.Length, ic.Paramdata.address);
+		foreach (string file in Directory.GetFiles(FileIO.CurrentDirectory).OrderBy(f => f, StringComparer.Ordinal))
+			output.WriteLine("file    " + file);
+		if (selfboot)
+			SelfBoot(ic, output);
+		return 0;
+	}
+
+	/// <summary>
+	/// The IC on the Aardvark channel: its self-boot image written (EEPROM menu item), read back
+	/// from the stand-in device and handed to the IC's DataReady, which checks it.
+	/// </summary>
+	static void SelfBoot(Sigma300IC ic, TextWriter output)
+	{
+		string part = PartNumber.GetName(ic.GetType());
+		Type t = TypesDerivedFrom("BaseHWdriver").FirstOrDefault(d => PartNumber.GetName(d) == part && PCprotocol.GetNames(d).Contains(PCprotocol.AARDVARK));
+		if (t == null)
+			throw new ArgumentException("no " + PCprotocol.AARDVARK + " driver for " + part);
+		BaseHWdriver driver = (BaseHWdriver)Activator.CreateInstance(t, true);
+		HWdriverKey key = new HWdriverKey(0);
+		ic.SetChannel(ChannelFor(PCprotocol.AARDVARK, null, key, driver, ic), new BaseHWPin(key), key);
+		driver.InitChannel(0, 0, driver.GetPartAddress(0), PartProtocol.I2C);
+		driver.ProtocolInit(ic.Registers);
+		Device.Clear();
+		ic.ProgramEEPROM();
+		int image = ic.CalculateMemorySpace();
+		output.WriteLine("selfboot image {0} bytes", image);
+		foreach (string line in Device.Log)
+			output.WriteLine("device  " + (line.Length > 100 ? line.Substring(0, 100) + "..." : line));
+		PackageReturn back = new PackageReturn { ReadAddress = 0, ReturnBytes = Device.Read(driver.ChipAddress, 0, image) };
+		ic.DataReady(back);
+	}
+}

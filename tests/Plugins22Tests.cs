@@ -1,0 +1,73 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using Analog.BaseLib.IC;
+using Analog.BaseLib.Pin;
+using Analog.ComplexN;
+using CustomADIControls;
+using Northwoods.Go;
+using Xunit;
+
+namespace Tests
+{
+	/// <summary>
+	/// Parts 013, 018 and 020: the automatic volume control, the automatic speaker EQ bands and
+	/// beam forming. Cells with windows controls are skipped without a display.
+	/// </summary>
+	public class Plugins22Tests
+	{
+		static bool NoDisplay { get { return Environment.GetEnvironmentVariable("DISPLAY") == null; } }
+
+		[Fact]
+		public void VelnoliaSendsItsSettingsThenItsFilters()
+		{
+			if (NoDisplay) return;
+			string text = Run.Command("cell", "Velnolia", "ADAU1452", "maxgain_val=6", "bypassonoff_val=True");
+			Assert.Contains("algorithm VelnoliaAlgSigma300 (VELNOLIA) FS 48000, pins 2", text);
+			Assert.Contains("value Stack-0.Repeat-0.MaxGainValueChange = 6", text);
+			// The two changes write max gain and bypass at once, then PackData all 11 packages.
+			Assert.Contains("packages: 15", text);
+			Assert.Contains("  Velnolia1_DYS_dynamic_eq_bypass @0x0000: 01 00 00 00", text);
+			string[] lines = text.Split('\n');
+			Assert.StartsWith("  Velnolia1_dynamic_eq_filters", lines.Last(l => l.StartsWith("  Velnolia1_")));
+			Assert.Contains("code of Velnolia1: 46 lines", text);
+		}
+
+		[Fact]
+		public void SpeakerEqBandWritesSectionsAndCascadesThem()
+		{
+			BaseIC ic = (BaseIC)Activator.CreateInstance(typeof(Sigma300.ADAU1452));
+			List<Package> written = new List<Package>();
+			ic.DataPackWritten += delegate(object s, EventArgs e) { if (s is Package[]) written.AddRange((Package[])s); };
+			ProgramMain.ValuesCell cell = new ProgramMain.ValuesCell();
+			cell.Text = "EQ1";
+			GoDocument doc = new GoDocument();
+			doc.Add(ic);
+			doc.Add(cell);
+			AutoFilterDesigner.SingleBandSpkrEQAlgSPS300 alg = (AutoFilterDesigner.SingleBandSpkrEQAlgSPS300)cell.AddAlgorithm(typeof(AutoFilterDesigner.SingleBandSpkrEQAlgSPS300), ic.Name ?? "ADAU1452");
+			alg.ReserveResources(0);
+			((BasePin)alg.Pins[0]).TFarr = new ComplexArr();
+			FilterCoefficients half = new FilterCoefficients { B0 = 0.25, B2 = 0.25 }, first = new FilterCoefficients { B0 = 0.25, B1 = 0.25, A1 = -0.5 };
+			alg.ReceiveBand(new List<FilterCoefficients> { half, first }, new List<FilterCoefficients>(), 0);
+			Assert.Equal(new[] { "EQ1_Filter0A1", "EQ1_Filter0A2", "EQ1_Filter0B0", "EQ1_Filter0B1", "EQ1_Filter0B2", "EQ1_Filter1B0", "EQ1_Filter1B1", "EQ1_Filter1A1" },
+				written.Select(p => p.parameterName).ToArray());
+			// Near DC the biquad passes 1/2 and the first-order section (0.25 + 0.25) / (1 - 0.5) = 1;
+			// at half the sample rate the first-order section passes nothing.
+			ComplexArr tf = ((BasePin)alg.Pins[1]).TFarr;
+			Assert.Equal(0.5, tf.Re[0], 3);
+			Assert.Equal(0.0, tf.Re[tf.Re.Length - 1], 9);
+			Assert.Contains("Jump Done, EVSB3(M9, M8);", alg.Code.Cast<string>());
+		}
+
+		[Fact]
+		public void BeamFormingWritesDelayAndDistances()
+		{
+			if (NoDisplay) return;
+			string text = Run.Command("cell", "BeamForming", "ADAU1401", "DelayValue=50");
+			Assert.Contains("algorithm BFFractionalDelayAgl (Beam Forming using Fractional Delay) FS 48000, pins 3", text);
+			Assert.Contains("  BeamForming1 @0x0000: 00 40 00 00", text);               // 50 % in 5.23
+			Assert.Contains("  BeamForming1.Paramters.maxdelay @0x0000: 00 00 00 01", text); // 1 sample
+			Assert.Contains("  W!/*Fractional Delay for Delay Type 1", text);
+		}
+	}
+}
