@@ -37,7 +37,8 @@ public static partial class ProgramMain
 	/// its code to the IC as the linker would (one linked element per block, in order), compiles,
 	/// and prints the result, the compiler output with the resource summary, the program and
 	/// parameter data and the files in the design's cache folder. --selfboot then joins the IC
-	/// to the Aardvark channel, writes the self-boot image to the stand-in device and verifies it.
+	/// to the Aardvark channel, writes the self-boot image to the stand-in device and verifies it
+	/// (this needs a display: xvfb-run).
 	/// </summary>
 	static int CompileCommand(string[] args, TextWriter output)
 	{
@@ -96,13 +97,18 @@ public static partial class ProgramMain
 		ic.SetChannel(ChannelFor(PCprotocol.AARDVARK, null, key, driver, ic), new BaseHWPin(key), key);
 		driver.InitChannel(0, 0, driver.GetPartAddress(0), PartProtocol.I2C);
 		driver.ProtocolInit(ic.Registers);
+		ic.InitializeICView(null); // the chip's panel (WinForms: needs a display)
 		Device.Clear();
 		ic.ProgramEEPROM();
 		int image = ic.CalculateMemorySpace();
 		output.WriteLine("selfboot image {0} bytes", image);
 		foreach (string line in Device.Log)
 			output.WriteLine("device  " + (line.Length > 100 ? line.Substring(0, 100) + "..." : line));
-		PackageReturn back = new PackageReturn { ReadAddress = 0, ReturnBytes = Device.Read(driver.ChipAddress, 0, image) };
-		ic.DataReady(back);
+		ReadBack reader = new ReadBack();
+		Package read = new Package(reader, ic, 0u, image) { read = true };
+		ic.Read(read, true);
+		if (!reader.Done.WaitOne(5000) || reader.Result == null)
+			throw new ArgumentException("no read-back from the device");
+		ic.DataReady(reader.Result);
 	}
 }

@@ -40,6 +40,13 @@ namespace Sigma300
             set { _doc = value; }
         }
 
+        /// <summary>The chip's panel on the diagram, which read-back messages are shown from.</summary>
+        public override void InitializeICView(Northwoods.Go.GoView currentView)
+        {
+            if (panelCtrl == null)
+                panelCtrl = new System.Windows.Forms.Panel();
+        }
+
         public Variant _variant = new Variant();
         protected VariantEditor _var;
         public VariantEditor var { get { return _var; } }

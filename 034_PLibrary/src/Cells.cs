@@ -269,10 +269,13 @@ namespace PLibrary
         }
         else if (base.AlgStack.Count > 0)
         {
-            // A copy that is not a paste hands the new cell an empty selection list.
+            // A copy that is not a paste hands the new cell the checked channels.
             ArrayList alInputChecked = new ArrayList();
             (cellNew as ADCSigmaCell).selectedin = alInputChecked;
             int NumberOfInputs = (int)(((BaseAlgorithm)base.AlgStack[0]).Dsp.MaxNumberOfInputPins);
+            for (int i = 0; i < NumberOfInputs && i < controlarr.Count; i++)
+                if ((controlarr[i] as InputCtrl).Checked)
+                    alInputChecked.Add(i);
         }
 
 

@@ -609,7 +609,6 @@ namespace PLibrary
                             (sender as UIData).Data = 24.0;
                         break;
                     case "AttackStepMinSet":
-                    case "AttackStepLinear":
                         break;
                     default:
                         (AlgStack[0] as ILimiterExpanderIndPack).ReceiveIndividualData(uis, strName, strbank);

@@ -217,7 +217,7 @@ namespace PLibrary
 				ArrayList selectedin = new ArrayList();;
 				(cellNew as SigmaInputCell).selectedin = selectedin;
 
-				int nADC = (((this.AlgStack[0] as BaseAlgorithm).Dsp  as IFastDSP).ADCS()).Length;
+				int nADC = (((this.AlgStack[0] as BaseAlgorithm).Dsp  as IFastDSP).SigmaDSPCore()).Length;
 				for(int i=0; i<nADC; i++)
 				{
 					if(((InputCtrl)controlarr[i]).Checked)

@@ -64,7 +64,7 @@ namespace SuperBass
         {
             // The front-end table holds exactly 33 values. The package length and the fr array
             // must stay equal.
-            FixInt32ArrayPackage xover = new FixInt32ArrayPackage(this,null, Text + "_Frontend", 5, 23, 33);
+            FixInt32ArrayPackage xover = new FixInt32ArrayPackage(this,null, Text + "_frontend", 5, 23, 33);
             double[] fr = new double[33];
 
             fr[0] = 0.18268410;
@@ -104,70 +104,70 @@ namespace SuperBass
             xover.DoubleValues = fr;
             // The table package uses Mode.OR, while the single-coefficient packages below use
             // Mode.AND.
-            xover.mode = Mode.OR;
-            xover.protocol = ProtocolTypes.TypeWrite;
+            xover.mode = Package.PackageMode.OR;
+            xover.protocol = Package.ProtocolType.DefaultProtocol;
 
             this.Dsp.Write(xover);
 
-            FixInt32Package hm1g = new FixInt32Package(this,null, Text + "_Hm1g", 5, 23);
+            FixInt32Package hm1g = new FixInt32Package(this,null, Text + "_hm1g", 5, 23);
             // FS is a divisor here, so it must be nonzero. Abs keeps the value positive, because
             // 10^(289.128/(10*FS)) is greater than 1 for any positive FS and the subtraction alone
             // would give a negative number.
             double tmp = 1 - Math.Pow(10, (289.128 / (10 * FS)));
             tmp = Math.Abs(tmp);
-            hm1g.mode = Mode.AND;
-            hm1g.protocol = ProtocolTypes.TypeWrite;
+            hm1g.mode = Package.PackageMode.AND;
+            hm1g.protocol = Package.ProtocolType.DefaultProtocol;
             hm1g.DoubleValue = tmp;
 
             this.Dsp.Write(hm1g);
 
             // Scaled by 1/(96*FS). For example, FS = 48000 gives about 7.54e-6.
             double aph = 34.7435 / (96 * FS);
-            FixInt32Package hpha = new FixInt32Package(this,null, Text + "_Hpha", 5, 23);
-            hpha.mode = Mode.AND;
-            hpha.protocol = ProtocolTypes.TypeWrite;
+            FixInt32Package hpha = new FixInt32Package(this,null, Text + "_hpha", 5, 23);
+            hpha.mode = Package.PackageMode.AND;
+            hpha.protocol = Package.ProtocolType.DefaultProtocol;
             hpha.DoubleValue = aph;
             this.Dsp.Write(hpha);
 
-            FixInt32Package bmg = new FixInt32Package(this,null, Text + "_Bmg", 5, 23);
-            bmg.mode = Mode.AND;
-            bmg.protocol = ProtocolTypes.TypeWrite;
+            FixInt32Package bmg = new FixInt32Package(this,null, Text + "_bmg", 5, 23);
+            bmg.mode = Package.PackageMode.AND;
+            bmg.protocol = Package.ProtocolType.DefaultProtocol;
             bmg.DoubleValue = 0.5;
             this.Dsp.Write(bmg);
 
-            FixInt32Package bc = new FixInt32Package(this,null, Text + "_Bc", 5, 23);
-            bc.mode = Mode.AND;
-            bc.protocol = ProtocolTypes.TypeWrite;
+            FixInt32Package bc = new FixInt32Package(this,null, Text + "_bc", 5, 23);
+            bc.mode = Package.PackageMode.AND;
+            bc.protocol = Package.ProtocolType.DefaultProtocol;
             bc.DoubleValue = 12;
             this.Dsp.Write(bc);
 
-            FixInt32Package ccg = new FixInt32Package(this,null, Text + "_Cc", 5, 23);
-            ccg.mode = Mode.AND;
-            ccg.protocol = ProtocolTypes.TypeWrite;
+            FixInt32Package ccg = new FixInt32Package(this,null, Text + "_cc", 5, 23);
+            ccg.mode = Package.PackageMode.AND;
+            ccg.protocol = Package.ProtocolType.DefaultProtocol;
             ccg.DoubleValue = 0.5;
             this.Dsp.Write(ccg);
 
-            FixInt32Package ba1 = new FixInt32Package(this,null, Text + "_Ba1", 5, 23);
-            ba1.mode = Mode.AND;
-            ba1.protocol = ProtocolTypes.TypeWrite;
+            FixInt32Package ba1 = new FixInt32Package(this,null, Text + "_ba1", 5, 23);
+            ba1.mode = Package.PackageMode.AND;
+            ba1.protocol = Package.ProtocolType.DefaultProtocol;
             ba1.DoubleValue = 1.348006154597278;
             this.Dsp.Write(ba1);
 
-            FixInt32Package ba2 = new FixInt32Package(this,null, Text + "_Ba2", 5, 23);
-            ba2.mode = Mode.AND;
-            ba2.protocol = ProtocolTypes.TypeWrite;
+            FixInt32Package ba2 = new FixInt32Package(this,null, Text + "_ba2", 5, 23);
+            ba2.mode = Package.PackageMode.AND;
+            ba2.protocol = Package.ProtocolType.DefaultProtocol;
             ba2.DoubleValue = 2.696012309194555;
             this.Dsp.Write(ba2);
 
             FixInt32Package leakage1 = new FixInt32Package(this,null, Text + "_leakage1", 5, 23);
-            leakage1.mode = Mode.AND;
-            leakage1.protocol = ProtocolTypes.TypeWrite;
+            leakage1.mode = Package.PackageMode.AND;
+            leakage1.protocol = Package.ProtocolType.DefaultProtocol;
             leakage1.DoubleValue = 0.7;
             this.Dsp.Write(leakage1);
 
             FixInt32Package leakage2 = new FixInt32Package(this,null, Text + "_leakage2", 5, 23);
-            leakage2.mode = Mode.AND;
-            leakage2.protocol = ProtocolTypes.TypeWrite;
+            leakage2.mode = Package.PackageMode.AND;
+            leakage2.protocol = Package.ProtocolType.DefaultProtocol;
             leakage2.DoubleValue = 0.7;
             this.Dsp.Write(leakage2);
              
@@ -194,7 +194,7 @@ namespace SuperBass
         {
             // Rewrites the 9-word _Xover table in one package. FS must be nonzero and freq must be
             // below FS/2, or the tangent term becomes invalid.
-            FixInt32ArrayPackage xover = new FixInt32ArrayPackage(this,null, Text + "_Xover", 5, 23, 9);
+            FixInt32ArrayPackage xover = new FixInt32ArrayPackage(this,null, Text + "_xover", 5, 23, 9);
 
             FilterCoefficients hp = FilterMath.GeneralHighPass(freq, 1, 0, FS);
             FilterCoefficients lp = FilterMath.GeneralLowPass(freq, 1, 0, FS);
@@ -218,8 +218,8 @@ namespace SuperBass
             double[] values = { hp.B0, hp.B1, -hp.A1, -hp.A2, leakage, a, lp.B0, lp.B1, directh  };
 
             xover.DoubleValues = values;
-            xover.mode = Mode.OR;
-            xover.protocol = ProtocolTypes.TypeWrite;
+            xover.mode = Package.PackageMode.OR;
+            xover.protocol = Package.ProtocolType.DefaultProtocol;
 
             this.Dsp.Write(xover);
         }

@@ -3,15 +3,12 @@ using System.Collections;
 using System.Runtime.Serialization;
 
 using Analog.BaseLib.Algorithm;
-using Analog.BaseLib.Design;
 using Analog.BaseLib.IC;
 using Analog.BaseLib.Pin;
 
 using CustomADIControls;
 using EvviNex;
-using EvviNex.Dsp.SigmaStudio;
 
-using Analog.BaseLib.Block;
 using Northwoods.Go;
 
 namespace SuperBass
@@ -22,7 +19,8 @@ namespace SuperBass
     [Serializable]
     public class SuperBassAlgS300 : BaseAlgorithm, ISuperBass, IDspSigma300
     {
-        private const byte BlockWriteMode = 1;
+        // Mode 1: through the safe-load registers.
+        private const Package.PackageMode BlockWriteMode = Package.PackageMode.StandardSafeLoad;
 
         #region constructors
         public SuperBassAlgS300()
@@ -58,7 +56,7 @@ namespace SuperBass
             // Block write mode, because the coefficients go out as one contiguous array and not as
             // single assigned values.
             filterPck.mode = BlockWriteMode;
-            filterPck.protocol = (byte)Package.ProtocolType.uniCast;
+            filterPck.protocol = Package.ProtocolType.uniCast;
             Dsp.Write(filterPck);
 
             // Runs 1 minus 10 raised to 289.128/(10*FS), then takes the magnitude. The exponent is
@@ -87,8 +85,8 @@ namespace SuperBass
             // always sums to 1. At FS = 48000, s1 is about 0.999583 and s0 is about 0.000417.
             double s1 = Math.Exp(-1 / (maxSlew * FS));
             double s0 = 1 - s1;
-            slewPck.mode = (byte)FixInt32Package.DspMode.assign;
-            slewPck.protocol = (byte)Package.ProtocolType.uniCast;
+            slewPck.mode = Package.PackageMode.Write;
+            slewPck.protocol = Package.ProtocolType.uniCast;
             // The array order is s1 first, then s0, and it must match the two words starting at
             // ".s1".
             slewPck.DoubleValues = new double[] { s1, s0 };
@@ -102,8 +100,8 @@ namespace SuperBass
         private void WriteValue(string name, double value)
         {
             FixInt32Package pck = new FixInt32Package(this, null, Text + name, 8, 24);
-            pck.mode = (byte)FixInt32Package.DspMode.assign;
-            pck.protocol = (byte)Package.ProtocolType.uniCast;
+            pck.mode = Package.PackageMode.Write;
+            pck.protocol = Package.ProtocolType.uniCast;
             pck.DoubleValue = value;
             Dsp.Write(pck);
         }
@@ -119,8 +117,8 @@ namespace SuperBass
                 toSet = 1;
 
             FixInt32Package pck = new FixInt32Package(this, null, Text + ".clipPostMix_bypass", 8, 24);
-            pck.mode = (byte)FixInt32Package.DspMode.assign;
-            pck.protocol = (byte)Package.ProtocolType.uniCast;
+            pck.mode = Package.PackageMode.Write;
+            pck.protocol = Package.ProtocolType.uniCast;
             pck.DoubleValue = toSet;
             Dsp.Write(pck);
 
@@ -163,7 +161,7 @@ namespace SuperBass
               
             pck.DoubleValues = Coef;
             pck.mode = BlockWriteMode;
-            pck.protocol = (byte)Package.ProtocolType.uniCast;
+            pck.protocol = Package.ProtocolType.uniCast;
             Dsp.Write(pck);
         }
 
@@ -172,8 +170,8 @@ namespace SuperBass
             // The distortion amount is written unchanged into the ".gainValue1" gain cell, with no
             // range check or dB conversion.
             FixInt32Package pck = new FixInt32Package(this, null, Text + ".gainValue1", 8, 24);
-            pck.mode = (byte)FixInt32Package.DspMode.assign;
-            pck.protocol = (byte)Package.ProtocolType.uniCast;
+            pck.mode = Package.PackageMode.Write;
+            pck.protocol = Package.ProtocolType.uniCast;
             pck.DoubleValue = dist;
             Dsp.Write(pck);
         }
@@ -182,8 +180,8 @@ namespace SuperBass
         {
             // The post gain is written unchanged into ".gainValue2".
             FixInt32Package pck = new FixInt32Package(this, null, Text + ".gainValue2", 8, 24);
-            pck.mode = (byte)FixInt32Package.DspMode.assign;
-            pck.protocol = (byte)Package.ProtocolType.uniCast;
+            pck.mode = Package.PackageMode.Write;
+            pck.protocol = Package.ProtocolType.uniCast;
             pck.DoubleValue = postg;
             Dsp.Write(pck);
         }

@@ -4,7 +4,6 @@ using System.Runtime.Serialization;
 using Analog.BaseLib.Algorithm;
 using Analog.BaseLib.IC;
 using Analog.BaseLib.Pin;
-using Analog.BaseLib.DSPCodeEngine;
 using CustomADIControls;
 using EvviNex;
 
@@ -47,7 +46,7 @@ namespace SuperBass
 			// must change together. Array packages are written with mode 1, single values with
 			// mode 0.
 			HPFCoeffs.DoubleValues = new double[]{0.1826841, 0.12647421, 0.088855479, 0.062904862, 0.044533232, 0.031527114, 0.033977151, 0.19804547, 0.69670633, 1.3674433, 2.2220226, 2.9852311, 3.5237057, 3.8942309, 4.0771258, 4.0917289, 3.9828125, 3.8046359, 3.5892178, 3.2647168, 2.9283143, 2.6694572, 2.3898338, 1.9812412, 1.5719368, 1.3098184, 1.0931508, 0.83773108, 0.63345799, 0.49910892, 0.37685093, 0.26679003, 0.18887287};
-			HPFCoeffs.mode = 1;
+			HPFCoeffs.mode = Package.PackageMode.StandardSafeLoad;
 			HPFCoeffs.protocol = 0;
 			Dsp.Write(HPFCoeffs);
 					
@@ -167,7 +166,7 @@ namespace SuperBass
 				hpf.B0,hpf.B1,-hpf.A1,-hpf.A2,a0,fudge,
 				lpf.B0,lpf.B1,a1
 			};
-			xcoeffs.mode = 1;
+			xcoeffs.mode = Package.PackageMode.StandardSafeLoad;
 			xcoeffs.protocol = 0;
 			Dsp.Write(xcoeffs);
 		}

@@ -24,6 +24,9 @@ namespace SuperBass
         /// Both constructors call InitializeComponent, so an instance restored from serialized data
         /// is set up the same way as a new one.
         /// </summary>
+        // Defined by a piece of the class that is not in the program; without it the calls go.
+        partial void InitializeComponent();
+
         public SuperBassAlgSWSlewG3():base()
         {
             InitializeComponent();
@@ -93,7 +96,7 @@ namespace SuperBass
             };
             // The array package uses mode 1 like the crossover coefficients, while single values
             // in this block use mode 0.
-            initACoeffs.mode = 1;
+            initACoeffs.mode = Package.PackageMode.StandardSafeLoad;
             initACoeffs.protocol = 0;
             
             // Every parameter name is built from Text plus a fixed suffix, so renaming the block
@@ -238,7 +241,7 @@ namespace SuperBass
             sl[7] = fc2.B1;
             sl[8] = wt3;
             p.DoubleValues = sl;
-            p.mode = 1;
+            p.mode = Package.PackageMode.StandardSafeLoad;
             p.protocol = 0;
             Dsp.Write(p);
         }

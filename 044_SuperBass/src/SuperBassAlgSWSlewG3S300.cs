@@ -32,6 +32,9 @@ namespace SuperBass
 	[Pins(2, 2)]
 	public class SuperBassAlgSWSlewG3S300 : BaseAlgorithm, ISuperBass, IDspSigma300
 	{
+		// The other host's debug switch that skipped the downloads; nothing sets it here.
+		static class DebugFlag { public static readonly bool DoNotCompile = false; }
+
 		#region ISerializable
 
 		//===============================================================================================
@@ -116,8 +119,8 @@ namespace SuperBass
 			// DoubleValues takes the whole array; adding or removing a tap without changing the
 			// package length of 33 breaks that match.
 			package_fir.DoubleValues = firParms;
-			package_fir.mode = PackageMode._safeload;
-			package_fir.protocol = PackageProtocol._write;
+			package_fir.mode = Package.PackageMode.StandardSafeLoad;
+			package_fir.protocol = Package.ProtocolType.DefaultProtocol;
 			Dsp.Write(package_fir);
 
 			FixInt32Package package_leakage = new FixInt32Package(this, null, Text + @"_Leakage", 8, 24);
@@ -129,65 +132,65 @@ namespace SuperBass
 			// Abs makes the sent value positive, about 0.001388 at 48 kHz. It gets smaller as FS
 			// rises.
 			leakage = Math.Abs(leakage);
-			package_leakage.mode = PackageMode._default;
-			package_leakage.protocol = PackageProtocol._write;
+			package_leakage.mode = Package.PackageMode.Write;
+			package_leakage.protocol = Package.ProtocolType.DefaultProtocol;
 			package_leakage.DoubleValue = leakage;
 			Dsp.Write(package_leakage);
 
 			// This value scales inversely with FS. At 48000 it is 34.7435/4608000 ≈ 7.54e-6.
 			double DECIMATION = 34.7435d / (96d * FS);
 			FixInt32Package package_decimation = new FixInt32Package(this, null, Text + @"_Decimation", 8, 24);
-			package_decimation.mode = PackageMode._default;
-			package_decimation.protocol = PackageProtocol._write;
+			package_decimation.mode = Package.PackageMode.Write;
+			package_decimation.protocol = Package.ProtocolType.DefaultProtocol;
 			package_decimation.DoubleValue = DECIMATION;
 			Dsp.Write(package_decimation);
 
 			FixInt32Package package_Looper_Count = new FixInt32Package(this, null, Text + @"_Looper_Count", 8, 24);
-			package_Looper_Count.mode = PackageMode._default;
-			package_Looper_Count.protocol = PackageProtocol._write;
+			package_Looper_Count.mode = Package.PackageMode.Write;
+			package_Looper_Count.protocol = Package.ProtocolType.DefaultProtocol;
 			// The values from here on are constants that do not depend on FS or user settings.
 			// Each one is rewritten on every ReceiveData call.
 			package_Looper_Count.DoubleValue = 0.5;
 			Dsp.Write(package_Looper_Count);
 
 			FixInt32Package package_d04 = new FixInt32Package(this, null, Text + @"_B", 8, 24);
-			package_d04.mode = PackageMode._default;
-			package_d04.protocol = PackageProtocol._write;
+			package_d04.mode = Package.PackageMode.Write;
+			package_d04.protocol = Package.ProtocolType.DefaultProtocol;
 			// Every package in this file is built with the same 8, 24 pair. Constants such as 12
 			// here, or the FIR peak of about 4.09, must stay within what that format holds.
 			package_d04.DoubleValue = 12;
 			Dsp.Write(package_d04);
 
 			FixInt32Package package_d05 = new FixInt32Package(this, null, Text + @"_A2", 8, 24);
-			package_d05.mode = PackageMode._default;
-			package_d05.protocol = PackageProtocol._write;
+			package_d05.mode = Package.PackageMode.Write;
+			package_d05.protocol = Package.ProtocolType.DefaultProtocol;
 			package_d05.DoubleValue = 0.5;
 			Dsp.Write(package_d05);
 
 			FixInt32Package package_a12 = new FixInt32Package(this, null, Text + @"_Fc", 8, 24);
-			package_a12.mode = PackageMode._default;
-			package_a12.protocol = PackageProtocol._write;
+			package_a12.mode = Package.PackageMode.Write;
+			package_a12.protocol = Package.ProtocolType.DefaultProtocol;
 			// _Fc2 below is exactly twice this value.
 			package_a12.DoubleValue = 1.348006154597278;
 			Dsp.Write(package_a12);
 
 			FixInt32Package package_a13 = new FixInt32Package(this, null, Text + @"_Fc2", 8, 24);
-			package_a13.mode = PackageMode._default;
-			package_a13.protocol = PackageProtocol._write;
+			package_a13.mode = Package.PackageMode.Write;
+			package_a13.protocol = Package.ProtocolType.DefaultProtocol;
 			package_a13.DoubleValue = 2.696012309194555;
 			Dsp.Write(package_a13);
 
 			FixInt32Package package_a18 = new FixInt32Package(this, null, Text + @"_Sum", 8, 24);
-			package_a18.mode = PackageMode._default;
-			package_a18.protocol = PackageProtocol._write;
+			package_a18.mode = Package.PackageMode.Write;
+			package_a18.protocol = Package.ProtocolType.DefaultProtocol;
 			// These two values match the a18 = 0.7 and a19 = 0.7 initial values in the Code
 			// template.
 			package_a18.DoubleValue = 0.7;
 			Dsp.Write(package_a18);
 
 			FixInt32Package package_a19 = new FixInt32Package(this, null, Text + @"_Sum2", 8, 24);
-			package_a19.mode = PackageMode._default;
-			package_a19.protocol = PackageProtocol._write;
+			package_a19.mode = Package.PackageMode.Write;
+			package_a19.protocol = Package.ProtocolType.DefaultProtocol;
 			package_a19.DoubleValue = 0.7;
 			Dsp.Write(package_a19);
 
@@ -208,8 +211,8 @@ namespace SuperBass
 			darray.Add(a12);
 			darray.Add(a13);
 
-			package_1012.mode = PackageMode._default;
-			package_1012.protocol = PackageProtocol._write;
+			package_1012.mode = Package.PackageMode.Write;
+			package_1012.protocol = Package.ProtocolType.DefaultProtocol;
 			// GetRange(0, 2) needs both values added above; with fewer than two items it throws
 			// ArgumentException.
 			double[] frsarray = darray.GetRange(0, 2).ToArray(typeof(Double)) as double[];
@@ -235,8 +238,8 @@ namespace SuperBass
 				idx = 1.0;
 
 			var package_0001 = new FixInt32Package(this, null, Text + @"_mix", 8, 24);
-			package_0001.mode = PackageMode._default;
-			package_0001.protocol = PackageProtocol._write;
+			package_0001.mode = Package.PackageMode.Write;
+			package_0001.protocol = Package.ProtocolType.DefaultProtocol;
 			package_0001.DoubleValue = idx;
 			Dsp.Write(package_0001);
 		}
@@ -286,8 +289,8 @@ namespace SuperBass
 			coeff[14] = A2;
 			coeff[15] = A;
 
-			package_0002.mode = PackageMode._safeload;
-			package_0002.protocol = PackageProtocol._write;
+			package_0002.mode = Package.PackageMode.StandardSafeLoad;
+			package_0002.protocol = Package.ProtocolType.DefaultProtocol;
 			package_0002.DoubleValues = coeff;
 			Dsp.Write(package_0002);
 		}
@@ -304,8 +307,8 @@ namespace SuperBass
 			// The value is sent as given, with no range check or scaling. The caller must keep it
 			// within the fixed-point range.
 			FixInt32Package package_007 = new FixInt32Package(this, null, Text + @"_d02", 8, 24);
-			package_007.mode = PackageMode._default;
-			package_007.protocol = PackageProtocol._write;
+			package_007.mode = Package.PackageMode.Write;
+			package_007.protocol = Package.ProtocolType.DefaultProtocol;
 			package_007.DoubleValue = dist;
 			Dsp.Write(package_007);
 
@@ -316,8 +319,8 @@ namespace SuperBass
 		{
 			// As in SetDist, the caller's value is written without clamping.
 			FixInt32Package package_008 = new FixInt32Package(this, null, Text + @"_d03", 8, 24);
-			package_008.mode = PackageMode._default;
-			package_008.protocol = PackageProtocol._write;
+			package_008.mode = Package.PackageMode.Write;
+			package_008.protocol = Package.ProtocolType.DefaultProtocol;
 			package_008.DoubleValue = postg;
 			Dsp.Write(package_008);
 

@@ -5,7 +5,6 @@ using System.Runtime.Serialization;
 
 using Analog.BaseLib;
 using Analog.BaseLib.Pin;
-using Analog.BaseLib.Type;
 using Analog.BaseLib.Algorithm;
 using Analog.BaseLib.IC;
 using CustomADIControls;
@@ -26,6 +25,10 @@ namespace SuperBass {
 		/// The parameterless constructor. No parameters are sent until ReceiveData or one of the
 		/// setters runs.
 		/// </summary>
+		// The other host's test for a SigmaDSP target; here every chip of the list but the AD1940
+		// (whose "Program" listing the other branch of Code writes) is one.
+		bool IsSigmaDSP { get { return !(Dsp is IDsp1940); } }
+
 		public SuperBassAlgSWSlewMono() : base() {
 		}
 
@@ -64,8 +67,8 @@ namespace SuperBass {
                     4.0771258000000007, 4.0917288999999991, 3.9828125000000001, 3.8046358999999996, 3.5892177999999993, 3.2647168000000002, 2.9283142999999991,
                     2.6694572000000003, 2.3898337999999991, 1.9812412000000004, 1.5719368000000004, 1.3098184000000003, 1.0931508000000001, 0.83773108000000026,
                     0.63345799000000016, 0.49910892000000006, 0.37685093000000005, 0.26679003000000003, 0.18887287000000002 };
-                dp_100_80.mode = DspMemoryType.Program;
-                dp_100_80.protocol = PackageProtocolType.DefaultProtocol;
+                dp_100_80.mode = Package.PackageMode.Write;
+                dp_100_80.protocol = Package.ProtocolType.DefaultProtocol;
                 Dsp.Write(dp_100_80);
 
                 // FBCF
@@ -76,53 +79,53 @@ namespace SuperBass {
                 // 0.001388.
                 double dFBCF = (1 - Math.Pow(10, (289.128 / (10 * FS))));
                 dFBCF = Math.Abs(dFBCF);
-                dp_100_8d.mode = DspMemoryType.Parameter;
-                dp_100_8d.protocol = PackageProtocolType.DefaultProtocol;
+                dp_100_8d.mode = Package.PackageMode.Write;
+                dp_100_8d.protocol = Package.ProtocolType.DefaultProtocol;
                 dp_100_8d.DoubleValue = dFBCF;
                 Dsp.Write(dp_100_8d);
 
                 // DIST
                 double dDIST = 34.7435 / (96 * FS);
                 FixInt32Package dp_f4 = new FixInt32Package(this, null, this.Text + "_DIST", 5, 23);
-                dp_f4.mode = DspMemoryType.Parameter;
-                dp_f4.protocol = PackageProtocolType.DefaultProtocol;
+                dp_f4.mode = Package.PackageMode.Write;
+                dp_f4.protocol = Package.ProtocolType.DefaultProtocol;
                 dp_f4.DoubleValue = dDIST;
                 Dsp.Write(dp_f4);
 
                 // SLEWSIN
                 FixInt32Package dp_100_b2 = new FixInt32Package(this, null, this.Text + "_SLEWSIN", 5, 23);
-                dp_100_b2.mode = DspMemoryType.Parameter;
-                dp_100_b2.protocol = PackageProtocolType.DefaultProtocol;
+                dp_100_b2.mode = Package.PackageMode.Write;
+                dp_100_b2.protocol = Package.ProtocolType.DefaultProtocol;
                 dp_100_b2.DoubleValue = 0.5;
                 Dsp.Write(dp_100_b2);
 
                 // SLEWRAMPUP
                 FixInt32Package dp_100_c4 = new FixInt32Package(this, null, this.Text + "_SLEWRAMPUP", 5, 23);
-                dp_100_c4.mode = DspMemoryType.Parameter;
-                dp_100_c4.protocol = PackageProtocolType.DefaultProtocol;
+                dp_100_c4.mode = Package.PackageMode.Write;
+                dp_100_c4.protocol = Package.ProtocolType.DefaultProtocol;
                 // The ramp-up start value is 12, while the ramp-down start value is 0.5.
                 dp_100_c4.DoubleValue = 12;
                 Dsp.Write(dp_100_c4);
 
                 // SLEWRAMPDOWN
                 FixInt32Package dp_100_cc = new FixInt32Package(this, null, this.Text + "_SLEWRAMPDOWN", 5, 23);
-                dp_100_cc.mode = DspMemoryType.Parameter;
-                dp_100_cc.protocol = PackageProtocolType.DefaultProtocol;
+                dp_100_cc.mode = Package.PackageMode.Write;
+                dp_100_cc.protocol = Package.ProtocolType.DefaultProtocol;
                 dp_100_cc.DoubleValue = 0.5;
                 Dsp.Write(dp_100_cc);
 
                 // BLEND1
                 FixInt32Package dp_100_d6 = new FixInt32Package(this, null, this.Text + "_BLEND1", 5, 23);
-                dp_100_d6.mode = DspMemoryType.Parameter;
-                dp_100_d6.protocol = PackageProtocolType.DefaultProtocol;
+                dp_100_d6.mode = Package.PackageMode.Write;
+                dp_100_d6.protocol = Package.ProtocolType.DefaultProtocol;
                 // The start gain for BLEND1. BLEND2 below is kept at twice this value.
                 dp_100_d6.DoubleValue = 1.348006154597278;
                 Dsp.Write(dp_100_d6);
 
                 // BLEND2
                 FixInt32Package dp_100_de = new FixInt32Package(this, null, this.Text + "_BLEND2", 5, 23);
-                dp_100_de.mode = DspMemoryType.Parameter;
-                dp_100_de.protocol = PackageProtocolType.DefaultProtocol;
+                dp_100_de.mode = Package.PackageMode.Write;
+                dp_100_de.protocol = Package.ProtocolType.DefaultProtocol;
                 // This is twice the BLEND1 value, within rounding: 1.348006154597278 * 2 ≈
                 // 2.696012309194556.
                 dp_100_de.DoubleValue = 2.696012309194555;
@@ -130,24 +133,24 @@ namespace SuperBass {
 
                 // Bypass Ramp Time
                 FixInt32Package dp_4315 = new FixInt32Package(this, null, this.Text + "_BPR_stime", 5, 23);
-                dp_4315.mode = DspMemoryType.Parameter;
-                dp_4315.protocol = PackageProtocolType.DefaultProtocol;
+                dp_4315.mode = Package.PackageMode.Write;
+                dp_4315.protocol = Package.ProtocolType.DefaultProtocol;
                 // 2^-7 = 0.0078125. This is the value used for the bypass ramp time parameter.
                 dp_4315.DoubleValue = Math.Pow(2, -7);
                 Dsp.Write(dp_4315);
 
                 // FIN
                 FixInt32Package dp_100_e6 = new FixInt32Package(this, null, this.Text + "_FIN", 5, 23);
-                dp_100_e6.mode = DspMemoryType.Parameter;
-                dp_100_e6.protocol = PackageProtocolType.DefaultProtocol;
+                dp_100_e6.mode = Package.PackageMode.Write;
+                dp_100_e6.protocol = Package.ProtocolType.DefaultProtocol;
                 // FIN and FOUT both start at the same 0.7.
                 dp_100_e6.DoubleValue = 0.7;
                 Dsp.Write(dp_100_e6);
 
                 // FOUT
                 FixInt32Package dp_100_ee = new FixInt32Package(this, null, this.Text + "_FOUT", 5, 23);
-                dp_100_ee.mode = DspMemoryType.Parameter;
-                dp_100_ee.protocol = PackageProtocolType.DefaultProtocol;
+                dp_100_ee.mode = Package.PackageMode.Write;
+                dp_100_ee.protocol = Package.ProtocolType.DefaultProtocol;
                 dp_100_ee.DoubleValue = 0.7;
                 Dsp.Write(dp_100_ee);
             }
@@ -171,8 +174,8 @@ namespace SuperBass {
             }
             
             FixInt32Package dp_f8 = new FixInt32Package(this, null, this.Text + "_BPR_sel", 5, 23);
-            dp_f8.mode = DspMemoryType.Parameter;
-            dp_f8.protocol = PackageProtocolType.DefaultProtocol;
+            dp_f8.mode = Package.PackageMode.Write;
+            dp_f8.protocol = Package.ProtocolType.DefaultProtocol;
             dp_f8.DoubleValue = dBPR_sel;
             Dsp.Write(dp_f8);
 		}
@@ -205,8 +208,8 @@ namespace SuperBass {
                 // stored negated, so changing their sign or their position changes the filter
                 // written to the chip.
                 fp_f6.DoubleValues = new double[9] { b1.B0, b1.B1, (-b1.A1), (-b1.A2), p, dTemp2, b3.B0, b3.B1, p2 };
-                fp_f6.mode = DspMemoryType.Program;
-                fp_f6.protocol = PackageProtocolType.DefaultProtocol;
+                fp_f6.mode = Package.PackageMode.Write;
+                fp_f6.protocol = Package.ProtocolType.DefaultProtocol;
                 Dsp.Write(fp_f6);
             }
         }
@@ -218,8 +221,8 @@ namespace SuperBass {
         public void SetDist(double dist)
         {
             FixInt32Package fp_100_fa = new FixInt32Package(this, null, this.Text + "_DIST", 5, 23);
-            fp_100_fa.mode = DspMemoryType.Parameter;
-            fp_100_fa.protocol = PackageProtocolType.DefaultProtocol;
+            fp_100_fa.mode = Package.PackageMode.Write;
+            fp_100_fa.protocol = Package.ProtocolType.DefaultProtocol;
             // The value is written unchanged, with no scaling by FS, which is different from how
             // ReceiveData computes its start value for "_DIST".
             fp_100_fa.DoubleValue = dist;
@@ -232,8 +235,8 @@ namespace SuperBass {
         public void SetPostG(double postg)
         {
             FixInt32Package fp_100_ec = new FixInt32Package(this, null, this.Text + "_POSTGAIN", 5, 23);
-            fp_100_ec.mode = DspMemoryType.Parameter;
-            fp_100_ec.protocol = PackageProtocolType.DefaultProtocol;
+            fp_100_ec.mode = Package.PackageMode.Write;
+            fp_100_ec.protocol = Package.ProtocolType.DefaultProtocol;
             // The post gain is written unchanged into the "_POSTGAIN" parameter.
             fp_100_ec.DoubleValue = postg;
             Dsp.Write(fp_100_ec);

@@ -4,7 +4,6 @@ using System.Runtime.Serialization;
 using static System.Math;
 using Analog.BaseLib.Algorithm;
 using Analog.BaseLib.IC;
-using Analog.BaseLib.Interface;
 using Analog.BaseLib.Pin;
 using EvviNex;
 using CustomADIControls;
@@ -48,8 +47,8 @@ namespace SuperBass
 			double[] c = new double[33]{0.182684100000000,0.126474210000000,0.088855479000000,0.062904862000000,0.044533232000000,0.031527114000000,0.033977151000000, 0.198045470000000,0.696706330000000, 1.367443300000000, 2.222022600000000, 2.985231100000000, 3.523705700000000, 3.894230900000000, 4.077125800000000, 4.091728900000000, 3.982812500000000, 3.804635900000000, 3.589217800000000, 3.264716800000000, 2.928314300000000, 2.669457200000000, 2.389833800000000, 1.981241200000000, 1.571936800000000, 1.309818400000000, 1.093150800000000,0.837731080000000,0.633457990000000,0.499108920000000,0.376850930000000,0.266790030000000,0.188872870000000};
 
 			SL.DoubleValues = c;
-			SL.mode = 1;
-			SL.protocol = (byte)DataProtocolEnum.NonRegister;
+			SL.mode = Package.PackageMode.StandardSafeLoad;
+			SL.protocol = Package.ProtocolType.DefaultProtocol;
 			Dsp.Write( SL );
 			}
 
@@ -65,7 +64,7 @@ namespace SuperBass
 			foo = Math.Abs( foo );
 
 			ExtraAttenuation.mode = 0;
-			ExtraAttenuation.protocol = (byte)DataProtocolEnum.NonRegister;
+			ExtraAttenuation.protocol = Package.ProtocolType.DefaultProtocol;
 			ExtraAttenuation.DoubleValue = foo;
 			Dsp.Write( ExtraAttenuation );
 			}
@@ -81,7 +80,7 @@ namespace SuperBass
 
 			FixInt32Package S1 = new FixInt32Package( this, null, Text + "_Y2LP_CUT", 5, 23 );
 			S1.mode = 0;
-			S1.protocol = (byte)DataProtocolEnum.NonRegister;
+			S1.protocol = Package.ProtocolType.DefaultProtocol;
 			S1.DoubleValue = foo;
 			Dsp.Write( S1 );
 			}
@@ -91,7 +90,7 @@ namespace SuperBass
 			{
 			FixInt32Package S1 = new FixInt32Package( this, null, Text + "_BP_D0_STAGE_2", 5, 23 );
 			S1.mode = 0;
-			S1.protocol = (byte)DataProtocolEnum.NonRegister;
+			S1.protocol = Package.ProtocolType.DefaultProtocol;
 			S1.DoubleValue = 0.5;
 			Dsp.Write( S1 );
 			}
@@ -100,7 +99,7 @@ namespace SuperBass
 			{
 			FixInt32Package S1 = new FixInt32Package( this, null, Text + "_DELTA_POLE_2", 5, 23 );
 			S1.mode = 0;
-			S1.protocol = (byte)DataProtocolEnum.NonRegister;
+			S1.protocol = Package.ProtocolType.DefaultProtocol;
 			S1.DoubleValue = 12;
 			Dsp.Write( S1 );
 			}
@@ -109,7 +108,7 @@ namespace SuperBass
 			{
 			FixInt32Package S1 = new FixInt32Package( this, null, Text + "_P2_HP45_Q_CUT", 5, 23 );
 			S1.mode = 0;
-			S1.protocol = (byte)DataProtocolEnum.NonRegister;
+			S1.protocol = Package.ProtocolType.DefaultProtocol;
 			S1.DoubleValue = 0.5;
 			Dsp.Write( S1 );
 			}
@@ -118,7 +117,7 @@ namespace SuperBass
 			{
 			FixInt32Package S1 = new FixInt32Package( this, null, Text + "_B1s1_stage_2", 5, 23 );
 			S1.mode = 0;
-			S1.protocol = (byte)DataProtocolEnum.NonRegister;
+			S1.protocol = Package.ProtocolType.DefaultProtocol;
 			S1.DoubleValue = 1.348006154597278;
 			Dsp.Write( S1 );
 			}
@@ -127,7 +126,7 @@ namespace SuperBass
 			{
 			FixInt32Package S1 = new FixInt32Package( this, null, Text + "_B1s1_stage_3", 5, 23 );
 			S1.mode = 0;
-			S1.protocol = (byte)DataProtocolEnum.NonRegister;
+			S1.protocol = Package.ProtocolType.DefaultProtocol;
 			S1.DoubleValue = 2.696012309194555;
 			Dsp.Write( S1 );
 			}
@@ -136,7 +135,7 @@ namespace SuperBass
 			{
 			FixInt32Package S1 = new FixInt32Package( this, null, Text + "_B2S1_STAGE_2", 5, 23 );
 			S1.mode = 0;
-			S1.protocol = (byte)DataProtocolEnum.NonRegister;
+			S1.protocol = Package.ProtocolType.DefaultProtocol;
 			S1.DoubleValue = 0.7;
 			Dsp.Write( S1 );
 			}
@@ -145,7 +144,7 @@ namespace SuperBass
 			{
 			FixInt32Package S1 = new FixInt32Package( this, null, Text + "_B2S1_STAGE_3", 5, 23 );
 			S1.mode = 0;
-			S1.protocol = (byte)DataProtocolEnum.NonRegister;
+			S1.protocol = Package.ProtocolType.DefaultProtocol;
 			S1.DoubleValue = 0.7;
 			Dsp.Write( S1 );
 			}
@@ -167,7 +166,7 @@ namespace SuperBass
 			Coef.Add( a1 );
 
 			S2.mode = 0;
-			S2.protocol = (byte)DataProtocolEnum.NonRegister;
+			S2.protocol = Package.ProtocolType.DefaultProtocol;
 			// GetRange(0, 2) copies exactly the two coefficients added above.
 			// ToArray(typeof(double)) produces the double[] that DoubleValues takes, and its
 			// length matches the count of 2 given to the package.
@@ -186,7 +185,7 @@ namespace SuperBass
 
 			FixInt32Package S3 = new FixInt32Package( this, null, Text + "_BYPASS", 5, 23 );
 			S3.mode = 0;
-			S3.protocol = (byte)DataProtocolEnum.NonRegister;
+			S3.protocol = Package.ProtocolType.DefaultProtocol;
 			S3.DoubleValue = foo;
 			Dsp.Write( S3 );
 		}
@@ -217,8 +216,8 @@ namespace SuperBass
 			// B0 and B1.
 			double[] ccoefs = new double[9]{c.B0, c.B1, -c.A1, -c.A2, sum1, sub1, c1.B0, c1.B1, dif1};
 			S2.DoubleValues = ccoefs;
-			S2.mode = 1;
-			S2.protocol = (byte)DataProtocolEnum.NonRegister;
+			S2.mode = Package.PackageMode.StandardSafeLoad;
+			S2.protocol = Package.ProtocolType.DefaultProtocol;
 			Dsp.Write( S2 );
 		}
 		#endregion
@@ -228,7 +227,7 @@ namespace SuperBass
 		{
 			FixInt32Package S1 = new FixInt32Package( this, null, Text + "_YKF_DIST", 5, 23 );
 			S1.mode = 0;
-			S1.protocol = (byte)DataProtocolEnum.NonRegister;
+			S1.protocol = Package.ProtocolType.DefaultProtocol;
 			// Passed to the chip unscaled and unclamped. The caller must keep the value within the
 			// range the 5.23 fixed-point format can hold.
 			S1.DoubleValue = dist;
@@ -241,7 +240,7 @@ namespace SuperBass
 		{
 			FixInt32Package S1 = new FixInt32Package( this, null, Text + "_YKH_GAIN", 5, 23 );
 			S1.mode = 0;
-			S1.protocol = (byte)DataProtocolEnum.NonRegister;
+			S1.protocol = Package.ProtocolType.DefaultProtocol;
 			// Written as a raw gain value, not in dB, and with no range check.
 			S1.DoubleValue = postg;
 			Dsp.Write(S1);

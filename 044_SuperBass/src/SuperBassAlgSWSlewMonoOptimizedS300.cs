@@ -4,7 +4,6 @@ using System.Runtime.Serialization;
 using Analog.BaseLib.Algorithm;
 using Analog.BaseLib.Pin;
 using Analog.BaseLib.IC;
-using Analog.BaseLib.TF;
 using Northwoods.Go;
 
 namespace SuperBass
@@ -23,6 +22,9 @@ namespace SuperBass
 		/// Pins are built in both constructors. The deserialization constructor does not run this
 		/// one, so each path has to call LoadPins itself.
 		/// </summary>
+		// The other host's pin builder: here Initialize makes the pins from [Pins].
+		void LoadPins() { }
+
 		public SuperBassAlgSWSlewMonoOptimizedS300() : base()
 		{
 			LoadPins();
@@ -58,7 +60,7 @@ namespace SuperBass
             double[] coeffList = new double[33] {0.182684099670672,0.126474207586642,0.088855479094387,0.062904862078142,0.044533232118733,0.031527114129818,0.033977151098465,0.198045470111648,0.696706333765783,1.367443297341230,2.222022612387347,2.985231093859147,3.523705659250157,3.894230891765887,4.077125813417758,4.091728889476478,3.982812453602416,3.804635920147946,3.589217777608873,3.264716763337898,2.928314280747147,2.669457213637596,2.389833794604994,1.981241164333294,1.571936781878898,1.309818416842993,1.093150797958217,0.837731079506324,0.633457989055384,0.499108915741118,0.376850928388290,0.266790028048063,0.188872874376508};
             pack1.DoubleValues = coeffList;
             // Array packages here use mode 1 and scalar packages use mode 0.
-            pack1.mode = 1;
+            pack1.mode = Package.PackageMode.StandardSafeLoad;
             pack1.protocol = 0;
             Dsp.Write( pack1 );
             
@@ -199,7 +201,7 @@ namespace SuperBass
 			double[] xOverList = new double[16]{hp.B0, hp.B1, hp.B0, -hp.A2, -hp.A1 ,-c_lp_a ,c_lp_a, c
 				, lp.B0, lp.B1, lp.B0, -hp.A2, -hp.A1, c_lp_b, c_lp_b, c};
 			pack.DoubleValues = xOverList;
-            pack.mode = 1;
+            pack.mode = Package.PackageMode.StandardSafeLoad;
             pack.protocol = 0;
             Dsp.Write( pack );
             

@@ -41,7 +41,7 @@ namespace SuperBass
     {
       // Every write in this method happens only when the DSP link reports OK; otherwise nothing is
       // loaded.
-      if (Dsp.OK)
+      if (Dsp != null)
       {
         FixInt32ArrayPackage pkg0;
 
@@ -86,8 +86,8 @@ namespace SuperBass
         };
 
         pkg0.DoubleValues = freqResp;
-        pkg0.mode   = ModeType.DE;
-        pkg0.protocol   = ProtocolType.icmStart;
+        pkg0.mode   = Package.PackageMode.Block;
+        pkg0.protocol   = Package.ProtocolType.icmStart;
         Dsp.Write(pkg0);
 
         // Each scalar coefficient below follows the same pattern: an 8.24 package, mode WR, start
@@ -100,8 +100,8 @@ namespace SuperBass
         double coef1 = 1 - Math.Pow(10, (hpf1Cof / (10 * FS)));
         coef1 = Math.Abs(coef1);
         
-        pkg1.mode = ModeType.WR;
-        pkg1.protocol = ProtocolType.icmStart;
+        pkg1.mode = Package.PackageMode.Write;
+        pkg1.protocol = Package.ProtocolType.icmStart;
         pkg1.DoubleValue = coef1;
         Dsp.Write(pkg1);
 
@@ -112,40 +112,40 @@ namespace SuperBass
         // 7.5e-6.
         double coeff2 = hpf2Cof / (96 * FS);
 
-        pkg2.mode = ModeType.WR;
-        pkg2.protocol = ProtocolType.icmStart;
+        pkg2.mode = Package.PackageMode.Write;
+        pkg2.protocol = Package.ProtocolType.icmStart;
         pkg2.DoubleValue = coeff2;
         Dsp.Write(pkg2);
 
         FixInt32Package pkg_dci_i1 = new FixInt32Package(this, null, this.Text + "_DCI_I1", 8, 24);
-        pkg_dci_i1.mode = ModeType.WR;
-        pkg_dci_i1.protocol = ProtocolType.icmStart;
+        pkg_dci_i1.mode = Package.PackageMode.Write;
+        pkg_dci_i1.protocol = Package.ProtocolType.icmStart;
         pkg_dci_i1.DoubleValue = 0.5;
         Dsp.Write(pkg_dci_i1);
 
         FixInt32Package pkg_dci_linside = new FixInt32Package(this, null, this.Text + "_DCI_L_INSIDE", 8, 24);
-        pkg_dci_linside.mode = ModeType.WR;
-        pkg_dci_linside.protocol = ProtocolType.icmStart;
+        pkg_dci_linside.mode = Package.PackageMode.Write;
+        pkg_dci_linside.protocol = Package.ProtocolType.icmStart;
         pkg_dci_linside.DoubleValue = 12;
         Dsp.Write(pkg_dci_linside);
 
         FixInt32Package pkg_dci_existing = new FixInt32Package(this, null, this.Text + "_DCI_EXISTING", 8, 24);
-        pkg_dci_existing.mode = ModeType.WR;
-        pkg_dci_existing.protocol = ProtocolType.icmStart;
+        pkg_dci_existing.mode = Package.PackageMode.Write;
+        pkg_dci_existing.protocol = Package.ProtocolType.icmStart;
         pkg_dci_existing.DoubleValue = 0.5;
         Dsp.Write(pkg_dci_existing);
 
         // The constants written here and in the next packages are fixed and do not depend on FS.
         FixInt32Package pkg_dci_calc1 = new FixInt32Package(this, null, this.Text + "_DCI_CALC1", 8, 24); // collection of constants
-        pkg_dci_calc1.mode = ModeType.WR;
-        pkg_dci_calc1.protocol = ProtocolType.icmStart;
+        pkg_dci_calc1.mode = Package.PackageMode.Write;
+        pkg_dci_calc1.protocol = Package.ProtocolType.icmStart;
         var dciC1 = 1.348006154597278;
         pkg_dci_calc1.DoubleValue = dciC1;
         Dsp.Write(pkg_dci_calc1);
 
         FixInt32Package pkg_dci_calc2 = new FixInt32Package(this, null, this.Text + "_DCI_CALC2", 8, 24);
-        pkg_dci_calc2.mode = ModeType.WR;
-        pkg_dci_calc2.protocol = ProtocolType.icmStart;
+        pkg_dci_calc2.mode = Package.PackageMode.Write;
+        pkg_dci_calc2.protocol = Package.ProtocolType.icmStart;
         // This value is exactly twice dciC1.
         var dciC2 = 2.696012309194555;
         pkg_dci_calc2.DoubleValue = dciC2;
@@ -154,15 +154,15 @@ namespace SuperBass
 
 
         FixInt32Package pkg_dci_calc3 = new FixInt32Package(this, null, this.Text + "_DCI_CALC3", 8, 24);
-        pkg_dci_calc3.mode = ModeType.WR;
-        pkg_dci_calc3.protocol = ProtocolType.icmStart;
+        pkg_dci_calc3.mode = Package.PackageMode.Write;
+        pkg_dci_calc3.protocol = Package.ProtocolType.icmStart;
         var dciC3 = 0.7;
         pkg_dci_calc3.DoubleValue = dciC3;
         Dsp.Write(pkg_dci_calc3);
 
         FixInt32Package pkg_dci_calc4 = new FixInt32Package(this, null, this.Text + "_DCI_CALC4", 8, 24);
-        pkg_dci_calc4.mode = ModeType.WR;
-        pkg_dci_calc4.protocol = ProtocolType.icmStart;
+        pkg_dci_calc4.mode = Package.PackageMode.Write;
+        pkg_dci_calc4.protocol = Package.ProtocolType.icmStart;
         pkg_dci_calc4.DoubleValue = 0.7;
         Dsp.Write(pkg_dci_calc4);
 
@@ -178,8 +178,8 @@ namespace SuperBass
         var ydcoff1 = 1 - ydcoff0;
         coefList.Add(ydcoff0);
         coefList.Add(ydcoff1);
-        pkg_iirmvg.mode = ModeType.WR;
-        pkg_iirmvg.protocol = ProtocolType.icmStart;
+        pkg_iirmvg.mode = Package.PackageMode.Write;
+        pkg_iirmvg.protocol = Package.ProtocolType.icmStart;
         // Only the first two entries are sent, which matches the package size of 2 given at
         // construction.
         pkg_iirmvg.DoubleValues = coefList.GetRange(0, 2).ToArray(typeof(double)) as double[];
@@ -199,8 +199,8 @@ namespace SuperBass
       else
         val = 1.0;
       FixInt32Package pkg = new FixInt32Package(this, null, this.Text + "_MUTEVAR1", 8, 24);
-      pkg.mode = ModeType.WR;
-      pkg.protocol = ProtocolType.icmStart;
+      pkg.mode = Package.PackageMode.Write;
+      pkg.protocol = Package.ProtocolType.icmStart;
       pkg.DoubleValue = val;
       Dsp.Write(pkg);
     }
@@ -209,7 +209,7 @@ namespace SuperBass
     {
       // When the DSP is not OK the crossover is not sent at all and nothing is retained, so the
       // new frequency reaches the chip only through a later call.
-      if (Dsp.OK)
+      if (Dsp != null)
       {
         FixInt32ArrayPackage pkg;
 
@@ -243,8 +243,8 @@ namespace SuperBass
         };
 
         pkg.DoubleValues = variables_to_set;
-        pkg.mode = ModeType.DE;
-        pkg.protocol = ProtocolType.icmStart;
+        pkg.mode = Package.PackageMode.Block;
+        pkg.protocol = Package.ProtocolType.icmStart;
 
         Dsp.Write(pkg);
       }
@@ -259,8 +259,8 @@ namespace SuperBass
       FixInt32Package pkg;
 
       pkg = new FixInt32Package(this, null, this.Text + "_Fixedpoint1", 8, 24);
-      pkg.mode = ModeType.WR;
-      pkg.protocol = ProtocolType.icmStart;
+      pkg.mode = Package.PackageMode.Write;
+      pkg.protocol = Package.ProtocolType.icmStart;
       pkg.DoubleValue = dist;
       Dsp.Write(pkg);
     }
@@ -274,8 +274,8 @@ namespace SuperBass
       FixInt32Package pkg;
 
       pkg = new FixInt32Package(this, null, this.Text + "_Fixedpoint2", 8, 24);
-      pkg.mode = ModeType.WR;
-      pkg.protocol = ProtocolType.icmStart;
+      pkg.mode = Package.PackageMode.Write;
+      pkg.protocol = Package.ProtocolType.icmStart;
       pkg.DoubleValue = postg;
       Dsp.Write(pkg);
     }

@@ -4,7 +4,6 @@ using Analog.BaseLib.Cell;
 using Analog.Data;
 using System.ComponentModel;
 using System.Drawing;
-using Analog.Serialization;
 using System.Runtime.Serialization;
 using System.Collections;
 using System.Windows.Forms;
@@ -20,7 +19,7 @@ namespace SuperBass
 	DisplayName("ADI Bass Enhancement Algorithm"), //The display name of the cell
 	Description("SuperBass"), //Description of the cell
 	Category("ADI Algorithms"), //Category. Looks similar to properties in the Toolbox.
-	ToolboxBitmap(typeof(EvviNex.BassEnhance), "Icons.BassBoost.ico"),
+	ToolboxBitmap(typeof(SuperBassCell), "Icons.BassBoost.ico"),
 	ToolboxItem(false),
 	CellFriendlyName("SuperBass")]
 	public class SuperBassCell : Analog.BaseLib.Cell.BaseCell
@@ -57,7 +56,7 @@ namespace SuperBass
 		{
 			// Without an algorithm or a control there is nothing to save, so not even the base
 			// data is written.
-			if ((algarr == null) || (controlarr == null))
+			if ((AlgStack == null) || (controlarr == null))
 			{
 				return;
 			}

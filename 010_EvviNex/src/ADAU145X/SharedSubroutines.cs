@@ -36,7 +36,7 @@ namespace EvviNex
 	/// <summary>Master-port initialisation for an external SPI RAM block (named after the block).</summary>
 	public class MCPInitSubroutine : SharedSubroutineText
 	{
-		public MCPInitSubroutine(CustomADIControls.ExternalDelayProperites props, string subName, string blockName) : base(subName) { }
+		public MCPInitSubroutine(CustomADIControls.ExternalDelayProperites props, int instance, string blockName) : base(blockName + "_MCPInit") { }
 	}
 	/// <summary>Starts the master-port operations of the given number of instances.</summary>
 	public class MCPStartOperation : SharedSubroutineText { public MCPStartOperation(int instances) : base("MCPStartOperation") { } }

@@ -960,7 +960,7 @@ namespace PLibrary.Transform
                 _ra.AddRange(UIsPackableData(uisRepDownload));
             }
 
-            ((IIFastEQ1787)base.AlgStack[0]).ReceiveSingleBiQuad(_ra, Int32.Parse(row), 0);
+            ((IIFastEQ1787)base.AlgStack[0]).ReceiveSingleBiQuad(_ra, Int32.Parse(row), _ctrlIndex);
         }
 
         // The copy starts with no open filter editor. Nothing else is copied here, and the method
