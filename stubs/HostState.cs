@@ -1,6 +1,7 @@
 // Stand-in for the editor's host state that chip parts read (namespace Analog.BaseLib.Channel):
 // ChannelTypes, the family of the part being placed, and SigmaMessageBox, the editor's message
-// box (here it writes to standard error and answers OK).
+// box (here it writes to standard error and answers OK), and DspControlFlags, the editor's
+// switches for live DSP features (none is set unless a caller sets it).
 using System;
 using System.Windows.Forms;
 
@@ -15,6 +16,16 @@ namespace Analog.BaseLib.Channel
 
 		/// <summary>The family of the part being placed; the stand-in editor places Sigma100 parts.</summary>
 		public static PartNamePackage.Type currentpartType = PartNamePackage.Type.Sigma100;
+	}
+
+	/// <summary>Live DSP features the editor switches on.</summary>
+	[Flags]
+	public enum ControlFlg { None = 0, WAVPLAY_STATUS = 1 }
+
+	public static class DspControlFlags
+	{
+		public static ControlFlg Flags;
+		public static bool IsBitSet(ControlFlg f) { return (Flags & f) == f; }
 	}
 }
 

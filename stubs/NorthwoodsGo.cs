@@ -897,11 +897,47 @@ namespace Northwoods.Go
 		}
 		public virtual void RaiseChanging(int hint, int subhint, object obj) { }
 
+		// The editor's graph of the document's cells (one node per cell, made by CreateNode) and
+		// the count of cell nodes, which is saved with the document; cell names are issued here.
+		[NonSerialized] CompiledGraph _graph;
+		public int CellNodeCount;
+		readonly Dictionary<string, int> _lastNames = new Dictionary<string, int>();
+		public CompiledGraph CompiledGraph { get { return _graph ?? (_graph = new CompiledGraph()); } }
+		public void SetupCompiledGraph() { _graph = new CompiledGraph(); }
+		public void AddCellNode(CompiledNode node) { if (node != null) { CompiledGraph.Nodes.Add(node); CellNodeCount++; } }
+		/// <summary>The next name of the series prefix1, prefix2... not issued by this document before (name when no prefix).</summary>
+		public string GetNextCellName(string name, string prefix)
+		{
+			string key = string.IsNullOrEmpty(prefix) ? name ?? "" : prefix;
+			int n; _lastNames.TryGetValue(key, out n);
+			_lastNames[key] = ++n;
+			return key + n;
+		}
+
 		public IEnumerator<GoObject> GetEnumerator()
 		{
 			foreach (GoLayer l in _layers) foreach (GoObject o in l.CopyArray()) yield return o;
 		}
 		IEnumerator IEnumerable.GetEnumerator() { return GetEnumerator(); }
+	}
+
+	/// <summary>A document's graph of cells: nodes by name, each with the links that end at it.</summary>
+	public class CompiledGraph
+	{
+		public readonly List<CompiledNode> Nodes = new List<CompiledNode>();
+		public CompiledNode CreateNode() { return new CompiledNode(); }
+		public IEnumerable<GoLink___> GetLinks(CompiledNode node) { return node == null ? new List<GoLink___>() : node.Links; }
+	}
+	public class CompiledNode
+	{
+		public string Name;
+		public readonly List<GoLink___> Links = new List<GoLink___>();
+	}
+	/// <summary>A link of the graph: the pins (ports) at its ends and their ids.</summary>
+	public class GoLink___
+	{
+		public IGoPort FromPin, ToPin;
+		public string FromPortId = "", ToPortId = "";
 	}
 
 	/// <summary>One change of a document, as undo and redo replay it.</summary>
@@ -977,6 +1013,11 @@ namespace Northwoods.Go
 		public GoLayerCollection Layers { get { return _document == null ? null : _document.Layers; } }
 		public PointF DocPosition { get { return _docPosition; } set { _docPosition = value; } }
 		public float DocScale { get { return _docScale; } set { _docScale = value > 0 ? value : 1f; } }
+		// Editor state: whether the next centring keeps a cell in place, and the direction and
+		// place of the pin most recently dragged to relink.
+		public bool MakeCellVisibleInPlace { get; set; }
+		public Enum MostRecentPinDirectionForDragRelink { get; set; }
+		public Point MostRecentLocationPinForDragRelink { get; set; }
 
 		public PointF ConvertViewToDoc(Point p) { return new PointF(p.X / _docScale + _docPosition.X, p.Y / _docScale + _docPosition.Y); }
 		public Point ConvertDocToView(PointF p) { return new Point((int)((p.X - _docPosition.X) * _docScale), (int)((p.Y - _docPosition.Y) * _docScale)); }

@@ -165,3 +165,12 @@ namespace SuperBass
 			SlewCoeffsParam = "", SlopeParam = "", ToneLevelParam = "", XOverCoeffsParam = "";
 	}
 }
+namespace Analog.Data.UI
+{
+	/// <summary>The licence runtime's permission checks for the UI and register map: refused.</summary>
+	public static class UIPermitter
+	{
+		public static bool IsUIPermitted(bool showMessage) { return false; }
+		public static bool IsRegMapPermitted(bool showMessage) { return false; }
+	}
+}

@@ -31,6 +31,7 @@ public static partial class ProgramMain
 		{ "save", SaveCommand },
 		{ "open", OpenCommand },
 		{ "linkundo", LinkUndoCommand },
+		{ "alias", AliasCommand },
 		{ "adav", AdavCommand },
 		{ "compile", CompileCommand },
 	};

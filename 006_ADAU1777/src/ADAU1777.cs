@@ -54,6 +54,30 @@ namespace ADAU1777
       this.ProgramSize = 0x20;
       this.limiters = new SpecificHardware[4];
       this.dbregs = new SpecificHardware[3];
+      // Four inputs (ADC0-3 volumes, input pairs P1 and P2) and two outputs (DAC0/1 volumes).
+      this.inputs = new SpecificHardware[4];
+      this.outputs = new SpecificHardware[2];
+      this.VolHash = new Hashtable(4);
+      this.progAddress = new List<int>();
+      this.progValues = new List<byte[]>();
+      this.developer = "<developer-key>";
+      this.failedcompilation = true;
+      this.Init();
+    }
+
+    /// <summary>
+    /// Reads back what GetObjectData saved; the three window values wait in SerializationVals
+    /// (in their saved order) until GetICForms builds the window and FinishDeserializeForm sets them.
+    /// </summary>
+    protected ADAU1777(SerializationInfo info, StreamingContext context) : base(info, context)
+    {
+      this.SerializationVals = new ArrayList { info.GetDecimal("numTxt"), info.GetDecimal("mnumTxt"), info.GetDouble("pbinits") };
+      this.serialized = true;
+      this.ProgramSize = 0x20;
+      this.limiters = new SpecificHardware[4];
+      this.dbregs = new SpecificHardware[3];
+      this.inputs = new SpecificHardware[4];
+      this.outputs = new SpecificHardware[2];
       this.VolHash = new Hashtable(4);
       this.progAddress = new List<int>();
       this.progValues = new List<byte[]>();
@@ -507,7 +531,7 @@ namespace ADAU1777
 
     public void ReturnLimiterControl(long selectedLimiter, string algname)
     {
-      if (selectedLimiter > 0L)
+      if (selectedLimiter > 0L && selectedLimiter <= this.limiters.Length)
       {
         this.limiters[selectedLimiter - 1L].used = false;
         this.VolHash.Remove(algname);
@@ -516,6 +540,11 @@ namespace ADAU1777
 
     public long GetLimiterControl(string alg)
     {
+      // With all four in use there is none to give: 0, which ReturnLimiterControl ignores.
+      if (this.HWLimiterControls == 0L)
+      {
+        return 0L;
+      }
       int index = 0;
       while (index < 4)
       {
@@ -670,7 +699,7 @@ namespace ADAU1777
     protected virtual void SetRegisters(ADAU1777Registers registers)
     {
       this._registers = registers;
-      ((UIGroup) this._registers).DataChanged += new EventHandler(this.registers_DataChanged);
+      ((RegisterGroup) this._registers).DataChanged += new EventHandler(this.registers_DataChanged);
       this._registers.ReadBack += new EventHandler(this.registers_ReadBack);
     }
 

@@ -9,6 +9,7 @@ using Analog.BaseLib;
 using Northwoods.Go;
 using EvviNex.ADAU145X;
 using System.Runtime.Serialization;
+using Analog.BaseLib.Channel;
 
 
 namespace EvviNex
@@ -34,7 +35,7 @@ namespace EvviNex
         // SendFileData or SendFileSize is called.
         public WavPlayInternalNewAlg()
         {
-            MakeInitialPins();
+            // MakeInitialPins(): the pins come from [Pins] when the cell adds the block.
             _wavProps = new WavPlayerInternalProperties();
         }
 
@@ -43,7 +44,7 @@ namespace EvviNex
         // SendFileSize and the WavProps setter supply them again.
         public WavPlayInternalNewAlg(SerializationInfo info, StreamingContext context) : base(info, context)
         {
-            MakeInitialPins();
+            // MakeInitialPins(): the pins come from [Pins] when the cell adds the block.
             _wavProps = new WavPlayerInternalProperties();
         }
         // Sends play status, loopback, speed and start position from arr to the target, but only
@@ -318,7 +319,7 @@ namespace EvviNex
                 // lines after this switch follow the declarations directly.
                 switch (_wavProps.WavPlayerInternalFileFormat)
                 {
-                    case WavPlayerInternalFileFormat.InternalFMT:
+                    case WavPlayerInternalFileFormat.FixedPoint824:
                         {
                             al.Add("\r/* Play Status Read Letter from ADAU */");
                             al.Add("\rswitch (IDLetter)");
@@ -481,7 +482,7 @@ namespace EvviNex
                             al.Add("\r        break;");
                             break;
                         }
-                    case WavPlayerInternalFileFormat.WAV_24:
+                    case WavPlayerInternalFileFormat.WavWithoutHeader:
                         {
                             // Only 8, 16 and 32 bits per sample add a case body. Any other width,
                             // such as 24, leaves the IDLetter switch with just its default.

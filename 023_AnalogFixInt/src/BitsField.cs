@@ -142,6 +142,9 @@ namespace Analog.FixInt
             return PerformChange(value, force, release);
         }
 
+        /// <summary>The field's value as text (a list field's item name).</summary>
+        public virtual string DataString { get { return Data.ToString(); } }
+
         public override string ToString()
         {
             return _name + " = " + Data;
@@ -232,6 +235,8 @@ namespace Analog.FixInt
         public NameInt[] Items { get { return _items; } }
 
         /// <summary>The name of the present code, or the number when it has none.</summary>
+        public override string DataString { get { return DataName; } }
+
         public string DataName
         {
             get

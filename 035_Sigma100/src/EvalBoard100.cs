@@ -73,7 +73,15 @@ namespace Sigma100
 
         protected override int PCdevicesCount(string pcProtocol)
         {
-            // Reports no attached PC devices for any protocol.
+            // I2C counts as one device, USB asks the board library; none when it is not there.
+            try
+            {
+                if (pcProtocol == "I2C") return 1;
+                if (pcProtocol == "USB") return (int)FT_ListDevices();
+            }
+            catch (Exception)
+            {
+            }
             return 0;
         }
 
@@ -105,22 +113,23 @@ namespace Sigma100
             get { return 2; }
         }
 
+        /// <summary>The self-boot E2PROM sits on chip select 1, whichever chip sends.</summary>
         public void WriteCrossChip(int csSender, params Analog.BaseLib.IC.Package[] packs)
         {
+            WriteToOtherChip(new HWdriverKey(1), packs);
 
         }
 
         public void WriteE2PromFile(HWdriverKey epromHWKey, Package[] packs)
         {
+            WriteToOtherChip(epromHWKey, packs);
 
         }
 
-        /// <summary>
-        /// Always reports success, whatever the sender or packages.
-        /// </summary>
+        /// <summary>Reads the packages from the chip on chip select 1 (the E2PROM).</summary>
         public bool ReadCrossChip(int csSender, params Package[] packs)
         {
-            return true;
+            return ReadFromOtherChip(new HWdriverKey(1), packs);
         }
 
         #endregion ICrossCommChips Members

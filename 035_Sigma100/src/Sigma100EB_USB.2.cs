@@ -414,7 +414,7 @@ namespace Sigma100
 					{
 						for (int k = 0; k < 5; k++)
 						{
-							if (packs[k].values.Length == 4)
+							if (packs[i * 5 + k].values.Length == 4)
 							{
 								byte[] ddata2 = new byte[5];
 								ddata2[0] = 0;
@@ -435,7 +435,7 @@ namespace Sigma100
 					}
 					for (int j = 0; j < remainder; j++)
 					{
-						if (packs[j].values.Length == 4)
+						if (packs[loops * 5 + j].values.Length == 4)
 						{
 							byte[] ddata3 = new byte[5];
 							ddata3[0] = 0;
@@ -461,12 +461,9 @@ namespace Sigma100
 				{
 					if (pack.mode == Package.PackageMode.Write || pack.mode == Package.PackageMode.Mute)
 					{
-						foreach (Package pack2 in packs)
+						if (!Write(pack))
 						{
-							if (!Write(pack2))
-							{
-								ret = false;
-							}
+							ret = false;
 						}
 					}
 				}

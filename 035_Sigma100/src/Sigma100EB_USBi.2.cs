@@ -74,8 +74,24 @@ namespace Sigma100
                     ret = false;
             }
 
-            // When no package matches the modes above, nothing is written and true is returned.
+            // Plain packages (the queue hands every write over as an array) go one by one.
+            else
+                foreach (Package pack in packs)
+                    ret &= Write(pack);
             return ret;
+        }
+
+        /// <summary>
+        /// One package: a safe-load package through SafeLoad, any other straight to its address;
+        /// a write to the core register updates the preserved copy the safe-load trigger uses.
+        /// </summary>
+        public override bool Write(Package pack)
+        {
+            PreservedRegValues(pack);
+            base.SetPackPartProtocol(pack);
+            if (pack.mode == Package.PackageMode.StandardSafeLoad)
+                return SafeLoad(pack);
+            return WriteData(pack.address, pack.RegisterByteLength, pack.values, pack.values.Length);
         }
         #endregion
 

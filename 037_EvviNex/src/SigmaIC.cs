@@ -38,6 +38,8 @@ namespace EvviNex
 		public Hashtable TrapMap = new Hashtable();
 		protected Package[] _registersToPreserve;
 		protected ArrayList _savedAlgorithms;
+		/// <summary>The chip's hardware inputs and outputs (numbered, used or free); a chip sizes them before Init.</summary>
+		public SpecificHardware[] inputs = new SpecificHardware[0], outputs = new SpecificHardware[0];
 		Package _programdata, _paramdata;
 		int _otherDatamem, _programDatamem;
 

@@ -32,6 +32,25 @@ namespace CyviNor
             _controlMgr = new ControlManager();
         }
 
+        /// <summary>
+        /// Reads back the controls GetObjectData writes ("controlcount", "control0"...); a design
+        /// saved without them opens with none.
+        /// </summary>
+        public ControlInterface(SerializationInfo info, StreamingContext context)
+            : base(info, context)
+        {
+            _controlMgr = new ControlManager();
+            try
+            {
+                int count = info.GetInt32("controlcount");
+                for (int i = 0; i < count; i++)
+                    _controlMgr.Add((ControlProperties)info.GetValue("control" + i, typeof(ControlProperties)));
+            }
+            catch (SerializationException)
+            {
+            }
+        }
+
         public override void GetObjectData(SerializationInfo info, StreamingContext context)
         {
             // When the register map is not permitted, this returns before base.GetObjectData, so

@@ -34,7 +34,7 @@ namespace CyviNor
         /// hold a dictionary before any ParamN property is used. A step with fewer parameters
         /// simply has fewer keys.
         /// </summary>
-        public Dictionary<string, PropertyInfo> ParamPropInfo { get; } = null;
+        public Dictionary<string, PropertyInfo> ParamPropInfo { get; } = new Dictionary<string, PropertyInfo>();
 
         /// <summary>
         /// Writes column ix into the step-specific property. Any non-null value is stored as its

@@ -9,7 +9,6 @@ using System.IO;
 using System.Diagnostics;
 
 using Aga.Controls.Tree;
-using SchedSim.Constraint;
 
 namespace CyviNor
 {
@@ -87,9 +86,41 @@ namespace CyviNor
         	this.Close();
         }
 
+        /// <summary>
+        /// Builds the table from the linked parameters: the Step column, then one column per
+        /// parameter (its node is the column's Tag), and one row per step of the longest table;
+        /// cells hold three-decimal text, missing entries null.
+        /// </summary>
         private void TableEditor_Load(object sender, EventArgs e)
         {
-
+            int steps = _linkedParams.Count == 0 ? 0 : _linkedParams.Max(p => p.sVal == null ? 0 : p.sVal.Length);
+            _tableModel = new TreeModel();
+            Step.Tag = new Node("Step") { Owner = "", Param = "Step" };
+            _columns = new List<TreeColumn> { Step };
+            for (int i = 0; i < _linkedParams.Count; i++)
+            {
+                LinkedControl p = _linkedParams[i];
+                p.columnIx = i + 1;
+                p._values.Clear();
+                TreeColumn col = new TreeColumn(p.Text, 80) { Tag = p };
+                TableEditorTreeView.Columns.Add(col);
+                _columns.Add(col);
+            }
+            for (int r = 0; r < steps; r++)
+            {
+                Node row = new Node(r.ToString()) { Parent = _tableModel.Root };
+                row._values.Add(r.ToString());
+                foreach (LinkedControl p in _linkedParams)
+                {
+                    string v = p.sVal != null && r < p.sVal.Length ? p.sVal[r].ToString("0.000") : null;
+                    row._values.Add(v);
+                    p._values.Add(v);
+                }
+                _tableModel._nodes.Add(row);
+            }
+            stepsUpDown.Maximum = Math.Max(stepsUpDown.Maximum, steps);
+            stepsUpDown.Value = steps;
+            TableEditorTreeView.Model = _tableModel;
         }
 
         /// <summary>
@@ -469,6 +500,8 @@ namespace CyviNor
             TableEditorTreeView.CurrentColumn = _columns[ix];
 
             double[] rgb = new double[columnsIds.Count];
+            // One line per row, the row's columns separated by spaces.
+            String rtn = "";
             for (int i = 0; i < _tableModel._nodes.Count; i++)
             {
                 rgb[0] = Double.Parse(_tableModel._nodes[i]._values[columnsIds[0]] ?? "0.000");
@@ -479,20 +512,20 @@ namespace CyviNor
                     rgb[2] = Double.Parse(_tableModel._nodes[i]._values[columnsIds[2]] ?? "0.000");
                     rgb[3] = Double.Parse(_tableModel._nodes[i]._values[columnsIds[3]] ?? "0.000");
                 }
-            }
 
-            String rtn = "";
-            for (int j = 0; j < columnsIds.Count; j++)
-            {
-                if (j != 0) rtn += " ";
+                if (i != 0) rtn += Environment.NewLine;
+                for (int j = 0; j < columnsIds.Count; j++)
+                {
+                    if (j != 0) rtn += " ";
 
-                if (columnsIds.Count == 4)
-                {
-                    rtn += ((int)rgb[j]).ToString("000");
-                }
-                else
-                {
-                    rtn += rgb[j].ToString("0.000");
+                    if (columnsIds.Count == 4)
+                    {
+                        rtn += ((int)rgb[j]).ToString("000");
+                    }
+                    else
+                    {
+                        rtn += rgb[j].ToString("0.000");
+                    }
                 }
             }
             Clipboard.SetText(rtn);

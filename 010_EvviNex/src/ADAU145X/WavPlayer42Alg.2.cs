@@ -191,7 +191,7 @@ namespace EvviNex.ADAU145X
                 al.Add(@"DM(" + Filter2 + @") = R12;");
 
                 // Integer audio skips the bit-depth switch entirely.
-                if (_wavProps.WavPlayerFileFormat == WavPlayerFileFormat.IntAudio)
+                if (_wavProps.WavPlayerFileFormat == WavPlayerFileFormat.FixedPoint824)
                 {
                     al.Add(@"M1 = 6;");
                     al.Add(@"DM(" + Filter2 + @") = R0;");

@@ -67,14 +67,14 @@ namespace EvviNex.ADAU145X
             package.DoubleValue = (double)startAddress;
             package.parameterName = Text + ".WavFile"+ id + "StartAddress";
             package.FriendlyName = ".WavFile" + id + "StartAddress";
-            package.mode = ParameterMode.Safeload;
+            package.mode = Package.PackageMode.StandardSafeLoad;
             Dsp.Write(package);
 
             package = new FixInt32Package(this, Dsp, "", 32, 0);
             package.DoubleValue = (double)endAddress;
             package.parameterName = Text + ".WavFile" + id + "EndAddress";
             package.FriendlyName = ".WavFile" + id + "EndAddress";
-            package.mode = ParameterMode.Safeload;
+            package.mode = Package.PackageMode.StandardSafeLoad;
             Dsp.Write(package);
 
          }
@@ -219,7 +219,7 @@ namespace EvviNex.ADAU145X
 
             // Direct format skips sample conversion entirely and ignores BitsPerSample.
             WavPlayerFileFormat selectedWavPlayerFormat = _wavProps.WavPlayerFileFormat;
-            if (selectedWavPlayerFormat == WavPlayerFileFormat.Direct)
+            if (selectedWavPlayerFormat == WavPlayerFileFormat.FixedPoint824)
             {
                arrCode.Add("\t\taf = pass mr1;");
                arrCode.Add("\t\tdm (" + leftPinName + ")=af;");

@@ -76,8 +76,8 @@ namespace EvviNex.ADAU145X
         void BitmapClick(object sender, EventArgs e)
         {
 
-            // Opens the settings window at owneCell's location.
-            CreateSettingsWnd(owneCell.Location);
+            // Opens the settings window at the cell's location.
+            CreateSettingsWnd(Point.Round(Location));
 
         }
 

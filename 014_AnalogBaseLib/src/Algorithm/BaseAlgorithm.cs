@@ -573,6 +573,13 @@ namespace Analog.BaseLib.Algorithm
 		}
 
 
+		/// <summary>The input (output) pins among Pins; _autolayout marks the algorithm for its cell's next pin layout.</summary>
+		public PinList InPins { get { return PinsOf(BasePin.PinDirection.Input); } }
+		public PinList OutPins { get { return PinsOf(BasePin.PinDirection.Output); } }
+		PinList PinsOf(BasePin.PinDirection dir) { PinList l = new PinList(); foreach (BasePin p in _pins) if (p.Direction == dir) l.Add(p); return l; }
+		public bool _autolayout;
+		public BaseRepeater RepeaterN { get { IMultiRepeaterAlgorithm m = this as IMultiRepeaterAlgorithm; return m == null ? null : m.RepeaterN; } }
+
 		[Browsable(false)]
 		public int PinCount
 		{

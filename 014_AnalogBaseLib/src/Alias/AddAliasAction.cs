@@ -15,34 +15,51 @@ namespace Analog.BaseLib.Alias
         BasePin _pinFrom;
         string _strCellName;
         string _strParentCellName;
+        AliasCell _alias;
         public AddAliasAction(Cell.BaseCell inputCell, GoView view, BasePin from)
         {
+            _inputCell = inputCell;
+            _view = view;
+            _pinFrom = from;
+            _strParentCellName = inputCell.CellName;
+            Name = _strActionName = "Add Alias";
         }
         /// <summary>
-        /// Returns true without changing the diagram; Undo and Redo do the same.
+        /// Adds the other alias of the input alias cell (an output pin of the source pin's name)
+        /// beside it and links the input alias's pin to it; Undo takes it out again, Redo puts it back.
         /// </summary>
         public bool Do()
         {
-            return true;
+            _alias = ((AliasCell)_inputCell).DoCreateOtherGender(_pinFrom);
+            _alias.CellName = _strCellName = _alias.CreateUniqueAliasName(_inputCell.Document);
+            return Redo();
         }
 
         public bool Undo()
         {
+            _alias.OutPins[0].Unlink();
+            _alias.Remove();
+            _bIsDone = false;
             return true;
         }
 
         public bool Redo()
         {
+            _inputCell.Layer.Add(_alias);
+            _inputCell.InPins[0].AddLink(_alias.OutPins[0]);
+            _bIsDone = true;
             return true;
         }
 
         public string Name { set; get; }
 
+        /// <summary>True after Do and Redo, false after Undo.</summary>
         public bool IsDone
         {
-            // Always reports true, whether or not Do, Undo or Redo has run, so callers checking
-            // the done state see every instance as done.
-            get { return true; }
+            get { return _bIsDone; }
         }
+
+        /// <summary>The alias cell the action added.</summary>
+        public AliasCell Alias { get { return _alias; } }
     }
 }

@@ -28,6 +28,12 @@ namespace Analog.BaseLib.Alias
 			is_sampled = true;
 		}
 		
+		/// <summary>The algorithm of the given alias cell.</summary>
+		public AliasAlg(Cell.BaseCell cell) : this()
+		{
+			_cell = cell;
+		}
+
 		public AliasAlg(SerializationInfo info, StreamingContext context) : base(info, context)
 		{
 			oposaliasarr = (ArrayList)info.GetValue("OposAliasArr",typeof(ArrayList));
@@ -141,23 +147,48 @@ namespace Analog.BaseLib.Alias
         public CreateAliasAction(BasePin from, GoLayer layer, Point pt,
             GoView view)
         {
+            _pinFrom = from;
+            _layer = layer;
+            _pt = pt;
+            _view = view;
+            _strActionName = "Create Alias";
         }
         #endregion
 
+        private AliasCell _alias;
+
+        /// <summary>The alias cell the action created.</summary>
+        public AliasCell Alias { get { return _alias; } }
+
         #region IUndoAction Members
 
+        /// <summary>
+        /// Creates an input alias of the source pin on the layer at the point and links the source
+        /// pin to it; Undo takes the alias out again, Redo puts it back.
+        /// </summary>
         public bool Do()
         {
+            _alias = (AliasCell)AliasCell.CreateAlias(_layer, _pt, _pinFrom).ParentCell;
+            _alias.CellName = _strCellName = _alias.CreateUniqueAliasName(_layer.Document);
+            _lyrName = Convert.ToString(_layer.Identifier);
+            _pinFrom.AddLink(_alias.InPins[0]);
+            _bIsDone = true;
             return true;
         }
 
         public bool Undo()               
         {
+            _alias.InPins[0].Unlink();
+            _layer.Remove(_alias);
+            _bIsDone = false;
             return true;
         }
 
         public bool Redo()
         {
+            _layer.Add(_alias);
+            _pinFrom.AddLink(_alias.InPins[0]);
+            _bIsDone = true;
             return true;
         }
 
@@ -165,16 +196,18 @@ namespace Analog.BaseLib.Alias
         {
             get
             {
-                return null;
+                return _strActionName;
             }
             set
             {
+                _strActionName = value;
             }
         }
 
+        /// <summary>True after Do and Redo, false after Undo.</summary>
         public bool IsDone
         {
-            get { return true; }
+            get { return _bIsDone; }
         }
 
         #endregion

@@ -135,6 +135,8 @@ namespace Analog.BaseLib.Alias
             gocellray = new AliasCell();
             gocellray.GroupType = -1;
             gocellray.Deserialize1 = false;
+            // The new alias is placed on the given layer, so that it has a document.
+            l.Add(gocellray);
             gocellray.CellNode = gocellray.Document.CompiledGraph.CreateNode();
             // "_N" followed by a fresh GUID gives every created node a distinct name.
             gocellray.CellNode.Name = "_N" + Guid.NewGuid().ToString();

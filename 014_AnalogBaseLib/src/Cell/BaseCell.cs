@@ -27,7 +27,7 @@ namespace Analog.BaseLib.Cell
 {
     // Definition of the GoNode-derived class.
     [Serializable]
-    public abstract class BaseCell : GoNode, IGoNodeIconConstraint, ISerializable, IDeserializationCallback, ILinkPort, IDisposable
+    public abstract partial class BaseCell : GoNode, IGoNodeIconConstraint, ISerializable, IDeserializationCallback, ILinkPort, IDisposable
     {
         private string pwProtectCell;
         public float loadedy;

@@ -15,7 +15,7 @@ namespace Analog.BaseLib.Pin
 	/// </summary>
 	/// 
 	[Serializable()]
-	public class BasePin : GoPort, ISerializable
+	public partial class BasePin : GoPort, ISerializable
 	{
 		/// <summary>
 		/// Change hint codes for undo and redo. ChangeValue tells a name change from an index

@@ -1,0 +1,65 @@
+using System;
+using System.IO;
+using Xunit;
+
+namespace Tests
+{
+	/// <summary>The jobs of part 021 (issue 7): ADAU146x registers, download, compile, self-boot image.</summary>
+	public class Sigma350Tests
+	{
+		/// <summary>Runs a compile in a fresh folder (the cache folder goes there); gives output and messages.</summary>
+		static string Compile(params string[] args)
+		{
+			string dir = Path.Combine(Path.GetTempPath(), "s350compile" + Guid.NewGuid().ToString("N")), cwd = Directory.GetCurrentDirectory();
+			TextWriter err = Console.Error;
+			StringWriter messages = new StringWriter();
+			Directory.CreateDirectory(dir);
+			try
+			{
+				Directory.SetCurrentDirectory(dir);
+				Console.SetError(messages);
+				return Run.Command(args) + messages;
+			}
+			finally
+			{
+				Console.SetError(err);
+				Directory.SetCurrentDirectory(cwd);
+				Directory.Delete(dir, true);
+			}
+		}
+
+		[Fact]
+		public void IcPrintsRegistersAndDownloadGroups()
+		{
+			string text = Run.Command("ic", "ADAU1467");
+			Assert.Contains("PLL_CTRL1                 0xF001  0x02", text);
+			Assert.Contains("download POWER_ENABLE0             0xF050  1F-FF", text);
+		}
+
+		[Fact]
+		public void DownloadWritesTheChipAndReadsBack()
+		{
+			string text = Run.Command("download", "ADAU1467", "AARDVARK");
+			Assert.Contains("W 0x70 0xF050 1F-FF", text);
+			Assert.Contains("read    PLL_CTRL1                 0xF001  00-02", text);
+		}
+
+		[Fact]
+		public void CompileWritesTheResourceSummaryAndItsFiles()
+		{
+			string text = Compile("compile", "ADAU1467", "SingleBandSpkrEQAlgSPS300");
+			// The assembler's grammar is not in the program: every code line is an error.
+			Assert.Contains("compile ADAU1467: failed", text);
+			Assert.Contains("PROGRAM ANALYSIS REPORT", text);
+			Assert.Contains("c_designADAU1467_CACHE_" + Path.DirectorySeparatorChar + "CompilerOutput.log", text);
+		}
+
+		[Fact]
+		public void SelfbootImageIsWrittenAndVerified()
+		{
+			string text = Compile("compile", "ADAU1467", "--selfboot");
+			Assert.Contains("device  W 0x70 0x0000 FF-FF-00-08", text);
+			Assert.Contains("Registers successfully written to the device", text);
+		}
+	}
+}
