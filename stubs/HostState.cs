@@ -1,7 +1,8 @@
 // Stand-in for the editor's host state that chip parts read (namespace Analog.BaseLib.Channel):
 // ChannelTypes, the family of the part being placed, and SigmaMessageBox, the editor's message
 // box (here it writes to standard error and answers OK), and DspControlFlags, the editor's
-// switches for live DSP features (none is set unless a caller sets it).
+// switches for live DSP features, the I2C state-machine mode and the debug mode (none is set
+// unless a caller sets it).
 using System;
 using System.Windows.Forms;
 
@@ -27,6 +28,10 @@ namespace Analog.BaseLib.Channel
 		public static ControlFlg Flags;
 		public static bool IsBitSet(ControlFlg f) { return (Flags & f) == f; }
 	}
+
+	public static class LogicalModel { public static bool IsI2CStateMachineEnabled; }
+
+	public static class DebugState { public static bool Debug; }
 }
 
 namespace Analog.Logging

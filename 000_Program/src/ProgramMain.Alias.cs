@@ -33,7 +33,6 @@ public static partial class ProgramMain
 		add.Undo();
 		PrintAlias("undo", add.Alias, add, dest, output);
 		add.Redo();
-		add.Alias.OutPins[0].AddLink(dest);
 		PrintAlias("redo", add.Alias, add, dest, output);
 		create.Undo();
 		PrintAlias("undo", create.Alias, create, dest, output);

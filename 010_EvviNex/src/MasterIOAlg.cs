@@ -69,11 +69,15 @@ namespace EvviNex
         }
         #endregion
         #region Data
+        // The port settings and command program from the cell's dialog.
+        protected ControlPortProperites _properties;
+        protected List<SequenceInfo.CommandInfo> _downloadData;
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void SetDownloadData(ControlPortProperites properties,
                                     List<SequenceInfo.CommandInfo> downloadData)
         {
-            
+            _properties = properties;
+            _downloadData = downloadData;
         }
         #endregion
         #region BaseAlg Overrides
@@ -184,11 +188,20 @@ namespace EvviNex
         #endregion
         #region Data
 
+        // The port settings and command program from the cell's dialog.
+
+        protected ControlPortProperites _properties;
+
+        protected List<SequenceInfo.CommandInfo> _downloadData;
+
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void SetDownloadData(ControlPortProperites properties,
                                     List<SequenceInfo.CommandInfo> downloadData)
         {
-            
+
+            _properties = properties;
+
+            _downloadData = downloadData;
         }
         #endregion
         #region BaseAlg Overrides
@@ -296,11 +309,20 @@ namespace EvviNex
         #endregion
         #region Data
 
+        // The port settings and command program from the cell's dialog.
+
+        protected ControlPortProperites _properties;
+
+        protected List<SequenceInfo.CommandInfo> _downloadData;
+
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void SetDownloadData(ControlPortProperites properties,
                                     List<SequenceInfo.CommandInfo> downloadData)
         {
 
+            _properties = properties;
+
+            _downloadData = downloadData;
         }
         #endregion
         #region BaseAlg Overrides
@@ -433,10 +455,15 @@ namespace EvviNex
         /// Explicit implementation, callable only through an IExternalDeviceRuntime reference.
         /// Unlike the boot-time form it takes a second command list for readback.
         /// </summary>
+        // The port settings and command program from the cell's dialog.
+        protected ControlPortProperites _properties;
+        protected List<SequenceInfo.CommandInfo> _downloadData, _readbackData;
         [MethodImpl(MethodImplOptions.NoInlining)]
         void IExternalDeviceRuntime.SetDownloadData(ControlPortProperites properties, List<SequenceInfo.CommandInfo> downloadData, List<SequenceInfo.CommandInfo> readbackData)
         {
-
+            _properties = properties;
+            _downloadData = downloadData;
+            _readbackData = readbackData;
         }
         #endregion
 
@@ -527,10 +554,14 @@ namespace EvviNex
 
         // Explicit implementation; MasterIOTriggerCell reaches it by casting AlgHolder to
         // IExternalDeviceTrigger in PackData and UIControlUpdate.
+        // The port settings and command program from the cell's dialog.
+        protected ControlPortProperites _properties;
+        protected List<SequenceInfo.CommandInfo> _downloadData;
         [MethodImpl(MethodImplOptions.NoInlining)]
         void IExternalDeviceTrigger.SetDownloadData(ControlPortProperites properties, List<SequenceInfo.CommandInfo> downloadData)
         {
-
+            _properties = properties;
+            _downloadData = downloadData;
         }
         #endregion
     }

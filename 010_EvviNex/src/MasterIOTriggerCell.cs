@@ -114,7 +114,7 @@ namespace EvviNex
             // step at the end still runs.
             try
             {
-                if (AlgHolder == null || AlgHolder.Count == 0)
+                if (AlgHolder == null)
                 {
                     base.FinishDeserialize();
                     return;
@@ -122,7 +122,7 @@ namespace EvviNex
             }
             catch (Exception ex)
             {
-                SAIL.LogMessage("Exception in {0}.FinishDeserialize -{1}", ToString(), ex.Message);
+                System.Diagnostics.Trace.TraceError("Exception in {0}.FinishDeserialize -{1}", ToString(), ex.Message);
             }
             base.FinishDeserialize();
         }
@@ -143,7 +143,7 @@ namespace EvviNex
             item0.Click += new System.EventHandler(CreateSettingsWnd);
             menu.MenuItems.Add(item0);
 
-            // Index order must match MasterIOTriggerAlg.TriggerMode. The index is compared with
+            // Index order must match TriggerMode. The index is compared with
             // (int)TheTriggerMode for the check mark and is stored in Tag for ChangeTriggerMode.
             string[] modeType = {"One-Shot Repeat","External",
                                     "Update Periodic"};
@@ -174,7 +174,7 @@ namespace EvviNex
         private void ChangeTriggerMode(Object sender, EventArgs e)
         {
             MenuItem m = (MenuItem)sender;
-            TheTriggerMode = (MasterIOTriggerAlg.TriggerMode)m.Tag;
+            TheTriggerMode = (TriggerMode)m.Tag;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -220,7 +220,7 @@ namespace EvviNex
                 if (SequenceFileLocation!=null)
                     LoadSequenceFile();
 
-                CellCountChanged(this, new EventArgs());
+                DoUpdate();
             }
         }
 
@@ -247,7 +247,7 @@ namespace EvviNex
                         }
                         if (lastLine[0]!="Name")
                         {
-                            ADIConsole.Trace("LoadSequenceFile, TriggeredIO exception\n" + lastLine[0]);
+                            System.Diagnostics.Trace.TraceInformation("LoadSequenceFile, TriggeredIO exception\n" + lastLine[0]);
                             return;
                         }
                         // A last line "Name" with no comma makes lastLine[1] throw
@@ -255,7 +255,7 @@ namespace EvviNex
                         // inner catch drops both without a trace, as it does a missing file.
                         v2 = new Version(lastLine[1]);
                     }
-                    ADIConsole.Trace("LoadSequenceFile, TriggeredIO success {0} {1}", v1.ToString(), v2.ToString());
+                    System.Diagnostics.Trace.TraceInformation("LoadSequenceFile, TriggeredIO success {0} {1}", v1.ToString(), v2.ToString());
                 }
                 catch (Exception)
                 {
@@ -264,7 +264,7 @@ namespace EvviNex
             }
             catch (Exception e)
             {
-                ADIConsole.Trace("Exception in LoadSequenceFile: TriggeredIO: '{0}'", e);
+                System.Diagnostics.Trace.TraceInformation("Exception in LoadSequenceFile: TriggeredIO: '{0}'", e);
             }
         }
 
@@ -306,7 +306,8 @@ namespace EvviNex
                 if (Dirty == true)
                 {
 
-                    ((ControlPortIO)Algorithm).GetControlPortData().Clear();
+                    // (The host cleared the algorithm's stored port data here; SetDownloadData
+                    // below replaces it.)
 
                     Dirty = false;
                 }
@@ -320,12 +321,12 @@ namespace EvviNex
 
                 int sr = CellSRate215();
 
-                Algorithm.SetSamplingRate(sr);
+                Algorithm.FS = sr;
 
             }
             catch (Exception exep)
             {
-                SAIL.LogMessage("Exception in {0}.PackData -{1}", ToString(), exep.Message);
+                System.Diagnostics.Trace.TraceError("Exception in {0}.PackData -{1}", ToString(), exep.Message);
             }
         }
 

@@ -247,6 +247,46 @@ namespace Analog.FixInt
                 return Data.ToString();
             }
         }
+
+        [NonSerialized]
+        private List<KeyValuePair<System.Windows.Forms.Control, Action>> _bonds;
+
+        /// <summary>The radio button is checked while the field holds code; checking it sets code.</summary>
+        public void BindData(System.Windows.Forms.RadioButton rad, int code)
+        {
+            EventHandler toField = delegate { if (rad.Checked) Data = code; };
+            EventHandler toCtrl = delegate { rad.Checked = Data == code; };
+            Bond(rad, toCtrl, delegate { rad.CheckedChanged -= toField; });
+            rad.CheckedChanged += toField;
+        }
+
+        /// <summary>The list shows the field's code names and selects the present one; choosing one sets its code.</summary>
+        public void BindDataName(System.Windows.Forms.ComboBox cmb)
+        {
+            cmb.Items.Clear();
+            foreach (NameInt ni in _items)
+                cmb.Items.Add(ni.Name);
+            EventHandler toField = delegate { if (cmb.SelectedIndex >= 0 && cmb.SelectedIndex < _items.Length) Data = _items[cmb.SelectedIndex].Int; };
+            EventHandler toCtrl = delegate { cmb.SelectedIndex = Array.FindIndex(_items, ni => ni.Int == Data); };
+            Bond(cmb, toCtrl, delegate { cmb.SelectedIndexChanged -= toField; });
+            cmb.SelectedIndexChanged += toField;
+        }
+
+        private void Bond(System.Windows.Forms.Control ctrl, EventHandler toCtrl, Action unhook)
+        {
+            if (_bonds == null)
+                _bonds = new List<KeyValuePair<System.Windows.Forms.Control, Action>>();
+            DataChanged += toCtrl;
+            _bonds.Add(new KeyValuePair<System.Windows.Forms.Control, Action>(ctrl, delegate { DataChanged -= toCtrl; unhook(); }));
+            toCtrl(this, EventArgs.Empty);
+        }
+
+        /// <summary>Releases the control from the field.</summary>
+        public void Unbind(System.Windows.Forms.Control ctrl)
+        {
+            if (_bonds != null)
+                _bonds.RemoveAll(b => { if (b.Key != ctrl) return false; b.Value(); return true; });
+        }
     }
 
     /// <summary>

@@ -11,6 +11,7 @@ using Analog.BaseLib.Cell;
 using Analog.BaseLib.Pin;
 using CustomADIControls;
 using EvviNex;
+using Peregrine;
 
 namespace PLibrary
 {
@@ -213,11 +214,11 @@ namespace PLibrary
                 if (newAmm.GetCurrentOutputPins != outPinCount)
                 {
                     // Generate output pins
-                    BasePin.PinDirection pinDir = BasePin.PinDirection.OUTPUT;
+                    BasePin.PinDirection pinDir = BasePin.PinDirection.Output;
                     string basePortName = "Cell_" + cellNew.PartID + "_";
                     for (int p = 0; p < outPinCount; p++)
                     {
-                        BasePin pin = newAmm.MakePin(pinDir, BasePin.PinSignal.AUDIO, BasePin.PinData.INTEGER);
+                        BasePin pin = newAmm.MakePin(pinDir, BasePin.PinSignal.Digital, BasePin.PinData.Int32);
                         newAmm.AddPin(pin);
                         pin.Name = basePortName + newAmm.CellIndex + "_pin" + newAmm.PinCount;
                     }
@@ -305,10 +306,10 @@ namespace PLibrary
                    nInPin = 0;
                 foreach (BaseAlgorithm algCurrent in _arAlgStack)
                 {
-                    if (LayoutType == BaseCell.LayoutPinEnumType.OLDVERSION)
-                        fInYTotal = LayoutAlgPins(algCurrent, BasePin.PinDirection.INPUT, pos, fInYTotal);
+                    if (LayoutType == BaseCell.LayoutPinEnumType.ByPanelHeight)
+                        fInYTotal = LayoutAlgPins(algCurrent, BasePin.PinDirection.Input, pos, fInYTotal);
                     else
-                        nInPin = LayoutAlgPins2(algCurrent, BasePin.PinDirection.INPUT, pos, nInPin, inputp, outputp);
+                        nInPin = LayoutAlgPins2(algCurrent, BasePin.PinDirection.Input, pos, nInPin, inputp, outputp);
                 }
 
                 // Construct the starting point for the output pins
@@ -331,10 +332,10 @@ namespace PLibrary
                 int nOutPin = 0;
                 foreach (BaseAlgorithm algCurrent in _arAlgStack)
                 {
-                    if (LayoutType == BaseCell.LayoutPinEnumType.OLDVERSION)
-                        fOutYTotal = LayoutAlgPins(algCurrent, BasePin.PinDirection.OUTPUT, pos, fOutYTotal);
+                    if (LayoutType == BaseCell.LayoutPinEnumType.ByPanelHeight)
+                        fOutYTotal = LayoutAlgPins(algCurrent, BasePin.PinDirection.Output, pos, fOutYTotal);
                     else
-                        nOutPin = LayoutAlgPins2(algCurrent, BasePin.PinDirection.OUTPUT, pos, nOutPin, inputp, outputp);
+                        nOutPin = LayoutAlgPins2(algCurrent, BasePin.PinDirection.Output, pos, nOutPin, inputp, outputp);
                 }
                 // The panel is stretched to the last control's bottom plus 2, so every box stays
                 // inside it.
@@ -357,7 +358,7 @@ namespace PLibrary
                 BasePin pin = algCalc.Pins[i] as BasePin;
                 if (pin.Direction != dirCalc) continue;
 
-                if (dirCalc == BasePin.PinDirection.INPUT)
+                if (dirCalc == BasePin.PinDirection.Input)
                 {
                     // Set pin location
                     pin.SetSpotLocation(GoObject.TopRight, new PointF(ptSrc.X - ctrlsToPinsGap, ptSrc.Y + fSrc));
@@ -395,7 +396,7 @@ namespace PLibrary
                 BasePin pin = algCalc.Pins[i] as BasePin;
                 if (pin.Direction != dirCalc) continue;
 
-                if (dirCalc == BasePin.PinDirection.INPUT)
+                if (dirCalc == BasePin.PinDirection.Input)
                 {
                     // Inputs are spread evenly over the panel height. For a height of 100 and
                     // three inputs they land at 25, 50 and 75.

@@ -11,6 +11,7 @@ using System.Runtime.Serialization;
 using System.Runtime.CompilerServices;
 using System.Drawing;
 using System.Windows.Forms;
+using Peregrine;
 
 namespace PLibrary
 {
@@ -228,7 +229,7 @@ namespace PLibrary
 
                 if (algNew.GetCurrentOutputPins != iOutputPinAlgNew)
                 {
-                    BasePin.PinDirection dir = BasePin.PinDirection.PinDirectionOut;
+                    BasePin.PinDirection dir = BasePin.PinDirection.Output;
 
                     string strOldPartName = "" + cellNew.PartID + ":" + algNew.CellIndex.ToString();
 
@@ -236,7 +237,7 @@ namespace PLibrary
                     // after the add, e.g. PartID 5, CellIndex 0, count 3 gives "5:0Pout3".
                     for (int i2 = 0; i2 < iOutputPinAlgNew; i2++)
                     {
-                        BasePin pin = algNew.MakePin(dir, BasePin.PinSignal.Both, BasePin.PinData.Float);
+                        BasePin pin = algNew.MakePin(dir, BasePin.PinSignal.Dependent, BasePin.PinData.Float32);
                         algNew.AddPin(pin);
                         pin.Name = strOldPartName + "Pout" + algNew.PinCount.ToString();
                     }
@@ -335,10 +336,10 @@ namespace PLibrary
 
                 foreach (BaseAlgorithm alg in this._arAlgStack)
                 {
-                    if (LayoutType == BaseCell.LayoutPinEnumType.LayoutTypeNormal)
-                        fSrc = LayoutAlgPins(alg, BasePin.PinDirection.PinDirectionIn, pt, fSrc);
+                    if (LayoutType == BaseCell.LayoutPinEnumType.ByPanelHeight)
+                        fSrc = LayoutAlgPins(alg, BasePin.PinDirection.Input, pt, fSrc);
                     else
-                        tempnum = LayoutAlgPins2(alg, BasePin.PinDirection.PinDirectionIn, pt, tempnum, inputp, outputp);
+                        tempnum = LayoutAlgPins2(alg, BasePin.PinDirection.Input, pt, tempnum, inputp, outputp);
                 }
 
                 pt = new PointF(0, 0);
@@ -357,10 +358,10 @@ namespace PLibrary
                 int tempnum2 = 0;
                 foreach (BaseAlgorithm alg in this._arAlgStack)
                 {
-                    if (LayoutType == BaseCell.LayoutPinEnumType.LayoutTypeNormal)
-                        fSrc2 = LayoutAlgPins(alg, BasePin.PinDirection.PinDirectionOut, pt, fSrc2);
+                    if (LayoutType == BaseCell.LayoutPinEnumType.ByPanelHeight)
+                        fSrc2 = LayoutAlgPins(alg, BasePin.PinDirection.Output, pt, fSrc2);
                     else
-                        tempnum2 = LayoutAlgPins2(alg, BasePin.PinDirection.PinDirectionOut, pt, tempnum2, inputp, outputp);
+                        tempnum2 = LayoutAlgPins2(alg, BasePin.PinDirection.Output, pt, tempnum2, inputp, outputp);
                 }
 
                 // The panel is stretched to end 2 units below the last checkbox.
@@ -382,7 +383,7 @@ namespace PLibrary
 
                 if (pin.Direction == dirCalc)
                 {
-                    if( dirCalc == BasePin.PinDirection.PinDirectionIn)
+                    if( dirCalc == BasePin.PinDirection.Input)
                     {
                         // Input pins stack downward from the panel top, each below the previous
                         // one by its own height.
@@ -426,7 +427,7 @@ namespace PLibrary
 
                 if (pin.Direction == dirCalc)
                 {
-                    if (dirCalc == BasePin.PinDirection.PinDirectionIn)
+                    if (dirCalc == BasePin.PinDirection.Input)
                     {
                         // Inputs are spread evenly, e.g. height 100 with 3 inputs gives 25, 50,
                         // 75. pinn carries across algorithms and is returned for the next one.

@@ -233,13 +233,13 @@ namespace PLibrary
                 if (nalg.GetCurrentOutputPins != n)
                 {
                     BasePin np;
-                    BasePin.PinDirection nald = BasePin.PinDirection.OUT;
+                    BasePin.PinDirection nald = BasePin.PinDirection.Output;
                     String Pinname = "pdt_" + cellNew.PartID + ".Alg" + nalg.CellIndex.ToString(); ;
 
                     for (int j = 0; j < n; j++)
                     {
                         // create the pin
-                        np = nalg.MakePin(nald, BasePin.PinSignal.AUDIO, BasePin.PinData.SCALER);
+                        np = nalg.MakePin(nald, BasePin.PinSignal.Digital, BasePin.PinData.Real);
                         nalg.AddPin(np); // add the pin
 
                         np.Name = Pinname + "." + "Pin" + nalg.PinCount.ToString();
@@ -328,10 +328,10 @@ namespace PLibrary
             int position = 0;
             foreach (BaseAlgorithm calg in _arAlgStack)
             {
-                if ( LayoutType == LayoutPinEnumType.ALG )
-                    inchgheight = LayoutAlgPins(calg, BasePin.PinDirection.IN, ptSrc, inchgheight);
+                if ( LayoutType == LayoutPinEnumType.ByPanelHeight )
+                    inchgheight = LayoutAlgPins(calg, BasePin.PinDirection.Input, ptSrc, inchgheight);
                 else // I/O
-                    position = LayoutAlgPins2(calg, BasePin.PinDirection.IN, ptSrc, position, inputp, outputp);
+                    position = LayoutAlgPins2(calg, BasePin.PinDirection.Input, ptSrc, position, inputp, outputp);
 
             }
 
@@ -353,10 +353,10 @@ namespace PLibrary
             position = 0;
             foreach (BaseAlgorithm calg in _arAlgStack)
             {
-                if ( LayoutType == LayoutPinEnumType.ALG )
-                inchgheight = LayoutAlgPins(calg, BasePin.PinDirection.OUT, ptSrc, inchgheight);
+                if ( LayoutType == LayoutPinEnumType.ByPanelHeight )
+                inchgheight = LayoutAlgPins(calg, BasePin.PinDirection.Output, ptSrc, inchgheight);
                 else // I/O
-                    position = LayoutAlgPins2(calg, BasePin.PinDirection.OUT, ptSrc, position, inputp, outputp);
+                    position = LayoutAlgPins2(calg, BasePin.PinDirection.Output, ptSrc, position, inputp, outputp);
             }
             if (controlarr.Count > 0)
             {
@@ -381,7 +381,7 @@ namespace PLibrary
                 continue;
 
             // lay out the input pin....
-            if (dirCalc == BasePin.PinDirection.IN)
+            if (dirCalc == BasePin.PinDirection.Input)
             {
                 p.SetSpotLocation(4, new PointF(ptSrc.X-ctrlsToPinsGap, ptSrc.Y+fSrc));
                 fSrc += p.Height;
@@ -419,7 +419,7 @@ namespace PLibrary
                 continue;
 
             // lay out the input pin....
-            if (dirCalc == BasePin.PinDirection.IN)
+            if (dirCalc == BasePin.PinDirection.Input)
             {
                 // Input pins are spread evenly over the panel height. For example, height 100 and
                 // 3 inputs place them at 25, 50 and 75.
@@ -529,8 +529,8 @@ namespace PLibrary
                 int n = GetMaxNumberOfDspInputs();
                 // Minimum and maximum are both n, so the channel count is fixed to the chip's ADC
                 // count.
-                return new RepeaterAttribute(n, n, RepeaterAttribute.RepeaterControl.BOTH,
-                    RepeaterAttribute.RepeaterCode.CHANGEABLE, RepeaterAttribute.PinGrowth.SAME, RepeaterAttribute.PinGrowth.INCREASE);
+                return new RepeaterAttribute(n, n, RepeaterAttribute.RepeaterControl.Vertical,
+                    RepeaterAttribute.RepeaterCode.Parallel, RepeaterAttribute.PinGrowth.Static, RepeaterAttribute.PinGrowth.Dynamic);
             }
         }
 

@@ -15,6 +15,7 @@ namespace PLibrary
 	using EvviNex;
 	using Analog.BaseLib;
 	using CustomADIControls;
+	using Peregrine;
 
 	[Serializable]
 	[ToolboxItem(false)]
@@ -208,7 +209,7 @@ namespace PLibrary
 						+ alg2.CellIndex.ToString();
 					for ( pin_i = 0; pin_i < pin_c; pin_i++ )
 					{
-						pin = alg2.MakePin( dir, BasePin.PinSignal.Isignal, BasePin.PinData.FixedPoint );
+						pin = alg2.MakePin( dir, BasePin.PinSignal.Digital, BasePin.PinData.Fract28 );
 						alg2.AddPin( pin );
 						pin.Name = name + " pin: " + alg2.PinCount.ToString();
 					}
@@ -295,7 +296,7 @@ namespace PLibrary
                 int pinn=0;
                 foreach (BaseAlgorithm alg in this._arAlgStack)
                 {
-                    if(LayoutType== LayoutPinEnumType.Even)
+                    if(LayoutType== LayoutPinEnumType.ByPanelHeight)
                         f1 = this.LayoutAlgPins(alg, BasePin.PinDirection.Input, ptAlg, f1);
                     else
                         pinn = this.LayoutAlgPins2(alg, BasePin.PinDirection.Input,ptAlg, pinn,inputp,outputp);
@@ -314,7 +315,7 @@ namespace PLibrary
                 int pinn1 = 0;
                 foreach (BaseAlgorithm alg in this._arAlgStack)
                 {
-                    if (LayoutType == LayoutPinEnumType.Even)
+                    if (LayoutType == LayoutPinEnumType.ByPanelHeight)
                         f2 = this.LayoutAlgPins(alg, BasePin.PinDirection.Output, ptAlg, f2);
                     else
                         pinn1 = this.LayoutAlgPins2(alg, BasePin.PinDirection.Output, ptAlg, pinn1,inputp,outputp);

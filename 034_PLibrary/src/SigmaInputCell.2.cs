@@ -15,6 +15,7 @@ using Analog.BaseLib.Algorithm;
 using EvviNex;
 using CustomADIControls;
 using System.ComponentModel;
+using Peregrine;
 
 namespace PLibrary
 {
@@ -175,7 +176,7 @@ namespace PLibrary
 						s = cellNew.PartID + "_" + algNew.CellIndex.ToString();
 						for(k=0; k < nums; k++)
 						{
-							pin = algNew.MakePin(pindirection, Analog.BaseLib.Pin.BasePin.PinSignal.Analog, Analog.BaseLib.Pin.BasePin.PinData.Digital);
+							pin = algNew.MakePin(pindirection, Analog.BaseLib.Pin.BasePin.PinSignal.Analog, Analog.BaseLib.Pin.BasePin.PinData.Audio);
 							algNew.AddPin(pin);
 							// PinCount is read after AddPin, so numbering starts at 1. For
 							// example, PartID "P1" with CellIndex 0 and no prior pins gives
@@ -254,7 +255,7 @@ namespace PLibrary
 				int pinn=0;
 				foreach(BaseAlgorithm algCalc in _arAlgStack)
 				{
-					if(LayoutType == LayoutPinEnumType.StaticLayout)
+					if(LayoutType == LayoutPinEnumType.ByPanelHeight)
 						fSrc = LayoutAlgPins(algCalc, BasePin.PinDirection.Input, pt, fSrc);
 					else
 						pinn = LayoutAlgPins2(algCalc, BasePin.PinDirection.Input, pt, pinn, inputp, outputp);
@@ -270,7 +271,7 @@ namespace PLibrary
 				int pinn2 = 0;
 				foreach(BaseAlgorithm algCalc in _arAlgStack)
 				{
-					if(LayoutType == LayoutPinEnumType.StaticLayout)
+					if(LayoutType == LayoutPinEnumType.ByPanelHeight)
 						fSrc2 = LayoutAlgPins(algCalc, BasePin.PinDirection.Output, pt, fSrc2);
 					else
 						pinn2 = LayoutAlgPins2(algCalc, BasePin.PinDirection.Output, pt, pinn2, inputp, outputp);

@@ -12,6 +12,7 @@ using Analog.BaseLib.Pin;
 using Analog.BaseLib.Cell;
 using Analog.BaseLib.Algorithm;
 using EvviNex;
+using Peregrine;
 
 namespace PLibrary
 {
@@ -214,11 +215,11 @@ namespace PLibrary
 				int outpins = algOld.GetCurrentOutputPins;
 				if (algNew.GetCurrentOutputPins != outpins)
 				{
-					BasePin.PinDirection dirNew = BasePin.PinDirection.OUTPUT;
+					BasePin.PinDirection dirNew = BasePin.PinDirection.Output;
 					string sPinMsg = "Cell " + cellNew.PartID + ": " + algNew.CellIndex.ToString();
 					for (int ndxPin = 0;  ndxPin < outpins ; ndxPin++)
 					{
-						BasePin newPin = algNew.MakePin(dirNew, BasePin.PinSignal.ANALOG, BasePin.PinData.REAL);
+						BasePin newPin = algNew.MakePin(dirNew, BasePin.PinSignal.Analog, BasePin.PinData.Real);
 						algNew.AddPin(newPin);
 						newPin.Name = sPinMsg + "(" + algNew.PinCount.ToString();
 					}
@@ -306,12 +307,12 @@ namespace PLibrary
 				int pinn=0;
 				foreach (BaseAlgorithm algCalc in _arAlgStack)
 				{
-					if(LayoutType==LayoutPinEnumType.equal)
+					if(LayoutType==LayoutPinEnumType.ByPanelHeight)
 					{
-						ftotal = LayoutAlgPins(algCalc, BasePin.PinDirection.INPUT, ptsrc, ftotal);
+						ftotal = LayoutAlgPins(algCalc, BasePin.PinDirection.Input, ptsrc, ftotal);
 					}
 					else
-						pinn=LayoutAlgPins2(algCalc, BasePin.PinDirection.INPUT, ptsrc, pinn,inputp,outputp);
+						pinn=LayoutAlgPins2(algCalc, BasePin.PinDirection.Input, ptsrc, pinn,inputp,outputp);
 				}
 
 				ptsrc = new PointF(0f, 0f);
@@ -328,12 +329,12 @@ namespace PLibrary
 				pinn=0;
 				foreach (BaseAlgorithm algCalc in _arAlgStack)
 				{
-					if(LayoutType==LayoutPinEnumType.equal)
+					if(LayoutType==LayoutPinEnumType.ByPanelHeight)
 					{
-						fgross = LayoutAlgPins(algCalc, BasePin.PinDirection.OUTPUT, ptsrc, fgross);
+						fgross = LayoutAlgPins(algCalc, BasePin.PinDirection.Output, ptsrc, fgross);
 					}
 					else
-						pinn=LayoutAlgPins2(algCalc, BasePin.PinDirection.OUTPUT, ptsrc, pinn,inputp,outputp);
+						pinn=LayoutAlgPins2(algCalc, BasePin.PinDirection.Output, ptsrc, pinn,inputp,outputp);
 				}
 				if (this.controlarr.Count > 0)
 				{
@@ -355,7 +356,7 @@ namespace PLibrary
 				if (pin.Direction != dirCalc)
 					continue;
 
-				if (dirCalc == BasePin.PinDirection.INPUT)
+				if (dirCalc == BasePin.PinDirection.Input)
 				{
 					pin.SetSpotLocation(GoObject.TopRight,
 								new PointF(ptSrc.X - ctrlsToPinsGap, ptSrc.Y + fSrc));
@@ -393,7 +394,7 @@ namespace PLibrary
 				if (pin.Direction != dirCalc)
 					continue;
 		
-				if (dirCalc == BasePin.PinDirection.INPUT)
+				if (dirCalc == BasePin.PinDirection.Input)
 				{
 					// Spreads input pins evenly over the panel height. For example, a height of
 					// 100 with 3 inputs gives offsets 25, 50 and 75.

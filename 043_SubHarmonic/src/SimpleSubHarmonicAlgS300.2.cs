@@ -70,7 +70,7 @@ namespace SubHarmonic
 				// code.
 				ArrayList a2 = new ArrayList();
 				// Throws if _cell is null or not a GoNode.
-				a2.Add(string.Format(StringTable.Get(3454), ((GoNode)this._cell).Label.Text, Text));
+				a2.Add(string.Format(StringTable.Get(3454), ((GoNode)this._cell).Text, Text));
 				// Pins[0] is the input and Pins[1] the output; the casts throw if either is not a
 				// BasePin.
 				string inpin = ((BasePin)Pins[0]).Name + StringTable.Get(3504);

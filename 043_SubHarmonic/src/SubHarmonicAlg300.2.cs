@@ -161,7 +161,7 @@ namespace SubHarmonic
             {
                 ArrayList code = new ArrayList();
                 // _cell must be a GoNode or the cast throws InvalidCastException.
-                code.Add(String.Format(@"GUITreeFile = $RALDAREN_DSP\Blackfin\Src\SigmaDSP\projects.tree\{0}\{1}.tree", ((GoNode)_cell).Label.Text, Text));//create this tree structure with alg name and modules inside
+                code.Add(String.Format(@"GUITreeFile = $RALDAREN_DSP\Blackfin\Src\SigmaDSP\projects.tree\{0}\{1}.tree", ((GoNode)_cell).Text, Text));//create this tree structure with alg name and modules inside
                 // Pins must hold at least two entries, input first and output second, or the
                 // indexer throws.
                 string inName = ((BasePin)Pins[0]).Name + System.Environment.NewLine;

@@ -209,7 +209,7 @@ namespace SuperBass
             {
                 ArrayList code = new ArrayList(
                 new string[]{
-                    string.Format("double {0}_bypass = 1;", ((GoNode)_cell).Label.Text, Text),
+                    string.Format("double {0}_bypass = 1;", ((GoNode)_cell).Text, Text),
                     "// Input(s)",
                     ".input " + (Pins[0] as BasePin).Name + ";",
                     "// Output(s)",

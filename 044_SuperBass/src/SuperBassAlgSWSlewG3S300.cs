@@ -369,7 +369,7 @@ namespace SuperBass
 				return new ArrayList
 			{
 			string.Format("    //*********************************************************************"),
-			string.Format("    // Template: {0} (name: {1}) ", (_cell as Northwoods.Go.GoNode).Label.Text, Text),
+			string.Format("    // Template: {0} (name: {1}) ", (_cell as Northwoods.Go.GoNode).Text, Text),
 			@"    //---------------------------------------------------------------------",
 			@"    //	Determines the dynamic range of your source audio based on supplied",
 			@"    //	thresholds. A similiar threshold engine to what is found in",

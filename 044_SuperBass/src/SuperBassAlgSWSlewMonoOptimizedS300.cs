@@ -265,7 +265,7 @@ namespace SuperBass
 				// Entries are emitted in list order as assembler source lines. Moving an entry
 				// changes the program the chip runs.
 				return new ArrayList( new string[] {
-                             string.Format(@"{1}_program: ",((GoNode)_cell).Label.Text,Text),
+                             string.Format(@"{1}_program: ",((GoNode)_cell).Text,Text),
                              @".var/dm"+ (Pins[0] as BasePin).Name + 			               @"[64]   = 			 
 							1,
 					

@@ -307,7 +307,7 @@ namespace SuperBass
       {
         return new ArrayList
         {
-          string.Format("\tsigma_dk1xx_dynamic_bass_track_stereo *{0} = new sigma_dk1xx_dynamic_bass_track_stereo(\"{1}\");", ((GoNode)this._cell).Label.Text, this.Text),
+          string.Format("\tsigma_dk1xx_dynamic_bass_track_stereo *{0} = new sigma_dk1xx_dynamic_bass_track_stereo(\"{1}\");", ((GoNode)this._cell).Text, this.Text),
           "\t" + (this.Pins[0] as BasePin).Name + "->output >> input;",
           "\t" + (this.Pins[1] as BasePin).Name + "->output >> input;",
           "\t" + (this.Pins[2] as BasePin).Name + "->output >> input_dc;",

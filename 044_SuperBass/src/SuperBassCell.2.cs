@@ -104,13 +104,13 @@ namespace SuperBass
 				return null;
 			SuperBassCtrl ctrl = new SuperBassCtrl();
 			// Each change event first forwards the value to the algorithm, then runs the handler
-			// returned by DefineUI for that parameter name.
+			// returned by DefineUI for that parameter name (bound to the control's property).
 			ctrl.XOverChanged += new System.EventHandler(t_XoverChanged);
 			ctrl.XOverChanged += DefineUI(a, "xover", ctrl, "xover", ctrl.XOver);
 			ctrl.DistChanged += new System.EventHandler(t_DistChanged);
-			ctrl.DistChanged += DefineUI(a, "distortion", ctrl, "distortion", ctrl.Dist);
+			ctrl.DistChanged += DefineUI(a, "distortion", ctrl, "Dist", ctrl.Dist);
 			ctrl.PostGChanged += new System.EventHandler(t_PostGChanged);
-			ctrl.PostGChanged += DefineUI(a, "pgain", ctrl, "pgain", ctrl.PostG);
+			ctrl.PostGChanged += DefineUI(a, "pgain", ctrl, "PostG", ctrl.PostG);
 			ctrl.ONOFFChanged += new System.EventHandler(t_OnOffChanged);
 			ctrl.ONOFFChanged += DefineUI(a, "onoff", ctrl, "onoff", ctrl.OnOff);
 			return ctrl;

@@ -7,6 +7,7 @@ using Analog.BaseLib.IC;
 using Analog.BaseLib.Pin;
 using static Analog.BaseLib.Util;
 using Northwoods.Go;
+using Analog.BaseLib.Channel;
 
 namespace EvviNex.ADAU145X
 {

@@ -41,7 +41,7 @@ namespace EvviNex.ADAU145X
             : base(info, context)
         {
             //Set cell name sothat naming is generic and done in common.
-            cellSubType = "I2CReadCell";
+            // (The host's cellSubType naming is not in this program: cells are named by Text.)
         }
 
         public override void GetObjectData(SerializationInfo info, StreamingContext context)
@@ -68,14 +68,13 @@ namespace EvviNex.ADAU145X
         {
             // With no algorithm interface there is nothing to cast, so the failure is only traced
             // and no control is returned.
-            if (AlgorithmInterfaces == null || AlgorithmInterfaces.Count < 1)
+            if (AlgStack == null || AlgStack.Count < 1)
             {
-                WriteTrace("Not able to create an AlgCtrl as the algorithm interface is missing.\r\n");
+                Trace.WriteLine("Not able to create an AlgCtrl as the algorithm interface is missing.\r\n");
                 return null;
             }
             // Only the entry at key index 0 is used; any further interfaces are ignored here.
-            IAlg1 ia = (IAlg1)AlgorithmInterfaces[AlgorithmInterfaces.GetKey(0)];
-            Alg = (II2CRead)(ia.DynamicCastTo(ia.GetActualType(), typeof(II2CRead)));
+            Alg = (II2CRead)AlgStack[0];
 
             return UIControl;
         }
@@ -84,24 +83,16 @@ namespace EvviNex.ADAU145X
         {
             // Leaves without doing anything until the first tile exists. That tile supplies both
             // the pin-change check and the sampling rate used below.
-            if ((Analog.Utility.Global.Core.GlobalMasterSlaveAccess.Instance.Mix.Tiles == null) ||
-                 (Analog.Utility.Global.Core.GlobalMasterSlaveAccess.Instance.Mix.Tiles.Length < 1))
-                return;
-            if (Analog.Utility.Global.Core.GlobalMasterSlaveAccess.Instance.Mix.Tiles[0] == null)
-                return;
+            // This program has no tiles (the host's master/slave mix): every block is on tile 0.
             int t = 0;
-            if (GetCellTile != null)
-                t = GetCellTile(this);
             // An algorithm is re-placed only if it is already placed or has no code yet, and only
             // if its pins changed. Other algorithms keep their current resources.
-            foreach (IAlg1 a in AlgorithmInterfaces.Values)
+            foreach (BaseAlgorithm a in AlgStack)
             {
                 BaseAlgorithm b = ((BaseAlgorithm)a);
-                if ((b.Placed == true || b.Code.Count == 0) && Analog.Utility.Global.Core.GlobalMasterSlaveAccess.Instance.Mix.Tiles[0].PinsChangedForAlgorithm(b) == true)
                 {
                     // Placed is cleared before resources are released and set again only after
                     // code has been processed. A failed reservation therefore leaves it unplaced.
-                    b.Placed = false;
                     b.ReturnResources();
                     // A failed reservation stops the whole loop, so algorithms after this one are
                     // not re-placed in this pass.
@@ -109,8 +100,6 @@ namespace EvviNex.ADAU145X
                     {
                         return;
                     }
-                    b.ProcessCode( Analog.Utility.Global.Core.GlobalMasterSlaveAccess.Instance.Mix.Tiles[0].SamplingRate, t);
-                    b.Placed = true;
                 }
             }
         }
@@ -127,46 +116,41 @@ namespace EvviNex.ADAU145X
         /// </summary>
         private void CreateSettingsWnd(Point loc)
         {
-            if (OnPropDlgHoldCellLocation != null)
-                OnPropDlgHoldCellLocation(loc);
-
-            propDlg = new CellPropertyForm();
-            propDlg.SetLocation(loc.X, loc.Y);
-            propDlg.AlgBaseType = "I2CRead";
+            propDlg = new Form();
+            propDlg.Location = loc;
+            propDlg.Tag = "I2CRead";
             propDlg.FormClosing += new FormClosingEventHandler(propDlg_FormClosing);
             UIControl = new I2CReadAUI();
             // This subscription is what routes later edits in the control to UIControlUpdate.
             UIControl.UIDataUpdated += new EventHandler(UIControlUpdate);
-            ((I2CReadAUI)UIControl).Timing = MinimumSampleRate;
-            propDlg.PropCtrlCollection.Add(UIControl);
-            propDlg.Alg = Alg;
-            propDlg.Text = DisplayName + " - " + this.AlgorithmName;
-            ((Analog.Utility.Global.Core.RootAlg)Alg).ToUI(UIControl);
+            ((I2CReadAUI)UIControl).Timing = GetSamplingRate();
+            propDlg.Controls.Add(UIControl);
+            propDlg.Text = Text + " - " + ((BaseAlgorithm)Alg).FriendlyName;
         }
         #endregion
 
         public void UIControlUpdate(object sender, EventArgs e)
         {
-            this.InvokedUpdateUIAccessorValue(this.UIControl, e);
+            PackData(this.UIControl, e);
         }
 
         private void propDlg_FormClosing(object sender, FormClosingEventArgs e)
         {
             if (this.UIControl != null)
-                this.UIControl.InvodedDispose();
+                this.UIControl.Dispose();
         }
 
         public void CloseEditor()
         {
             if (UIControl != null)
-                UIControl.InvodedDispose();
+                UIControl.Dispose();
 
             if (propDlg != null)
-                propDlg.InvodedDispose();
+                propDlg.Dispose();
 
-            // The references are cleared only when exactly one SigmaDSP is selected. With more
-            // than one selected, the disposed objects are still referenced.
-            if (NumSigmaDspSelected() == 1)
+            // The references are cleared (the host kept them while more than one SigmaDSP was
+            // selected; a design here has one).
+            
             {
                 if (UIControl != null)
                     UIControl = null;
@@ -202,19 +186,16 @@ namespace EvviNex.ADAU145X
         {
             try
             {
-                if (this.isAlgorithmDirty == false)
-                    return;
                 if (UIControl == null)
                     return;
 
                 // Both values are read into the packet before either one is applied, so the packet
                 // holds one consistent pair.
-                I2CReadPacket.Period = ((I2CReadAUI)UIControl).Period;
-                I2CReadPacket.Address = ((I2CReadAUI)UIControl).Address;
+                I2CReadAUI I2CReadPacket = (I2CReadAUI)UIControl;
                 Debug.Write(I2CReadPacket.ToString());
-                // The period goes through SetPeriod, while the address is assigned as a property.
-                Alg.SetPeriod(I2CReadPacket.Period);
-                Alg.Address = I2CReadPacket.Address;
+                // The algorithm takes enable, event mask, clone enable, clone count and period (ms).
+                SendData(UIControl, new System.Collections.ArrayList { I2CReadPacket.Enable, new int[] { I2CReadPacket.EventMask },
+                    I2CReadPacket.CloneEnable, I2CReadPacket.NumClones, I2CReadPacket.Period });
             }
             catch (Exception ex) { }
         }

@@ -49,7 +49,7 @@ namespace EvviNex.ADAU145X
             : base(info, context)
         {
             //Set cell name sothat naming is generic and done in common.
-            cellSubType = "WavPlayerCell";
+            // (The host's cellSubType naming is not in this program: cells are named by Text.)
         }
 
         /// <summary>
@@ -88,29 +88,26 @@ namespace EvviNex.ADAU145X
 
         public override Control CreateAlgCtrl(int a)
         {
-            if (AlgorithmInterfaces == null || AlgorithmInterfaces.Count < 1)
+            if (AlgStack == null || AlgStack.Count < 1)
             {
                 // The missing interface is reported through a shared error string, and no control
                 // is returned.
-                WriteTrace(Global.Errors.E5187 + "\r\n");
+                System.Diagnostics.Trace.WriteLine("E5187");
                 return null;
             }
 
             // Only the first algorithm interface is bound to Alg.
-            IAlg1 ia = (IAlg1)AlgorithmInterfaces[AlgorithmInterfaces.GetKey(0)];
-            Alg = (IWavPlayer)(ia.DynamicCastTo(ia.GetActualType(), typeof(IWavPlayer)));
+            Alg = (IWavPlayer)AlgStack[0];
 
             return UIControl;
         }
 
         /// <summary>
-        /// Asks the host to show the algorithm control. This only happens when a handler is
-        /// attached.
+        /// Shows the settings window (the host's OnShowAlgCtrl request is not in this program).
         /// </summary>
         void BitmapClick(object sender, EventArgs e)
         {
-            if (OnShowAlgCtrl != null)
-                OnShowAlgCtrl(this);
+            CreateSettingsWnd(Point.Round(Location));
         }
 
         #region Cell Overrides
@@ -120,16 +117,13 @@ namespace EvviNex.ADAU145X
         /// </summary>
         private void CreateSettingsWnd(Point loc)
         {
-            if (OnPropDlgHoldCellLocation != null)
-                OnPropDlgHoldCellLocation(loc);
-
-            propDlg = new CellPropertyForm();
-            propDlg.SetLocation(loc.X, loc.Y);
-            propDlg.AlgBaseType = "WavPlayer";
+            propDlg = new Form();
+            propDlg.Location = loc;
+            propDlg.Tag = "WavPlayer";
             propDlg.FormClosing += new FormClosingEventHandler(PropWndFormClosing);
             UIControl = new WavPlayerUI();
-            propDlg.PropCtrlCollection.Add(UIControl);
-            propDlg.Text = DisplayName + " - " + this.AlgorithmName;
+            propDlg.Controls.Add(UIControl);
+            propDlg.Text = Text + " - " + ((BaseAlgorithm)Alg).FriendlyName;
         }
         #endregion
 
@@ -146,11 +140,7 @@ namespace EvviNex.ADAU145X
 
         public override void CloseChildForms()
         {
-            // With more than one SigmaDSP selected the dialog stays open, because it is shared.
-            if (this.NumSigmaDspSelected() > 1)
-            {
-                return;
-            }
+            // (The host kept the shared dialog open while more than one SigmaDSP was selected.)
             if (propDlg != null)
                 propDlg.Close();
         }
@@ -163,10 +153,12 @@ namespace EvviNex.ADAU145X
         {
             try
             {
-                // The direct cast assumes Alg is a WavPlayer45Alg; an InvalidCastException from it
-                // is swallowed by the catch below.
+                // Any wave player takes the settings; its ReceiveData writes the flash addresses.
                 if (UIControl != null && UIControl.WavProps != null)
-                    ((WavPlayer45Alg)Alg).WavProps = UIControl.WavProps;
+                {
+                    Alg.WavProps = UIControl.WavProps;
+                    SendData(UIControl, new System.Collections.ArrayList { UIControl.WavProps });
+                }
             }
             catch
             {

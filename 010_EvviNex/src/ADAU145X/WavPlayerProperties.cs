@@ -49,5 +49,9 @@ namespace EvviNex
 	[Serializable]
 	public class ControlPortProperites
 	{
+		/// <summary>Clock of the master port in kHz (the I2C reads pick their divider from it).</summary>
+		public double speed_khz = 400;
+		/// <summary>Values the read buffers hold before the first read, one per output.</summary>
+		public int[] initial_output = new int[1];
 	}
 }

@@ -9,6 +9,8 @@ using Analog.BaseLib.Algorithm;
 using Analog.BaseLib.Pin;
 using Analog.BaseLib.IC;
 using System.Diagnostics;
+using Analog.BaseLib.Channel;
+using EvviNex.ADAU145X;
 
 namespace EvviNex.LORNELIO
 {

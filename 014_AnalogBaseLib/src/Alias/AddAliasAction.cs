@@ -16,6 +16,7 @@ namespace Analog.BaseLib.Alias
         string _strCellName;
         string _strParentCellName;
         AliasCell _alias;
+        BasePin[][] _links;
         public AddAliasAction(Cell.BaseCell inputCell, GoView view, BasePin from)
         {
             _inputCell = inputCell;
@@ -26,18 +27,20 @@ namespace Analog.BaseLib.Alias
         }
         /// <summary>
         /// Adds the other alias of the input alias cell (an output pin of the source pin's name)
-        /// beside it and links the input alias's pin to it; Undo takes it out again, Redo puts it back.
+        /// beside it and links the input alias's pin to it; Undo takes it out with its links, Redo
+        /// puts them back.
         /// </summary>
         public bool Do()
         {
             _alias = ((AliasCell)_inputCell).DoCreateOtherGender(_pinFrom);
             _alias.CellName = _strCellName = _alias.CreateUniqueAliasName(_inputCell.Document);
+            _links = new[] { new[] { _inputCell.InPins[0], _alias.OutPins[0] } };
             return Redo();
         }
 
         public bool Undo()
         {
-            _alias.OutPins[0].Unlink();
+            _links = LinkDrawing.Detach(_alias.OutPins[0]);
             _alias.Remove();
             _bIsDone = false;
             return true;
@@ -46,7 +49,7 @@ namespace Analog.BaseLib.Alias
         public bool Redo()
         {
             _inputCell.Layer.Add(_alias);
-            _inputCell.InPins[0].AddLink(_alias.OutPins[0]);
+            LinkDrawing.Relink(_links);
             _bIsDone = true;
             return true;
         }

@@ -156,6 +156,7 @@ namespace Analog.BaseLib.Alias
         #endregion
 
         private AliasCell _alias;
+        private BasePin[][] _links;
 
         /// <summary>The alias cell the action created.</summary>
         public AliasCell Alias { get { return _alias; } }
@@ -164,21 +165,20 @@ namespace Analog.BaseLib.Alias
 
         /// <summary>
         /// Creates an input alias of the source pin on the layer at the point and links the source
-        /// pin to it; Undo takes the alias out again, Redo puts it back.
+        /// pin to it; Undo takes the alias out with its links, Redo puts them back.
         /// </summary>
         public bool Do()
         {
             _alias = (AliasCell)AliasCell.CreateAlias(_layer, _pt, _pinFrom).ParentCell;
             _alias.CellName = _strCellName = _alias.CreateUniqueAliasName(_layer.Document);
             _lyrName = Convert.ToString(_layer.Identifier);
-            _pinFrom.AddLink(_alias.InPins[0]);
-            _bIsDone = true;
-            return true;
+            _links = new[] { new[] { _pinFrom, _alias.InPins[0] } };
+            return Redo();
         }
 
         public bool Undo()               
         {
-            _alias.InPins[0].Unlink();
+            _links = LinkDrawing.Detach(_alias.InPins[0]);
             _layer.Remove(_alias);
             _bIsDone = false;
             return true;
@@ -187,7 +187,7 @@ namespace Analog.BaseLib.Alias
         public bool Redo()
         {
             _layer.Add(_alias);
-            _pinFrom.AddLink(_alias.InPins[0]);
+            LinkDrawing.Relink(_links);
             _bIsDone = true;
             return true;
         }

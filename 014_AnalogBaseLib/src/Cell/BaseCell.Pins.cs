@@ -21,6 +21,11 @@ namespace Analog.BaseLib.Cell
         /// <summary>The cell's group (-1: none); Deserialize1 is true while the cell is being loaded.</summary>
         public int GroupType;
         public bool Deserialize1;
+        /// <summary>True while the cell is being loaded (Deserialize1) / made as a pasted copy.</summary>
+        public bool Loading { get { return Deserialize1; } set { Deserialize1 = value; } }
+        public bool Pasting { get { return _bClipboardPaste; } set { _bClipboardPaste = value; } }
+        /// <summary>Key prefixes of a slider's resolution, upper and lower limit beside its value's key.</summary>
+        public const string SLIDERRESOLUTION = "SliderResolution_", MAXSLIDERWARP = "SliderMax_", MINSLIDERLIM = "SliderMin_";
         protected CompiledNode _CellNode;
         public CompiledNode CellNode { get { return _CellNode; } set { _CellNode = value; } }
         public string DspFileName;

@@ -213,16 +213,16 @@ namespace Analog.BaseLib.IC
         public Package Clear_Block_4 { get { return null; } set { } }
         public Package Clear_Block_5 { get { return null; } set { } }
         public Package Clear_Block_6 { get { return null; } set { } }
-        public Package Bank_A_Parameters { get { return null; } set { } }
+        public Package Bank_A_Parameters { get; set; }
         public Package[] BankAParameterArray { get { return null; } set { } }
-        public Package Bank_B_Parameters { get { return null; } set { } }
+        public Package Bank_B_Parameters { get; set; }
         public Package[] BankBParameterArray { get { return null; } set { } }
         public Package Bank_C_Parameters { get { return null; } set { } }
         public Package[] BankCParameterArray { get { return null; } set { } }
 
         internal Package[] RegistersToPreserve { get { return null; } }
 
-        public string Current_Bank { get { return null; } set { } }
+        public string Current_Bank { get { return _current_bank; } set { _current_bank = value; } }
 
         public int MaxParameterAddressUsed { get { return 0; } set { } }
 
