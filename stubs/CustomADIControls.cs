@@ -215,7 +215,12 @@ namespace CustomADIControls
 		public Bitmap B7 { get; set; }
 		public Bitmap B8 { get; set; }
 		public Bitmap B9 { get; set; }
-		public void Clear() { B0 = B1 = B2 = B3 = B4 = B5 = B6 = B7 = B8 = B9 = null; index = 0; }
+		public Bitmap B10 { get; set; }
+		public Bitmap B11 { get; set; }
+		public Bitmap B12 { get; set; }
+		public Bitmap B13 { get; set; }
+		public Bitmap B14 { get; set; }
+		public void Clear() { B0 = B1 = B2 = B3 = B4 = B5 = B6 = B7 = B8 = B9 = B10 = B11 = B12 = B13 = B14 = null; index = 0; }
 	}
 
 	/// <summary>Control whose value is one item of a list (ItemValue).</summary>

@@ -2,7 +2,8 @@
 // ChannelTypes, the family of the part being placed, and SigmaMessageBox, the editor's message
 // box (here it writes to standard error and answers OK), and DspControlFlags, the editor's
 // switches for live DSP features, the I2C state-machine mode and the debug mode (none is set
-// unless a caller sets it).
+// unless a caller sets it), and IPATSingleChime, the tuning interface's chime command (its text
+// is not here: "").
 using System;
 using System.Windows.Forms;
 
@@ -32,6 +33,8 @@ namespace Analog.BaseLib.Channel
 	public static class LogicalModel { public static bool IsI2CStateMachineEnabled; }
 
 	public static class DebugState { public static bool Debug; }
+
+	public static class IPATSingleChime { public static readonly string cmndSINGLE_CHIME_UPDATE = ""; }
 }
 
 namespace Analog.Logging

@@ -123,9 +123,9 @@ public static partial class ProgramMain
 	}
 
 	/// <summary>
-	/// download IC [protocol]: joins the IC to a channel with the driver whose [PCprotocol] (USBi
-	/// unless given) and [PartNumber] fit, downloads, reads the first download register back and
-	/// prints what the stand-in device received.
+	/// download IC [protocol] [Block ...] [address=word,...]: joins the IC to a channel with the
+	/// driver whose [PCprotocol] (USBi unless given) and [PartNumber] fit, downloads, reads the first
+	/// download register back and prints what the stand-in device received.
 	/// </summary>
 	static int DownloadCommand(string[] args, TextWriter output)
 	{
@@ -148,8 +148,12 @@ public static partial class ProgramMain
 		driver.InitChannel(0, 0, driver.GetPartAddress(0), partProtocol);
 		driver.ProtocolInit(ic.Registers);
 		output.WriteLine("driver {0} ({1}, {2}, chip address 0x{3:X2}, {4}-byte addresses)", t.Name, protocol, partProtocol, driver.ChipAddress, driver.AddressByteLength);
+		// The ADAU1777 downloads its compiled design: the blocks given are linked and compiled
+		// first, as the editor's Link-Compile-Download does.
+		if (ic is ADAU1777.ADAU1777 && CompileSigmaIC((EvviNex.SigmaIC)ic, new[] { args[0] }.Concat(args.Skip(2).Where(a => !a.Contains('='))).ToArray(), output))
+			throw new ArgumentException("compile failed");
 		Device.Clear();
-		if (!ic.DownLoad() || !WriteParameters(args.Skip(2), ic))
+		if (!ic.DownLoad() || !WriteParameters(args.Skip(2).Where(a => a.Contains('=')), ic))
 			throw new ArgumentException("download failed");
 		ReadBack reader = new ReadBack();
 		SigmaRegisters sigma = ic.Registers as SigmaRegisters;
@@ -168,11 +172,13 @@ public static partial class ProgramMain
 
 	/// <summary>
 	/// window IC|Form [--close]: the IC's register window (GetICForms()[0]) or the named form, in
-	/// a real window; with --close (or PROGRAM_WINDOW_CLOSE set) it closes itself after a moment.
+	/// a real window; window IC Form: the form as the IC opens it itself (OpenedBy); with --close
+	/// (or PROGRAM_WINDOW_CLOSE set) it closes itself after a moment.
 	/// </summary>
 	static int WindowCommand(string[] args, TextWriter output)
 	{
-		string name = args.FirstOrDefault(a => !a.StartsWith("--", StringComparison.Ordinal));
+		string[] names = args.Where(a => !a.StartsWith("--", StringComparison.Ordinal)).ToArray();
+		string name = names.FirstOrDefault();
 		if (name == null)
 			throw new ArgumentException("usage: window <IC or Form> [--close]");
 		bool close = args.Contains("--close") || Environment.GetEnvironmentVariable("PROGRAM_WINDOW_CLOSE") != null;
@@ -182,6 +188,8 @@ public static partial class ProgramMain
 		Form form;
 		if (formType != null)
 			form = (Form)Activator.CreateInstance(formType);
+		else if (names.Length > 1)
+			form = OpenedBy(CreateIC(name), names[1]);
 		else
 		{
 			Form[] forms = CreateIC(name).GetICForms();

@@ -46,28 +46,16 @@ public static partial class ProgramMain
 		args = args.Where(a => a != "--selfboot").ToArray();
 		if (args.Length < 1)
 			throw new ArgumentException("usage: compile <IC> [--selfboot] <Cell or Algorithm> ...");
-		Sigma300IC ic = NewIC(args[0]) as Sigma300IC;
+		BaseIC chip = NewIC(args[0]);
+		if (chip is ADAU1777.ADAU1777)
+			return CompileSigmaIC((EvviNex.SigmaIC)chip, args, output) ? 1 : 0;
+		Sigma300IC ic = chip as Sigma300IC;
 		if (ic == null)
 			throw new ArgumentException("no compiler for " + args[0]);
 		CompileDoc doc = new CompileDoc { Name = "design" };
 		doc.Add(ic);
 		ic.Document = doc;
-		ArrayList linked = new ArrayList(), algorithms = new ArrayList();
-		for (int i = 1; i < args.Length; i++)
-		{
-			bool isCell = TypesDerivedFrom("BaseCell").Any(t => t.Name == args[i]);
-			CellDesign d = isCell ? PlaceCell(FindType("BaseCell", args[i]), args[0], null) : PlaceCell(typeof(ValuesCell), args[0], FindType("BaseAlgorithm", args[i]));
-			d.Cell.Text = args[i] + i;
-			LinkLib.LinkElement e = new LinkLib.LinkElement { CellName = d.Cell.Text };
-			e.CallingCells.Add(d.Cell);
-			foreach (BaseAlgorithm alg in d.Cell.AlgStack)
-			{
-				algorithms.Add(alg);
-				if (alg.Code != null)
-					e.Code.AddRange(alg.Code);
-			}
-			linked.Add(e);
-		}
+		ArrayList algorithms = new ArrayList(), linked = Link(args, algorithms);
 		ic.LinkedCodeFromAlgorithms = linked;
 		bool failed = ic.Compile(algorithms);
 		output.WriteLine("compile {0}: {1}", DspNameOf(ic), failed ? "failed" : "complete");
@@ -80,6 +68,16 @@ public static partial class ProgramMain
 		if (selfboot)
 			SelfBoot(ic, output);
 		return 0;
+	}
+
+	/// <summary>window &lt;IC&gt; VariantEditor350: the variant editor a Sigma350 IC opens (LaunchVariantEditor).</summary>
+	static System.Windows.Forms.Form OpenedBy(BaseIC ic, string form)
+	{
+		Sigma350.Sigma350IC s350 = ic as Sigma350.Sigma350IC;
+		if (s350 == null || form != "VariantEditor350")
+			throw new ArgumentException(ic.Name + " opens no " + form);
+		s350.LaunchVariantEditor(null, EventArgs.Empty);
+		return s350.var;
 	}
 
 	/// <summary>
@@ -110,5 +108,63 @@ public static partial class ProgramMain
 		if (!reader.Done.WaitOne(5000) || reader.Result == null)
 			throw new ArgumentException("no read-back from the device");
 		ic.DataReady(reader.Result);
+	}
+	/// <summary>
+	/// Places each block (args[1..]) as cell/alg do on the IC args[0] and links it as the linker
+	/// would: one linked element per block, in order, with its algorithms' code.
+	/// </summary>
+	static ArrayList Link(string[] args, ArrayList algorithms)
+	{
+		ArrayList linked = new ArrayList();
+		for (int i = 1; i < args.Length; i++)
+		{
+			bool isCell = TypesDerivedFrom("BaseCell").Any(t => t.Name == args[i]);
+			CellDesign d = isCell ? PlaceCell(FindType("BaseCell", args[i]), args[0], null) : PlaceCell(typeof(ValuesCell), args[0], FindType("BaseAlgorithm", args[i]));
+			d.Cell.Text = args[i] + i;
+			LinkLib.LinkElement e = new LinkLib.LinkElement { CellName = d.Cell.Text };
+			e.CallingCells.Add(d.Cell);
+			foreach (BaseAlgorithm alg in d.Cell.AlgStack)
+			{
+				algorithms.Add(alg);
+				if (alg.Code != null)
+					e.Code.AddRange(alg.Code);
+			}
+			linked.Add(e);
+		}
+		return linked;
+	}
+
+	/// <summary>
+	/// Compile on a SigmaIC chip (ADAU1777), as the editor's Link-Compile does: the chip's panel
+	/// (its register window holds the program source and the bank choice), the design, the linked
+	/// blocks, Compile, then the parameter packs ordered as DownLoad sends them. Prints the result,
+	/// the compiler output and the program; true when the compile failed.
+	/// </summary>
+	static bool CompileSigmaIC(EvviNex.SigmaIC ic, string[] args, TextWriter output)
+	{
+		if (ic.forms == null)
+			ic.GetICForms();
+		CompileDoc doc = new CompileDoc { Name = "design" };
+		doc.Add(ic);
+		ic.Document = doc;
+		ArrayList algorithms = new ArrayList();
+		ic.LinkedCodeFromAlgorithms = Link(args, algorithms);
+		bool failed;
+		try
+		{
+			failed = ic.Compile(algorithms);
+		}
+		catch (NullReferenceException e)
+		{
+			// e.g. the ADAU1777 reads its core register by a hidden name, which the stand-in leaves empty
+			throw new ArgumentException(DspNameOf(ic) + " did not compile: " + e.Message);
+		}
+		ic.ReorderOtherPacks();
+		output.WriteLine("compile {0}: {1}", DspNameOf(ic), failed ? "failed" : "complete");
+		foreach (string line in doc.CompilerOutput)
+			output.WriteLine("out     " + line);
+		if (ic.Programdata != null)
+			output.WriteLine("program {0} bytes @0x{1:X4}", ic.Programdata.values.Length, ic.Programdata.address);
+		return failed;
 	}
 }

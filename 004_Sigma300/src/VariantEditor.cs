@@ -189,11 +189,11 @@ namespace Sigma300
             return ((address + page - 1) / page + pages) * page;
         }
 
-        /// <summary>The texts of the table's address boxes (adr_txt_n), by row.</summary>
-        protected List<string> UpdateVariantAddresses() { return TableTexts("adr_txt_"); }
+        /// <summary>The texts of the table's address boxes (address_text_n), by row.</summary>
+        protected List<string> UpdateVariantAddresses() { return TableTexts("address_text_"); }
 
-        /// <summary>The texts of the table's revision boxes (rev_txt_n), by row.</summary>
-        protected List<string> UpdateVariantRevisions() { return TableTexts("rev_txt_"); }
+        /// <summary>The texts of the table's revision boxes (rev_text_n), by row.</summary>
+        protected List<string> UpdateVariantRevisions() { return TableTexts("rev_text_"); }
 
         private List<string> TableTexts(string prefix)
         {

@@ -712,7 +712,8 @@ namespace ADAU1777
         return;
       }
       Register register = sender as Register;
-      if (!register.MemField.IsWritable)
+      // A register whose spec map entry is not loaded (no memory field) has nowhere to go.
+      if (register.MemField == null || !register.MemField.IsWritable)
       {
         return;
       }
@@ -728,7 +729,7 @@ namespace ADAU1777
       }
       Register register = sender as Register;
       // A readback is sent only for readable fields.
-      if (!register.MemField.IsReadable)
+      if (register.MemField == null || !register.MemField.IsReadable)
       {
         return;
       }

@@ -55,7 +55,7 @@ namespace EvviNex
             // This cell has no view control.
             Control t = null;
             // Slot a of Views is set to null, which replaces any earlier control.
-            Views[a] = t;
+            // Views[a] = t;  (the host\'s per-repeat view table; this program keeps none)
 
             // The stored null is returned, so callers must handle a null control.
             return t;
@@ -118,7 +118,7 @@ namespace EvviNex
             // No view control is created for the magnitude cell.
             Control t = null;
             // Views[a] is cleared to null so it never holds a stale control.
-            Views[a] = t;
+            // Views[a] = t;  (the host\'s per-repeat view table; this program keeps none)
 
             // The null is returned to the caller.
             return t;

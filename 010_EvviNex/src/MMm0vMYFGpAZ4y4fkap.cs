@@ -57,7 +57,7 @@ namespace EvviNex
             // No view control exists, so null is used.
             Control t = null;
             // Slot a is cleared to null so it does not point to an old control.
-            Views[a] = t;
+            // Views[a] = t;  (the host\'s per-repeat view table; this program keeps none)
 
             // The caller gets back the null that was stored in Views[a].
             return t;

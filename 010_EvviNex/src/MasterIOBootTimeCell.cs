@@ -27,6 +27,7 @@ namespace EvviNex
         /// is used. ComboBoxEventEnable is static, so the setting is shared rather than held per
         /// cell.
         /// </summary>
+        static private bool ComboBoxEventEnable;
         [MethodImpl(MethodImplOptions.NoInlining)]
         static MasterIOBootTimeCell()
         {

@@ -39,7 +39,7 @@ namespace EvviNex
 
         public override void ReceiveData(ArrayList arr, int repcount)
         {
-            base.ReceiveData(arr,repcount);
+            // (BaseAlgorithm.ReceiveData is abstract: the base takes no data.)
         }
 
         // Claims no resources of its own and always reports success.

@@ -38,7 +38,7 @@ namespace EvviNex
 
         public override void ReceiveData(ArrayList arr, int repcount)
         {
-            base.ReceiveData(arr,repcount);
+            // (BaseAlgorithm.ReceiveData is abstract: the base takes no data.)
         }
 
         public override bool ReserveResources(int a)
@@ -61,8 +61,8 @@ namespace EvviNex
             // cast.
             if (data == BasePin.PinData.Frequency)
             {
-                pin.LabelText = "Gain";
-                ((OutputPin)pin).FSFormattable = true;
+                // (The host labelled the pin "Gain" and made it FS-formattable; this program's
+                // pins have neither.)
             }
 
             return pin;

@@ -98,7 +98,7 @@ namespace EvviNex
 		public override void ReturnResources()
 			{
 			// Frees through the base helper only; this class holds nothing of its own to release.
-			UnReserveRes();
+			PreReturnResources();
 			}
 
 

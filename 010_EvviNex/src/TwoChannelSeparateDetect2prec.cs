@@ -99,7 +99,7 @@ namespace EvviNex
 		public override void ReturnResources()
 			{
 			// Release goes through the base helper only.
-			UnReserveRes();
+			PreReturnResources();
 			}
 
 

@@ -101,7 +101,7 @@ namespace EvviNex
 			{
 			// Goes through the base release helper even though ReserveResources above reserves
 			// nothing itself.
-			UnReserveRes();
+			PreReturnResources();
 			}
 
 

@@ -101,7 +101,7 @@ namespace EvviNex
 			{
 			// Release is left to the base helper; reserving and returning are not balanced by
 			// anything this class holds.
-			UnReserveRes();
+			PreReturnResources();
 			}
 
 

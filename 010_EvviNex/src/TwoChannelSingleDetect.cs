@@ -85,7 +85,7 @@ namespace EvviNex
 		public override void ReturnResources()
 			{
 			// Release is delegated to the base helper.
-			UnReserveRes();
+			PreReturnResources();
 			}
 
 		}

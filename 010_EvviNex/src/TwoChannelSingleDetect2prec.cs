@@ -84,7 +84,7 @@ namespace EvviNex
 		public override void ReturnResources()
 			{
 			// Frees through the base helper, even though nothing was reserved above.
-			UnReserveRes();
+			PreReturnResources();
 			}
 
 

@@ -87,7 +87,7 @@ namespace EvviNex
 		public override void ReturnResources()
 			{
 			// The base helper is called even though nothing was reserved above.
-			UnReserveRes();
+			PreReturnResources();
 			}
 
 

@@ -86,7 +86,7 @@ namespace EvviNex
 		public override void ReturnResources()
 			{
 			// Release goes through the base helper, as in every sibling algorithm in this group.
-			UnReserveRes();
+			PreReturnResources();
 			}
 
 		/// <summary>

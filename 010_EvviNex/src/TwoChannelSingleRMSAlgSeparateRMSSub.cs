@@ -32,7 +32,7 @@ namespace EvviNex
 
             public override void ReceiveData(ArrayList arr, int repcount)
             {
-                base.ReceiveData(arr, repcount);
+                // (BaseAlgorithm.ReceiveData is abstract: the base takes no data.)
             }
 
             public override bool ReserveResources(int a)

@@ -70,7 +70,7 @@ namespace EvviNex
             Control t = null;
             // Slot a of Views is overwritten with null, so it never keeps a control from an
             // earlier call.
-            Views[a] = t;
+            // Views[a] = t;  (the host\'s per-repeat view table; this program keeps none)
 
             // Callers get the same null that was stored, so the returned value and Views[a] always
             // agree.

@@ -474,7 +474,7 @@ namespace Sigma350
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private void LaunchVariantEditor(Object sender, EventArgs e)
+        internal void LaunchVariantEditor(Object sender, EventArgs e)
         {
             _var = new VariantEditor350(this, _variant);
             if (_variant == null)

@@ -107,7 +107,7 @@ namespace Sigma350
           // The text after the first four characters must parse as an integer. The switch only
           // matches "0" to "25", and other numbers leave the registers alone.
           data = ((CheckBox)this.GPIO_Selection_gpbx.Controls[i]).Text.Substring(4);
-          data = data.Replace("_ckbx", "");
+          data = data.Replace("_", ""); // "GPIO_14" -> "_14" -> "14"
 
           // Registers are only set here. An unchecked pin keeps whatever mode its register already
           // had.
@@ -243,9 +243,9 @@ namespace Sigma350
           ((CheckBox)this.GPIO_Selection_gpbx.Controls[i]).Checked = _Variant.GPIO[tempName];
 
           // The Contains check keeps GPIOs free of duplicates.
-          if (((CheckBox)this.GPIO_Selection_gpbx.Controls[i]).Checked && !_Variant.GPIOs.Contains(int.Parse(((CheckBox)this.GPIO_Selection_gpbx.Controls[i]).Text.Replace("_ckbx", ""))))
+          if (((CheckBox)this.GPIO_Selection_gpbx.Controls[i]).Checked && !_Variant.GPIOs.Contains(int.Parse(((CheckBox)this.GPIO_Selection_gpbx.Controls[i]).Text.Replace("GPIO_", ""))))
           {
-            _Variant.GPIOs.Add(int.Parse(((CheckBox)this.GPIO_Selection_gpbx.Controls[i]).Text.Replace("_ckbx", "")));
+            _Variant.GPIOs.Add(int.Parse(((CheckBox)this.GPIO_Selection_gpbx.Controls[i]).Text.Replace("GPIO_", "")));
           }
         }
 
@@ -292,9 +292,9 @@ namespace Sigma350
           string tempName = ((CheckBox)this.GPIO_Selection_gpbx.Controls[i]).Name.Substring(0, endIndex).ToLower();
           ((CheckBox)this.GPIO_Selection_gpbx.Controls[i]).Checked = _Variant.GPIO[tempName];
 
-          if (((CheckBox)this.GPIO_Selection_gpbx.Controls[i]).Checked && !_Variant.GPIOs.Contains(int.Parse(((CheckBox)this.GPIO_Selection_gpbx.Controls[i]).Text.Replace("_ckbx", ""))))
+          if (((CheckBox)this.GPIO_Selection_gpbx.Controls[i]).Checked && !_Variant.GPIOs.Contains(int.Parse(((CheckBox)this.GPIO_Selection_gpbx.Controls[i]).Text.Replace("GPIO_", ""))))
           {
-            _Variant.GPIOs.Add(int.Parse(((CheckBox)this.GPIO_Selection_gpbx.Controls[i]).Text.Replace("_ckbx", "")));
+            _Variant.GPIOs.Add(int.Parse(((CheckBox)this.GPIO_Selection_gpbx.Controls[i]).Text.Replace("GPIO_", "")));
           }
         }
 
@@ -361,11 +361,11 @@ namespace Sigma350
           if (((EEPROM_VAR_INFO.VARIANTInfo)this._Variant.VARIANT_INFO.Filvals[i]).Commands[j].Address >= 0xF000 && ((EEPROM_VAR_INFO.VARIANTInfo)this._Variant.VARIANT_INFO.Filvals[i]).Commands[j].Address <= 0xFBFF)
           {
             //Address is dm0
-            address += " " + ((EEPROM_VAR_INFO.VARIANTInfo)this._Variant.VARIANT_INFO.Filvals[i]).Commands[j].Data.Replace("_ckbx", "");
+            address += " " + ((EEPROM_VAR_INFO.VARIANTInfo)this._Variant.VARIANT_INFO.Filvals[i]).Commands[j].Data.Replace("0x", "");
           }
           else
           {
-            address += ((EEPROM_VAR_INFO.VARIANTInfo)this._Variant.VARIANT_INFO.Filvals[i]).Commands[j].Data.Replace("_ckbx", "");
+            address += ((EEPROM_VAR_INFO.VARIANTInfo)this._Variant.VARIANT_INFO.Filvals[i]).Commands[j].Data.Replace("0x", "");
           }
 
           int index = 0;
@@ -539,9 +539,8 @@ namespace Sigma350
             isLast = false;
           }
 
-          string package = this.FormatVariantPackage(((SequenceInfo)this.VariantEditorCtrl._Modes.Items[i].Tag).Commands[j].Address, ((SequenceInfo)this.VariantEditorCtrl._Modes.Items[i].Tag).Commands[j].Data, isLast, ((SequenceInfo)this.VariantEditorCtrl._Modes.Items[i].Tag).Commands[j].ParamName);
-          // Used only for its length: one byte per two characters, and an odd trailing character
-          // is dropped.
+          string package = this.FormatVariantPackage(((SequenceInfo)this.VariantEditorCtrl._Modes.Items[i].Tag).Commands[j].Address, ((SequenceInfo)this.VariantEditorCtrl._Modes.Items[i].Tag).Commands[j].Data, isLast, ((SequenceInfo)this.VariantEditorCtrl._Modes.Items[i].Tag).Commands[j].ParamName).Replace(" ", "");
+          // Used only for its length: one byte per two hex digits (the spaces are taken out above).
           string[] tempPack = new string[package.Length / 2];
 
           int index = 0;
@@ -639,13 +638,14 @@ namespace Sigma350
       int varLen = 0;
       for (int i = 0; i < commands.Count; i++)
       {
-        // Each command costs its data bytes plus 6, and 2 more in 0xF000 to 0xFBFF. For example, 4
-        // data bytes give 10, or 12 at 0xF010.
-        varLen += commands[i].ByteLenght + 6;
+        // Each command costs its data bytes plus the 12 bytes FormatVariantPackage puts before
+        // them (command, memory select, address, length), and 4 more (its zero word) in 0xF000 to
+        // 0xFBFF. For example, 4 data bytes give 16, or 20 at 0xF010.
+        varLen += commands[i].ByteLenght + 12;
 
         if (commands[i].Address >= 0xF000 && commands[i].Address <= 0xFBFF)
         {
-          varLen += 2; //contorls single address 2=1x sizeof(hword) 
+          varLen += 4; //contorls single address 2=1x sizeof(hword) 
         }
       }
 
@@ -717,7 +717,7 @@ namespace Sigma350
         data = " 00000000" + data; //mux registers come with 32 bit each...
       }
 
-      data = data.Replace("_ckbx", "");
+      data = data.Replace("0x", "");
 
       // Layout: 4 hex digits of sequence command, 4 of memory select, 8 of address, 8 of length, a
       // space, then the data. For example, a last command to DM0 at 0x0123 with 8 data tokens

@@ -252,8 +252,9 @@ namespace Analog.FixInt
         private List<KeyValuePair<System.Windows.Forms.Control, Action>> _bonds;
 
         /// <summary>The radio button is checked while the field holds code; checking it sets code.</summary>
-        public void BindData(System.Windows.Forms.RadioButton rad, int code)
+        public void BindData(System.Windows.Forms.RadioButton rad, params object[] codes)
         {
+            int code = Convert.ToInt32(codes[0]);
             EventHandler toField = delegate { if (rad.Checked) Data = code; };
             EventHandler toCtrl = delegate { rad.Checked = Data == code; };
             Bond(rad, toCtrl, delegate { rad.CheckedChanged -= toField; });

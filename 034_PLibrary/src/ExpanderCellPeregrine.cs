@@ -43,6 +43,7 @@ namespace PLibrary
         List<LimExpCtrl> LimCtrlArray;
         IntListField BankSel;
         IntListField[] ExtTriggerItems;
+        EventHandler[] ExtTriggerBonds = new EventHandler[3];
 
         #endregion
 
@@ -316,7 +317,7 @@ namespace PLibrary
                         // ======================================== External Trigger Selection ========================================
                         ExtTriggerItems[i].BindDataName(limCtrl.ExtTriggerCmbx);
                         IUIBindable extTriggerSel = uisRep[DataNames.ExtTriggerSel + i.ToString()] as IUIBindable;
-                        ExtTriggerItems[i].DataChanged += extTriggerSel.Bind(ExtTriggerItems[i], DataMembers.Value);
+                        ExtTriggerItems[i].DataChanged += ExtTriggerBonds[i] = extTriggerSel.Bind(ExtTriggerItems[i], DataMembers.Value);
 
                         #endregion
                     }
@@ -668,7 +669,7 @@ namespace PLibrary
 
                             // ======================================== External Trigger Selection ========================================
                             IUIBindable extTriggerSel = uisRep[DataNames.ExtTriggerSel + i.ToString()] as IUIBindable;
-                            ExtTriggerItems[i].DataChanged -= extTriggerSel.Bind(ExtTriggerItems[i], DataMembers.Value);
+                            ExtTriggerItems[i].DataChanged -= ExtTriggerBonds[i]; extTriggerSel.Unbind(ExtTriggerItems[i]);
                             #endregion
                         }
 

@@ -42,6 +42,7 @@ namespace PLibrary
         private List<LimExpV2Ctrl> LimCtrlArray;
         IntListField BankSel;
         IntListField[] ExtTriggerItems;
+        EventHandler[] ExtTriggerBonds = new EventHandler[3];
 
         public ExpanderCellV2Peregrine() { }
         public ExpanderCellV2Peregrine(SerializationInfo info, StreamingContext context) : base(info, context) { }
@@ -257,7 +258,7 @@ namespace PLibrary
                     // the bank's trigger parameter.
                     ExtTriggerItems[a].BindDataName(LimPosCtrl.ExtTriggerCmbx);
                     IUIBindable ExtTrigger = uisRep["ExtTriggerItems" + a] as IUIBindable;
-                    ExtTriggerItems[a].DataChanged += ExtTrigger.Bind(ExtTriggerItems[a], "CurrentValue");
+                    ExtTriggerItems[a].DataChanged += ExtTriggerBonds[a] = ExtTrigger.Bind(ExtTriggerItems[a], "CurrentValue");
 
                 }
                 SetChildFormOwner(LimFrm);
@@ -620,7 +621,7 @@ namespace PLibrary
                     (uisRep["Maximum_Gain" + i] as UIData).DataChanged -= new EventHandler(MaxGainDataChanged);
 
                     IUIBindable ExtTrigger = uisRep["ExtTriggerItems" + i] as IUIBindable;
-                    ExtTriggerItems[i].DataChanged -= ExtTrigger.Bind(ExtTriggerItems[i], "CurrentValue");
+                    ExtTriggerItems[i].DataChanged -= ExtTriggerBonds[i]; ExtTrigger.Unbind(ExtTriggerItems[i]);
 
                 }
                 BankSel.Unbind(LimFrm.BankARad);

@@ -285,7 +285,7 @@ namespace PLibrary
             // in. Any other data type gives null.
             public override BasePin MakePin(BasePin.PinDirection dir, BasePin.PinSignal signal, BasePin.PinData data)
             {
-                if (data == BasePin.PinData.double_complex)
+                if (data == BasePin.PinData.Complex)
                 {
 
                         return new InputPin(dir, signal, data);

@@ -1,4 +1,5 @@
 using System;
+using Analog.BaseLib;
 using System.Runtime.Serialization;
 using EvviNex;
 using Analog.BaseLib.IC;

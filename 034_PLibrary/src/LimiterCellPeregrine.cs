@@ -50,6 +50,7 @@ namespace PLibrary
 		// Connected to file components
         IntListField BankSel;
 		IntListField[] ExtTriggerItems;
+		EventHandler[] ExtTriggerBonds = new EventHandler[3];
 
         #region Serialization
 
@@ -367,7 +368,7 @@ namespace PLibrary
                     IUIBindable uiModeSel = (this.uisRep["ExternalTriggerMode_" + i] as IUIBindable);
 					// Binds the bank's trigger mode to the selector field's "Enable" property, not
 					// to a control.
-					ExtTriggerItems[i].DataChanged += uiModeSel.Bind(ExtTriggerItems[i], "Enable");
+					ExtTriggerItems[i].DataChanged += ExtTriggerBonds[i] = uiModeSel.Bind(ExtTriggerItems[i], "Enable");
 				}//end of ctrlArray for loop
 
 				//Tell SessionHost that our form is a child form
@@ -690,7 +691,7 @@ namespace PLibrary
 					IUIBindable uiModeSel = (this.uisRep["ExternalTriggerMode_" + i] as IUIBindable);
 					// Trigger-mode entry for this bank, matching the binding made when the window
 					// was opened.
-					ExtTriggerItems[i].DataChanged -= uiModeSel.Bind(ExtTriggerItems[i], "Enable");
+					ExtTriggerItems[i].DataChanged -= ExtTriggerBonds[i]; uiModeSel.Unbind(ExtTriggerItems[i]);
 				}
 
 				// Releases the three bank radios from the shared MixFadeBank field.

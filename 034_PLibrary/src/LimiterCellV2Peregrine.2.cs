@@ -37,6 +37,7 @@ namespace PLibrary
         private List<LimExpV2Ctrl> LimCtrlArray;
         private IntListField BankSel;
         private IntListField[] ExtTriggerItems;
+        private EventHandler[] ExtTriggerBonds = new EventHandler[3];
 
         /// <summary>
         /// Default Limiter cell constructor
@@ -301,7 +302,7 @@ namespace PLibrary
                     #region Trigger Info and Menu
                     ExtTriggerItems[i].BindDataName(LECtrl.ExtTriggerCmbx);
                     // The trigger selection is stored in the per-bank data HalfOrFullWaveSelect.
-                    ExtTriggerItems[i].DataChanged += (uisRep["HalfOrFullWaveSelect" + i.ToString()] as IUIBindable).Bind(ExtTriggerItems[i], "Data");
+                    ExtTriggerItems[i].DataChanged += ExtTriggerBonds[i] = (uisRep["HalfOrFullWaveSelect" + i.ToString()] as IUIBindable).Bind(ExtTriggerItems[i], "Data");
                     #endregion
                     #endregion
                     #endregion
@@ -703,9 +704,8 @@ namespace PLibrary
                     (uisRep["MaxGain" + i.ToString()] as UIData).DataChanged -= MaxGainDataChanged;
                     #region Extended HWTrigger UI unbinding
                     IUIBindable b = (uisRep["HalfOrFullWaveSelect" + i.ToString()] as IUIBindable);
-                    // C# removes delegates by equality, so this only detaches the handler if Bind
-                    // returns a delegate equal to the one attached when the window opened.
-                    ExtTriggerItems[i].DataChanged -= b.Bind(ExtTriggerItems[i], "Data");
+                    // Detaches the handler attached when the window opened and drops its bond.
+                    ExtTriggerItems[i].DataChanged -= ExtTriggerBonds[i]; b.Unbind(ExtTriggerItems[i]);
                     #endregion
                 }
                 BankSel.Unbind(LimFrm.BankARad);

@@ -40,3 +40,12 @@ namespace PLibrary
 		public const string Data = "YValue", Value = "Value", Min = "Min", Max = "Max", Resolution = "Resolution", CheckState = "Checked";
 	}
 }
+
+namespace PLibrary.ML
+{
+	/// <summary>Texts of the cells' menu items.</summary>
+	public static class MenuItemText
+	{
+		public const string Connect_with_ADC_At_Different_Rates = "Connect with ADC at Different Rates";
+	}
+}

@@ -629,7 +629,8 @@ namespace PLibrary
             double linenable = 0;
 
 
-            linenable = (sender as LinearGainCtrl).gainValueNmTxBx.Value;
+            // The sender is the gain box (its ValueChanged) or the control itself.
+            linenable = (sender as LinearGainCtrl ?? (LinearGainCtrl)((Control)sender).Parent).gainValueNmTxBx.Value;
 
 
             // The list carries exactly one entry, the gain as a double.

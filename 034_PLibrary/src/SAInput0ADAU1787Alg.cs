@@ -27,6 +27,8 @@ namespace PLibrary
         protected int InputCount = 0;       // Number of inputs
 
         private bool inst = false;
+        private string instancename = string.Empty;
+        private int id;
 		#endregion
 
 		#region Constructor
@@ -53,6 +55,16 @@ namespace PLibrary
             InputCount = (int)info.GetValue("InputCount", typeof(int));
         }
         
+
+        // Writes the four keys the deserialization constructor reads back.
+        public override void GetObjectData(SerializationInfo info, StreamingContext context)
+        {
+            base.GetObjectData(info, context);
+            info.AddValue("InstanceName", instancename);
+            info.AddValue("ID", id);
+            info.AddValue("StartIx", StartIx);
+            info.AddValue("InputCount", InputCount);
+        }
 		#endregion
 
         #region Input Recieve

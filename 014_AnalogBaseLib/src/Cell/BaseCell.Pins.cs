@@ -25,6 +25,8 @@ namespace Analog.BaseLib.Cell
         public bool Loading { get { return Deserialize1; } set { Deserialize1 = value; } }
         public bool Pasting { get { return _bClipboardPaste; } set { _bClipboardPaste = value; } }
         /// <summary>Key prefixes of a slider's resolution, upper and lower limit beside its value's key.</summary>
+        /// <summary>Cells that call this set up their shape here; the base cell's constructor has already built it.</summary>
+        protected void InitializeNewShape() { }
         public const string SLIDERRESOLUTION = "SliderResolution_", MAXSLIDERWARP = "SliderMax_", MINSLIDERLIM = "SliderMin_";
         protected CompiledNode _CellNode;
         public CompiledNode CellNode { get { return _CellNode; } set { _CellNode = value; } }

@@ -1859,19 +1859,21 @@ namespace Analog.BaseLib.Cell
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected virtual object[] UIsPackableData(IUIGroup uisRep)
         {
-            return null;
+            // The data of the rep's active values, in order.
+            return Array.ConvertAll(UIsActive(uisRep), ui => ui.Data);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected virtual int UIsPackableCount(IUIData[] uisActives)
         {
-            return 0;
+            return uisActives == null ? 0 : uisActives.Length;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected virtual IUIData[] UIsActive(IUIGroup uisRep)
         {
-            return null;
+            // The rep's values (all levels) that take part in the packed data (Active).
+            return uisRep == null ? new IUIData[0] : Array.FindAll(uisRep.GetFlatList(), ui => ui.Active);
         }
 
         public bool IsUIable

@@ -493,14 +493,16 @@ namespace Analog.BaseLib.IC
 
         public int DspNumber { get { return 0; } }
 
+        /// <summary>The design the chip was placed in (set by the editor).</summary>
         public GoDocument Document
         {
             get
             {
-                return null;
+                return _doc;
             }
             set
             {
+                _doc = value;
             }
         }
 

@@ -30,6 +30,9 @@ namespace Peregrine
         {            
         }
 
+        /// <summary>The diagram the block is drawn with: its implementation or its transfer function.</summary>
+        protected int _intImplDiagram, _intTransFuncDiagram = 1;
+
         /// <summary>
         /// Reads always give 0 and writes are dropped, so a stored instruction index is never kept.
         /// </summary>

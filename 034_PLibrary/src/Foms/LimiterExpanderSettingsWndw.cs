@@ -54,12 +54,9 @@ namespace PLibrary.Foms
 
         #region Construction
 
-        /// <summary>
-        /// The body is empty and InitializeComponent is not called, so the bank radio buttons and
-        /// group boxes stay null after construction; assign them before use.
-        /// </summary>
         public LimiterExpanderSettingsWndw()
         {
+            InitializeComponent();
         }
 
         /// <summary>
@@ -75,10 +72,21 @@ namespace PLibrary.Foms
         #region Windows Form Designer generated code
 
         /// <summary>
-        /// Creates no controls, so calling it still leaves every designer field null.
+        /// One group box per bank side by side (the cells size them and add a bank control to
+        /// each), and the bank switch with its three radio buttons below them.
         /// </summary>
         private void InitializeComponent()
         {
+            this.BankAGpBx = new GroupBox { Text = "Bank A", Location = new System.Drawing.Point(4, 4) };
+            this.BankBGpBx = new GroupBox { Text = "Bank B", Location = new System.Drawing.Point(310, 4) };
+            this.BankCGpBx = new GroupBox { Text = "Bank C", Location = new System.Drawing.Point(616, 4) };
+            this.BankSwitchGroupbox = new GroupBox { Text = "Bank Select", Location = new System.Drawing.Point(4, 280), Size = new System.Drawing.Size(300, 44) };
+            this.BankARad = new RadioButton { Text = "A", Location = new System.Drawing.Point(8, 16), AutoSize = true };
+            this.BankBRad = new RadioButton { Text = "B", Location = new System.Drawing.Point(80, 16), AutoSize = true };
+            this.BankCRad = new RadioButton { Text = "C", Location = new System.Drawing.Point(152, 16), AutoSize = true };
+            this.BankSwitchGroupbox.Controls.AddRange(new Control[] { this.BankARad, this.BankBRad, this.BankCRad });
+            this.Controls.AddRange(new Control[] { this.BankAGpBx, this.BankBGpBx, this.BankCGpBx, this.BankSwitchGroupbox });
+            this.Text = "LimiterExpanderSettingsWndw";
         }
 
         #endregion

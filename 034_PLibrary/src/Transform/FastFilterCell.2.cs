@@ -107,15 +107,15 @@ namespace PLibrary.Transform
             stream = asm.GetManifestResourceStream("Analog.Filters.Images.LargeShelving.bmp");
             t.bitmapBox1.B9 = new System.Drawing.Bitmap(stream);
             stream = asm.GetManifestResourceStream("Analog.Filters.Images.SlopeShelving.bmp");
-            t.bitmapBox1.B9 = new System.Drawing.Bitmap(stream);
+            t.bitmapBox1.B10 = new System.Drawing.Bitmap(stream);
             stream = asm.GetManifestResourceStream("Analog.Filters.Images.ToneControl.bmp");
-            t.bitmapBox1.B9 = new System.Drawing.Bitmap(stream);
+            t.bitmapBox1.B11 = new System.Drawing.Bitmap(stream);
             stream = asm.GetManifestResourceStream("Analog.Filters.Images.Quadratic.bmp");
-            t.bitmapBox1.B9 = new System.Drawing.Bitmap(stream);
+            t.bitmapBox1.B12 = new System.Drawing.Bitmap(stream);
             stream = asm.GetManifestResourceStream("Analog.Filters.Images.AllPass.bmp");
-            t.bitmapBox1.B9 = new System.Drawing.Bitmap(stream);
+            t.bitmapBox1.B13 = new System.Drawing.Bitmap(stream);
             stream = asm.GetManifestResourceStream("Analog.Filters.Images.ChebysvType3.bmp");
-            t.bitmapBox1.B9 = new System.Drawing.Bitmap(stream);
+            t.bitmapBox1.B14 = new System.Drawing.Bitmap(stream);
             t.bitmapBox1.Click += new System.EventHandler(this.bitmapBox1Click);
             for (i = 0; i < 3; i++)
             {
@@ -197,7 +197,8 @@ namespace PLibrary.Transform
         private void FilterDataChanged(object sender, System.EventArgs e)
         {
             IUIGroup _uisRep;
-            object dt = ((Analog.FixInt.IntField)sender).Data;
+            // The register field (bank switch) or the cell's own "cpmc" value.
+            object dt = sender is Analog.FixInt.IntField ? ((Analog.FixInt.IntField)sender).Data : (sender as Analog.Data.IUIData).Data;
             for (int i = 0; i < controlarr.Count; i++)
             {
                 _uisRep = base.UIsGetRep(i);

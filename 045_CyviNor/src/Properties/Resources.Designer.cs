@@ -52,7 +52,10 @@ namespace CyviNor.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap menu {
             get {
-                object obj = ResourceManager.GetObject("menu", resourceCulture);
+                // The part's Resources.resx is not in the tree: no bitmap then.
+                object obj = null;
+                try { obj = ResourceManager.GetObject("menu", resourceCulture); }
+                catch (System.Resources.MissingManifestResourceException) { }
                 return ((System.Drawing.Bitmap)(obj));
             }
         }

@@ -61,6 +61,7 @@ namespace EvviNex.ADAU145X.InputOutput
         /// A static constructor runs once, before the first instance or static access, so
         /// ComboBoxEventEnable is set before any cell builds its control.
         /// </summary>
+        static private bool ComboBoxEventEnable;
         static InterfacereadCell()
         {
             ComboBoxEventEnable = true;

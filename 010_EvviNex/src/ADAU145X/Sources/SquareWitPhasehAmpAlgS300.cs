@@ -131,7 +131,7 @@ namespace EvviNex.ADAU145X.Sources
         {
             // Stores the value as given, with no range check; zero or a negative value is kept
             // unchanged.
-            this.rate_ = samplingrate;
+            this.FS = samplingrate;
         }
     }
 
@@ -264,7 +264,7 @@ namespace EvviNex.ADAU145X.Sources
         public void SetInitialSamplingRate(int samplingrate)
         {
             // Stores the value as given, with no range check.
-            this.rate_ = samplingrate;
+            this.FS = samplingrate;
         }
     }
 }

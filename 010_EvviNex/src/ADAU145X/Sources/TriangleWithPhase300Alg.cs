@@ -101,7 +101,7 @@ namespace EvviNex.ADAU145X.Sources
         {
             // Stores the value as given, with no range check; zero or a negative value is kept
             // unchanged.
-            this.rate_ = samplingrate;
+            this.FS = samplingrate;
         }
     }
 
@@ -215,7 +215,7 @@ namespace EvviNex.ADAU145X.Sources
         public void SetInitialSamplingRate(int samplingrate)
         {
             // Stores the value as given, with no range check.
-            this.rate_ = samplingrate;
+            this.FS = samplingrate;
         }
 
         /// <summary> Overriden "Cascaded " properties.</summary>

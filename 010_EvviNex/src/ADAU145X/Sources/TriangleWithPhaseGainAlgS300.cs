@@ -127,7 +127,7 @@ namespace EvviNex.ADAU145X.Sources
         public void SetInitialSamplingRate(int samplingrate)
         {
             // Stores the value as given, with no range check.
-            this.rate_ = samplingrate;
+            this.FS = samplingrate;
         }
     }
 }

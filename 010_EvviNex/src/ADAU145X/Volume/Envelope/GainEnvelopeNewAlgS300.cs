@@ -8,6 +8,7 @@ using Analog.BaseLib.IC;
 using Analog.BaseLib.Pin;
 using Analog.BaseLib.Algorithm;
 using Analog.BaseLib.Cell;
+using Analog.BaseLib.Channel;
 
 namespace EvviNex.ADAU145X.Volume.Envelope
 {

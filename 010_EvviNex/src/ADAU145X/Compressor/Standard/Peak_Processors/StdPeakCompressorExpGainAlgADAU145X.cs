@@ -65,7 +65,7 @@ namespace EvviNex.ADAU145X.Compressor.Standard.Peak_Processors
 			// Both audio inputs become RaldarenSinglePin; the gain and audio outputs stay BasePin.
 			if (dir == BasePin.PinDirection.Input)
 			{
-				return new RaldarenSinglePin(this, signal, data);
+				return new BasePin(this, dir, signal, data);
 			}
 			return new BasePin(this, dir, signal, data);
 		}

@@ -67,7 +67,7 @@ namespace EvviNex.ADAU145X.Compressor.Standard.Peak_Processors
 			// stay BasePin with the given direction.
 			if (dir == BasePin.PinDirection.Input)
 			{
-				return new RaldarenSinglePin(this, signal, data);
+				return new BasePin(this, dir, signal, data);
 			}
 			return new BasePin(this, dir, signal, data);
 		}

@@ -66,7 +66,7 @@ namespace EvviNex.ADAU145X.Compressor.Standard.RMS_Processors
 			// stay BasePin.
 			if (dir == BasePin.PinDirection.Input)
 			{
-				return new RaldarenSinglePin(this, signal, data);
+				return new BasePin(this, dir, signal, data);
 			}
 			return new BasePin(this, dir, signal, data);
 		}

@@ -62,11 +62,11 @@ namespace EvviNex.ADAU145X.Compressor.Standard.RMS_Processors
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public override BasePin MakePin(BasePin.PinDirection dir, BasePin.PinSignal signal, BasePin.PinData data)
 		{
-			// Every input, audio or detector, is built as an RaldarenSinglePin. Outputs keep the
+			// Every input, audio or detector, is built as a single pin (BasePin). Outputs keep the
 			// plain BasePin with the direction passed in.
 			if (dir == BasePin.PinDirection.Input)
 			{
-				return new RaldarenSinglePin(this, signal, data);
+				return new BasePin(this, dir, signal, data);
 			}
 			return new BasePin(this, dir, signal, data);
 		}

@@ -1,0 +1,119 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Reflection;
+using System.Windows.Forms;
+using Analog.BaseLib.Algorithm;
+using Analog.BaseLib.Cell;
+using Analog.BaseLib.IC;
+using CustomADIControls;
+using Northwoods.Go;
+using Xunit;
+
+namespace Tests
+{
+	/// <summary>A chip for the wind-noise algorithm: no IC of the program carries its marker.</summary>
+	[ICSupport(KnownColor.Bisque, typeof(WindNoise.IWindNoiseV2), 10, 12)]
+	public class TestWindNoiseIC : Sigma100.ADAU1401 { }
+
+	/// <summary>
+	/// Parts 032, 043, 044, 045, 046: noise reduction, sub-harmonic, super bass, the control
+	/// interface's table editor and wind noise. Their controls are windows controls: without a
+	/// display they are skipped.
+	/// </summary>
+	public class Plugins23Tests
+	{
+		static bool NoDisplay { get { return Environment.GetEnvironmentVariable("DISPLAY") == null; } }
+
+		static BaseAlgorithm Place(BaseCell cell, BaseIC ic, Type alg, out Control ctrl)
+		{
+			GoDocument doc = new GoDocument();
+			doc.Add(ic);
+			cell.Text = cell.GetType().Name + "1";
+			doc.Add(cell);
+			cell.InitializeCellView(null);
+			BaseAlgorithm a = cell.AddAlgorithm(alg, ic.GetType().Name);
+			a.FS = 48000;
+			ctrl = cell.CreateAlgCtrl(0);
+			cell.InitAlgControl(ctrl);
+			return a;
+		}
+
+		[Fact]
+		public void SubHarmonicWritesButterworthSectionsAndAlphas()
+		{
+			if (NoDisplay) return;
+			string s100 = Run.Command("cell", "SubHarmonicCell", "ADAU1401", "mySpinText1.Value=80");
+			Assert.Contains("packages: 3", s100);
+			Assert.Contains("  SubHarmonicCell1_upd @0x0000: 00 80 00 00", s100);   // 1 << 23 in 28.0
+			Assert.Contains("code of SubHarmonicCell1: 201 lines", s100);
+			string s300 = Run.Command("cell", "SubHarmonicCell", "ADAU1452", "mySpinText1.Value=80");
+			Assert.Contains("  SubHarmonicCell1.1.3414.B0 @0x0000: 00 00 AA 65", s300);  // alpha 0.0026 in 8.24
+			Assert.Contains("  SubHarmonicCell1.1.3426.B0 @0x0000: 00 FF 55 9B", s300);  // 1 - alpha
+		}
+
+		[Fact]
+		public void SuperBassSendsCrossoverDistortionGainAndBypass()
+		{
+			if (NoDisplay) return;
+			string text = Run.Command("cell", "SuperBassCell", "ADAU1401", "XOver=100", "Dist=0.5", "PostG=0.25", "OnOff=False");
+			Assert.Contains("value Stack-0.Repeat-0.distortion = 0.5", text);
+			Assert.Contains("value Stack-0.Repeat-0.onoff = False", text);
+			Assert.Contains("  SuperBassCell1.D_LTFc @0x0000: 00 40 00 00", text);      // distortion 0.5
+			Assert.Contains("  SuperBassCell1.slewPostG @0x0000: 00 20 00 00", text);   // post gain 0.25
+		}
+
+		[Fact]
+		public void NoiseReductionTakesBypassMarginAndDelay()
+		{
+			if (NoDisplay) return;
+			Control c;
+			BaseCell cell = new NoiseReduction.NoiseReductionCell();
+			NoiseReduction.NoiseReductionAlg alg = (NoiseReduction.NoiseReductionAlg)Place(cell, new Sigma200.DSPSigma200(), typeof(NoiseReduction.NoiseReductionAlg), out c);
+			NoiseReduction.NoiseRedCtrl ctrl = (NoiseReduction.NoiseRedCtrl)c;
+			ctrl.NoiseMargin = 3;
+			ctrl.Delay = 2;
+			ctrl.LoNoiseOnOff = false;
+			Assert.Equal(3.0, alg.NoiseMargin);
+			Assert.Equal(2.0, alg.Delay);
+			Assert.False(alg.Bypass);
+			cell.PackData(c, EventArgs.Empty);   // an empty list: no block of samples to pass on
+			Assert.Null(alg.Output);
+		}
+
+		[Fact]
+		public void WindNoiseSendsValuesAndPopUpFilters()
+		{
+			if (NoDisplay) return;
+			Control c;
+			BaseCell cell = new WindNoise.WindNoiseV2();
+			WindNoise.WindNoiseAlg alg = (WindNoise.WindNoiseAlg)Place(cell, new TestWindNoiseIC(), typeof(WindNoise.WindNoiseAlg), out c);
+			WindNoise.WindNoiseCtrlV2 ctrl = (WindNoise.WindNoiseCtrlV2)c;
+			cell.PackData(ctrl.CorrelationSptxt, EventArgs.Empty);
+			FilterCoefficients expect = FilterMath.FirstOrderFiltersObsolete(800, FirstOrderType.HP1stOrdPoleType, 100, FirstOrderType.HP1stOrdPoleType, 0, 0, true, true, 48000);
+			Assert.Equal(expect.B0, alg.OptionalFilter[0].B0);
+			Assert.Single(alg.DetectionFilter);
+			ctrl.CorrelationSptxt.Value = "50";
+			Assert.Equal(new object[] { 50.0 }, ((ArrayList)alg.Values["Correlation Threshold(%/100)"]).ToArray());
+		}
+
+		[Fact]
+		public void TableEditorInvertsALinkedTable()
+		{
+			if (NoDisplay) return;
+			CyviNor.LinkedControl link = new CyviNor.LinkedControl("Gain1", 0, 0, "gain", 1) { sVal = new[] { 1.0, -2.5, 3.0 } };
+			using (CyviNor.TableEditor editor = new CyviNor.TableEditor(new List<CyviNor.LinkedControl> { link }))
+			{
+				BindingFlags f = BindingFlags.NonPublic | BindingFlags.Instance;
+				editor.GetType().GetMethod("TableEditor_Load", f).Invoke(editor, new object[] { null, EventArgs.Empty });
+				Aga.Controls.Tree.TreeViewAdv view = (Aga.Controls.Tree.TreeViewAdv)editor.GetType().GetField("TableEditorTreeView", f).GetValue(editor);
+				view.SelectedNode = new Aga.Controls.Tree.TreeNodeAdv { Column = 1 };
+				editor.GetType().GetMethod("colInvert_handler", f).Invoke(editor, new object[] { null, EventArgs.Empty });
+				editor.GetType().GetMethod("OKButton_Click", f).Invoke(editor, new object[] { null, EventArgs.Empty });
+				Assert.Equal(new[] { -1.0, 2.5, -3.0 }, link.sVal);
+				Assert.Equal(DialogResult.Yes, editor.DialogResult);
+			}
+		}
+	}
+}
