@@ -32,7 +32,7 @@ namespace Analog.BaseLib.Channel
 
 	public static class LogicalModel { public static bool IsI2CStateMachineEnabled; }
 
-	public static class DebugState { public static bool Debug; }
+	public static class DebugState { public static bool Debug; public static int DebugMode; }
 
 	public static class IPATSingleChime { public static readonly string cmndSINGLE_CHIME_UPDATE = ""; }
 }

@@ -1,10 +1,14 @@
 using System;
 using System.IO;
+using System.Windows.Forms;
+using Docking_Addins;
+using Sigma300;
+using Sigma350;
 using Xunit;
 
 namespace Tests
 {
-	/// <summary>The jobs of part 021 (issue 7): ADAU146x registers, download, compile, self-boot image.</summary>
+	/// <summary>The jobs of part 021 (issue 7): ADAU146x registers, download, compile, self-boot image, variant editor.</summary>
 	public class Sigma350Tests
 	{
 		/// <summary>Runs a compile in a fresh folder (the cache folder goes there); gives output and messages.</summary>
@@ -60,6 +64,27 @@ namespace Tests
 			string text = Compile("compile", "ADAU1467", "--selfboot");
 			Assert.Contains("device  W 0x70 0x0000 FF-FF-00-08", text);
 			Assert.Contains("Registers successfully written to the device", text);
+		}
+
+		[Fact]
+		public void VariantEditorFormatsAModePackage()
+		{
+			if (Environment.GetEnvironmentVariable("DISPLAY") == null)
+				return; // a window: needs a display (xvfb-run)
+			Assert.Contains("window VariantEditor350 \"Sigma350 Variant\"", Run.Command("window", "ADAU1467", "VariantEditor350", "--close"));
+			Variant variant = new Variant();
+			VariantEditor350 editor = new VariantEditor350(new ADAU1467(), variant);
+			// One mode writing two mux registers (no parameter allocation): 0xF400 then, last, 0xF401.
+			SequenceInfo mode = new SequenceInfo { ModeType = "Mode0" };
+			mode.Commands.Add(new SequenceInfo.CommandInfo("write") { Address = 0xF400, Data = "0x00 0x01", ByteLenght = 2, ParamName = "" });
+			mode.Commands.Add(new SequenceInfo.CommandInfo("write") { Address = 0xF401, Data = "0x00 0x02", ByteLenght = 2, ParamName = "" });
+			editor.VariantEditorCtrl._Modes.Items.Add(new ListViewItem("Mode0") { Tag = mode });
+			Assert.Equal("01000002 0000F400 00000001  00000000 00 01".Replace(" ", ""), editor.FormatVariantPackage(0xF400, "0x00 0x01", false, "").Replace(" ", ""));
+			editor.UpdatePacksFromVariantWdw();
+			Assert.Equal("01-00-00-02-00-00-F4-00-00-00-00-01-00-00-00-00-00-01-01-01-00-02-00-00-F4-01-00-00-00-01-00-00-00-00-00-02",
+				BitConverter.ToString(variant.Variant_Data["Mode0"].values));
+			Assert.Equal(new[] { "Mode0" }, variant.Variant_Names);
+			editor.Dispose();
 		}
 	}
 }

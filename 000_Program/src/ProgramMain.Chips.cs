@@ -198,7 +198,7 @@ public static partial class ProgramMain
 			form = forms[0];
 			form.TopLevel = true;
 		}
-		form.Shown += delegate
+		EventHandler shown = delegate
 		{
 			output.WriteLine("window {0} \"{1}\": {2} controls", form.GetType().Name, form.Text, CountControls(form));
 			if (close)
@@ -208,6 +208,10 @@ public static partial class ProgramMain
 				timer.Start();
 			}
 		};
+		if (form.Visible) // shown already by the IC
+			form.BeginInvoke(shown, form, EventArgs.Empty);
+		else
+			form.Shown += shown;
 		Application.Run(form);
 		return 0;
 	}

@@ -22,14 +22,14 @@ namespace EvviNex
 
         public HiFiBlkInCell()
         {
-            base.InitializeComponent();
+            // (BaseCell has no InitializeComponent: the controls are built in CreateAlgCtrl.)
             _savedItemList = new ArrayList();
         }
 
         public HiFiBlkInCell(SerializationInfo info, StreamingContext context)
             : base(info, context)
         {
-            base.InitializeComponent();
+            // (BaseCell has no InitializeComponent: the controls are built in CreateAlgCtrl.)
             _savedItemList = new ArrayList();
             try
             {

@@ -22,14 +22,14 @@ namespace EvviNex
 
         public HiFiInputCell()
         {
-            base.InitializeComponent();
+            // (BaseCell has no InitializeComponent: the controls are built in CreateAlgCtrl.)
             _savedItemList = new ArrayList();
         }
 
         public HiFiInputCell(SerializationInfo info, StreamingContext context)
             : base(info, context)
         {
-            base.InitializeComponent();
+            // (BaseCell has no InitializeComponent: the controls are built in CreateAlgCtrl.)
             _savedItemList = new ArrayList();
             try
             {

@@ -38,7 +38,7 @@ namespace EvviNex
         /// </summary>
         public HiFiOutputCell()
         {
-            InitAlgCtrlDesc();
+            // (The host\'s InitAlgCtrlDesc: the controls are built in CreateAlgCtrl.)
             _savedItemList = new ArrayList();
         }
         /// <summary>
@@ -51,7 +51,7 @@ namespace EvviNex
         {
             // The deserialization constructor does not run the default one, so the same setup is
             // repeated here.
-            InitAlgCtrlDesc();
+            // (The host\'s InitAlgCtrlDesc: the controls are built in CreateAlgCtrl.)
             _savedItemList = new ArrayList();
             try
             {
@@ -126,7 +126,7 @@ namespace EvviNex
             ctrl.DropDown += new EventHandler(UpdateControl);
 
             ctrl.SelectionChangeCommitted += new EventHandler(PackData2);
-            ctrl.SelectedIndexChanged += DefineUI(i, AlgUI.ctrljumpphrase, ctrl, AlgUI.ctrlselectitem, ctrl.SelectedIndex);
+            ctrl.SelectedIndexChanged += DefineUI(i, "TAG", ctrl, "SelectedIndex", ctrl.SelectedIndex);
 
             return ctrl;
         }

@@ -29,7 +29,7 @@ namespace EvviNex
 
 		public LoudnessLHExt42Alg()
 		{
-			InitializeComponent();
+			// InitializeComponent(): a block here has no designer components.
             // New instances default to the biquad implementation.
             _filterType = true;
 		}
@@ -37,7 +37,7 @@ namespace EvviNex
         public LoudnessLHExt42Alg(SerializationInfo info, StreamingContext context)
             : base(info,context)
         {
-            InitializeComponent();
+            // InitializeComponent(): a block here has no designer components.
             _filterType = true;
         }
 

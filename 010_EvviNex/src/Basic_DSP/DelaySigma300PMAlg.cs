@@ -8,6 +8,7 @@ using EvviNex;
 using Analog;
 using Analog.BaseLib.Algorithm;
 using System.Diagnostics;
+using static Analog.BaseLib.Channel.DebugState;
 #endregion
 
 namespace EvviNex.Basic_DSP

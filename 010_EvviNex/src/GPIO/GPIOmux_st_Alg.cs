@@ -45,7 +45,7 @@ namespace EvviNex.GPIO
 		public override void Initialize(BaseCell cell, string sDspName, int iAlgCellIdx)
 		{
 			base.Initialize(cell, sDspName, iAlgCellIdx);
-			InsertPack(paramarr);
+			// InsertPack(paramarr): the host\'s parameter pack table; this program writes packages in ReceiveData.
 		}
 
 		/// <summary>

@@ -157,6 +157,9 @@ namespace Analog.BaseLib.IC
 	[Serializable]
 	public class FixInt32ArrayPackage : FixInt32Package
 	{
+		/// <summary>How an array package goes into the chip: one block operation.</summary>
+		public const PackageMode FIXINT32ARRAY_MODE = PackageMode.Block;
+
 		public FixInt32ArrayPackage(object alg, object dsp)
 			: base(alg, dsp)
 		{
