@@ -28,11 +28,13 @@ namespace Analog.BaseLib.Channel
 	{
 		public static ControlFlg Flags;
 		public static bool IsBitSet(ControlFlg f) { return (Flags & f) == f; }
+		/// <summary>The editor's debug mode: 0 is normal operation.</summary>
+		public static int DebugMode;
 	}
 
 	public static class LogicalModel { public static bool IsI2CStateMachineEnabled; }
 
-	public static class DebugState { public static bool Debug; public static int DebugMode; }
+	public static class DebugState { public static bool Debug; }
 
 	public static class IPATSingleChime { public static readonly string cmndSINGLE_CHIME_UPDATE = ""; }
 }

@@ -174,3 +174,11 @@ namespace Analog.Data.UI
 		public static bool IsRegMapPermitted(bool showMessage) { return false; }
 	}
 }
+namespace BaseLib.Helper.License
+{
+	/// <summary>The licence runtime's item activation check: refused.</summary>
+	public static class LicenseAction
+	{
+		public static bool ActivateItems(int item) { return false; }
+	}
+}

@@ -122,6 +122,13 @@ namespace Sigma300
             return ValueToRead;
         }
 
+        /// <summary>A read made by DataCapture keeps the address its algorithm gave it (e.g. the
+        /// CheckSum entry); other packs take theirs from the address map by name.</summary>
+        protected override bool SetAddress(Package pack)
+        {
+            return !pack.read && base.SetAddress(pack);
+        }
+
         /// <summary>Read-backs addressed to the chip itself; Sigma350 chips sort them.</summary>
         public virtual void DataReady(PackageReturn packs)
         {

@@ -83,6 +83,7 @@ namespace EvviNex
     public interface IIndPlugString { }
     public interface IInSigma100 { }
     public interface IInterfaceRead { }
+    public interface IInverter { }
     public interface IInterfaceWrite { }
     public interface IInterpolationWFilter { }
     public interface IInverseFFTAlg { }

@@ -144,6 +144,14 @@ namespace EvviNex
 		public SingleCntrlMixerCell(SerializationInfo info, StreamingContext context) : base(info, context) { }
 	}
 
+	/// <summary>Mixer cell with a gain control for each input (IMultipleCtrlMixerAlg mixers).</summary>
+	[Serializable, ToolboxItem(false), RequiredAlgIntf(typeof(IMultipleCtrlMixerAlg))]
+	public class MultipleCtrlMixer : MergingCell
+	{
+		public MultipleCtrlMixer() : base() { }
+		public MultipleCtrlMixer(SerializationInfo info, StreamingContext context) : base(info, context) { }
+	}
+
 	/// <summary>Mute cell.</summary>
 	[Serializable, ToolboxItem(false)]
 	public class MuteCell : LibraryCell

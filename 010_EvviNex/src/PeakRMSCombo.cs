@@ -38,7 +38,7 @@ namespace EvviNex
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public PeakRMSCombo()
             :
-            base("Peak RMS Combo (No Post Gain)")
+            base() // (the host's base took the name "Peak RMS Combo (No Post Gain)")
         {
 
         }

@@ -1,6 +1,7 @@
 using Analog.BaseLib;
 using Analog.BaseLib.Channel;
 using Analog.FixInt;
+using Analog.ADIUSBi;
 
 namespace Sigma350
 {
@@ -13,6 +14,27 @@ namespace Sigma350
         public override void ProtocolInit(RegisterGroup reg)
         {
             spiSpecMap = (reg as SigmaRegisters).SpiMap;
+        }
+
+        // The chip steps its addresses by words (16-bit registers, 32-bit memory), not bytes: each
+        // address takes one word of the map, as the Aardvark driver writes it. Byte steps made
+        // PLL_CTRL0 (0xF002) overwrite the low byte of PLL_CTRL1 (0xF001).
+        protected override bool WriteData(uint addr, int regByteLen, byte[] data, int size)
+        {
+            return Device.Write(_chipAddress, addr, MakeSubArray(data, 0, size), WordBytes(addr));
+        }
+
+        protected override bool ReadData(ref byte[] readBuf, uint addr, int size, int regByteLen)
+        {
+            readBuf = Device.Read(_chipAddress, addr, size, WordBytes(addr));
+            return readBuf != null;
+        }
+
+        /// <summary>The bytes of one address step at addr in the chip's map (1 without a map).</summary>
+        int WordBytes(uint addr)
+        {
+            Analog.Data.MemoryField field = spiSpecMap == null ? null : spiSpecMap.GetMemoryField(addr);
+            return field != null && field.IsNotEmpty ? System.Math.Max(field.Bytes, field.BytesWrite) : 1;
         }
     }
 

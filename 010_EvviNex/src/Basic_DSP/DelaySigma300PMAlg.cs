@@ -8,7 +8,7 @@ using EvviNex;
 using Analog;
 using Analog.BaseLib.Algorithm;
 using System.Diagnostics;
-using static Analog.BaseLib.Channel.DebugState;
+using static Analog.BaseLib.Channel.DspControlFlags;
 #endregion
 
 namespace EvviNex.Basic_DSP

@@ -18,6 +18,9 @@ namespace Analog.BaseLib.Algorithm
         private int overheadInstructionCount; // count instructions that are localStatements or outside channel-loops
 
 
+        /// <summary>A subroutine whose code is added later.</summary>
+        public Subroutine(string n) : this(n, new ArrayList()) { }
+
         public Subroutine(string n, ArrayList cd)
         {
             this.name = n;
