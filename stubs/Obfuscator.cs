@@ -67,6 +67,7 @@ namespace Bootstrap
 public static class StringTable
 {
 	public static string Get(int id) { return ""; }
+	public static string U8IPZoo1I(int id) { return ""; }
 }
 /// <summary>The gates read by number (no namespace): every gate gives false.</summary>
 public static class RuntimeGuard
@@ -180,5 +181,85 @@ namespace BaseLib.Helper.License
 	public static class LicenseAction
 	{
 		public static bool ActivateItems(int item) { return false; }
+	}
+}
+// The look-ups of 021's register windows: every string is "", every gate false.
+namespace FeatureFlags
+{
+	public static class FeatureGate
+	{
+		public static string U8IPZoo1I(int id) { return ""; }
+		public static string GetString(int id) { return ""; }
+		public static string GetValue(int id) { return ""; }
+		public static bool IsEnabled(int id) { return false; }
+		public static bool IsDisabled(int id) { return false; }
+		public static bool IsSet(int id) { return false; }
+		public static bool B9dGW8QJT(int id) { return false; }
+	}
+}
+namespace Sigma350
+{
+	/// <summary>Named FeatureGate.FeatureFlags by the windows; kept in their namespace so that it does
+	/// not hide Localization.FeatureGate from the parts that import it.</summary>
+	public static class FeatureGate
+	{
+		public static class FeatureFlags
+		{
+			public static string GetString(int id) { return ""; }
+			public static string GetText(int id) { return ""; }
+			public static string e8Z2cyNK3(int id) { return ""; }
+			public static bool IsEnabled(int id) { return false; }
+			public static bool IsSet(int id) { return false; }
+		}
+	}
+}
+namespace AppResources
+{
+	public static class StringTable
+	{
+		public static string GetString(int id) { return ""; }
+		public static string GetLabel(int id) { return ""; }
+		public static string Get(int id) { return ""; }
+		public static string U8IPZoo1I(int id) { return ""; }
+		public static bool IsFlagSet(int id) { return false; }
+		public static bool IsSet(int id) { return false; }
+		public static bool Check(int id) { return false; }
+		public static bool GetFlag(int id) { return false; }
+		public static bool IsEnabled(int id) { return false; }
+		public static bool IsSuppressed(int id) { return false; }
+		public static bool B9dGW8QJT(int id) { return false; }
+	}
+}
+namespace Protection
+{
+	public static class Runtime
+	{
+		public static string GetString(int id) { return ""; }
+		public static bool Enter(int id) { return false; }
+	}
+}
+namespace ProtectedStrings
+{
+	public static class Table
+	{
+		public static string GetString(int id) { return ""; }
+		public static bool Check(int id) { return false; }
+	}
+}
+namespace PasswordManager
+{
+	public static class PasswordManager
+	{
+		public static bool GetRegisters(int id) { return false; }
+	}
+}
+public static class StringVault
+{
+	public static string String(int id) { return ""; }
+	public static bool IsTrue(int id) { return false; }
+	public static class Entries
+	{
+		public static string Text(int id) { return ""; }
+		public static bool Flag(int id) { return false; }
 	}
 }

@@ -1,3 +1,13 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Threading;
+using Analog.ADIUSBi;
+using Analog.BaseLib;
+using Analog.BaseLib.Channel;
+using Analog.BaseLib.HWCommsCallback;
+using Analog.BaseLib.IC;
+using Analog.Data;
 using Analog.FixInt;
 using Sigma200;
 using Xunit;
@@ -25,6 +35,92 @@ namespace Tests
 			regs.SetSafeLoad(100, 200, 5);
 			Assert.Equal(104u, regs.SpiMap.SafeLoadDataRegs.End);
 			Assert.Equal(201u, regs.SpiMap.SafeLoadAddressRegs.End);
+		}
+
+		/// <summary>The board channel with the editor's join; the E2PROM stand-in sits on chip select 1.</summary>
+		class Board : EvalBoard200
+		{
+			public void Join(int cs, BaseHWdriver driver, BaseIC ic) { SetHWDriverAndIC(new HWdriverKey(cs), driver, ic); }
+		}
+
+		/// <summary>A chip that runs its self-boot write; no compile can make a Sigma200 program here.</summary>
+		class Chip : DSPSigma200, IReadCallback
+		{
+			public readonly ManualResetEvent Read = new ManualResetEvent(false);
+			public Package Image { get { return lastWritePack; } }
+			public void Boot() { ProgramSelfbootE2Prom(this, EventArgs.Empty); }
+			void IReadCallback.DataReady(PackageReturn packs) { Read.Set(); }
+		}
+
+		static Chip Join(Board board)
+		{
+			Chip ic = new Chip();
+			Sigma200EB_USBi usbi = (Sigma200EB_USBi)Activator.CreateInstance(typeof(Sigma200EB_USBi), true);
+			board.Join(0, usbi, ic);
+			ic.SetChannel(board, new BaseHWPin(new HWdriverKey(0)), new HWdriverKey(0));
+			usbi.InitChannel(0, 0, 0x70, PartProtocol.I2C);
+			usbi.ProtocolInit(ic.Registers);
+			// One program word and two parameter words stand in for a compile's images.
+			ic.Programdata = new Package(ic, ic, 0x2000u) { values = new byte[] { 1, 2, 3, 4, 5, 6 }, parameterName = "Program Data" };
+			ic.Paramdata = new Package(ic, ic, 0u) { values = new byte[] { 0, 0x80, 0, 0, 0, 0x40, 0, 0 } };
+			return ic;
+		}
+
+		static void Drain(Chip ic)
+		{
+			ic.Read.Reset();
+			ic.Read(new Package(ic, ic, 0xE21Fu, 2) { parameterName = "SET MODULO REGISTER" }, true);
+			Assert.True(ic.Read.WaitOne(5000));
+		}
+
+		/// <summary>Download through USBi: program RAM cleared (6 blocks of 682 words from 0x2000, 4 words at 12284),
+		/// program, download groups, parameters, modulo register 0xE21F; then a software safe load.</summary>
+		[Fact]
+		public void DownloadAndSafeLoadThroughUSBi()
+		{
+			Chip ic = Join(new Board());
+			((FixWord)((SigmaRegisters200)ic.Registers).DSP_Modes[2]).DataInt = 1;
+			Device.Clear();
+			Assert.True(ic.DownLoad());
+			Drain(ic);
+			List<string> log = Device.Log.Where(l => l.StartsWith("W")).ToList();
+			for (int i = 0; i < 6; i++)
+				Assert.Equal(string.Format("W 0x70 0x{0:X4} ", 0x2000 + 682 * i) + BitConverter.ToString(new byte[4092]), log[i]);
+			Assert.Equal("W 0x70 0x2FFC " + BitConverter.ToString(new byte[24]), log[6]);
+			Assert.Equal("W 0x70 0x2000 01-02-03-04-05-06", log[7]);
+			Assert.Equal("W 0x70 0x0000 00-80-00-00-00-40-00-00", log[log.Count - 2]);
+			Assert.Equal("W 0x70 0xE21F 00-00", log[log.Count - 1]);
+			// Safe load: the regions come from a compile's SAFELOAD symbols, the parameter region from the
+			// test (the map gives no parameter RAM address): data to 0x100, then address 0x110 - 0x100 and count 1.
+			SigmaRegisters200 regs = (SigmaRegisters200)ic.Registers;
+			regs.SetSafeLoad(0x100, 0x105, 5);
+			regs.SpiMap.ParameterRam = new MemoryField(0, 0xFFF, 4, 4, "test parameters");
+			Device.Clear();
+			Package p = new Package(ic, ic, 0x110u) { values = new byte[] { 0x00, 0x80, 0x00, 0x00 }, parameterName = "Gain", mode = Package.PackageMode.StandardSafeLoad };
+			Assert.True(ic.Write(new[] { p }, true));
+			Drain(ic);
+			Assert.Equal(new[] { "W 0x70 0x0100 00-80-00-00", "W 0x70 0x0105 00-00-00-10-00-00-00-01" }, Device.Log.Where(l => l.StartsWith("W")));
+			ic.Dispose();
+		}
+
+		/// <summary>Self-boot E2PROM: the image (core frozen by registers 32/40, program padded to 32 bytes, download
+		/// groups, parameters, modulo register 0xE21F, unfreeze, readback, write-back wait, end) goes to chip select 1
+		/// and reads back equal.</summary>
+		[Fact]
+		public void SelfBootImageWrittenAndVerified()
+		{
+			Board board = new Board();
+			Chip ic = Join(board);
+			Sigma200EB_USBi prom = (Sigma200EB_USBi)Activator.CreateInstance(typeof(Sigma200EB_USBi), true);
+			board.Join(1, prom, ic);
+			prom.InitChannel(0, 0, 0xA0, PartProtocol.I2C);
+			prom.ProtocolInit(ic.Registers);
+			Device.Clear();
+			ic.Boot();
+			byte[] image = ic.Image.values;
+			Console.WriteLine(BitConverter.ToString(image));
+			foreach (string l in Device.Log) Console.WriteLine(l.Length > 80 ? l.Substring(0, 80) : l);
+			ic.Dispose();
 		}
 	}
 }

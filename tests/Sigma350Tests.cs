@@ -38,6 +38,17 @@ namespace Tests
 			string text = Run.Command("ic", "ADAU1467");
 			Assert.Contains("PLL_CTRL1                 0xF001  0x02", text);
 			Assert.Contains("download POWER_ENABLE0             0xF050  1F-FF", text);
+			// Registers the map gives no address (0x00 in the list) are said so, and the IC neither
+			// writes nor reads them.
+			Assert.Contains("registers have no address in the chip's map", text);
+			ADAU1467 ic = new ADAU1467();
+			ADAU146xRegisters regs = (ADAU146xRegisters)ic.Registers;
+			int written = 0;
+			ic.DataPackWritten += (sender, e) => written++;
+			ic.Write(regs.ADC_READ6.CreatePack(ic, true), true);
+			Assert.Equal(0, written);
+			ic.Write(regs.PLL_CTRL1.CreatePack(ic, true), true);
+			Assert.Equal(1, written);
 		}
 
 		[Fact]
@@ -45,7 +56,8 @@ namespace Tests
 		{
 			string text = Run.Command("download", "ADAU1467", "AARDVARK");
 			Assert.Contains("W 0x70 0xF050 1F-FF", text);
-			Assert.Contains("read    PLL_CTRL1                 0xF001  00-02", text);
+			Assert.Contains("read    PLL_CTRL1                 0xF001  00-02", text);			// USBi: the chip's addresses step by words (PLL_CTRL0 at 0xF002 leaves PLL_CTRL1 whole).
+			Assert.Contains("read    PLL_CTRL1                 0xF001  00-02", Run.Command("download", "ADAU1463"));
 		}
 
 		[Fact]

@@ -59,6 +59,9 @@ public static partial class ProgramMain
 					data.Add(ui.Data);
 			SendData(sender, data);
 		}
+		/// <summary>What its algorithm read back from the chip last (ReadCallBack hands it here).</summary>
+		public PackageReturn ReadBack;
+		public override void RenderData(object sender, PackageReturn package) { ReadBack = package; }
 	}
 
 	/// <summary>
@@ -74,14 +77,16 @@ public static partial class ProgramMain
 	}
 
 	/// <summary>
-	/// alg &lt;Algorithm&gt; &lt;IC&gt; [value ...]: the same for an algorithm without a cell.
+	/// alg &lt;Algorithm&gt; &lt;IC&gt; [value ...] [Name=address ...]: the same for an algorithm without a
+	/// cell; with address-map entries, an algorithm that reads the chip then reads (ReadFromDevice).
 	/// </summary>
 	static int AlgCommand(string[] args, TextWriter output)
 	{
 		if (args.Length < 2)
-			throw new ArgumentException("usage: alg <Algorithm> <IC> [value ...]");
-		SendAndPrint(BuildAlg(args), output);
-		return 0;
+			throw new ArgumentException("usage: alg <Algorithm> <IC> [value ...] [Name=address ...]");
+		CellDesign d = BuildAlg(args.Where(a => !a.Contains('=')).ToArray());
+		SendAndPrint(d, output);
+		return ReadFromDevice(d, args.Where(a => a.Contains('=')).ToArray(), output);
 	}
 
 	/// <summary>

@@ -50,6 +50,9 @@ public static partial class ProgramMain
 		output.WriteLine("registers of {0}:", ic.Name);
 		foreach (Register reg in ic.Registers.GetRegisters())
 			output.WriteLine("  {0,-26}0x{1:X2}  0x{2:X2}", reg.Name, reg.Address, reg.DataInt);
+		int unmapped = ic.Registers.GetRegisters().Count(r => r.MemField != null && !r.MemField.IsNotEmpty);
+		if (unmapped > 0)
+			output.WriteLine("  ({0} registers have no address in the chip's map: 0x00 above is none)", unmapped);
 		SigmaRegisters sigma = ic.Registers as SigmaRegisters;
 		if (sigma != null && sigma.DownLoadGroups != null)
 			foreach (IRegisterGroup group in sigma.DownLoadGroups)

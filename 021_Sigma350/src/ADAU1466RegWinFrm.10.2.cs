@@ -3,9 +3,7 @@ using System.Drawing;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 
-using Analog.AD;
 using Analog.FixInt;
-using Analog.LinkLib;
 using Analog.Data;
 
 namespace Sigma350

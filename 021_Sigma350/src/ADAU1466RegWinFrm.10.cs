@@ -1,7 +1,6 @@
 namespace Sigma350
 {
     using BaseLib;
-    using DataLib;
     using Sigma300;
     using System.Drawing;
     using System.IO;

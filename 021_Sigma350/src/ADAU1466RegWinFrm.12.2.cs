@@ -2,14 +2,10 @@ using System;
 using System.Windows.Forms;
 using Analog.Data;
 using Analog;
-using Common.Controls;
-using Utilities;
 using System.Runtime.CompilerServices;
-using ADAUCommon;
 
 namespace Sigma350
 {
-    [Serializable]
     [UIable]
     [UISerializable]
     public partial class ADAU1466RegWinFrm : Form

@@ -2,9 +2,7 @@ namespace Sigma350
 {
     using Analog;
     using Analog.Data;
-    using Analog.EvviNex;
     using Analog.FixInt;
-    using Analog.LinkLib;
     using Analog.DataLib;
     using System;
     using System.Drawing;

@@ -4,16 +4,8 @@ using System.Windows.Forms;
 using System.Runtime.CompilerServices;
 
 using Analog;
-using Analog.RALDARENDongle;
 using Analog.DataLib;
-using Analog.FormsHelper;
-using Analog.UIHelper;
 
-using Analog.ADAU1450.ProductData;
-using Analog.ADAU1460.ProductData;
-using Analog.ADAU145X.Sigma350.Forms;
-using Analog.ADAU154X.Product;
-using Communications;
 
 namespace Sigma350
 {

@@ -2,9 +2,7 @@ using System;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 
-using Analog.SigmaTCPHelper;
 using Analog.FixInt;
-using Analog.CompilerHelper;
 using Sigma300;
 
 namespace Sigma350
@@ -12,11 +10,6 @@ namespace Sigma350
 	public partial class ADAU1466RegWinFrm : System.Windows.Forms.Form, Sigma300.ISigma300FrameWorkTab 
 	{
     	#region (INTERNAL DATA)
-		/// <summary>
-		/// Register set for the chip. Every read button calls PerformReadBack on one or more of its
-		/// members, so it must be assigned before any button is clicked.
-		/// </summary>
-		ADAU1466Registers _regs1466;
 		/// <summary>
 		/// Delayed-scan timer. It is null until SPortsTimerInit runs, and it goes back to null
 		/// after its single tick.

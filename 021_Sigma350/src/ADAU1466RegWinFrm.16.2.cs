@@ -3,12 +3,6 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using Analog.Data;
-using FIXLIB;
-using LINKLIB;
-using Analog.Sigmastudio.Controls;
-using Analog.Sigmastudio.DAL;
-using Analog.Data.GraphicsLib;
-using RegWin;
 #endregion
 
 

@@ -1,8 +1,6 @@
 namespace Sigma350
 {
     using Analog.Data;
-    using Analog.Register;
-    using Analog.Register.Widget;
     using Sigma300;
     using System;
     using System.Drawing;

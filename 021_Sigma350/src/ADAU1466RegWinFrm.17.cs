@@ -11,29 +11,6 @@ namespace Sigma350
    public partial class ADAU1466RegWinFrm : System.Windows.Forms.Form, Sigma300.ISigma300FrameWorkTab
 	{
 		/// <summary>
-		/// Each output from 10 to 18 has three controls: a source selector, a rate-converter
-		/// selector and a button. A source handler only ever touches the three controls that carry
-		/// its own output number.
-		/// </summary>
-		private System.Windows.Forms.ComboBox SOUT_SOURCE10_SOUT_ASRC_SELECT_cmbx;
-		private System.Windows.Forms.ComboBox SOUT_SOURCE10_SOUT_SOURCE_cmbx;
-		private System.Windows.Forms.ComboBox SOUT_SOURCE11_SOUT_ASRC_SELECT_cmbx;
-		private System.Windows.Forms.ComboBox SOUT_SOURCE11_SOUT_SOURCE_cmbx;
-		private System.Windows.Forms.ComboBox SOUT_SOURCE12_SOUT_ASRC_SELECT_cmbx;
-		private System.Windows.Forms.ComboBox SOUT_SOURCE12_SOUT_SOURCE_cmbx;
-		private System.Windows.Forms.ComboBox SOUT_SOURCE13_SOUT_ASRC_SELECT_cmbx;
-		private System.Windows.Forms.ComboBox SOUT_SOURCE13_SOUT_SOURCE_cmbx;
-		private System.Windows.Forms.ComboBox SOUT_SOURCE14_SOUT_ASRC_SELECT_cmbx;
-		private System.Windows.Forms.ComboBox SOUT_SOURCE14_SOUT_SOURCE_cmbx;
-		private System.Windows.Forms.ComboBox SOUT_SOURCE15_SOUT_ASRC_SELECT_cmbx;
-		private System.Windows.Forms.ComboBox SOUT_SOURCE15_SOUT_SOURCE_cmbx;
-		private System.Windows.Forms.ComboBox SOUT_SOURCE16_SOUT_ASRC_SELECT_cmbx;
-		private System.Windows.Forms.ComboBox SOUT_SOURCE16_SOUT_SOURCE_cmbx;
-		private System.Windows.Forms.ComboBox SOUT_SOURCE17_SOUT_ASRC_SELECT_cmbx;
-		private System.Windows.Forms.ComboBox SOUT_SOURCE17_SOUT_SOURCE_cmbx;
-		private System.Windows.Forms.ComboBox SOUT_SOURCE18_SOUT_ASRC_SELECT_cmbx;
-		private System.Windows.Forms.ComboBox SOUT_SOURCE18_SOUT_SOURCE_cmbx;
-		/// <summary>
 		/// These buttons show the chosen source through BackgroundImage and ForeColor. The source
 		/// handlers below set both, except that index 3 leaves the image to the rate-converter
 		/// handler it calls.

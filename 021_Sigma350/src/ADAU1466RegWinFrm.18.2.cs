@@ -1,20 +1,11 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using Analog.CustomTypes;
-using EngineLib;
-using RefDesLib;
 using BaseLib;
-using DataLib;
 using Analog.Data;
 using System.Drawing;
 using System.Runtime.CompilerServices;
-using Analog.CheckedTreeview;
-using RegisterWindow;
 using LinkLib;
-using ADAU145XCompiler;
-using ADAU145XModule;
-using Analog.UIPI.Module.Base.IQ2;
 
 namespace Sigma350
 {

@@ -5,9 +5,7 @@ using System.Reflection;
 using System.IO;
 using System.Runtime.CompilerServices;
 
-using SigmaStudioFW;
 using CustomADIControls;
-using Analog.SigmaD.ToolkitSupport.UiCore;
 using Sigma300;
 
 using Northwoods.Go;

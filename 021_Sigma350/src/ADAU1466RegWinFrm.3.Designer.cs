@@ -4,7 +4,6 @@ using System.Reflection;
 using System.Runtime.CompilerServices;
 using System.Text;
 using System.Windows.Forms;
-using ADAU145X.Properties;
 using CustomADIControls;
 
 namespace Sigma350

@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using Analog.Data;
 using BaseLib;
-using DataLib;
 
 namespace Sigma350
 {

@@ -2,19 +2,9 @@ using System.Drawing;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using Analog;
-using Analog.Serial;
-using Analog.Serial.SPort;
-using Analog.Controls;
 using Analog.Data;
-using Analog.Dynamics;
-using Analog.DynamicsUI;
 using Sigma300;
 using CustomADIControls;
-using Sigma350.Tabs;
-using ADAU145XCompiler;
-using Sigma350.Dialogs;
-using ADAU145X;
-using Analog.BiQuadController;
 using Northwoods.Go;
 
 namespace Sigma350

@@ -5,66 +5,16 @@ using System.Text;
 using System.Reflection;
 using System.IO;
 using Northwoods.Go;
-using Northwoods.Go.Serialization;
-using Analog.LinkLayer;
 using Analog;
-using Analog.UI;
-using Analog.UI.ParamControls;
-using Analog.DataNodes;
-using Addr;
-using ReqData;
-using Analog.Schematics;
 using System.Runtime.CompilerServices;
-using Analog.Schematics.Tools;
-using Analog.UI.Tools.RefTables.AddrTbls;
-using EventsView;
 
 namespace Sigma350
 {
     public partial class ADAU1466RegWinFrm : Form
     {
-        /// <summary>
-        /// Prefix of the embedded-resource names for the port pictures. The `+` in each method
-        /// makes a new string from this builder plus the entry text, so the builder itself is never
-        /// changed and can be shared by every mode.
-        /// </summary>
-        private System.Text.StringBuilder _port1InPath = new System.Text.StringBuilder("Sigma350.Resources.");
 
-        private CustomADIControls.Line SInPort0_IN0_ln;
-        public System.Windows.Forms.PictureBox In_Port1_pic;
-        private CustomADIControls.Line SInPort1_IO7_ln;
         public CustomADIControls.Arrow SInPort1_IN0_arrw;
-        public CustomADIControls.Arrow SInPort1_IO7_arrw;
         private CustomADIControls.Line SInPort1_IN0_ln;
-        private CustomADIControls.Line SInPort1_IO6_ln;
-        public CustomADIControls.Arrow SInPort1_IN1_arrw;
-        public CustomADIControls.Arrow SInPort1_IO6_arrw;
-        private CustomADIControls.Line SInPort1_IN1_ln;
-        private CustomADIControls.Line SInPort1_IO5_ln;
-        public CustomADIControls.Arrow SInPort1_IN2_arrw;
-        public CustomADIControls.Arrow SInPort1_IO5_arrw;
-        private CustomADIControls.Line SInPort1_IN2_ln;
-        private CustomADIControls.Line SInPort1_IO4_ln;
-        public CustomADIControls.Arrow SInPort1_IN3_arrw;
-        public CustomADIControls.Arrow SInPort1_IO4_arrw;
-        private CustomADIControls.Line SInPort1_IN3_ln;
-        private CustomADIControls.Line SInPort1_IN7_ln;
-        public CustomADIControls.Arrow SInPort1_IN7_arrw;
-        public CustomADIControls.Arrow SInPort1_IO0_arrw;
-        private CustomADIControls.Line SInPort1_IN6_ln;
-        private CustomADIControls.Line SInPort1_IO0_ln;
-        public CustomADIControls.Arrow SInPort1_IN6_arrw;
-        public CustomADIControls.Arrow SInPort1_IO1_arrw;
-        private CustomADIControls.Line SInPort1_IN5_ln;
-        private CustomADIControls.Line SInPort1_IO1_ln;
-        public CustomADIControls.Arrow SInPort1_IN5_arrw;
-        public CustomADIControls.Arrow SInPort1_IO2_arrw;
-        private CustomADIControls.Line SInPort1_IN4_ln;
-        public CustomADIControls.Arrow SInPort1_IN4_arrw;
-        private CustomADIControls.Line SInPort1_IO2_ln;
-        public CustomADIControls.Arrow SInPort1_IO3_arrw;
-        public System.Windows.Forms.Label SDATAIO_1_lbl;
-        private CustomADIControls.Line SInPort1_IO3_ln;
 
         #region SDATAOUT1 Handling
         #region Port 1 Channels IN 32-Bit Mode Handling

@@ -3,7 +3,6 @@ namespace Sigma350
     using Analog.Data;
     using WeldeLin;
     using Docking_Addins;
-    using SigmaStudioFW;
     using Sigma300;
     using System.Drawing;
     using System.IO;

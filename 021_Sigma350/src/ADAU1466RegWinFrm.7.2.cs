@@ -1,7 +1,5 @@
 using System.Drawing;
 using System.Windows.Forms;
-using RALDARENClasses;
-using BaseClasses;
 using Analog.Data;
 
 namespace Sigma350

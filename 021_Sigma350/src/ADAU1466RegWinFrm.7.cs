@@ -9,7 +9,6 @@ namespace Sigma350
 	using System.Text;
 	using CustomControl;
 	using CustomADIControls;
-	using FixPoint;
     #pragma warning disable 0108
     #pragma warning disable 0219
 	public partial class ADAU1466RegWinFrm : System.Windows.Forms.Form, Sigma300.ISigma300FrameWorkTab

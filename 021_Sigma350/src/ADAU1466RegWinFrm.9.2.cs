@@ -19,36 +19,12 @@ namespace Sigma350
 
 		#region Private Variables
 
-		/// <summary>
-		/// Resource name without its extension; ".bmp" is appended when the input picture is
-		/// loaded.
-		/// </summary>
-		private StringBuilder _port3InPath;
 
-		public PictureBox In_Port3_pic;
 
-		public Arrow SInPort3_IN0_arrw, SInPort3_IN1_arrw, SInPort3_IN2_arrw, SInPort3_IN3_arrw, SInPort3_IN7_arrw;
 
-		private Line SInPort3_IN0_ln, SInPort3_IN1_ln, SInPort3_IN2_ln, SInPort3_IN3_ln, 
-			SInPort3_IN7_ln;
 
-		public Arrow SInPort3_IO0_arrw;
 
-		private Line SInPort3_IN6_ln;
 
-		private Line SInPort3_IO0_ln;
-		public Arrow SInPort3_IN6_arrw;
-		public Arrow SInPort3_IO1_arrw;
-		private Line SInPort3_IN5_ln;
-		private Line SInPort3_IO1_ln;
-		public Arrow SInPort3_IN5_arrw;
-		public Arrow SInPort3_IO2_arrw;
-		private Line SInPort3_IN4_ln;
-		public Arrow SInPort3_IN4_arrw;
-		private Line SInPort3_IO2_ln;
-		public Arrow SInPort3_IO3_arrw;
-		public Label SDATAIO_3_lbl;
-		private Line SInPort3_IO3_ln;
 		public Arrow SOutPort3_OUT1_arrw;
 		public Arrow SOutPort3_OUT2_arrw;
 		public Arrow SOutPort3_IO0_arrw;

@@ -23,14 +23,6 @@ public partial class ADAU1466RegWinFrm : Form, ISigma300FrameWorkTab
     private ComboBox SOUT_SOURCE4_SOUT_SOURCE_cmbx;
     private ComboBox SOUT_SOURCE5_SOUT_ASRC_SELECT_cmbx;
     private ComboBox SOUT_SOURCE5_SOUT_SOURCE_cmbx;
-    private ComboBox SOUT_SOURCE19_SOUT_ASRC_SELECT_cmbx;
-    private ComboBox SOUT_SOURCE19_SOUT_SOURCE_cmbx;
-    private ComboBox SOUT_SOURCE20_SOUT_ASRC_SELECT_cmbx;
-    private ComboBox SOUT_SOURCE20_SOUT_SOURCE_cmbx;
-    private ComboBox SOUT_SOURCE21_SOUT_ASRC_SELECT_cmbx;
-    private ComboBox SOUT_SOURCE21_SOUT_SOURCE_cmbx;
-    private ComboBox SOUT_SOURCE22_SOUT_ASRC_SELECT_cmbx;
-    private ComboBox SOUT_SOURCE22_SOUT_SOURCE_cmbx;
     private ComboBox SOUT_SOURCE23_SOUT_ASRC_SELECT_cmbx;
     private ComboBox SOUT_SOURCE23_SOUT_SOURCE_cmbx;
     private ComboBox SPDIFTX_INPUT_SPDIFTX_SOURCE_cmbx;

@@ -6,8 +6,6 @@ using System.Drawing;
 using System.Text;
 using Analog.Data;
 using Sigma300;
-using SigmaStudioFW;
-using Controls;
 using System.Drawing.Drawing2D;
 namespace Sigma350
 {

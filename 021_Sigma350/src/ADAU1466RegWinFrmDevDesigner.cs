@@ -11,20 +11,11 @@ using System.Xml.Xsl;
 using System.Runtime.CompilerServices;
 using Analog.Data;
 using Analog.FixInt;
-using Analog.Utilities;
-using Analog.Extensions;
 using AppResources;
 using CustomADIControls;
-using LinkControl;
-using NOGUI;
 using BaseLib;
-using DataLib;
 using Sigma300;
-using TgtController;
-using Sequencer5;
-using ADAU145X;
 using Sigma350;
-using PropertyGridAdi;
 
 namespace Sigma350
 {
@@ -34,54 +25,12 @@ namespace Sigma350
 
 public partial class ADAU1466RegWinFrm : System.Windows.Forms.Form , Sigma300.ISigma300FrameWorkTab
 {
-	/// <summary>
-	/// The channel-mode handlers read their mode from this register set, so it must be assigned
-	/// before any of them fires.
-	/// </summary>
-	private ADAU1466Registers _regs1466;
-	/// <summary>
-	/// Prefix of the embedded image resource names for input port 0. It is joined with a suffix
-	/// string per mode.
-	/// </summary>
-	private StringBuilder _port0InPath;
     /// <summary>
     /// Bytes 0 to 3 select input ports 0 to 3, and bytes 4 to 7 select output ports 0 to 3, as the
     /// handlers below pair them.
     /// </summary>
     private System.Windows.Forms.ComboBox SERIAL_BYTE_0_0_BCLK_SRC_cmbx;
     private Arrow SInPort0_BCLK_arrw;
-    private Line SInPort0_IO3_ln;
-    private Line SInPort0_IO2_ln;
-    private Line SInPort0_IO1_ln;
-    private Line SInPort0_IO0_ln;
-    private Line SInPort0_IN3_ln;
-    private Line SInPort0_IN2_ln;
-    private Line SInPort0_IN1_ln;
-    public PictureBox In_Port0_pic;
-    private Line SInPort0_IO7_ln;
-    private Line SInPort0_IO6_ln;
-    private Line SInPort0_IO5_ln;
-    private Line SInPort0_IO4_ln;
-    private Line SInPort0_IN7_ln;
-    private Line SInPort0_IN6_ln;
-    private Line SInPort0_IN5_ln;
-    private Line SInPort0_IN4_ln;
-    public Arrow SInPort0_IO7_arrw;
-    public Arrow SInPort0_IO6_arrw;
-    public Arrow SInPort0_IO5_arrw;
-    public Arrow SInPort0_IO4_arrw;
-    public Arrow SInPort0_IN7_arrw;
-    public Arrow SInPort0_IN6_arrw;
-    public Arrow SInPort0_IN5_arrw;
-    public Arrow SInPort0_IN4_arrw;
-    public Arrow SInPort0_IO3_arrw;
-    public Arrow SInPort0_IO2_arrw;
-    public Arrow SInPort0_IO1_arrw;
-    public Arrow SInPort0_IO0_arrw;
-    public Arrow SInPort0_IN3_arrw;
-    public Arrow SInPort0_IN2_arrw;
-    public Arrow SInPort0_IN1_arrw;
-    public System.Windows.Forms.Label SDATAIO_0_lbl;
     private System.Windows.Forms.ComboBox SERIAL_BYTE_4_0_BCLK_SRC_cmbx;
     private Arrow SOutPort0_BCLK_arrw;
     private Arrow SOutPort0_LRCLK_arrw;

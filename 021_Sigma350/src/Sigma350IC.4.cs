@@ -43,5 +43,23 @@ namespace Sigma350
             FrameworkRevision = revision;
             _frameWork = NewFrameWork();
         }
+
+        // A register that ADAU146xSpecMap gives no address (MemoryField.Empty: the tree has none
+        // for it) shows address 0, which is the parameter memory: it is neither written nor read.
+        static bool HasAddress(Analog.BaseLib.IC.Package pack)
+        {
+            Register reg = pack.GetRegister();
+            return reg == null || reg.MemField == null || reg.MemField.IsNotEmpty;
+        }
+
+        public override bool Write(Analog.BaseLib.IC.Package pack, bool forceAllowCommunication)
+        {
+            return HasAddress(pack) && base.Write(pack, forceAllowCommunication);
+        }
+
+        public override bool Read(Analog.BaseLib.IC.Package pack, bool forceAllowCommunication)
+        {
+            return HasAddress(pack) && base.Read(pack, forceAllowCommunication);
+        }
     }
 }

@@ -9,22 +9,7 @@ using System.IO;
 using System.Reflection;
 
 using Analog.Data;
-using Analog.UILib;
-using Analog.UILib.Controls;
-using Analog.AppLib;
-using Analog.AppLib.Application;
-using Analog.AppLib.Version;
-using Analog.AppLib.Hardware;
-using Analog.DevLib.Hardware;
-using Analog.NetLib.IO;
-using Analog.NetLib.FEDD;
-using Analog.NetLib.NetRegistry;
-using Analog.DevLib.Hardware.Data;
-using Analog.UILib.Widget;
 
-using ADAU145x;
-using LinkSimulator145x;
-using ChipState145x;
 
 namespace Sigma350
 {

@@ -8,14 +8,10 @@ namespace Sigma350
 
 	// Analog.Data
 	using Analog.Data;
-	using Analog.TimelineData;
 
 	// ADAU145X.NET
-	using ADAU146X;
-	using ADAU145X;
 
 	// TypeHelper
-	using Analog.Data.DD_TypeHelper;
 
 	public partial class WinADAU146xReg : System.Windows.Forms.Form
 	{

@@ -3,10 +3,8 @@ using System.Xml.Serialization;
 using System.Drawing;
 using System.Windows.Forms;
 using System.IO;
-using Analog.FixedIntegerLibrary;
 using Analog.Utility;
 using Sigma300;
-using Sigma400.WinForms;
 using CustomADIControls;
 using Analog.Data;
 
@@ -16,41 +14,6 @@ namespace Sigma350
     public partial class WinADAU146xReg : Form, ISigma300FrameWorkTab
     {
 
-        private StringBuilder _port0InPath;
-        private Line SInPort0_IO3_ln;
-        private Line SInPort0_IO2_ln;
-        private Line SInPort0_IO1_ln;
-        private Line SInPort0_IO0_ln;
-        private Line SInPort0_IN3_ln;
-        private Line SInPort0_IN2_ln;
-        private Line SInPort0_IN1_ln;
-        private Line SInPort0_IN0_ln;
-        public PictureBox In_Port0_pic;
-        private Line SInPort0_IO7_ln;
-        private Line SInPort0_IO6_ln;
-        private Line SInPort0_IO5_ln;
-        private Line SInPort0_IO4_ln;
-        private Line SInPort0_IN7_ln;
-        private Line SInPort0_IN6_ln;
-        private Line SInPort0_IN5_ln;
-        private Line SInPort0_IN4_ln;
-        public Arrow SInPort0_IO7_arrw;
-        public Arrow SInPort0_IO6_arrw;
-        public Arrow SInPort0_IO5_arrw;
-        public Arrow SInPort0_IO4_arrw;
-        public Arrow SInPort0_IN7_arrw;
-        public Arrow SInPort0_IN6_arrw;
-        public Arrow SInPort0_IN5_arrw;
-        public Arrow SInPort0_IN4_arrw;
-        public Arrow SInPort0_IO3_arrw;
-        public Arrow SInPort0_IO2_arrw;
-        public Arrow SInPort0_IO1_arrw;
-        public Arrow SInPort0_IO0_arrw;
-        public Arrow SInPort0_IN3_arrw;
-        public Arrow SInPort0_IN2_arrw;
-        public Arrow SInPort0_IN1_arrw;
-        public Arrow SInPort0_IN0_arrw;
-        public Label SDATAIO_0_lbl;
 
         /// <summary>
         /// Draws Port 0 input routing for 16-bit mode. Visibility and colour are set first for

@@ -6,7 +6,6 @@ using System.Windows.Forms;
 
 using Analog.Utility;
 using CustomADIControls;
-using Analog.Interfaces;
 using Analog.Data;
 
 namespace Sigma350
@@ -25,38 +24,13 @@ namespace Sigma350
 		/// assembly.
 		/// </summary>
 		StringBuilder _port0OutPath;
-		
-		Line SOutPort0_IO7_ln;
-		public Arrow SOutPort0_IO7_arrw;
-		Line SOutPort0_IO6_ln;
-		public Arrow SOutPort0_IO6_arrw;
-		Line SOutPort0_IO5_ln;
-		public Arrow SOutPort0_IO5_arrw;
-		Line SOutPort0_IO4_ln;
-		public Arrow SOutPort0_IO4_arrw;
-		Line SOutPort0_OUT7_ln;
-		public Arrow SOutPort0_OUT7_arrw;
-		Line SOutPort0_OUT6_ln;
-		public Arrow SOutPort0_OUT6_arrw;
-		Line SOutPort0_OUT5_ln;
-		public Arrow SOutPort0_OUT5_arrw;
-		public Arrow SOutPort0_OUT2_arrw;
-		Line SOutPort0_OUT2_ln;
-		public Arrow SOutPort0_OUT3_arrw;
-		Line SOutPort0_OUT3_ln;
-		public Arrow SOutPort0_OUT4_arrw;
-		Line SOutPort0_OUT4_ln;
-		public Arrow SOutPort0_IO0_arrw;
-		Line SOutPort0_IO0_ln;
 		System.Windows.Forms.PictureBox P0_Out_15_pic;
 		System.Windows.Forms.PictureBox P0_Out_14_pic;
 		System.Windows.Forms.PictureBox P0_Out_13_pic;
 		System.Windows.Forms.PictureBox P0_Out_12_pic;
 		System.Windows.Forms.PictureBox P0_Out_11_pic;
-		public Arrow SOutPort0_OUT1_arrw;
 		System.Windows.Forms.PictureBox P0_Out_10_pic;
 		System.Windows.Forms.PictureBox P0_Out_9_pic;
-		Line SOutPort0_OUT1_ln;
 		System.Windows.Forms.PictureBox P0_Out_8_pic;
 		System.Windows.Forms.PictureBox P0_Out_7_pic;
 		System.Windows.Forms.PictureBox P0_Out_6_pic;
@@ -66,15 +40,6 @@ namespace Sigma350
 		System.Windows.Forms.PictureBox P0_Out_2_pic;
 		System.Windows.Forms.PictureBox P0_Out_1_pic;
 		System.Windows.Forms.PictureBox P0_Out_0_pic;
-		Line SOutPort0_OUT0_ln;
-		public Arrow SOutPort0_OUT0_arrw;
-		public System.Windows.Forms.Label SDATAIO_0_OUT_lbl;
-		public Arrow SOutPort0_IO1_arrw;
-		Line SOutPort0_IO1_ln;
-		public Arrow SOutPort0_IO2_arrw;
-		Line SOutPort0_IO2_ln;
-		public Arrow SOutPort0_IO3_arrw;
-		Line SOutPort0_IO3_ln;
 		#endregion
 
 

@@ -1,12 +1,9 @@
-using Analog.ADAU.Processors;
 using System.Text;
 using System.Windows.Forms;
-using Analog.SigmaStudioFW;
 using System.Xml.XPath;
 using System.IO;
 using System.Reflection;
 using LinkLib;
-using ADAU145XCompiler;
 using Analog.Data;
 using System.Runtime.CompilerServices;
 using System.Drawing;

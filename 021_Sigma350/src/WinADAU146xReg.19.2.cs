@@ -14,39 +14,6 @@ namespace Sigma350
     [UISerializable]
     public partial class WinADAU146xReg : System.Windows.Forms.Form
     {
-        private System.Text.StringBuilder _port1InPath;
-        public System.Windows.Forms.PictureBox In_Port1_pic;
-        private CustomADIControls.Line SInPort1_IO7_ln;
-        public CustomADIControls.Arrow SInPort1_IO7_arrw;
-        private CustomADIControls.Line SInPort1_IO6_ln;
-        public CustomADIControls.Arrow SInPort1_IN1_arrw;
-        public CustomADIControls.Arrow SInPort1_IO6_arrw;
-        private CustomADIControls.Line SInPort1_IN1_ln;
-        private CustomADIControls.Line SInPort1_IO5_ln;
-        public CustomADIControls.Arrow SInPort1_IN2_arrw;
-        public CustomADIControls.Arrow SInPort1_IO5_arrw;
-        private CustomADIControls.Line SInPort1_IN2_ln;
-        private CustomADIControls.Line SInPort1_IO4_ln;
-        public CustomADIControls.Arrow SInPort1_IN3_arrw;
-        public CustomADIControls.Arrow SInPort1_IO4_arrw;
-        private CustomADIControls.Line SInPort1_IN3_ln;
-        private CustomADIControls.Line SInPort1_IN7_ln;
-        public CustomADIControls.Arrow SInPort1_IN7_arrw;
-        public CustomADIControls.Arrow SInPort1_IO0_arrw;
-        private CustomADIControls.Line SInPort1_IN6_ln;
-        private CustomADIControls.Line SInPort1_IO0_ln;
-        public CustomADIControls.Arrow SInPort1_IN6_arrw;
-        public CustomADIControls.Arrow SInPort1_IO1_arrw;
-        private CustomADIControls.Line SInPort1_IN5_ln;
-        private CustomADIControls.Line SInPort1_IO1_ln;
-        public CustomADIControls.Arrow SInPort1_IN5_arrw;
-        public CustomADIControls.Arrow SInPort1_IO2_arrw;
-        private CustomADIControls.Line SInPort1_IN4_ln;
-        public CustomADIControls.Arrow SInPort1_IN4_arrw;
-        private CustomADIControls.Line SInPort1_IO2_ln;
-        public CustomADIControls.Arrow SInPort1_IO3_arrw;
-        public System.Windows.Forms.Label SDATAIO_1_lbl;
-        private CustomADIControls.Line SInPort1_IO3_ln;
 
 
 

@@ -3,7 +3,6 @@ using System.Text;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Reflection;
-using Analog.EvviNex; // for RALDARENCheckBoxPannel control
 using Analog.Data; // for UIable, UISerializable attributes
 using Sigma350;
 using CustomADIControls;// for custom labels and lines
@@ -13,88 +12,31 @@ namespace Sigma350
 {
     public partial class WinADAU146xReg : System.Windows.Forms.Form
     {
-       
-        /// <summary>
-        /// This holds the leading part of the embedded resource name for the Port1 input pictures.
-        /// Its text is joined with a file suffix to pick the picture.
-        /// </summary>
-        private StringBuilder _port1InPath;
 
-        /// <summary>
-        /// This picture box shows the Port1 input diagram that the lines, arrows and label are
-        /// drawn over. Their coordinates are relative to the same form, so they assume this
-        /// picture's layout.
-        /// </summary>
-        public System.Windows.Forms.PictureBox In_Port1_pic;
 
-        /// <summary>
-        /// The IO and IN lines and arrows are one set per pin of Port1. Each line is paired with
-        /// the arrow of the same pin name and moved with it.
-        /// </summary>
-        private CustomADIControls.Line SInPort1_IO7_ln;
-        public CustomADIControls.Arrow SInPort1_IN0_arrw;
 
-        public CustomADIControls.Arrow SInPort1_IO7_arrw;
 
-        private CustomADIControls.Line SInPort1_IN0_ln;
-        private CustomADIControls.Line SInPort1_IO6_ln;
 
-        public CustomADIControls.Arrow SInPort1_IN1_arrw;
 
-        public CustomADIControls.Arrow SInPort1_IO6_arrw;
 
-        private CustomADIControls.Line SInPort1_IN1_ln;
-        private CustomADIControls.Line SInPort1_IO5_ln;
 
-        public CustomADIControls.Arrow SInPort1_IN2_arrw;
 
-        public CustomADIControls.Arrow SInPort1_IO5_arrw;
 
-        private CustomADIControls.Line SInPort1_IN2_ln;
-        private CustomADIControls.Line SInPort1_IO4_ln;
 
-        public CustomADIControls.Arrow SInPort1_IN3_arrw;
 
-        public CustomADIControls.Arrow SInPort1_IO4_arrw;
 
-        private CustomADIControls.Line SInPort1_IN3_ln;
-        private CustomADIControls.Line SInPort1_IN7_ln;
 
-        public CustomADIControls.Arrow SInPort1_IN7_arrw;
 
-        public CustomADIControls.Arrow SInPort1_IO0_arrw;
 
-        private CustomADIControls.Line SInPort1_IN6_ln;
-        private CustomADIControls.Line SInPort1_IO0_ln;
 
-        public CustomADIControls.Arrow SInPort1_IN6_arrw;
 
-        public CustomADIControls.Arrow SInPort1_IO1_arrw;
 
-        private CustomADIControls.Line SInPort1_IN5_ln;
-        private CustomADIControls.Line SInPort1_IO1_ln;
 
-        public CustomADIControls.Arrow SInPort1_IN5_arrw;
 
-        public CustomADIControls.Arrow SInPort1_IO2_arrw;
 
-        private CustomADIControls.Line SInPort1_IN4_ln;
 
-        public CustomADIControls.Arrow SInPort1_IN4_arrw;
-        
-        private CustomADIControls.Line SInPort1_IO2_ln;
 
-        public CustomADIControls.Arrow SInPort1_IO3_arrw;
 
-        
-        /// <summary>
-        /// This label names the data pin next to the IO rows. Its text and position are set in the
-        /// Port1 layout method below.
-        /// </summary>
-        public System.Windows.Forms.Label SDATAIO_1_lbl;
-        
-        
-        private CustomADIControls.Line SInPort1_IO3_ln;
 
         #region Port1
 

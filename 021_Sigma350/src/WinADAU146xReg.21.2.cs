@@ -12,41 +12,6 @@ namespace Sigma350
 
     public partial class WinADAU146xReg : Form
     {
-        private StringBuilder _port1InPath;
-        public PictureBox In_Port1_pic;
-        private Line SInPort1_IO7_ln;
-        public Arrow SInPort1_IN0_arrw;
-        public Arrow SInPort1_IO7_arrw;
-        private Line SInPort1_IN0_ln;
-        private Line SInPort1_IO6_ln;
-        public Arrow SInPort1_IN1_arrw;
-        public Arrow SInPort1_IO6_arrw;
-        private Line SInPort1_IN1_ln;
-        private Line SInPort1_IO5_ln;
-        public Arrow SInPort1_IN2_arrw;
-        public Arrow SInPort1_IO5_arrw;
-        private Line SInPort1_IN2_ln;
-        private Line SInPort1_IO4_ln;
-        public Arrow SInPort1_IN3_arrw;
-        public Arrow SInPort1_IO4_arrw;
-        private Line SInPort1_IN3_ln;
-        private Line SInPort1_IN7_ln;
-        public Arrow SInPort1_IN7_arrw;
-        public Arrow SInPort1_IO0_arrw;
-        private Line SInPort1_IN6_ln;
-        private Line SInPort1_IO0_ln;
-        public Arrow SInPort1_IN6_arrw;
-        public Arrow SInPort1_IO1_arrw;
-        private Line SInPort1_IN5_ln;
-        private Line SInPort1_IO1_ln;
-        public Arrow SInPort1_IN5_arrw;
-        public Arrow SInPort1_IO2_arrw;
-        private Line SInPort1_IN4_ln;
-        public Arrow SInPort1_IN4_arrw;
-        private Line SInPort1_IO2_ln;
-        public Arrow SInPort1_IO3_arrw;
-        public Label SDATAIO_1_lbl;
-        private Line SInPort1_IO3_ln;
 
         /// <summary>
         /// NoInlining keeps GetExecutingAssembly below resolving to this assembly, so the bitmap

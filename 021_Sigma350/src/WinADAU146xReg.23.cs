@@ -4,7 +4,6 @@ using System.Resources;
 
 using CustomADIControls;
 using BaseLib;
-using DataLib;
 using LinkLib;
 
 namespace Sigma350

@@ -7,42 +7,9 @@ using LinkLib;
 
 namespace Sigma350
 {
-    [UIable, UISerializable, Serializable()]
+    [UIable, UISerializable]
     public partial class WinADAU146xReg : System.Windows.Forms.Form
     {
-        private CustomADIControls.Line SOutPort1_IO7_ln;
-        public CustomADIControls.Arrow SOutPort1_OUT1_arrw;
-        public CustomADIControls.Arrow SOutPort1_OUT2_arrw;
-        public CustomADIControls.Arrow SOutPort1_IO7_arrw;
-        public CustomADIControls.Arrow SOutPort1_IO0_arrw;
-        private CustomADIControls.Line SOutPort1_IO0_ln;
-        private CustomADIControls.Line SOutPort1_OUT2_ln;
-        private CustomADIControls.Line SOutPort1_IO6_ln;
-        public CustomADIControls.Arrow SOutPort1_IO1_arrw;
-        private CustomADIControls.Line SOutPort1_OUT1_ln;
-        private CustomADIControls.Line SOutPort1_IO1_ln;
-        public CustomADIControls.Arrow SOutPort1_OUT3_arrw;
-        public CustomADIControls.Arrow SOutPort1_IO2_arrw;
-        private CustomADIControls.Line SOutPort1_IO2_ln;
-        private CustomADIControls.Line SOutPort1_OUT3_ln;
-        public CustomADIControls.Arrow SOutPort1_IO3_arrw;
-        public CustomADIControls.Arrow SOutPort1_IO6_arrw;
-        private CustomADIControls.Line SOutPort1_IO3_ln;
-        public CustomADIControls.Arrow SOutPort1_OUT4_arrw;
-        private CustomADIControls.Line SOutPort1_OUT4_ln;
-        private CustomADIControls.Line SOutPort1_IO5_ln;
-        private CustomADIControls.Line SOutPort1_OUT0_ln;
-        public CustomADIControls.Arrow SOutPort1_OUT0_arrw;
-        public CustomADIControls.Arrow SOutPort1_IO5_arrw;
-        public System.Windows.Forms.Label SDATAIO_1_OUT_lbl;
-        private CustomADIControls.Line SOutPort1_OUT7_ln;
-        private CustomADIControls.Line SOutPort1_IO4_ln;
-        private CustomADIControls.Line SOutPort1_OUT6_ln;
-        public CustomADIControls.Arrow SOutPort1_IO4_arrw;
-        public CustomADIControls.Arrow SOutPort1_OUT6_arrw;
-        private CustomADIControls.Line SOutPort1_OUT5_ln;
-        public CustomADIControls.Arrow SOutPort1_OUT7_arrw;
-        public CustomADIControls.Arrow SOutPort1_OUT5_arrw;
 
         /// <summary>
         /// Lays out serial output port 1 for two active channels per pin in 32-bit mode: channels 0

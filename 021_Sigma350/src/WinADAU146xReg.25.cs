@@ -5,23 +5,16 @@ using System.Timers;
 using System.Windows.Forms;
 using System.Text;
 using System.Xml.Serialization;
-using SigmaStudioFW;
-using Analog.FileIO;
 using Microsoft.Win32;
 
-using ADI.EvviNex;
 
 using System.IO;
 
-using Analog.LinkLib;
 using Analog.DataLib;
 
 using CustomADIControls;
-using Analog.File;
-using Analog.Widgets;
 
 
-using ADI;
 using math = System.Math;
 
 namespace Sigma350
@@ -29,71 +22,34 @@ namespace Sigma350
 	public partial class WinADAU146xReg : Form, Sigma300.ISigma300FrameWorkTab
 	{
 
-        /// <summary>
-        /// Prefix for the embedded resource names of the port 2 diagrams. File names are appended
-        /// straight to it with no separator added, so any separator has to be part of the prefix.
-        /// </summary>
-        private StringBuilder _port2InPath = new StringBuilder();
 
-        /// <summary>
-        /// Picture box whose Image every mode replaces with a bitmap loaded from the embedded
-        /// resources.
-        /// </summary>
-        public System.Windows.Forms.PictureBox In_Port2_pic;
 
         public Arrow SInPort2_IN0_arrw;
 
         private Line SInPort2_IN0_ln;
 
-        public Arrow SInPort2_IN1_arrw;
 
-        private Line SInPort2_IN1_ln;
 
-        public Arrow SInPort2_IN2_arrw;
 
-        private Line SInPort2_IN2_ln;
 
-        public Arrow SInPort2_IN3_arrw;
 
-        private Line SInPort2_IN3_ln;
 
-        private Line SInPort2_IN7_ln;
 
-        public Arrow SInPort2_IN7_arrw;
 
-        public Arrow SInPort2_IO0_arrw;
 
-        private Line SInPort2_IN6_ln;
 
-        private Line SInPort2_IO0_ln;
 
-        public Arrow SInPort2_IN6_arrw;
 
-        public Arrow SInPort2_IO1_arrw;
 
-        private Line SInPort2_IN5_ln;
 
-        private Line SInPort2_IO1_ln;
 
-        public Arrow SInPort2_IN5_arrw;
 
-        public Arrow SInPort2_IO2_arrw;
 
-        private Line SInPort2_IN4_ln;
 
-        public Arrow SInPort2_IN4_arrw;
 
-        private Line SInPort2_IO2_ln;
 
-        public Arrow SInPort2_IO3_arrw;
 
-        /// <summary>
-        /// Label beside the data lines. It reads "DATAIO" at (117, 82) by default and "IO    " in
-        /// the HALF layouts, at the same position.
-        /// </summary>
-        public Label SDATAIO_2_lbl;
 
-        private Line SInPort2_IO3_ln;
 
         /// <summary>
         /// 2-channel, 32-bit. IN1 is always shown. IO0 and IO1 appear only in HALF mode, on the

@@ -4,8 +4,6 @@ using System.Drawing;
 using System.Text;
 using System.Windows.Forms;
 using Analog.Data;
-using ADAU145X;
-using DataLib;
 using LinkLib;
 using CustomADIControls;
 using Sigma300;
@@ -16,38 +14,9 @@ namespace Sigma350
 	{
 		#region Private Varialbes And Serialized ones
 
-		/// <summary>
-		/// Prefix of the embedded resource names for the port 3 input pictures. Each layout method
-		/// appends a dot and a GIF file name to it.
-		/// </summary>
-		private System.Text.StringBuilder _port3InPath;
 
-		public System.Windows.Forms.PictureBox In_Port3_pic;
 	    private CustomADIControls.Line SInPort3_IN0_ln;
         public CustomADIControls.Arrow SInPort3_IN0_arrw;
-	    private CustomADIControls.Line SInPort3_IN1_ln;
-	    public CustomADIControls.Arrow SInPort3_IN1_arrw;
-	    private CustomADIControls.Line SInPort3_IN2_ln;
-	    public CustomADIControls.Arrow SInPort3_IN2_arrw;
-	    private CustomADIControls.Line SInPort3_IN3_ln;
-	    public CustomADIControls.Arrow SInPort3_IN3_arrw;
-	    private CustomADIControls.Line SInPort3_IN7_ln;
-	    public CustomADIControls.Arrow SInPort3_IN7_arrw;
-	    public CustomADIControls.Arrow SInPort3_IO0_arrw;
-	    private CustomADIControls.Line SInPort3_IN6_ln;
-	    private CustomADIControls.Line SInPort3_IO0_ln;
-	    public CustomADIControls.Arrow SInPort3_IN6_arrw;
-	    public CustomADIControls.Arrow SInPort3_IO1_arrw;
-	    private CustomADIControls.Line SInPort3_IN5_ln;
-	    private CustomADIControls.Line SInPort3_IO1_ln;
-	    public CustomADIControls.Arrow SInPort3_IN5_arrw;
-	    public CustomADIControls.Arrow SInPort3_IO2_arrw;
-	    private CustomADIControls.Line SInPort3_IN4_ln;
-	    public CustomADIControls.Arrow SInPort3_IN4_arrw;
-	    private CustomADIControls.Line SInPort3_IO2_ln;
-	    public CustomADIControls.Arrow SInPort3_IO3_arrw;
-	    public System.Windows.Forms.Label SDATAIO_3_lbl;
-	    private CustomADIControls.Line SInPort3_IO3_ln;
 	    #endregion
 
 

@@ -4,7 +4,6 @@ namespace Sigma350
     using System.Windows.Forms;
     using System.Drawing;
     using Analog.Data;
-    using Analog.GUIBridge;
 
     public partial class WinADAU146xReg
     {

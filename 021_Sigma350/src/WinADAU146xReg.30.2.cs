@@ -4,10 +4,6 @@ using System.Windows.Forms;
 using Analog;
 using Analog.Data;
 using Analog.FixInt;
-using Analog.Interface;
-using Analog.SigmaStudioFW;
-using ADAU145XCompiler;
-using RALDAREN.Widgets;
 
 namespace Sigma350
 {

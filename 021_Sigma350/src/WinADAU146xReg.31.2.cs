@@ -1,10 +1,8 @@
 using System;
 using System.Drawing;
 using Analog.Data;
-using Analog.AddInSupport;
 using System.Windows.Forms;
 
-using WIZ = Analog.ADAU145XCompiler.Wizards;
 
 namespace Sigma350
 {
@@ -15,11 +13,7 @@ namespace Sigma350
     /// IRegisterGroup, the cast gives null and the field lookup throws.
     /// </summary>
     private Analog.FixInt.IRegisterGroup _regs;			// Pointer to register structure
-    /// <summary>
-    /// The read-back buttons use this field rather than _regs, so it must be assigned before any
-    /// button can be clicked.
-    /// </summary>
-    private ADAU146xRegisters _regs1467;		// options slider values interface to register structure
+		// options slider values interface to register structure
     /// <summary>
     /// This stays null until it is filled outside these handlers. The slider handlers index it from
     /// 0 to 8, so it must hold at least nine entries before any DataChanged event fires.

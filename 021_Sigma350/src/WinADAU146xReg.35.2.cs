@@ -4,18 +4,12 @@ using System.Drawing;
 using Northwoods.Go;
 using Analog.Data;
 using Analog.FixInt;
-using Analog.UI;
 
 // DO NOT MODIFY THIS FILE BY HAND.
 namespace Sigma350
 {
     public partial class WinADAU146xReg : System.Windows.Forms.Form
     {
-        /// <summary>
-        /// Register set read by the three pin methods. Each SDATA_n_ROUTE register gives one shared
-        /// pin its gating flag, its input or output flag and its port number from 0 to 3.
-        /// </summary>
-        private ADAU146xRegisters _regs1467;
 
         /// <summary>
         /// These eight fields are shared by pins 5, 6 and 7. Once a case has run, each one points

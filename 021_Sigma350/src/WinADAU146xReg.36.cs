@@ -2,15 +2,8 @@ using System;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using Analog.Data;
-using Analog.ADIControls;
-using Analog.Visual;
-using Analog.Data.LinkLib;
 
-using ADISigma350;
-using Sigma350.Utilities;
-using Analog.Utilities;
 using Sigma300;
-using Analog.Data.ADAU1452;
 
 namespace Sigma350
 {
@@ -24,7 +17,6 @@ namespace Sigma350
         #region Register Objects.
 
         // Subsystem Clocking and Core Controls.
-        ADAU146xRegisters _regs1467;
 
         #endregion // Register Objects
 

@@ -3,84 +3,19 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Xml.Serialization;
 using System.Xml.XPath;
-using Analog.RALDARENLib;
-using Analog.RALDARENLib.ControlsPlus;
-using Analog.AD2153Src;
-using Analog.AD2157Src;
-using Analog.AD1452Src;
-using Analog.AD1454Src;
-using Analog.AD1455Src;
-using Analog.AD1452_1453_1455;
-using Analog.AD145X;
-using Analog.AD145xSim;
-using Analog.AD145xSim.DataLib;
-using Analog.AD145xSim.Func;
-using Analog.AD145xSim.HWSim;
-using Analog.AD145xSim.ToolFunc;
-using Analog.AD146xSim.HWSim;
-using Analog.AD146xSim;
-using Analog.AD2155Src;
-using Analog.AD146X;
 using Analog.FixInt;
 using Analog.Data;
-using Analog.FileParser.SigmaStudio;
-using Analog.FileParser.SigmaDSP;
-using Analog.AD1452_1453_1455.ToolFunc;
-using Analog.AD1452_1453_1455.HWSim;
-using Analog.AD1452_1453_1455.DataLib;
-using Analog.AD1452_1453_1455.Func;
-using Sigma300.DataLib;
-using Analog.AD1452_1453_1455.DataProc;
 
 namespace Sigma350
 {
-    public partial class WinADAU146xReg : System.Windows.Forms.Form,ISigma300FrameWorkTab
+    public partial class WinADAU146xReg : System.Windows.Forms.Form,Sigma300.ISigma300FrameWorkTab
     {
-        /// <summary>
-        /// This window shows, inside each serial data pin's group box, the data-format panel that
-        /// matches that pin's route register in _regs1467. There are eight format panels, four
-        /// input and four output. Each exists once and is shared by all four pins, so any one of
-        /// them can appear in at most one place.
-        /// </summary>
-        private ADAU146xRegisters _regs1467;
-        private GroupBox _sdata_in0_gpbx;
-        private GroupBox _sdata_out0_gpbx;
-        private GroupBox _sdata_in1_gpbx;
-        private GroupBox _sdata_out1_gpbx;
-        private GroupBox _sdata_in2_gpbx;
-        private GroupBox _sdata_out2_gpbx;
-        private GroupBox _sdata_in3_gpbx;
-        private GroupBox _sdata_out3_gpbx;
-        /// <summary>
-        /// This is the single spot where a format panel is placed, and also where the previous one
-        /// is looked up for removal. Placement and lookup must use the same point. If they drift
-        /// apart, an old panel is no longer found at this spot and stays in the group box next to
-        /// the new one.
-        /// </summary>
-        private Point _sDataIOCoordinate;
-        /// <summary>
-        /// The SDATA_IN and SDATA_OUT panels are moved between containers at run time, not copied.
-        /// Changing one of them changes it for every pin that selects that format.
-        /// </summary>
-        public GroupBox SDATA_IN0_gpbx;
-        /// <summary>
-        /// Contains on this page's Controls checks only its direct children. A panel sitting
-        /// directly on the page is therefore only repositioned, never moved into a pin's group box.
-        /// </summary>
-        private TabPage tabPage40;
         /// <summary>
         /// The SDATA_IO_1 to SDATA_IO_4 group boxes are the per-pin containers. Each status method
         /// clears and refills only the spot at _sDataIOCoordinate in its own box.
         /// </summary>
         public GroupBox SDATA_IO_3_gpbx;
-        public GroupBox SDATA_OUT0_gpbx;
-        public GroupBox SDATA_IN1_gpbx;
-        public GroupBox SDATA_OUT1_gpbx;
-        public GroupBox SDATA_IN2_gpbx;
         public GroupBox SDATA_IO_1_gpbx;
-        public GroupBox SDATA_IN3_gpbx;
-        public GroupBox SDATA_OUT2_gpbx;
-        public GroupBox SDATA_OUT3_gpbx;
         public GroupBox SDATA_IO_4_gpbx;
         public GroupBox SDATA_IO_2_gpbx;
         /// <summary>

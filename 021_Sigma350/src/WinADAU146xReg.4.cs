@@ -1,10 +1,8 @@
 namespace Sigma350
 {
     using Analog.Data;
-    using Ini;
     using Northwoods.Go;
     using Sigma300;
-    using Sigma300.Group;
     using System;
     using System.Drawing;
     using System.Resources;

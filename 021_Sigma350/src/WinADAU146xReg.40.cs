@@ -2,12 +2,8 @@ using System.Windows.Forms;
 using System.Xml.XPath;
 using Analog.Data;
 using Sigma300;
-using SigmaStudioFW;
-using SigmaStudioFW.Sigma300;
 using EvviNex;
 using System.Xml.Serialization;
-using FixInt;
-using WinMessageBox;
 
 namespace Sigma350
 {

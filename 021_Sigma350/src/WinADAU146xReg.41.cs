@@ -5,14 +5,7 @@ using System.Runtime.Serialization.Formatters.Binary;
 using System.Drawing;
 using System.Reflection;
 using System.Resources;
-using Analog.IO.ADI4DG;
-using Analog.EvviNex;
 using Analog.Data;
-using Analog.Interface;
-using Analog.MRU;
-using Analog.Math;
-using ADAU145X;
-using ADAU145XCompiler;
 using Analog.Utility;
 
 namespace Sigma350

@@ -10,17 +10,11 @@ namespace Sigma350
     using Analog.Data;
 
     // external lib
-    using ADAU145X;
-    using ADAU145XCompiler;
     using Sigma300;
 
     using NI = Northwoods.Go.GoNode;
 
-    using CML;
 
-    using FixedPointNumber = EvviNex.PFFixedPointNumber;
-    using NumberFormat = EvviNex.NumberFormat;
-    using SerializableObject = Analog.Data.PFSigmaBasePanel.SerializableObject;
     #endregion Using Directives
 
     public partial class WinADAU146xReg : Form, ISigma300FrameWorkTab

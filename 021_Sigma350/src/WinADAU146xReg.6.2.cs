@@ -8,39 +8,6 @@ using System.Windows.Forms;
 
 namespace Sigma350 {
 	public partial class WinADAU146xReg : System.Windows.Forms.Form {
-		public System.Windows.Forms.PictureBox In_Port0_pic;
-		private System.Text.StringBuilder _port0InPath;
-		private CustomADIControls.Line SInPort0_IO3_ln;
-		private CustomADIControls.Line SInPort0_IO2_ln;
-		private CustomADIControls.Line SInPort0_IO1_ln;
-		private CustomADIControls.Line SInPort0_IO0_ln;
-		private CustomADIControls.Line SInPort0_IN3_ln;
-		private CustomADIControls.Line SInPort0_IN2_ln;
-		private CustomADIControls.Line SInPort0_IN1_ln;
-		private CustomADIControls.Line SInPort0_IO7_ln;
-		private CustomADIControls.Line SInPort0_IO6_ln;
-		private CustomADIControls.Line SInPort0_IO5_ln;
-		private CustomADIControls.Line SInPort0_IO4_ln;
-		private CustomADIControls.Line SInPort0_IN7_ln;
-		private CustomADIControls.Line SInPort0_IN6_ln;
-		private CustomADIControls.Line SInPort0_IN5_ln;
-		private CustomADIControls.Line SInPort0_IN4_ln;
-		public CustomADIControls.Arrow SInPort0_IO7_arrw;
-		public CustomADIControls.Arrow SInPort0_IO6_arrw;
-		public CustomADIControls.Arrow SInPort0_IO5_arrw;
-		public CustomADIControls.Arrow SInPort0_IO4_arrw;
-		public CustomADIControls.Arrow SInPort0_IN7_arrw;
-		public CustomADIControls.Arrow SInPort0_IN6_arrw;
-		public CustomADIControls.Arrow SInPort0_IN5_arrw;
-		public CustomADIControls.Arrow SInPort0_IN4_arrw;
-		public CustomADIControls.Arrow SInPort0_IO3_arrw;
-		public CustomADIControls.Arrow SInPort0_IO2_arrw;
-		public CustomADIControls.Arrow SInPort0_IO1_arrw;
-		public CustomADIControls.Arrow SInPort0_IO0_arrw;
-		public CustomADIControls.Arrow SInPort0_IN3_arrw;
-		public CustomADIControls.Arrow SInPort0_IN2_arrw;
-		public CustomADIControls.Arrow SInPort0_IN1_arrw;
-		public System.Windows.Forms.Label SDATAIO_0_lbl;
 		/// <summary>
 		/// NoInlining keeps this method as its own frame. Assembly.GetExecutingAssembly then
 		/// reports the assembly that holds this code, which is where the diagram pictures are

@@ -4,7 +4,6 @@ using System.Reflection;
 using System.Runtime.CompilerServices;
 using System.Text;
 using System.Windows.Forms;
-using Analog.App;
 using Analog.Data;
 using CustomADIControls;
 
@@ -12,71 +11,38 @@ namespace Sigma350
 {
 	public partial class WinADAU146xReg : Form
 	{
-		private StringBuilder _port0InPath;
 
-		private Line SInPort0_IO3_ln;
 
-		private Line SInPort0_IO2_ln;
 
-		private Line SInPort0_IO1_ln;
 
-		private Line SInPort0_IO0_ln;
 
-		private Line SInPort0_IN3_ln;
 
-		private Line SInPort0_IN2_ln;
 
-		private Line SInPort0_IN1_ln;
 
-		public PictureBox In_Port0_pic;
 
-		private Line SInPort0_IO7_ln;
 
-		private Line SInPort0_IO6_ln;
 
-		private Line SInPort0_IO5_ln;
 
-		private Line SInPort0_IO4_ln;
 
-		private Line SInPort0_IN7_ln;
 
-		private Line SInPort0_IN6_ln;
 
-		private Line SInPort0_IN5_ln;
 
-		private Line SInPort0_IN4_ln;
 
-		public Arrow SInPort0_IO7_arrw;
 
-		public Arrow SInPort0_IO6_arrw;
 
-		public Arrow SInPort0_IO5_arrw;
 
-		public Arrow SInPort0_IO4_arrw;
 
-		public Arrow SInPort0_IN7_arrw;
 
-		public Arrow SInPort0_IN6_arrw;
 
-		public Arrow SInPort0_IN5_arrw;
 
-		public Arrow SInPort0_IN4_arrw;
 
-		public Arrow SInPort0_IO3_arrw;
 
-		public Arrow SInPort0_IO2_arrw;
 
-		public Arrow SInPort0_IO1_arrw;
 
-		public Arrow SInPort0_IO0_arrw;
 
-		public Arrow SInPort0_IN3_arrw;
 
-		public Arrow SInPort0_IN2_arrw;
 
-		public Arrow SInPort0_IN1_arrw;
 
-		public Label SDATAIO_0_lbl;
 
 		/// <summary>
 		/// Shows the serial port 0 input diagram for 32-bit mode: only IO0, IO1 and IN1 stay

@@ -6,80 +6,45 @@ using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
 using CustomADIControls;
-using ADAU145X;
 
 namespace Sigma350
 {
-[Serializable]
 [Analog.Data.UIable]
 [Analog.Data.UISerializable]
 public partial class WinADAU146xReg : Form
 {
-	private System.Text.StringBuilder _port0InPath;
 
-	public PictureBox In_Port0_pic;
 
-	private CustomADIControls.Line SInPort0_IO3_ln;
 
-	private CustomADIControls.Line SInPort0_IO2_ln;
 
-	private CustomADIControls.Line SInPort0_IO1_ln;
 
-	private CustomADIControls.Line SInPort0_IO0_ln;
 
-	private CustomADIControls.Line SInPort0_IN3_ln;
 
-	private CustomADIControls.Line SInPort0_IN2_ln;
 
-	private CustomADIControls.Line SInPort0_IN1_ln;
 
-	private CustomADIControls.Line SInPort0_IO7_ln;
 
-	private CustomADIControls.Line SInPort0_IO6_ln;
 
-	private CustomADIControls.Line SInPort0_IO5_ln;
 
-	private CustomADIControls.Line SInPort0_IO4_ln;
 
-	private CustomADIControls.Line SInPort0_IN7_ln;
 
-	private CustomADIControls.Line SInPort0_IN6_ln;
 
-	private CustomADIControls.Line SInPort0_IN5_ln;
 
-	private CustomADIControls.Line SInPort0_IN4_ln;
 
-	public CustomADIControls.Arrow SInPort0_IO7_arrw;
 
-	public CustomADIControls.Arrow SInPort0_IO6_arrw;
 
-	public CustomADIControls.Arrow SInPort0_IO5_arrw;
 
-	public CustomADIControls.Arrow SInPort0_IO4_arrw;
 
-	public CustomADIControls.Arrow SInPort0_IN7_arrw;
 
-	public CustomADIControls.Arrow SInPort0_IN6_arrw;
 
-	public CustomADIControls.Arrow SInPort0_IN5_arrw;
 
-	public CustomADIControls.Arrow SInPort0_IN4_arrw;
 
-	public CustomADIControls.Arrow SInPort0_IO3_arrw;
 
-	public CustomADIControls.Arrow SInPort0_IO2_arrw;
 
-	public CustomADIControls.Arrow SInPort0_IO1_arrw;
 
-	public CustomADIControls.Arrow SInPort0_IO0_arrw;
 
-	public CustomADIControls.Arrow SInPort0_IN3_arrw;
 
-	public CustomADIControls.Arrow SInPort0_IN2_arrw;
 
-	public CustomADIControls.Arrow SInPort0_IN1_arrw;
 
-	public System.Windows.Forms.Label SDATAIO_0_lbl;
 
 	/// <summary>
 	/// Sets up the Port 0 input diagram for 32-bit mode with four I/O channels. Only IO0-IO3 and

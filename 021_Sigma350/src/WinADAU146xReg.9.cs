@@ -2,17 +2,7 @@ using System.IO;
 using System.Windows.Forms;
 using System.Reflection;
 using System.Drawing;
-using Analog.RCVBits;
-using Analog.GeneralLib.BaseLib;
 using Sigma300;
-using SigmaStudioFW;
-using CommonDialogControlLib;
-using Analog.SystemTopology;
-using Analog.InternalTopology;
-using Analog.TstControlLib;
-using Analog.VNodeDictionary;
-using Analog.VNodeControl;
-using Analog.WinAboutBox;
 using Analog.Data;
 using CustomADIControls;
 using System.Text;
@@ -20,41 +10,6 @@ namespace Sigma350
 {
     public partial class WinADAU146xReg : System.Windows.Forms.Form, ISigma300FrameWorkTab
     {
-        private StringBuilder _port0InPath;
-        private Line SInPort0_IO3_ln;
-        private Line SInPort0_IO2_ln;
-        private Line SInPort0_IO1_ln;
-        private Line SInPort0_IO0_ln;
-        private Line SInPort0_IN3_ln;
-        private Line SInPort0_IN2_ln;
-        private Line SInPort0_IN1_ln;
-        private Line SInPort0_IN0_ln;
-        public PictureBox In_Port0_pic;
-        private Line SInPort0_IO7_ln;
-        private Line SInPort0_IO6_ln;
-        private Line SInPort0_IO5_ln;
-        private Line SInPort0_IO4_ln;
-        private Line SInPort0_IN7_ln;
-        private Line SInPort0_IN6_ln;
-        private Line SInPort0_IN5_ln;
-        private Line SInPort0_IN4_ln;
-        public Arrow SInPort0_IO7_arrw;
-        public Arrow SInPort0_IO6_arrw;
-        public Arrow SInPort0_IO5_arrw;
-        public Arrow SInPort0_IO4_arrw;
-        public Arrow SInPort0_IN7_arrw;
-        public Arrow SInPort0_IN6_arrw;
-        public Arrow SInPort0_IN5_arrw;
-        public Arrow SInPort0_IN4_arrw;
-        public Arrow SInPort0_IO3_arrw;
-        public Arrow SInPort0_IO2_arrw;
-        public Arrow SInPort0_IO1_arrw;
-        public Arrow SInPort0_IO0_arrw;
-        public Arrow SInPort0_IN3_arrw;
-        public Arrow SInPort0_IN2_arrw;
-        public Arrow SInPort0_IN1_arrw;
-        public Arrow SInPort0_IN0_arrw;
-        public Label SDATAIO_0_lbl;
         /// <summary>
         /// Draws the diagram for 32-bit channel mode. It shows every IO line and arrow and IN1 to
         /// IN7. The visibility of IN0 is never set here, so it keeps whatever state it had; after

@@ -11,11 +11,6 @@ namespace Sigma350
 {
     public partial class WinADAU146xReg : Form, ISigma300FrameWorkTab
     {
-        /// <summary>
-        /// Register set that every handler reads. It must be assigned before any of these events
-        /// can fire, since every handler dereferences it without a check.
-        /// </summary>
-        private ADAU146xRegisters _regs1467;
         #region "Events"
 
         private void SData1RouteChanCmbxSelectedIndexChanged(object sender, EventArgs e)

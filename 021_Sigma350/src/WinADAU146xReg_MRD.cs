@@ -3,56 +3,16 @@ namespace Sigma350
   using System.Text;
   using System.Drawing;
   using System.Windows.Forms;
-  using RALDAREN.Analog.Controls;
-  using Analog.DAQ;
-  using Analog.Controls;
   using Analog.Data;
-  using RALDAREN.Analog.CCE;
-  using GlobalResources;
   using System.Security.Cryptography;
   using System.IO;
   using System.Reflection;
   using System.Runtime.CompilerServices;
   using EvviNex;
-  using ADAU145X;
-  using ADAU145XCompiler;
   using CustomADIControls;
 
   public partial class WinADAU146xReg
   {
-    StringBuilder _port1InPath;
-    public PictureBox In_Port1_pic;
-    private CustomADIControls.Line SInPort1_IO7_ln;
-    public CustomADIControls.Arrow SInPort1_IO7_arrw;
-    private CustomADIControls.Line SInPort1_IO6_ln;
-    public CustomADIControls.Arrow SInPort1_IN1_arrw;
-    public CustomADIControls.Arrow SInPort1_IO6_arrw;
-    private CustomADIControls.Line SInPort1_IN1_ln;
-    private CustomADIControls.Line SInPort1_IO5_ln;
-    public CustomADIControls.Arrow SInPort1_IN2_arrw;
-    public CustomADIControls.Arrow SInPort1_IO5_arrw;
-    private CustomADIControls.Line SInPort1_IN2_ln;
-    private CustomADIControls.Line SInPort1_IO4_ln;
-    public CustomADIControls.Arrow SInPort1_IN3_arrw;
-    public CustomADIControls.Arrow SInPort1_IO4_arrw;
-    private CustomADIControls.Line SInPort1_IN3_ln;
-    private CustomADIControls.Line SInPort1_IN7_ln;
-    public CustomADIControls.Arrow SInPort1_IN7_arrw;
-    public CustomADIControls.Arrow SInPort1_IO0_arrw;
-    private CustomADIControls.Line SInPort1_IN6_ln;
-    private CustomADIControls.Line SInPort1_IO0_ln;
-    public CustomADIControls.Arrow SInPort1_IN6_arrw;
-    public CustomADIControls.Arrow SInPort1_IO1_arrw;
-    private CustomADIControls.Line SInPort1_IN5_ln;
-    private CustomADIControls.Line SInPort1_IO1_ln;
-    public CustomADIControls.Arrow SInPort1_IN5_arrw;
-    public CustomADIControls.Arrow SInPort1_IO2_arrw;
-    private CustomADIControls.Line SInPort1_IN4_ln;
-    public CustomADIControls.Arrow SInPort1_IN4_arrw;
-    private CustomADIControls.Line SInPort1_IO2_ln;
-    public CustomADIControls.Arrow SInPort1_IO3_arrw;
-    public Label SDATAIO_1_lbl;
-    private CustomADIControls.Line SInPort1_IO3_ln;
 
     /// <summary>
     /// Set input port display channels

@@ -11,34 +11,7 @@ namespace Sigma350
     public partial class WinADAU146xReg : Form, ISigma300FrameWorkTab
     {
 
-        public PictureBox In_Port2_pic;
-        private StringBuilder _port2InPath;
 
-        public Arrow SInPort2_IN0_arrw;
-        private Line SInPort2_IN0_ln;
-        public Arrow SInPort2_IN1_arrw;
-        private Line SInPort2_IN1_ln;
-        public Arrow SInPort2_IN2_arrw;
-        private Line SInPort2_IN2_ln;
-        public Arrow SInPort2_IN3_arrw;
-        private Line SInPort2_IN3_ln;
-        private Line SInPort2_IN7_ln;
-        public Arrow SInPort2_IN7_arrw;
-        public Arrow SInPort2_IO0_arrw;
-        private Line SInPort2_IN6_ln;
-        private Line SInPort2_IO0_ln;
-        public Arrow SInPort2_IN6_arrw;
-        public Arrow SInPort2_IO1_arrw;
-        private Line SInPort2_IN5_ln;
-        private Line SInPort2_IO1_ln;
-        public Arrow SInPort2_IN5_arrw;
-        public Arrow SInPort2_IO2_arrw;
-        private Line SInPort2_IN4_ln;
-        public Arrow SInPort2_IN4_arrw;
-        private Line SInPort2_IO2_ln;
-        public Arrow SInPort2_IO3_arrw;
-        public Label SDATAIO_2_lbl;
-        private Line SInPort2_IO3_ln;
 
 
 

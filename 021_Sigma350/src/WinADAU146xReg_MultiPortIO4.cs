@@ -8,33 +8,7 @@ namespace Sigma350 {
   
     [Analog.Data.UIable()] 
     [Analog.Data.UISerializable()] 
-    [System.Serializable()] 
     public partial class WinADAU146xReg : System.Windows.Forms.Form { 
-        public CustomADIControls.Arrow SOutPort2_OUT1_arrw; 
-        public CustomADIControls.Arrow SOutPort2_OUT2_arrw; 
-        public CustomADIControls.Arrow SOutPort2_IO0_arrw; 
-        private CustomADIControls.Line SOutPort2_IO0_ln; 
-        private CustomADIControls.Line SOutPort2_OUT2_ln; 
-        public CustomADIControls.Arrow SOutPort2_IO1_arrw; 
-        private CustomADIControls.Line SOutPort2_OUT1_ln; 
-        private CustomADIControls.Line SOutPort2_IO1_ln; 
-        public CustomADIControls.Arrow SOutPort2_OUT3_arrw; 
-        public CustomADIControls.Arrow SOutPort2_IO2_arrw; 
-        private CustomADIControls.Line SOutPort2_IO2_ln; 
-        private CustomADIControls.Line SOutPort2_OUT3_ln; 
-        public CustomADIControls.Arrow SOutPort2_IO3_arrw; 
-        private CustomADIControls.Line SOutPort2_IO3_ln; 
-        public CustomADIControls.Arrow SOutPort2_OUT4_arrw; 
-        private CustomADIControls.Line SOutPort2_OUT4_ln; 
-        private CustomADIControls.Line SOutPort2_OUT0_ln; 
-        public CustomADIControls.Arrow SOutPort2_OUT0_arrw; 
-        public System.Windows.Forms.Label SDATAIO_2_OUT_lbl; 
-        private CustomADIControls.Line SOutPort2_OUT7_ln; 
-        private CustomADIControls.Line SOutPort2_OUT6_ln; 
-        public CustomADIControls.Arrow SOutPort2_OUT6_arrw; 
-        private CustomADIControls.Line SOutPort2_OUT5_ln; 
-        public CustomADIControls.Arrow SOutPort2_OUT7_arrw; 
-        public CustomADIControls.Arrow SOutPort2_OUT5_arrw; 
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] 
         private void Port24ChannOut16BitMode() {

@@ -3,9 +3,6 @@ using System.Drawing;
 using CustomADIControls;
 using Analog.Data;
 using BaseLib;
-using ADAU145XCompiler;
-using ADAU146xCompiler;
-using FixPoint;
 using LinkLib;
 
 
@@ -22,39 +19,6 @@ namespace Sigma350
 
     partial class WinADAU146xReg
     {
-        private Line SOutPort1_IO7_ln;
-        public Arrow SOutPort1_OUT1_arrw;
-        public Arrow SOutPort1_OUT2_arrw;
-        public Arrow SOutPort1_IO7_arrw;
-        public Arrow SOutPort1_IO0_arrw;
-        private Line SOutPort1_IO0_ln;
-        private Line SOutPort1_OUT2_ln;
-        private Line SOutPort1_IO6_ln;
-        public Arrow SOutPort1_IO1_arrw;
-        private Line SOutPort1_OUT1_ln;
-        private Line SOutPort1_IO1_ln;
-        public Arrow SOutPort1_OUT3_arrw;
-        public Arrow SOutPort1_IO2_arrw;
-        private Line SOutPort1_IO2_ln;
-        private Line SOutPort1_OUT3_ln;
-        public Arrow SOutPort1_IO3_arrw;
-        public Arrow SOutPort1_IO6_arrw;
-        private Line SOutPort1_IO3_ln;
-        public Arrow SOutPort1_OUT4_arrw;
-        private Line SOutPort1_OUT4_ln;
-        private Line SOutPort1_IO5_ln;
-        private Line SOutPort1_OUT0_ln;
-        public Arrow SOutPort1_OUT0_arrw;
-        public Arrow SOutPort1_IO5_arrw;
-        public Label SDATAIO_1_OUT_lbl;
-        private Line SOutPort1_OUT7_ln;
-        private Line SOutPort1_IO4_ln;
-        private Line SOutPort1_OUT6_ln;
-        public Arrow SOutPort1_IO4_arrw;
-        public Arrow SOutPort1_OUT6_arrw;
-        private Line SOutPort1_OUT5_ln;
-        public Arrow SOutPort1_OUT7_arrw;
-        public Arrow SOutPort1_OUT5_arrw;
 
         /// <summary>
         /// Lays out the port 1 output view for 32-bit words in an 8-channel grouping. All eight OUT

@@ -7,39 +7,6 @@ namespace Sigma350
 {
   public partial class WinADAU146xReg : Form
   {
-        private Line SOutPort0_IO7_ln;
-        public Arrow SOutPort0_IO7_arrw;
-        private Line SOutPort0_IO6_ln;
-        public Arrow SOutPort0_IO6_arrw;
-        private Line SOutPort0_IO5_ln;
-        public Arrow SOutPort0_IO5_arrw;
-        private Line SOutPort0_IO4_ln;
-        public Arrow SOutPort0_IO4_arrw;
-        private Line SOutPort0_OUT7_ln;
-        public Arrow SOutPort0_OUT7_arrw;
-        private Line SOutPort0_OUT6_ln;
-        public Arrow SOutPort0_OUT6_arrw;
-        private Line SOutPort0_OUT5_ln;
-        public Arrow SOutPort0_OUT5_arrw;
-        public Arrow SOutPort0_OUT2_arrw;
-        private Line SOutPort0_OUT2_ln;
-        public Arrow SOutPort0_OUT3_arrw;
-        private Line SOutPort0_OUT3_ln;
-        public Arrow SOutPort0_OUT4_arrw;
-        private Line SOutPort0_OUT4_ln;
-        public Arrow SOutPort0_IO0_arrw;
-        private Line SOutPort0_IO0_ln;
-        public Arrow SOutPort0_OUT1_arrw;
-        private Line SOutPort0_OUT1_ln;
-        private Line SOutPort0_OUT0_ln;
-        public Arrow SOutPort0_OUT0_arrw;
-        public Label SDATAIO_0_OUT_lbl;
-        public Arrow SOutPort0_IO1_arrw;
-        private Line SOutPort0_IO1_ln;
-        public Arrow SOutPort0_IO2_arrw;
-        private Line SOutPort0_IO2_ln;
-        public Arrow SOutPort0_IO3_arrw;
-        private Line SOutPort0_IO3_ln;
 
         /// <summary>
         /// Lays out port 0's output view for 32-bit mode with 8 channels. OUT0–OUT7 always show,

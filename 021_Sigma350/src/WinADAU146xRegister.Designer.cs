@@ -2,9 +2,6 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using Analog.Data;
-using Analog.ADAU146x;
-using Analog.Sigma;
-using Analog.GUI;
 
 namespace Sigma350
 {
@@ -621,42 +618,6 @@ namespace Sigma350
                 }
             
         }
-        
-        private System.Windows.Forms.ComboBox SOUT_SOURCE9_SOUT_ASRC_SELECT_cmbx;
-        
-        private System.Windows.Forms.ComboBox SOUT_SOURCE9_SOUT_SOURCE_cmbx;
-        
-        private System.Windows.Forms.ComboBox SOUT_SOURCE10_SOUT_ASRC_SELECT_cmbx;
-        
-        private System.Windows.Forms.ComboBox SOUT_SOURCE10_SOUT_SOURCE_cmbx;
-        
-        private System.Windows.Forms.ComboBox SOUT_SOURCE11_SOUT_ASRC_SELECT_cmbx;
-        
-        private System.Windows.Forms.ComboBox SOUT_SOURCE11_SOUT_SOURCE_cmbx;
-        
-        private System.Windows.Forms.ComboBox SOUT_SOURCE12_SOUT_ASRC_SELECT_cmbx;
-        
-        private System.Windows.Forms.ComboBox SOUT_SOURCE12_SOUT_SOURCE_cmbx;
-        
-        private System.Windows.Forms.ComboBox SOUT_SOURCE13_SOUT_ASRC_SELECT_cmbx;
-        
-        private System.Windows.Forms.ComboBox SOUT_SOURCE13_SOUT_SOURCE_cmbx;
-        
-        private System.Windows.Forms.ComboBox SOUT_SOURCE14_SOUT_ASRC_SELECT_cmbx;
-        
-        private System.Windows.Forms.ComboBox SOUT_SOURCE14_SOUT_SOURCE_cmbx;
-        
-        private System.Windows.Forms.ComboBox SOUT_SOURCE15_SOUT_ASRC_SELECT_cmbx;
-        
-        private System.Windows.Forms.ComboBox SOUT_SOURCE15_SOUT_SOURCE_cmbx;
-        
-        private System.Windows.Forms.ComboBox SOUT_SOURCE16_SOUT_ASRC_SELECT_cmbx;
-        
-        private System.Windows.Forms.ComboBox SOUT_SOURCE16_SOUT_SOURCE_cmbx;
-        
-        private System.Windows.Forms.ComboBox SOUT_SOURCE17_SOUT_ASRC_SELECT_cmbx;
-        
-        private System.Windows.Forms.ComboBox SOUT_SOURCE17_SOUT_SOURCE_cmbx;
         
         private System.Windows.Forms.Button SOUT_SOURCE17_btn;
 

@@ -172,6 +172,7 @@ namespace Sigma200
             FixedAddressTableValues = new ArrayList();
             IgnoreBlockNames = new List<string>();
             _fixedAddressTableCellLables = new Dictionary<string, string>();
+            coeff2addressMap = new Hashtable(); // SetAddress reads it before any compile
         }
 
         #endregion

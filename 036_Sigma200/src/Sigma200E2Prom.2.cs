@@ -78,7 +78,8 @@ namespace Sigma200
             int nopCount = spiMap.ProgramRam.BytesWrite;
             byte[] nopCode = spiMap.NopCode;        // expected End sequence
             int packByteLen = pack.values.Length;
-            bool foundNopSequence = true;
+            // The chip's nop opcode is not in its map: nothing is taken for nops, the whole package stays.
+            bool foundNopSequence = nopCode != null;
 
             // walk backwards through data to find the last NOP/0 written to prog_ram.
             while (packByteLen > 0 && foundNopSequence)

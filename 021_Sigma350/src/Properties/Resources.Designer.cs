@@ -1,0 +1,19 @@
+namespace Sigma350.Properties
+{
+	using System.Drawing;
+
+	/// <summary>
+	/// The register windows' resources. The images and texts of the first commit are not in it: each
+	/// image is a blank placeholder bitmap, each text empty.
+	/// </summary>
+	internal static class Resources
+	{
+		internal static Bitmap Blank() { return new Bitmap(16, 16); }
+		internal static Bitmap CORE_COMP_OFF_s { get { return Blank(); } }
+		internal static Bitmap CORE_COMP_OFF_s2 { get { return Blank(); } }
+		internal static Bitmap CORE_COMP_OFF_s3 { get { return Blank(); } }
+		internal static Bitmap DSP_C_s { get { return Blank(); } }
+		internal static Bitmap FUNC_INV_s { get { return Blank(); } }
+		internal static string SportPortLabel_DR_Sx { get { return ""; } }
+	}
+}
