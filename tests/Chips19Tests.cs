@@ -1,4 +1,13 @@
+using System;
+using System.Collections;
+using System.IO;
 using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Analog.ADIUSBi;
+using Analog.BaseLib.Algorithm;
+using Analog.BaseLib.Channel;
+using Analog.BaseLib.IC;
 using Xunit;
 
 namespace Tests
@@ -31,13 +40,69 @@ namespace Tests
 			Assert.Contains("window SSM2518ReadWriteWin", Run.Command("window", "SSM2518ReadWriteWin", "--close"));
 		}
 
+		/// <summary>Code lines of an algorithm placed on the IC.</summary>
+		class CodeAlg : BaseAlgorithm
+		{
+			public override ArrayList Code { get { return new ArrayList { "AB", "x=1" }; } }
+			public override void ReceiveData(ArrayList dataarr, int repcount) { }
+		}
+
+		[Fact]
+		public void SSM2518SaveWritesTheHexAndRomFiles()
+		{
+			BaseIC ic = (BaseIC)Activator.CreateInstance(typeof(ProgramMain).Assembly.GetType("SSM2518.SSM2518"));
+			Northwoods.Go.GoDocument doc = new Northwoods.Go.GoDocument { Name = "design" };
+			doc.Add(ic);
+			ic.Document = doc;
+			string dir = Path.Combine(Path.GetTempPath(), "ssm2518save" + Guid.NewGuid().ToString("N")), cwd = Directory.GetCurrentDirectory();
+			Directory.CreateDirectory(dir);
+			Directory.SetCurrentDirectory(dir);
+			try
+			{
+				// The compile step hands the IC its algorithms (PreCompile), which saves their code.
+				Assert.True(ic.PreCompile(new ArrayList { new CodeAlg() }, new ArrayList()));
+			}
+			finally
+			{
+				Directory.SetCurrentDirectory(cwd);
+			}
+			string folder = Path.Combine(dir, "design_" + ic.Name);
+			Assert.Equal(new[] { "4142", "783D31" }, File.ReadAllLines(Path.Combine(folder, ".txt")));
+			Assert.True(File.Exists(Path.Combine(folder, "ROM_.txt")));
+			Directory.Delete(dir, true);
+		}
+
+		[Fact]
+		public void SSM2518ReadWriteWindowUsesTheAddressTypedIn()
+		{
+			if (Environment.GetEnvironmentVariable("DISPLAY") == null)
+				return; // needs a display (xvfb-run)
+			SSM2518.SSM2518ReadWriteWin win = new SSM2518.SSM2518ReadWriteWin();
+			BaseHWdriver driver = (BaseHWdriver)Activator.CreateInstance(typeof(ProgramMain).Assembly.GetType("SSM2518.SSM2518EB_USBi"), true);
+			driver.InitChannel(0, 0, driver.GetPartAddress(0), "I2C");
+			// What the IC does with the window's events: write its bytes, read and hand them back.
+			win.WritingData += (s, e) => driver.Write(win.WriteData);
+			win.ReadingData += (s, e) => win.DataReady(driver.Read(win.ReadData));
+			Device.Clear();
+			Set(win, "addressbox", 0x05); Set(win, "byte1box", 0x20); Set(win, "byte2box", 0x21);
+			Click(win, "writebutton_Click");
+			Assert.Contains("W 0x68 0x0005 20-21-00-00-00-00", Device.Log);
+			Set(win, "readnumber", 2);
+			Click(win, "readbutton_Click");
+			Assert.Equal("0x20 0x21", ((RichTextBox)Field(win, "RegisterTxtBox")).Text);
+			win.Dispose();
+		}
+
 		[Fact]
 		public void SSM2529MapAndDownload()
 		{
 			string text = Run.Command("ic", "SSM2529");
-			Assert.Equal(127, text.Split('\n').Count(l => l.StartsWith("  ")));
+			Assert.Equal(127, text.Split('\n').Count(l => l.StartsWith("  ") && !l.StartsWith("  (")));
+			Assert.Contains("(64 registers have no address", text); // the EQ coefficients and EQ_CTRL1/2
 			Assert.Contains("download EQ_CTRL2", text);
-			Assert.Contains("device  W 0x68 0x0054 00", Run.Command("download", "SSM2529"));
+			// EQ_CTRL1/2 have no address in the code: the download writes 0x00 and 0x01 only.
+			text = Run.Command("download", "SSM2529");
+			Assert.Equal(new[] { "device  W 0x68 0x0000 94", "device  W 0x68 0x0001 04" }, text.Split('\n').Where(l => l.StartsWith("device  W")).ToArray());
 		}
 
 		[Fact]
@@ -47,6 +112,49 @@ namespace Tests
 			Assert.Equal(48, regs.GetRegisters().Length);
 			Assert.Equal(27, regs.DownLoadGroups.Length);
 			Assert.Contains("window WinSSM3525Reg", Run.Command("window", "WinSSM3525Reg", "--close"));
+		}
+
+		[Fact]
+		public void SSM3525WindowJoinsItsFieldsAndRoundTripsTheCsv()
+		{
+			if (Environment.GetEnvironmentVariable("DISPLAY") == null)
+				return; // needs a display (xvfb-run)
+			SSM3525.SSM3525Registers regs = new SSM3525.SSM3525Registers(null, "SSM3525", new SSM3525.SSM3525SpecMap());
+			SSM3525.WinSSM3525Reg win = new SSM3525.WinSSM3525Reg(regs, null);
+			// Each register handler finds its field in the map: register -> knob or slider and label.
+			foreach (string h in new[] { "LIM_CTRL2", "VBAT_LIM_CTRL3", "DAC_VOL", "LIM_CTRL3", "VBAT_LIM_CTRL2", "DAC_CLIP", "TEST9" })
+				Click(win, h + "_DataChanged");
+			Assert.Equal("-1.6", ((Label)Field(win, "LIM_CTRL2_LIM_THRES_lbl")).Text); // LIM_CTRL2 field 2 starts at 10
+			Assert.Equal("0.512ms", ((Label)Field(win, "VBAT_LIM_CTRL3_VBAT_LIM_HOLD_lbl")).Text); // VBAT_LIM_CTRL3 field 0 starts at 5
+			string file = Path.Combine(Path.GetTempPath(), "ssm3525" + Guid.NewGuid().ToString("N") + ".csv");
+			regs.DAC_VOL.DataInt = 0x30;
+			win.ExportCsv(file);
+			string[] lines = File.ReadAllLines(file);
+			Assert.Equal("Address,Value", lines[0]);
+			Assert.Contains("0x07,0x30", lines);
+			Assert.Equal(36, lines.Length); // 0x00 to 0x21 and SOFT_RESET 0x2E; TEST1 to TEST13 have no address
+			regs.DAC_VOL.DataInt = 0x40;
+			regs.VENDOR_ID.DataInt = 0;
+			win.ImportCsv(file);
+			Assert.Equal(0x30, regs.DAC_VOL.DataInt);
+			Assert.Equal(0, regs.VENDOR_ID.DataInt); // read-only IDs are not imported
+			File.Delete(file);
+			win.Dispose();
+		}
+
+		static object Field(Form f, string name)
+		{
+			return f.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
+		}
+
+		static void Set(Form f, string box, int value)
+		{
+			((NumericUpDown)Field(f, box)).Value = value;
+		}
+
+		static void Click(Form f, string handler)
+		{
+			f.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, new object[] { f, EventArgs.Empty });
 		}
 	}
 }

@@ -118,8 +118,13 @@ namespace Tests
 			Device.Clear();
 			ic.Boot();
 			byte[] image = ic.Image.values;
-			Console.WriteLine(BitConverter.ToString(image));
-			foreach (string l in Device.Log) Console.WriteLine(l.Length > 80 ? l.Substring(0, 80) : l);
+			Assert.Equal("01-00-05-00-00-20-00-1C-01-00-05-00-00-28-00-00-01-00-09-00-20-00-01-02-03-04-05-06", BitConverter.ToString(image, 0, 28));
+			string tail = BitConverter.ToString(image, image.Length - 48);
+			Assert.Equal("01-00-0B-00-00-00-00-80-00-00-00-40-00-00-01-00-05-00-E2-1F-00-00-01-00-05-00-00-28-80-00-01-00-05-00-00-20-00-00-06-00", tail.Substring(tail.Length - 119));
+			Assert.Equal("W 0xA0 0x0000 " + BitConverter.ToString(image), Device.Log.Single(l => l.StartsWith("W")));
+			Assert.True(ic.CompareToLastWrite());
+			Package back = new Package(ic, ic, 0u) { values = new byte[image.Length] };
+			Assert.Equal(string.Empty, Package.Compare(ic.Image, prom.Read(back)));
 			ic.Dispose();
 		}
 	}

@@ -51,7 +51,7 @@ public static partial class ProgramMain
 			return CompileSigmaIC((EvviNex.SigmaIC)chip, args, output) ? 1 : 0;
 		Sigma300IC ic = chip as Sigma300IC;
 		if (ic == null)
-			throw new ArgumentException("no compiler for " + args[0]);
+			return PreCompileOnly(chip, args, output);
 		CompileDoc doc = new CompileDoc { Name = "design" };
 		doc.Add(ic);
 		ic.Document = doc;
@@ -132,6 +132,22 @@ public static partial class ProgramMain
 			linked.Add(e);
 		}
 		return linked;
+	}
+
+	/// <summary>
+	/// An IC without a compiler of its own (e.g. SSM2518): the editor's compile step still runs its
+	/// PreCompile on the linked blocks, which is where such a chip writes its files.
+	/// </summary>
+	static int PreCompileOnly(BaseIC chip, string[] args, TextWriter output)
+	{
+		CompileDoc doc = new CompileDoc { Name = "design" };
+		doc.Add(chip);
+		chip.Document = doc;
+		ArrayList algorithms = new ArrayList();
+		Link(args, algorithms);
+		bool done = chip.PreCompile(algorithms, new ArrayList());
+		output.WriteLine("precompile {0}: {1}", DspNameOf(chip), done ? "complete" : "failed");
+		return done ? 0 : 1;
 	}
 
 	/// <summary>

@@ -6,8 +6,9 @@ namespace SSM3525
 	/// <summary>
 	/// The SSM3525's registers, one byte each: the IDs at 0x00 to 0x03 and STATUS, TEMP and VBAT at
 	/// 0x11 to 0x13 are read only; REG_ENABLE to FAULT_CTRL are 0x04 to 0x10, PWR_CTRL to
-	/// AGC_PLACE4 0x14 to 0x21, SOFT_RESET 0x2E (left out of writes, it clears itself) and TEST1 to
-	/// TEST13 0xD0 to 0xDC, the top of the range the register window reads in debug mode.
+	/// AGC_PLACE4 0x14 to 0x21 and SOFT_RESET 0x2E (left out of writes, it clears itself). The code
+	/// gives no address for TEST1 to TEST13 (only that debug mode reaches up to 0xDC): they have
+	/// none (MemoryField.Empty, neither read nor written).
 	/// </summary>
 	public class SSM3525SpecMap : BaseSpiSpecMap
 	{
@@ -20,10 +21,10 @@ namespace SSM3525
 			PWR_CTRL = RW(0x14, "PWR_CTRL"), PDM_CTRL = RW(0x15, "PDM_CTRL"), SAI_CTRL1 = RW(0x16, "SAI_CTRL1"), SAI_CTRL2 = RW(0x17, "SAI_CTRL2"),
 			SAI_PLACE1 = RW(0x18, "SAI_PLACE1"), SAI_PLACE2 = RW(0x19, "SAI_PLACE2"), SAI_PLACE3 = RW(0x1A, "SAI_PLACE3"), SAI_PLACE4 = RW(0x1B, "SAI_PLACE4"),
 			SAI_PLACE5 = RW(0x1C, "SAI_PLACE5"), SAI_PLACE6 = RW(0x1D, "SAI_PLACE6"), AGC_PLACE1 = RW(0x1E, "AGC_PLACE1"), AGC_PLACE2 = RW(0x1F, "AGC_PLACE2"),
-			AGC_PLACE3 = RW(0x20, "AGC_PLACE3"), AGC_PLACE4 = RW(0x21, "AGC_PLACE4"), SOFT_RESET = RW(0x2E, "SOFT_RESET"), TEST1 = RW(0xD0, "TEST1"),
-			TEST2 = RW(0xD1, "TEST2"), TEST3 = RW(0xD2, "TEST3"), TEST4 = RW(0xD3, "TEST4"), TEST5 = RW(0xD4, "TEST5"),
-			TEST6 = RW(0xD5, "TEST6"), TEST7 = RW(0xD6, "TEST7"), TEST8 = RW(0xD7, "TEST8"), TEST9 = RW(0xD8, "TEST9"),
-			TEST10 = RW(0xD9, "TEST10"), TEST11 = RW(0xDA, "TEST11"), TEST12 = RW(0xDB, "TEST12"), TEST13 = RW(0xDC, "TEST13");
+			AGC_PLACE3 = RW(0x20, "AGC_PLACE3"), AGC_PLACE4 = RW(0x21, "AGC_PLACE4"), SOFT_RESET = RW(0x2E, "SOFT_RESET"), TEST1 = MemoryField.Empty,
+			TEST2 = MemoryField.Empty, TEST3 = MemoryField.Empty, TEST4 = MemoryField.Empty, TEST5 = MemoryField.Empty,
+			TEST6 = MemoryField.Empty, TEST7 = MemoryField.Empty, TEST8 = MemoryField.Empty, TEST9 = MemoryField.Empty,
+			TEST10 = MemoryField.Empty, TEST11 = MemoryField.Empty, TEST12 = MemoryField.Empty, TEST13 = MemoryField.Empty;
 
 		static MemoryField RW(int address, string name)
 		{

@@ -252,7 +252,8 @@ namespace SSM3525
         //============Button Maps=============
         private void WriteAll_Click(object sender, EventArgs e)
         {
-            if (!isCanEval)
+            // Writing needs the IC; the register map alone has no device to write to.
+            if (!isCanEval || _current_IC == null)
                 return;
 
             // Only the two listed modes act; any other DebugMode value leaves the device
@@ -323,21 +324,33 @@ namespace SSM3525
             if (!isCanEval)
                 return;
 
+            // Only .csv files are offered. Cancelling the dialog returns before any register
+            // is touched.
+            OpenFileDialog ofd = new OpenFileDialog();
+            ofd.Title = "Select a file to import";
+            ofd.Filter = "CSV files (*.csv)|*.csv";
+            string filepath = "";
+            if (ofd.ShowDialog() == DialogResult.OK)
+            {
+                filepath = ofd.FileName;
+            }
+            else
+                return;
+
+            ImportCsv(filepath);
+        }
+
+        /// <summary>
+        /// Sets the registers from a CSV file: a header line, then 0xADDR,0xVALUE rows; only the
+        /// addresses the current mode writes are changed.
+        /// </summary>
+        public void ImportCsv(string filepath)
+        {
+            if (!isCanEval)
+                return;
+
             try
             {
-                // Only .csv files are offered. Cancelling the dialog returns before any register
-                // is touched.
-                OpenFileDialog ofd = new OpenFileDialog();
-                ofd.Title = "Select a file to import";
-                ofd.Filter = "CSV files (*.csv)|*.csv";
-                string filepath = "";
-                if (ofd.ShowDialog() == DialogResult.OK)
-                {
-                    filepath = ofd.FileName;
-                }
-                else
-                    return;
-
                 StreamReader sr = new StreamReader(filepath);
                 // The first line is dropped unread because export always starts with the
                 // "Address,Value" header. A file without a header loses its first register.
@@ -429,19 +442,31 @@ namespace SSM3525
             if (!isCanEval)
                 return;
 
+            SaveFileDialog sfd = new SaveFileDialog();
+            sfd.Title = "select a file to export";
+            sfd.Filter = "CSV files (*.csv)|*.csv";
+            string filepath = "";
+            if (sfd.ShowDialog() == DialogResult.OK)
+            {
+                filepath = sfd.FileName;
+            }
+            else
+                return;
+
+            ExportCsv(filepath);
+        }
+
+        /// <summary>
+        /// Writes the registers of the current mode's range to a CSV file: a header line, then
+        /// 0xADDR,0xVALUE rows.
+        /// </summary>
+        public void ExportCsv(string filepath)
+        {
+            if (!isCanEval)
+                return;
+
             try
             {
-                SaveFileDialog sfd = new SaveFileDialog();
-                sfd.Title = "select a file to export";
-                sfd.Filter = "CSV files (*.csv)|*.csv";
-                string filepath = "";
-                if (sfd.ShowDialog() == DialogResult.OK)
-                {
-                    filepath = sfd.FileName;
-                }
-                else
-                    return;
-
                 StreamWriter sw = new StreamWriter(filepath);
                 // This header is what import discards as its first line.
                 sw.WriteLine("Address,Value");
@@ -452,8 +477,9 @@ namespace SSM3525
                         {
                             // Customer export includes 0x2E and the excluded low registers. Import
                             // then filters those back out, so a round trip only restores the
-                            // writable ones.
-                            if (reg.Address <= 0x2E)
+                            // writable ones. Registers without an address (TEST1 to TEST13) are
+                            // left out in both modes.
+                            if (reg.Address <= 0x2E && reg.MemField.IsNotEmpty)
                             {
                                 // "X2" is a minimum width, so address 0x5 becomes "0x05". A value
                                 // above 0xFF prints more digits, such as "0x1A3", and still parses
@@ -470,7 +496,7 @@ namespace SSM3525
                         {
                             // Export uses whatever DataInt currently holds and does not read the
                             // device first. ReadALL beforehand makes the file match the chip.
-                            if (reg.Address <= 0xDC)
+                            if (reg.Address <= 0xDC && reg.MemField.IsNotEmpty)
                             {
                                 string sP1 = "0x" + reg.Address.ToString("X2");
                                 string sP2 = "0x" + reg.DataInt.ToString("X2");

@@ -40,7 +40,8 @@ namespace SSM3525
 		RegisterGroup _regs;
 		SSM3525Registers regs { get { return (SSM3525Registers)_regs; } }
 		ISSM3525_IC _current_IC;
-		/// <summary>True when an IC is there to read and write the registers.</summary>
+		/// <summary>True when a register map is attached: read all and CSV import/export act on it (no
+		/// SSM3525 IC class is in the program); write all needs the IC as well.</summary>
 		bool isCanEval;
 		DebugMode currentMode = DebugMode.DefaultCustomer;
 		bool _isfinish;
@@ -54,7 +55,7 @@ namespace SSM3525
 		{
 			_regs = registers;
 			_current_IC = ic;
-			isCanEval = ic != null;
+			isCanEval = registers != null;
 			InitializeComponent();
 			UpdateInfo(this, EventArgs.Empty);
 			EnterDebugMode(DebugMode.DefaultCustomer);

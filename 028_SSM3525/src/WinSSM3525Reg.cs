@@ -263,7 +263,7 @@ namespace SSM3525
             Register thisRegister = (_regs as SSM3525Registers).LIM_CTRL2;
             // Pushes the register field into the knob and relabels it. The knob's own DataChanged
             // then writes the same value back to the field.
-            knobsData[0].Data = ((double)((thisRegister as FixWord).GetField("LIM_THRES") as IntField).Data);
+            knobsData[0].Data = ((double)((thisRegister as FixWord).GetField("Unused_LIM2_ATK_TIME") as IntField).Data);
             int knobVal = (int)(double)knobsData[0].Data;
             SetLIM_CTRL2_LIM_THRESLabel(knobVal, this.LIM_CTRL2_LIM_THRES_lbl);
         }
@@ -273,13 +273,13 @@ namespace SSM3525
         {
             Register thisRegister = (_regs as SSM3525Registers).VBAT_LIM_CTRL3;
             // Same register-to-knob refresh as LIM_CTRL2_DataChanged, for VBAT_LIM_HOLD.
-            knobsData[1].Data = ((double)((thisRegister as FixWord).GetField("VBAT_LIM_HOLD") as IntField).Data);
+            knobsData[1].Data = ((double)((thisRegister as FixWord).GetField("Unused_VBAT_CORNER_FC") as IntField).Data);
             int knobVal = (int)(double)knobsData[1].Data;
             SetVBAT_LIM_CTRL3_VBAT_LIM_HOLDLabel(knobVal, this.VBAT_LIM_CTRL3_VBAT_LIM_HOLD_lbl);
             // VBAT_LIM lives in the same register as VBAT_LIM_HOLD, so one register change
             // refreshes both the knob and slider 3. Slider = 0.75 * (field + 1), so field 0 shows
             // 0.75 and field 3 shows 3.0.
-            slidersData[3].Data = (((thisRegister as FixWord).GetField("VBAT_LIM") as IntField).Data * 0.75 + 0.75);
+            slidersData[3].Data = (((thisRegister as FixWord).GetField("Unused_VBAT_LPF_ORDER_3_5Hz") as IntField).Data * 0.75 + 0.75);
         }
         #endregion
 
@@ -289,10 +289,10 @@ namespace SSM3525
         private void slider0_DataChanged(object sender, EventArgs e)
         {
             Register thisRegister = (_regs as SSM3525Registers).DAC_VOL;
-            ((thisRegister as FixWord).GetField("VOL") as IntField).Data = ((int)((-24 + (double)slidersData[0].Data) / -0.375));
+            ((thisRegister as FixWord).GetField("DAC_VOL") as IntField).Data = ((int)((-24 + (double)slidersData[0].Data) / -0.375));
             // Code 255 is the bottom of the scale. The numeric box is relabelled "Mute" after the
             // field is written.
-            if (((int)((thisRegister as FixWord).GetField("VOL") as IntField).Data) == 255)
+            if (((int)((thisRegister as FixWord).GetField("DAC_VOL") as IntField).Data) == 255)
             {
                 ((Control)DAC_VOL_VOL_numtx).Text = "Mute";
             }
@@ -303,25 +303,25 @@ namespace SSM3525
             Register thisRegister = (_regs as SSM3525Registers).DAC_VOL;
             // Inverse of slider0: dB = 24 - 0.375 * code. Code 64 gives 0 dB and code 255 gives
             // -71.625 dB.
-            slidersData[0].Data = (-0.375 * ((thisRegister as FixWord).GetField("VOL") as IntField).Data + 24);
+            slidersData[0].Data = (-0.375 * ((thisRegister as FixWord).GetField("DAC_VOL") as IntField).Data + 24);
         }
 
         [MethodImplAttribute(MethodImplOptions.NoInlining)]
         private void slider1_DataChanged(object sender, EventArgs e)
         {
-            (((_regs as SSM3525Registers).LIM_CTRL3 as FixWord).GetField("LIM_ATTACK") as IntField).Data = (int)(Math.Round(((((double)slidersData[1].Data) - 4) / 0.047)));
+            (((_regs as SSM3525Registers).LIM_CTRL3 as FixWord).GetField("Unused_LIM3_HOLD_TIME") as IntField).Data = (int)(Math.Round(((((double)slidersData[1].Data) - 4) / 0.047)));
         }
         [MethodImplAttribute(MethodImplOptions.NoInlining)]
         private void LIM_CTRL3_DataChanged(object sender, EventArgs e)
         {
             Register thisRegister = (_regs as SSM3525Registers).LIM_CTRL3;
-            slidersData[1].Data = (4 + ((thisRegister as FixWord).GetField("LIM_ATTACK") as IntField).Data * 0.047);
+            slidersData[1].Data = (4 + ((thisRegister as FixWord).GetField("Unused_LIM3_HOLD_TIME") as IntField).Data * 0.047);
         }
 
         [MethodImplAttribute(MethodImplOptions.NoInlining)]
         private void slider2_DataChanged(object sender, EventArgs e)
         {
-            (((_regs as SSM3525Registers).VBAT_LIM_CTRL2 as FixWord).GetField("VBAT_LIM_RELEASE") as IntField).Data = (int)(Math.Round((255.0 * (((double)slidersData[2].Data) - 4) / 12.0)));
+            (((_regs as SSM3525Registers).VBAT_LIM_CTRL2 as FixWord).GetField("VBAT_LIM_HOLD_TIME") as IntField).Data = (int)(Math.Round((255.0 * (((double)slidersData[2].Data) - 4) / 12.0)));
         }
 
         [MethodImplAttribute(MethodImplOptions.NoInlining)]
@@ -330,13 +330,13 @@ namespace SSM3525
             Register thisRegister = (_regs as SSM3525Registers).VBAT_LIM_CTRL2;
             // code * 12 is integer arithmetic before the division by 255.0. It stays small because
             // the largest code, 255, gives 3060. Code 255 shows 16.0.
-            slidersData[2].Data = (4 + ((thisRegister as FixWord).GetField("VBAT_LIM_RELEASE") as IntField).Data * 12 / 255.0);
+            slidersData[2].Data = (4 + ((thisRegister as FixWord).GetField("VBAT_LIM_HOLD_TIME") as IntField).Data * 12 / 255.0);
         }
 
         [MethodImplAttribute(MethodImplOptions.NoInlining)]
         private void slider3_DataChanged(object sender, EventArgs e)
         {
-            (((_regs as SSM3525Registers).VBAT_LIM_CTRL3 as FixWord).GetField("VBAT_LIM") as IntField).Data = (int)((((double)slidersData[3].Data) - .75) / .75);
+            (((_regs as SSM3525Registers).VBAT_LIM_CTRL3 as FixWord).GetField("Unused_VBAT_LPF_ORDER_3_5Hz") as IntField).Data = (int)((((double)slidersData[3].Data) - .75) / .75);
         }
 
         [MethodImplAttribute(MethodImplOptions.NoInlining)]
@@ -344,13 +344,13 @@ namespace SSM3525
         {
             Register thisRegister = (_regs as SSM3525Registers).DAC_CLIP;
             // The slider shows the field plus one, so field 0 shows 1.
-            slidersData[4].Data = (1.0 + ((thisRegister as FixWord).GetField("DAC_CLIP_THRES") as IntField).Data);
+            slidersData[4].Data = (1.0 + ((thisRegister as FixWord).GetField("DAC_CLIP2") as IntField).Data);
         }
 
         [MethodImplAttribute(MethodImplOptions.NoInlining)]
         private void slider4_DataChanged(object sender, EventArgs e)
         {
-            (((_regs as SSM3525Registers).DAC_CLIP as FixWord).GetField("DAC_CLIP_THRES") as IntField).Data = (int)(((double)slidersData[4].Data) - 1);
+            (((_regs as SSM3525Registers).DAC_CLIP as FixWord).GetField("DAC_CLIP2") as IntField).Data = (int)(((double)slidersData[4].Data) - 1);
         }
 
         [MethodImplAttribute(MethodImplOptions.NoInlining)]
@@ -358,13 +358,13 @@ namespace SSM3525
         {
             Register thisRegister = (_regs as SSM3525Registers).TEST9;
             // Slider = 0.16 * (field + 1), so field 0 shows 0.16 and field 2 shows 0.48.
-            slidersData[5].Data = (0.16 * ((thisRegister as FixWord).GetField("VNEG_OFF") as IntField).Data + 0.16);
+            slidersData[5].Data = (0.16 * ((thisRegister as FixWord).GetField("Unused_TEST9_6_0") as IntField).Data + 0.16);
         }
 
         [MethodImplAttribute(MethodImplOptions.NoInlining)]
         private void slider5_DataChanged(object sender, EventArgs e)
         {
-            (((_regs as SSM3525Registers).TEST9 as FixWord).GetField("VNEG_OFF") as IntField).Data = (int)(((double)slidersData[5].Data) / 0.16 - 1);
+            (((_regs as SSM3525Registers).TEST9 as FixWord).GetField("Unused_TEST9_6_0") as IntField).Data = (int)(((double)slidersData[5].Data) / 0.16 - 1);
         }
         #endregion
 

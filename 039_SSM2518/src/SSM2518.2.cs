@@ -385,6 +385,16 @@ namespace SSM2518
         }
         #endregion
 
+        /// <summary>
+        /// The compile step hands the IC the algorithms connected to it; this chip compiles
+        /// nothing, it saves their code (Save).
+        /// </summary>
+        public override bool PreCompile(ArrayList algorithmarray, ArrayList memorymanager)
+        {
+            Save(algorithmarray);
+            return true;
+        }
+
         void Save(ArrayList algorithmarray)
         {
             string currdir = Directory.GetCurrentDirectory();

@@ -198,9 +198,10 @@ namespace SSM2529
 
         public override bool DownLoad()
         {
-            // The download groups (0x00, 0x01, EQ_CTRL1, EQ_CTRL2) go out in order.
+            // The download groups (0x00, 0x01, EQ_CTRL1, EQ_CTRL2) go out in order; registers
+            // without an address (EQ_CTRL1/2) stay out.
             foreach (IRegisterGroup group in registers.DownLoadGroups)
-                Write(group.CreatePackArray(Name, true), true);
+                Write(Array.FindAll(group.CreatePackArray(Name, true), p => p.GetRegister().MemField.IsWritable), true);
             return true;
         }
 
@@ -216,13 +217,15 @@ namespace SSM2529
         void WriteRegister(params Register[] regs)
         {
             foreach (Register reg in regs)
-                Write(reg.CreatePack(Name, true), true);
+                if (reg.MemField.IsWritable) // not the registers without an address
+                    Write(reg.CreatePack(Name, true), true);
         }
 
         void ReadRegisters(params Register[] regs)
         {
             foreach (Register reg in regs)
-                Read(reg.CreatePack(this, false), true);
+                if (reg.MemField.IsReadable)
+                    Read(reg.CreatePack(this, false), true);
         }
 
         void ReadRegister(Register reg)
