@@ -113,6 +113,8 @@ namespace CustomADIControls
 	}
 	public class MySliderEQMini : MySliderEQ { }
 	public class MySliderSimple : MySliderEQ { }
+	/// <summary>Slider of the blend controls; the same point and events as the EQ slider.</summary>
+	public class MySlider : MySliderEQ { }
 	/// <summary>Drop-down list of the control library.</summary>
 	public class MyCombo : ComboBox { }
 
@@ -230,6 +232,8 @@ namespace CustomADIControls
 		public event EventHandler ValueChanged;
 		public object ItemValue { get { return item; } set { if (Equals(item, value)) return; item = value; ValueChanged?.Invoke(this, EventArgs.Empty); } }
 	}
+	/// <summary>Small round on/off indicator of a filter row (its value is the item).</summary>
+	public class TinyCirle : ItemValueCtrl { }
 
 	/// <summary>One filter's settings page of a FilterGroup (sliders, spins, knobs, boxes).</summary>
 	public class FilterPanel : UserControl
@@ -261,7 +265,7 @@ namespace CustomADIControls
 	{
 		public BitmapBox bitmapBox1 = new BitmapBox();
 		public MySpinText mySpin1 = new MySpinText(), mySpin2 = new MySpinText(), Freq1NumTxt = new MySpinText(), Freq2NumTxt = new MySpinText();
-		public ItemValueCtrl phase_Shift_ctrl1 = new ItemValueCtrl(), tinyCircle1 = new ItemValueCtrl();
+		public TinyCirle phase_Shift_ctrl1 = new TinyCirle(), tinyCircle1 = new TinyCirle();
 		public bool TextBox_value;
 		public void ResetControl(bool resetValues, bool resetType) { if (resetValues) { mySpin1.Value = "0"; mySpin2.Value = "0"; } if (resetType) bitmapBox1.Index = 0; }
 	}
@@ -281,6 +285,13 @@ namespace CustomADIControls
 	public class VoltageDelay : UserControl
 	{
 		public ComboBox ComboB = new ComboBox();
+	}
+	/// <summary>Voltage-controlled delay control with a memory choice (0..2), its maximum delay in samples and the sample rate.</summary>
+	public class VoltageDelaySelectable : VoltageDelay
+	{
+		public int Memory { get; set; }
+		public int MaxDelay { get; set; }
+		public double SampleRate { get; set; }
 	}
 
 	public class Delay : UserControl
@@ -334,7 +345,10 @@ namespace CustomADIControls
 	public class Block3D : UserControl
 	{
 		public Block3D() { BorderStyle = BorderStyle.Fixed3D; }
+		public Color BorderColor { get; set; }
 	}
+	public class Pipe3D : UserControl { public Color PipeDark { get; set; } }
+	public class Triangle : UserControl { }
 
 	/// <summary>Biquad coefficients, a0 normalised to 1: y = B0 x + B1 x1 + B2 x2 - A1 y1 - A2 y2.</summary>
 	public class FilterCoefficients
@@ -512,8 +526,19 @@ namespace CustomADIControls.Filters
 	}
 	public class BlendFactorCtrl : UserControl
 	{
-		public MySliderEQ BlendFactor = new MySliderEQ();
+		public MySlider BlendFactor = new MySlider();
 		public MySpinText BlendFactorText = new MySpinText(), SlewTime = new MySpinText();
+		public void EnableBlendingFactor() { BlendFactor.Enabled = BlendFactorText.Enabled = true; }
+		public void DisableBlendingFactor() { BlendFactor.Enabled = BlendFactorText.Enabled = false; }
+	}
+	/// <summary>RMS blend thresholds (lower, upper) and the RMS time constant; the thresholds stay within the limits set.</summary>
+	public class RMSBlendThreshCtrl : UserControl
+	{
+		public MySpinText LowerThreshold = new MySpinText(), UpperThreshold = new MySpinText(), RMSTC = new MySpinText();
+		public void SetThresholdLimits(double lowerLimit, double upperLimit)
+		{
+			foreach (MySpinText t in new[] { LowerThreshold, UpperThreshold }) { t.SetMin = lowerLimit; t.SetMax = upperLimit; t.CurrentValue = Math.Min(upperLimit, Math.Max(lowerLimit, t.CurrentValue)); }
+		}
 	}
 }
 namespace CustomADIControls.CustomGrid

@@ -127,5 +127,49 @@ namespace Tests
 			Assert.Equal(string.Empty, Package.Compare(ic.Image, prom.Read(back)));
 			ic.Dispose();
 		}
+
+		/// <summary>The USB board driver with its sends caught: AID.dll is not here.</summary>
+		class UsbFrames : Sigma200EB_USB
+		{
+			public readonly List<string> Frames = new List<string>();
+			protected override bool Flush()
+			{
+				if (databuffer.Count > 0)
+					Frames.Add(BitConverter.ToString((byte[])databuffer.ToArray(typeof(byte))));
+				databuffer.Clear();
+				return true;
+			}
+		}
+
+		/// <summary>USB board frames: register writes in both headers (I2C 01 chip 03 lenH lenL 00 addrH addrL data,
+		/// SPI 09 chip lenH lenL addrH addrL data), and a software safe load of six words: data page to the data
+		/// registers, then address and count to the address registers; EvalBoard200 counts no board without AID.dll.</summary>
+		[Fact]
+		public void UsbBoardFrames()
+		{
+			SigmaRegisters200 regs = (SigmaRegisters200)new DSPSigma200().Registers;
+			regs.SetSafeLoad(0x100, 0x105, 5);
+			UsbFrames usb = new UsbFrames();
+			usb.ProtocolInit(regs);
+			usb.InitChannel(0, 0, 0x70, PartProtocol.I2C);
+			Package reg = new Package(usb, usb, 0xE21Fu) { values = new byte[] { 0x12, 0x34 } };
+			Assert.True(usb.Write(reg));
+			usb.InitChannel(0, 0, 0x70, PartProtocol.SPI);
+			Assert.True(usb.Write(reg));
+			Assert.Equal(new[] { "01-70-03-00-02-00-E2-1F-12-34", "09-70-00-04-E2-1F-12-34" }, usb.Frames);
+			usb.Frames.Clear();
+			Package[] words = Enumerable.Range(0, 6).Select(i => new Package(usb, usb, (uint)(0x110 + i))
+				{ values = new byte[] { 0, (byte)i, 0, 0 }, mode = Package.PackageMode.StandardSafeLoad }).ToArray();
+			Assert.True(usb.Write(words));
+			Assert.Equal(new[] {
+				"09-70-00-16-01-00-00-00-00-00-00-01-00-00-00-02-00-00-00-03-00-00-00-04-00-00-09-70-00-0A-01-05-00-00-00-10-00-00-00-05",
+				"09-70-00-06-01-00-00-05-00-00-09-70-00-0A-01-05-00-00-00-15-00-00-00-01" }, usb.Frames);
+			Assert.Equal(0, new Counter().Boards());
+		}
+
+		class Counter : EvalBoard200
+		{
+			public int Boards() { return PCdevicesCount("USB"); }
+		}
 	}
 }

@@ -43,11 +43,21 @@ namespace Sigma300
         protected void Init()
         {
             _registers = NewRegisters();
+            _registers.DataChanged += registers_DataChanged;
             addressMap = new Hashtable();
             _frameWork = NewFrameWork();
             // Until a compile: no program, an empty memory map and empty download packages.
             _memalloc = new MemoryAllocator();
             SetProgramPack(new byte[0]);
+        }
+
+        /// <summary>A changed register (a user's edit, CoreForceMute/UnMute) goes to the chip while
+        /// register communication is on.</summary>
+        protected void registers_DataChanged(object sender, EventArgs e)
+        {
+            Register reg = sender as Register;
+            if (reg != null && _allowRegCommunication && reg.MemField.IsWritable)
+                Write(reg.CreatePack(_name, true), true);
         }
 
         /// <summary>The register set of this chip; Sigma350 chips return theirs.</summary>

@@ -6,6 +6,7 @@ using Analog.BaseLib.IC;
 using Analog.BaseLib.Algorithm;
 using Northwoods.Go;
 using System.Collections.Generic;
+using CustomADIControls;
 
 namespace EvviNex
 {

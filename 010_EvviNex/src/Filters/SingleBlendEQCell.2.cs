@@ -920,7 +920,9 @@ namespace EvviNex.Filters
             int temppack = this.controlarr.IndexOf(ctrl);
             IEQSingleBlend alg = (this.AlgStack[0] as IEQSingleBlend);
 
-            alg.ReceiveBlendFactor(dBlendValue, temppack);
+            // No algorithm has a blend-factor receiver of its own: the value goes through the
+            // algorithm's data receiver as a one-value packet for this rep.
+            ((BaseAlgorithm)alg).ReceiveData(new ArrayList { dBlendValue }, temppack);
         }
 
         /// <summary>

@@ -15,6 +15,7 @@ namespace EvviNex.Filters
     using System.Runtime.Serialization;
     using System.Windows.Forms;
     using CustomADIControls;
+    using CustomADIControls.Filters;
 
     /// <summary>
     /// Designer cell whose rep 0 is the blend factor and RMS threshold panel, and whose further
