@@ -183,11 +183,11 @@ namespace EvviNex
     public interface IVoltageControlledDelayAlg { }
     public interface IWhiteN { }
     public interface IWhiteNNew { }
-    public interface IWindowAnalysisBlockSize { int BlockSize { get; } }
+    public interface IWindowAnalysisBlockSize { int BlockSize { get; set; } }
     public interface IWindowingAlg { }
     public interface IWindowingAnalysisAlg { }
     public interface IWindowingSynthesisAlg { }
-    public interface IWindowSynthesisBlockSize { int BlockSize { get; } }
+    public interface IWindowSynthesisBlockSize { int BlockSize { get; set; } }
     public interface IXFade { }
     public interface ParamExtOutAlgInterface { }
     // Named by the 1772/1777 blocks (001) and the ADAU1777 (006).
@@ -216,4 +216,6 @@ namespace EvviNex.Compressor.Standard.RMS_Processors
 namespace EvviNex.Filters
 {
     public interface IEQSingleBlendCell { }
+    /// <summary>The cell of the index-select filters: how many filters, the one chosen, and whether the design was just loaded.</summary>
+    public interface IMultipleFilterSelectCell { int NumberOfFilters { get; } int SelectedFilter { get; } bool JustLoaded { get; } }
 }

@@ -131,18 +131,10 @@ namespace PLibrary
         {
 
             if (signal == BasePin.PinSignal.SideChain){
-                ChainTypePin p = new ChainTypePin(dir, signal, data);
-                if (dir == BasePin.PinDirection.Input)
-                {
-                    // Input side-chain pins use plot model 0 with both flags off and the Mid
-                    // colour. Output pins use model 2 with both flags on and the DownStream
-                    // colour.
-                    p.Plot = new PlotModel(0, false, false, LinearColor.Mid);
-                }
-                else
-                {
-                    p.Plot = new PlotModel(2, true, true, LinearColor.DownStream);
-                }
+                // The other host's ChainTypePin is this program's BasePin. Its plot model (input
+                // pins: model 0, both flags off, the Mid colour; output pins: model 2, both flags
+                // on, the DownStream colour) has no counterpart here: pins carry no plot model.
+                BasePin p = new BasePin(this, dir, signal, data);
                 return p;
             }
             else
@@ -301,30 +293,12 @@ namespace PLibrary
 
             if (signal == BasePin.PinSignal.SideChain)
             {
-                ChainTypePin p;
-                // The "as" cast gives null both when the pool returns nothing and when it returns
-                // another type. Either way a new ChainTypePin is built.
-                if ((p = HostLib.ReturnPinFromPool(typeof(ChainTypePin), dir, signal, data) as ChainTypePin) == null)
-                {
-                    p = new ChainTypePin(dir, signal, data);
-                    if (dir == BasePin.PinDirection.Input)
-                    {
-                        p.Plot = new PlotModel(0, false, false, LinearColor.Mid);
-                    }
-                    else
-                    {
-                        p.Plot = new PlotModel(2, true, true, LinearColor.DownStream);
-                    }
-                    return p;
-                }
-                else
-                {
-                    p.SetPin(dir, signal, data);
-                    // Only pooled pins get this subtype. Newly built pins keep whatever SubType
-                    // they start with.
-                    p.SubType = "Floating";
-                    return p;
-                }
+                // The other host took a pooled pin (HostLib.ReturnPinFromPool, reset with SetPin and
+                // marked "Floating") or built a ChainTypePin with a plot model chosen by direction.
+                // This program keeps no pin pool and no plot models, so the pin is always a new
+                // BasePin.
+                BasePin p = new BasePin(this, dir, signal, data);
+                return p;
             }
             else
                 return base.MakePin(dir, signal, data);

@@ -84,6 +84,7 @@ namespace Sigma200 {
         /// Clean up, prior to rebuilding framework
         /// </summary>
         public void ClearAll() {
+            Clean();
         }  // End method ClearAll
 
         /// <summary>
@@ -145,7 +146,13 @@ namespace Sigma200 {
         /// <returns>SigmaDSPAssemblyLine[] code parsed into an assembly line format</returns>
         public SigmaDSPAssemblyLine[] CodeToAssemplyLines(IList code
             , string originator
-            , bool protectedLine) { return null; }
+            , bool protectedLine) {
+            List<SigmaDSPAssemblyLine> lines = new List<SigmaDSPAssemblyLine>();
+            if (code != null)
+                foreach (object line in code)
+                    lines.Add(new SigmaDSPAssemblyLine { CodeLine = new CodeLine { Code = Convert.ToString(line), OriginatorName = originator } });
+            return lines.ToArray();
+        }
 
 
         /// <summary>
@@ -166,7 +173,12 @@ namespace Sigma200 {
         /// </summary>
         /// <param name="colText">the StringCollection to be converted to text</param>
         /// <returns>the string with each line separated by a CRLF</returns>
-        public static string ConvertStringCollectionToText(StringCollection colText) { return null; }
+        public static string ConvertStringCollectionToText(StringCollection colText) {
+            string[] lines = new string[colText == null ? 0 : colText.Count];
+            if (colText != null)
+                colText.CopyTo(lines, 0);
+            return string.Join("\r\n", lines);
+        }
 
         /// <summary>
         /// Get the textcode for the object.
@@ -258,6 +270,9 @@ namespace Sigma200 {
         private int _fixedAddressTableLength = 0;
         // readable parameter values added to all safeload instead of just address table (hence the name)
         private ArrayList _fixedAddressTableReadIndices = new ArrayList();
+        // The framework modules' code by name, in the order set, and the algorithms' linked code since the last Clean.
+        private OrderedDictionary _modules = new OrderedDictionary();
+        private List<LinkElement> _algCode = new List<LinkElement>();
 
         #endregion
 
@@ -270,9 +285,27 @@ namespace Sigma200 {
         #endregion
 
         #region Public Methods
-        public override HybridDictionary GetFrameWareModules() { return null; }
+        /// <summary>A copy of the modules: name to code lines (string[]).</summary>
+        public override HybridDictionary GetFrameWareModules() {
+            HybridDictionary copy = new HybridDictionary();
+            foreach (DictionaryEntry m in _modules)
+                copy.Add(m.Key, ((string[])m.Value).Clone());
+            return copy;
+        }
 
-        public override void Set(HybridDictionary modules) { }
+        /// <summary>Takes the saved modules (name to string[] or StringCollection); null keeps the framework's own.</summary>
+        public override void Set(HybridDictionary modules) {
+            if (modules == null)
+                return;
+            _modules.Clear();
+            foreach (DictionaryEntry m in modules) {
+                StringCollection col = m.Value as StringCollection;
+                string[] lines = col == null ? (string[])m.Value : new string[col.Count];
+                if (col != null)
+                    col.CopyTo(lines, 0);
+                _modules[m.Key] = lines;
+            }
+        }
 
         public override void SetToDefaultCode(String moduleName) {
         }
@@ -281,6 +314,7 @@ namespace Sigma200 {
         /// Cleanup before building module
         /// </summary>
         public override void Clean() {
+            _algCode.Clear();
         }
 
         public override ArrayList Build() { return null; }
@@ -291,12 +325,31 @@ namespace Sigma200 {
         /// </summary>
         /// <param name="algCode">Initialization algorithm</param>
         /// <param name="customerDeveloper"></param>
-        public override void AddAlgLinkedCode(LinkElement algCode, bool customerDeveloper) { }
+        public override void AddAlgLinkedCode(LinkElement algCode, bool customerDeveloper) {
+            if (algCode != null)
+                _algCode.Add(algCode);
+        }
+
+        /// <summary>
+        /// The framework modules' code in the order set, then the linked code of the algorithms
+        /// from initIndex on, one assembly line per code line.
+        /// </summary>
+        public new ArrayList FlatAssemblyLineList(int initIndex) {
+            ArrayList lines = new ArrayList();
+            foreach (DictionaryEntry m in _modules)
+                lines.AddRange(CodeToAssemplyLines((string[])m.Value, (string)m.Key, true));
+            for (int i = Math.Max(initIndex, 0); i < _algCode.Count; i++)
+                lines.AddRange(CodeToAssemplyLines(_algCode[i].Code, _algCode[i].IsSubroutine ? _algCode[i].SubroutineName : _algCode[i].CellName, false));
+            return lines;
+        }
 
         /// <summary>
         /// Get the full ASM format code of the named module
         /// </summary>
-        public override string GetText(string moduleName) { return null; }  // End method GetText
+        public override string GetText(string moduleName) {
+            string[] lines = _modules[moduleName] as string[];
+            return lines == null ? null : string.Join("\r\n", lines);
+        }  // End method GetText
 
         /// <summary>
         /// Call into a child module with the modified text
@@ -304,7 +357,11 @@ namespace Sigma200 {
         /// <param name="moduleName"></param>
         /// <param name="text"></param>
         /// <returns></returns>
-        public override string[] SetText(string moduleName, string text) { return null; }
+        public override string[] SetText(string moduleName, string text) {
+            string[] lines = (text ?? "").Split(new[] { "\r\n" }, StringSplitOptions.None);
+            _modules[moduleName] = lines;
+            return lines;
+        }
 
         /// <summary>
         /// Return the safeload code.  SafeLoad code is a special purpose 
@@ -378,20 +435,20 @@ namespace Sigma200 {
 
         #region Public properties
         public string AddressMapName {
-            get { return null; }
+            get { return _addressMapName; }
         }
 
         public string DataMapName {
-            get { return null; }
+            get { return _dataMapName; }
         }
 
         public int MaxSafeLoadSize {
-            get { return 0; }
+            get { return _maxSafeLoadSize; }
         }
 
         public string WorkingPath {
-            get { return null; }
-            set { }
+            get { return _workingpath; }
+            set { _workingpath = value; }
         }
 
         /// <summary>
@@ -401,24 +458,24 @@ namespace Sigma200 {
         /// "fixed address".
         /// </summary>
         public bool FixedAddressTableEnabled {
-            get { return true; }
-            set { }
+            get { return _fixedAddressTableEnabled; }
+            set { _fixedAddressTableEnabled = value; }
         }
 
         /// <summary>
         /// The address in the DSP memory where the fixed address table begins
         /// </summary>
         public int FixedAddressTableBase {
-            get { return 0; }
-            set { }
+            get { return _fixedAddressTableBase; }
+            set { _fixedAddressTableBase = value; }
         }
 
         /// <summary>
         /// The number of address indices in the DSP memory the fixed address table contains
         /// </summary>
         public int FixedAddressTableLength {
-            get { return 0; }
-            set { }
+            get { return _fixedAddressTableLength; }
+            set { _fixedAddressTableLength = value; }
         }
 
         /// <summary>
@@ -428,7 +485,7 @@ namespace Sigma200 {
         public ArrayList FixedAddressTableReadIndices {
             // Write-only: with no getter, the index list can be replaced but never read back
             // through this property.
-            set { }
+            set { _fixedAddressTableReadIndices = value ?? new ArrayList(); }
         }
         #endregion
     }  // End class Sigma200FrameWare 

@@ -28,6 +28,9 @@ namespace EvviNex.Basic_DSP
         /// string are common to every window cell in the process. They are created once here, so
         /// later lookups never meet a null dictionary.
         /// </summary>
+        private static Dictionary<int, double[]> SharedCoefficients;
+        private static Dictionary<string, bool> _isCoeffShared;
+
         static AnalysisWindowingCell()
         {
             SharedCoefficients = new Dictionary<int, double[]>();

@@ -81,6 +81,7 @@ namespace EvviNex.Basic_DSP
         }
 
         #region IWindowingSynthesisAlg Members
+        private int SynthesisBlockSize;
         public override int BlockSize
         {
             [MethodImpl(MethodImplOptions.NoInlining)]

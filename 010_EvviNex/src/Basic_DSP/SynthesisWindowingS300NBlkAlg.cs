@@ -45,7 +45,7 @@ namespace EvviNex.Basic_DSP
                         // Per-block coefficients are named after this block's Text, so each
                         // instance gets its own set of BlockSize * 2 values.
                         FixInt32ArrayPackage p = new FixInt32ArrayPackage(this, null, Text + Constants.SIGMA300_W_BLOCK_NAME, 8, 24, BlockSize * 2);
-                        p.mode = NodePackage.AccesType.ACCES_SFR;
+                        p.mode = Package.PackageMode.Write;
                         ArrayList temp = new ArrayList(arr);
                         // Element 0 is the tag string. The remaining elements are copied as
                         // doubles and must all be boxed doubles.
@@ -57,8 +57,8 @@ namespace EvviNex.Basic_DSP
                         // The name depends only on BlockSize, so all shared-coefficient blocks of
                         // one size write the same coefficient segment.
                         FixInt32ArrayPackage p = new FixInt32ArrayPackage(this, null, "_CoefficientSeg1_" + BlockSize, 8, 24, BlockSize * 2);
-                        p.mode = NodePackage.AccesType.ACCES_CM;
-                        p.protocol = NodePackage.SEND_PROTOCOL.RAW_BINARY;
+                        p.mode = Package.PackageMode.StandardSafeLoad;
+                        p.protocol = Package.ProtocolType.DefaultProtocol;
                         ArrayList temp = new ArrayList(arr);
                         p.DoubleValues = (double[])temp.GetRange(1, temp.Count - 1).ToArray(typeof(double));
                         Dsp.Write(p);
@@ -115,5 +115,16 @@ namespace EvviNex.Basic_DSP
                 return blockSize;
             }
         }
+
+        // The block's hidden feature gate and names (DESIGN.md: a gate gives false, a hidden
+        // string ""), so ReceiveData writes nothing and Code gives an empty list.
+        static class Constants
+        {
+            public static bool Enable_S0023 { get { return false; } }
+            public static readonly string SIGMA_300_ADADOUBLEWITHNCOUNT = "", SIGMA300_W_BLOCK_NAME = "";
+        }
+
+        // The code behind the gate is not in the tree; the other copy's Code gives an empty list.
+        ArrayList Code300N { get { return new ArrayList(); } }
     }
 }

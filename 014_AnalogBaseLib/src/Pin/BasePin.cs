@@ -115,6 +115,8 @@ namespace Analog.BaseLib.Pin
 			Analog = 0,
 			Digital = 1,
 			Dependent = 2,
+			// The detector (side-chain) input of a limiter or expander.
+			SideChain = 3,
 		}
 		protected PinDirection _dir;
 		protected PinSignal _signal;
