@@ -645,12 +645,16 @@ namespace CustomADIControls.Compressor
 		/// <summary>Number of curve points the DSP table holds.</summary>
 		public int DspPointsCount { get; set; }
 		public bool LatestVersion { get; private set; }
+		/// <summary>Redraws the curve (a handler's form, so it can be hooked to events).</summary>
+		public void Update(object sender, EventArgs e) { Invalidate(); }
 		public void FromLatestVersion(bool latest) { LatestVersion = latest; }
 	}
 	/// <summary>The compressor control without post gain; its curve editor window is cgraph1.</summary>
 	public class GeneralCompressorNoGain : GeneralCompressor
 	{
 		public CurveEditorForm cgraph1 { get { return CurveForm; } }
+		/// <summary>The curve file the editor starts from.</summary>
+		public string FileName { get; set; }
 	}
 }
 namespace CustomADIControls.TimerWatch { class _NsAnchor { } }

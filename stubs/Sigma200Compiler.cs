@@ -40,14 +40,17 @@ namespace Sigma200Compiler
 
 	public class Parser
 	{
-		/// <summary>The lines as text, one a line, empty ones dropped.</summary>
+		/// <summary>The lines (assembly lines or text) as text, one a line, empty ones dropped.</summary>
 		public static ArrayList FormatAssemblyCode(ArrayList lines)
 		{
 			ArrayList text = new ArrayList();
 			if (lines != null)
 				foreach (object o in lines)
-					if (o != null && o.ToString().Trim().Length > 0)
-						text.Add(o.ToString());
+				{
+					string line = o is SigmaDSPAssemblyLine ? ((SigmaDSPAssemblyLine)o).CodeLine.Code : o == null ? null : o.ToString();
+					if (line != null && line.Trim().Length > 0)
+						text.Add(line);
+				}
 			return text;
 		}
 

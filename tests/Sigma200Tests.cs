@@ -1,5 +1,8 @@
 using System;
+using System.Collections;
 using System.Collections.Generic;
+using System.Collections.Specialized;
+using System.IO;
 using System.Linq;
 using System.Threading;
 using Analog.ADIUSBi;
@@ -170,6 +173,65 @@ namespace Tests
 		class Counter : EvalBoard200
 		{
 			public int Boards() { return PCdevicesCount("USB"); }
+		}
+
+		/// <summary>The design document a compile reads, with the compiler output it was sent.</summary>
+		class Doc : Northwoods.Go.GoDocument, IDesignDoc
+		{
+			public readonly List<string> Output = new List<string>();
+			public string GetGlobalName(object cell) { return Convert.ToString(cell); }
+			public bool Modified { get; set; }
+			public void SendCompilerOutputText(List<string> lines) { Output.AddRange(lines); }
+			public int DefaultFS() { return 48000; }
+			public bool IsFrozen { get; set; }
+			public bool AllowCommunication { get; set; }
+			public string Location { get { return Directory.GetCurrentDirectory(); } }
+			public void PackAllControlsToFile() { }
+			public Analog.Data.Persistor.SettingsFileOptions UIsSettingsFileOptions { get { return null; } }
+		}
+
+		/// <summary>Compile: the framework keeps its modules and the linked code (modules first); the compile writes
+		/// the listing, reports that no code generator is here and fails, leaving nothing to download.</summary>
+		[Fact]
+		public void CompileListsTheCodeAndReportsTheMissingCodeGenerator()
+		{
+			LinkLib.LinkElement gain = new LinkLib.LinkElement { CellName = "Gain1" };
+			gain.Code.AddRange(new[] { "line a", "line b" });
+			Sigma200FrameWare frame = new Sigma200FrameWare();
+			frame.Set(new HybridDictionary { { "SafeLoad", new[] { "sl 1", "sl 2" } } });
+			frame.AddAlgLinkedCode(gain, false);
+			Assert.Equal("sl 1\r\nsl 2", frame.GetText("SafeLoad"));
+			frame.SetText("SafeLoad", "sl 3");
+			Assert.Equal(new[] { "sl 3", "line a", "line b" }, frame.FlatAssemblyLineList(0).Cast<Sigma200Compiler.SigmaDSPAssemblyLine>().Select(l => l.CodeLine.Code));
+			Assert.Equal(new[] { "sl 3" }, (string[])frame.GetFrameWareModules()["SafeLoad"]);
+			frame.ClearAll();
+			Assert.Single(frame.FlatAssemblyLineList(0));
+			if (Environment.GetEnvironmentVariable("DISPLAY") != null) // the module editor is a window
+				using (WinFrameWareEdit edit = new WinFrameWareEdit("SafeLoad") { Code = frame.GetText("SafeLoad") + "\r\nsl 4" })
+				{
+					edit.CodeChanged += (o, e) => frame.SetText(edit.ModuleName, edit.Code);
+					edit.OnCodeChange(EventArgs.Empty);
+					Assert.Equal("sl 3\r\nsl 4", frame.GetText("SafeLoad"));
+				}
+			Doc doc = new Doc { Name = "s200b" };
+			DSPSigma200 ic = new DSPSigma200();
+			doc.Add(ic);
+			ic.Document = doc;
+			ic.LinkedCodeFromAlgorithms = new ArrayList { gain };
+			string dir = Path.Combine(Directory.GetCurrentDirectory(), ic.Name + "_s200b");
+			try
+			{
+				Assert.True(ic.Compile(new ArrayList())); // true: failed
+				Assert.Equal(new[] { "line a", "line b" }, File.ReadAllLines(Path.Combine(dir, "generated_AssemblyCode.txt")));
+				Assert.Contains("no opcodes generated", Assert.Single(doc.Output));
+				Assert.Null(ic.Programdata);
+				Assert.False(ic.DownLoad());
+			}
+			finally
+			{
+				if (Directory.Exists(dir))
+					Directory.Delete(dir, true);
+			}
 		}
 	}
 }

@@ -47,7 +47,7 @@ public static partial class ProgramMain
 		if (args.Length < 1)
 			throw new ArgumentException("usage: compile <IC> [--selfboot] <Cell or Algorithm> ...");
 		BaseIC chip = NewIC(args[0]);
-		if (chip is ADAU1777.ADAU1777)
+		if (chip is ADAU1777.ADAU1777 || chip is Sigma200.DSPSigma200)
 			return CompileSigmaIC((EvviNex.SigmaIC)chip, args, output) ? 1 : 0;
 		Sigma300IC ic = chip as Sigma300IC;
 		if (ic == null)

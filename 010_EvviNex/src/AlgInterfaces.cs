@@ -30,7 +30,7 @@ namespace EvviNex
     public interface IComplexMagnitude { }
     public interface ICompressorAlg { }
     public interface ICompressorAlgNoGain { }
-    public interface ICompressorAlgNoGain4_Gen { }
+    public interface ICompressorAlgNoGain4_Gen { CustomADIControls.Compressor.GeneralCompressor t { get; } }
     public interface ICrossover2Way { }
     public interface ICrossover3Way { }
     public interface ICrossoverFilterAlg { }
@@ -125,7 +125,7 @@ namespace EvviNex
     public interface IPeakAlgNogain4_Gen_Properties { }
     public interface IPeakCompressorLUTPGZeroTimeOutMaxAttVarHoldHistStepClipp { }
     public interface IPeakCompressorLUTPGZeroTimeOutMaxAttVarHoldStepClipp_withoutHys { }
-    public interface IPeakingAlgNoGain4_Gen { }
+    public interface IPeakingAlgNoGain4_Gen { CustomADIControls.Compressor.GeneralCompressor t { get; } }
     public interface IPeakingComp { }
     public interface IPeakingCompNG { }
     public interface IPeakingCompNGMono { }

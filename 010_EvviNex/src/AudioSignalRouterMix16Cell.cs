@@ -38,6 +38,7 @@ namespace EvviNex
         public AudioSignalRouterMix16Cell(SerializationInfo info, StreamingContext context)
             : base(info, context)
         {
+            _isDeserializing = true;
         }
 
         public override void GetObjectData(SerializationInfo info, StreamingContext context)

@@ -56,7 +56,9 @@ namespace EvviNex
         {
             // The reported output rate is fixed to the DAC1 output rate from Rates, not derived
             // from the input rate or a decimation factor.
-            get { return Rates.DAC1_OUTPUT_RATE; }
+            // That rate table (Rates) is in no part of this program: 0, as the sibling rate
+            // blocks (InterpolationWOFilterS300Alg, SRCS300Alg) report.
+            get { return 0; }
         }
         #endregion
 

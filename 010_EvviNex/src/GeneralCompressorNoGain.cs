@@ -5,6 +5,7 @@ using Analog.BaseLib.Cell;
 using Analog.BaseLib.Pin;
 using Analog.BaseLib.Algorithm;
 using Analog.Data;
+using DataControl;
 
 #pragma warning disable 1591
 
@@ -25,6 +26,10 @@ namespace EvviNex
     ]
 	public class GeneralCompressorNoGain : BaseCell
 	{
+		/// <summary>The curve file the editor starts from (none unless set), and the windows the cell opened.</summary>
+		public string File = "";
+		private System.Collections.ArrayList ChildForms = new System.Collections.ArrayList();
+
         public GeneralCompressorNoGain()
 			: base()
 		{ }
@@ -47,8 +52,8 @@ namespace EvviNex
 		{
 			// The editor's response graph click is wired here, so every editor this cell creates
 			// opens its own graph window.
-			ADICompressorNoGainCtrl compressorGUI = new ADICompressorNoGainCtrl();
-			compressorGUI.t_Graph.GraphClicked += new EventHandler(t_GraphClicked);
+			CustomADIControls.Compressor.GeneralCompressorNoGain compressorGUI = new CustomADIControls.Compressor.GeneralCompressorNoGain();
+			compressorGUI.GraphClicked += new EventHandler(t_GraphClicked);
 
 			// An empty File leaves the editor's default file name in place.
 			if(File != "")
@@ -66,10 +71,10 @@ namespace EvviNex
 		{
 			// Walk up to the outermost collection so the graph is filled from the top-level
 			// design, not just this cell's parent.
-			BaseCell cObj = Collection;
-			while(cObj.Collection != null)
+			BaseCell cObj = this;
+			while(cObj.Parent is BaseCell)
 			{
-				cObj = cObj.Collection;
+				cObj = (BaseCell)cObj.Parent;
 			}
 
 			IType.Types sDef = IType.Types.Time;
@@ -102,7 +107,7 @@ namespace EvviNex
 			GCT.Graph.YUnits = sDef;
 			GCT.SetApplyResults(false);
 			// Registering the form lets CloseChildForms find and close it later.
-			AddChildForm(GCT);
+			ChildForms.Add(GCT);
 			GCT.Show();
 		}
 

@@ -41,6 +41,10 @@ namespace EvviNex
         /// </summary>
         private ComplexArr data;
         #endregion // optimized downloads
+        /// <summary>The shared debug log of these mixers; the option is off unless set.</summary>
+        protected static bool MyStaticDebugOption;
+        protected static System.IO.StreamWriter StaticDebugFileWriter;
+        protected static void CreateDebugFile() { StaticDebugFileWriter = new System.IO.StreamWriter(System.IO.Path.Combine(System.IO.Path.GetTempPath(), typeof(NxMMixerSlewBaseS3004p6Alg).Name + ".log"), true); }
         /// <summary>
         /// Constructor of the class
         /// </summary>

@@ -264,7 +264,7 @@ namespace EvviNex
 			{
 				System.Collections.Generic.List<Subroutine> Subroutines = new System.Collections.Generic.List<Subroutine>();
 				ArrayList attRelFilt = new ArrayList();
-				ADISubroutines.RMSExtDetFixed myExtDet = new ADISubroutines.RMSExtDetFixed();
+				RMSExtDetFixed myExtDet = new RMSExtDetFixed();
 				Subroutine dynSub = new Subroutine(myExtDet.Name, myExtDet.Code);
 				Subroutines.Add(dynSub);
 				return Subroutines;

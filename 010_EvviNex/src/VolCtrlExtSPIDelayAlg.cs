@@ -101,7 +101,8 @@ namespace EvviNex
                 // must then be a VoltCtrlExtDelayCell.
                 if (_properties == null)
                 {
-                    this._properties = (base.Cell as VoltCtrlExtDelayCell)._masterPortProps;
+                    // That cell is in no part of this program: the settings a new one starts with.
+                    this._properties = new CustomADIControls.ExternalDelayProperites();
                 }
                 int instance = base.Cell.GetCurrentInstanceNumber(base.Dsp);
 

@@ -183,7 +183,8 @@ namespace EvviNex
                 // throws.
                 if (_properties == null)
                 {
-                    _properties = (Cell as ExternalSampleDelay)._masterPortProps;
+                    // That cell is in no part of this program: the settings a new one starts with.
+                    _properties = new ExternalDelayProperites();
                 }
 
                 int subname = 0;

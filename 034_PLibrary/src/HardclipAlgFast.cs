@@ -36,6 +36,9 @@ namespace PLibrary
         private System.Collections.Generic.List<ClipperCtrlFast> ClipperArrayCtrls;
         public bool _isBankSelected;
         private int ParamIndex=4;
+        // The algorithm's saved UI store (the other host's Control_Info.UISerial and _myUIs, one
+        // store here).
+        private Analog.Data.UISerializable _myUIs;
 
         #region constructors
 
@@ -51,11 +54,10 @@ namespace PLibrary
             : base(info, context)
         {
 
-            if (Control_Info.UISerial == null)
+            if (_myUIs == null)
             {
-                Control_Info.UISerial = new Analog.Data.UISerializable();
-                _myUIs = Control_Info.UISerial;
-                if (Control_Info.UISerial.GetData("Parameters") == null)
+                _myUIs = new Analog.Data.UISerializable();
+                if (_myUIs.GetData("Parameters") == null)
                 {
                     DefineInterface();
                 }
@@ -63,7 +65,7 @@ namespace PLibrary
                 _intImplDiagram = _intTransFuncDiagram;
 
                 // The handler is attached only to a store created here.
-                Control_Info.UISerial.DataChanged += new EventHandler(NumTxtClipValueChanged);
+                _myUIs.DataChanged += new EventHandler(NumTxtClipValueChanged);
 
                 FinishSerializing();
             }
@@ -74,7 +76,14 @@ namespace PLibrary
             // whether restored or just defined.
             ClipperArrayCtrls =
                 Analog.Data.UISerializable.ReplaceArrayDescendingString<ClipperCtrlFast>(
-                    Control_Info.UISerial.GetData("Parameters"));
+                    _myUIs.GetData("Parameters"));
+        }
+
+        // Defines the "Parameters" value: the list of clipper controls, empty until the cell
+        // builds them.
+        private void DefineInterface()
+        {
+            _myUIs.AddUIData(false, "Parameters", new ClipperCtrlFast[0]);
         }
 
         public void FinishSerializing()
@@ -83,12 +92,13 @@ namespace PLibrary
         #endregion
 
         #region Adding in Cell
-        // The connected cell is cast to BaseCell before it is notified. Nothing happens when
+        // The algorithm linked to output pin 0 (the other host's DownStreamPin(0).ConnectedCell) is
+        // cast to BaseAlgorithm before it is notified. Nothing happens when
         // output pin 0 is unconnected. Always returns null.
         public override BaseCell AlgorithmImplementationFinished()
         {
-            if (DownStreamPin(0) != null)
-                ((BaseCell)DownStreamPin(0).ConnectedCell).AlgorithmImplementationFinished();
+            if (OutPins.Count > 0 && OutPins[0].LinkedAlg != null)
+                ((BaseAlgorithm)OutPins[0].LinkedAlg).AlgorithmImplementationFinished();
             return null;
         }
 
@@ -198,6 +208,8 @@ namespace PLibrary
     {
         private SourceDestination src = null;
         public bool _isBankSelected;
+        // The algorithm's saved UI store (the other host's Control_Info.UISerial and _myUIs).
+        private Analog.Data.UISerializable _myUIs;
         #region constructors
         public HardClipAlgFastExtInp()
         {
@@ -208,15 +220,14 @@ namespace PLibrary
         public HardClipAlgFastExtInp(SerializationInfo info, StreamingContext context)
             : base(info, context)
         {
-            if (Control_Info.UISerial != null)
+            if (_myUIs != null)
             {
-                Control_Info.UISerial.DataChanged += new EventHandler(BankDataChanged);
+                _myUIs.DataChanged += new EventHandler(BankDataChanged);
                 FinishSerializing();
                 return;
             }
 
-            Control_Info.UISerial = new Analog.Data.UISerializable();
-            _myUIs = Control_Info.UISerial;
+            _myUIs = new Analog.Data.UISerializable();
         }
         #endregion
         public void FinishSerializing()
@@ -225,9 +236,10 @@ namespace PLibrary
         #region Adding in Cell
         public override BaseCell AlgorithmImplementationFinished()
         {
-            // Only the cell on output pin 0 is notified, and only when that pin is connected.
-            if (DownStreamPin(0) != null)
-                DownStreamPin(0).ConnectedCell.AlgorithmImplementationFinished();
+            // Only the algorithm linked to output pin 0 is notified, and only when that pin is
+            // connected.
+            if (OutPins.Count > 0 && OutPins[0].LinkedAlg != null)
+                OutPins[0].LinkedAlg.AlgorithmImplementationFinished();
             return null;
         }
         private void HardClipAlgFast_Disposed(object sender, System.EventArgs e)
@@ -281,14 +293,14 @@ namespace PLibrary
         #endregion
 
             #region Make Pin
-            // Only double_complex pins are built, as InputPin with the direction that was passed
-            // in. Any other data type gives null.
+            // Only double_complex pins are built, as a BasePin (the other host's InputPin) with the
+            // direction that was passed in. Any other data type gives null.
             public override BasePin MakePin(BasePin.PinDirection dir, BasePin.PinSignal signal, BasePin.PinData data)
             {
                 if (data == BasePin.PinData.Complex)
                 {
 
-                        return new InputPin(dir, signal, data);
+                        return new BasePin(this, dir, signal, data);
 
 
                 }

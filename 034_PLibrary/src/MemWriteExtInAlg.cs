@@ -148,6 +148,9 @@ namespace PLibrary
         {
 
             // Pins are adjusted only at design time. At any other time the method returns null.
+            // Design time is the other host's shape designer (_designTime, _ObjData.Shape, pin
+            // positions); this program has no such designer, so that branch stays out of the build.
+#if SHAPE_DESIGNER
             if (_designTime)
             {
 
@@ -186,8 +189,10 @@ namespace PLibrary
                 // The shape therefore needs at least two pins.
                 return this._ObjData.Shape.ACDGetPin(1);
             }
-
-            return null;
+#endif
+            // Outside the designer the pin is built and added as the base builds it, so the three
+            // bank inputs exist.
+            return base.MakePin(dir, signal, data);
         }
 
 

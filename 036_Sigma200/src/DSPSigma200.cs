@@ -613,6 +613,8 @@ namespace Sigma200
         [MethodImpl(MethodImplOptions.NoInlining)]
         private string GetCRC(ArrayList BinOpcode)
         {
+            if (BinOpcode.Count < 4096) // the precondition, said instead of an index error
+                throw new InvalidOperationException("The code generator gave " + BinOpcode.Count + " opcode lines; the program checksum needs 4096.");
             // Clear the register so every compile starts from the same state and equal programs
             // give equal checksums.
             for (i = 0; i < shift.Length; i++)
@@ -924,7 +926,8 @@ namespace Sigma200
             Package OtherPack = new Package(null, this, (UInt32)(_modulo_size + 16384));
             OtherPack.parameterName = "OTHER_PACK";
             OtherPack.mode = 0;
-            OtherPack.RegisterByteLength = Paramdata.RegisterByteLength;
+            if (Paramdata != null) // none before a compile
+                OtherPack.RegisterByteLength = Paramdata.RegisterByteLength;
             // The buffer is 4 bytes per non-modulo word.
             byte[] allregis = new byte[OtherPackWordLengthInBytes*_nonmoduloused];
             otherpacks.Sort(new Analog.BaseLib.IC.PacksSorting(SortDirection.Ascending));
@@ -968,6 +971,12 @@ namespace Sigma200
         {
             bool success = false;
             SigmaRegisters200 thisReg = (SigmaRegisters200)_registers;
+            // As the menus do, a download needs both a compiled program and parameter data.
+            if (Programdata == null || Programdata.values == null || Paramdata == null || Paramdata.values == null)
+            {
+                SigmaMessageBox.Show(Name + ": nothing to download, the design has no compiled program and parameter data.", "Download", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                return false;
+            }
             if (((FixWord)thisReg.DSP_Modes[2]).DataInt == 0x1 && Programdata != null && Channel != null)
             {
                 // DSP mode word 2 equal to 1 turns on clearing before download. Each clear package

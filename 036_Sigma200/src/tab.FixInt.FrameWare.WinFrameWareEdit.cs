@@ -32,6 +32,9 @@ namespace Sigma200
     /// above stay null after construction.
     /// </summary>
     public WinFrameWareEdit(string moduleName) {
+      _moduleName = moduleName;
+      InitializeComponent();
+      Text = moduleName;
 	  } // End constructor
 
     #endregion
@@ -41,7 +44,7 @@ namespace Sigma200
     /// Name of this module for save purposes.  MAy use this to get the data
     /// </summary>
     public string ModuleName {
-      get { return null; }
+      get { return _moduleName; }
     }
 
     /// <summary>
@@ -50,8 +53,10 @@ namespace Sigma200
     public string Code {
       // The text is carried as one string with each line ended by "\r\n". Split on that pair, not
       // on "\n" alone, to recover the lines without stray carriage returns.
-      get { return null; }
+      get { return string.Join("\r\n", richTextBox1.Lines); }
       set {
+        oldCode = value ?? "";
+        richTextBox1.Text = oldCode.Replace("\r\n", "\n");
       }
     }
     #endregion
@@ -68,6 +73,8 @@ namespace Sigma200
     /// </summary>
     /// <param name="e"></param>
     public void OnCodeChange(EventArgs e) {
+      if (CodeChanged != null)
+        CodeChanged(this, e);
     }
 
     /// <summary>
@@ -81,7 +88,8 @@ namespace Sigma200
     /// </summary>
     /// <param name="e"></param>
     public void OnBackToDefaultCode(EventArgs e) {
-
+      if (BackToDefaultCode != null)
+        BackToDefaultCode(this, e);
     }
     #endregion
 
@@ -93,6 +101,7 @@ namespace Sigma200
     /// <param name="sender"></param>
     /// <param name="e"></param>
     private void cancelButton_Click(object sender, System.EventArgs e) {
+      Close();
     }
 
     /// <summary>
@@ -101,7 +110,7 @@ namespace Sigma200
     /// <param name="sender"></param>
     /// <param name="e"></param>
     private void defaultButton_Click(object sender, System.EventArgs e) {
-
+      OnBackToDefaultCode(e);
     }
 
     /// <summary>
@@ -110,7 +119,8 @@ namespace Sigma200
     /// <param name="sender"></param>
     /// <param name="e"></param>
     private void applyButton_Click(object sender, System.EventArgs e) {
-
+      OnCodeChange(e);
+      Close();
     }
     #endregion
 
@@ -119,6 +129,9 @@ namespace Sigma200
     /// Clean up any resources being used.
     /// </summary>
     protected override void Dispose(bool disposing) {
+      if (disposing && components != null)
+        components.Dispose();
+      base.Dispose(disposing);
     }
 
     #region Windows Form Designer generated code
@@ -127,6 +140,20 @@ namespace Sigma200
     /// the contents of this method with the code editor.
     /// </summary>
     private void InitializeComponent() {
+      components = new System.ComponentModel.Container();
+      richTextBox1 = new RichTextBox { Dock = DockStyle.Fill, WordWrap = false, Font = new System.Drawing.Font(System.Drawing.FontFamily.GenericMonospace, 9f) };
+      splitMainContainer = new SplitContainer { Dock = DockStyle.Fill, Orientation = Orientation.Horizontal, FixedPanel = FixedPanel.Panel2 };
+      applyButton = new Button { Text = "Apply", Dock = DockStyle.Right };
+      defaultButton = new Button { Text = "Default", Dock = DockStyle.Left };
+      cancelButton = new Button { Text = "Cancel", Dock = DockStyle.Right };
+      applyButton.Click += applyButton_Click;
+      defaultButton.Click += defaultButton_Click;
+      cancelButton.Click += cancelButton_Click;
+      splitMainContainer.Panel1.Controls.Add(richTextBox1);
+      splitMainContainer.Panel2.Controls.AddRange(new Control[] { applyButton, cancelButton, defaultButton });
+      Controls.Add(splitMainContainer);
+      ClientSize = new System.Drawing.Size(600, 450);
+      splitMainContainer.SplitterDistance = 410;
     }
     #endregion
     #endregion

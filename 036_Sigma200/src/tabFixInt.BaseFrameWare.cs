@@ -116,7 +116,7 @@ namespace Sigma200 {
         /// into the Assembly Ordered List of Modules.
         /// </summary>
         /// <returns>ArrayList return currently ignored (empty list)</returns>
-        public ArrayList FlatAssemblyLineList(int initIndex) {
+        public virtual ArrayList FlatAssemblyLineList(int initIndex) {
             // Returns null rather than an empty list, so callers must test for null before
             // iterating.
             return null;
@@ -334,7 +334,7 @@ namespace Sigma200 {
         /// The framework modules' code in the order set, then the linked code of the algorithms
         /// from initIndex on, one assembly line per code line.
         /// </summary>
-        public new ArrayList FlatAssemblyLineList(int initIndex) {
+        public override ArrayList FlatAssemblyLineList(int initIndex) {
             ArrayList lines = new ArrayList();
             foreach (DictionaryEntry m in _modules)
                 lines.AddRange(CodeToAssemplyLines((string[])m.Value, (string)m.Key, true));

@@ -28,6 +28,9 @@ namespace EvviNex
 		protected ADAU145XBaseBlockAlg() : base() { }
 
 		protected ADAU145XBaseBlockAlg(SerializationInfo info, StreamingContext context) : base(info, context) { }
+
+		/// <summary>A context-menu item with its click handler (the FFT blocks' scaling toggle).</summary>
+		protected System.Windows.Forms.MenuItem CreateMenuItem(string text, EventHandler onClick) { return new System.Windows.Forms.MenuItem(text, onClick); }
 	}
 
 	/// <summary>

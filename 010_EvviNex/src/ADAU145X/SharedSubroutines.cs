@@ -27,6 +27,8 @@ namespace EvviNex
 	}
 	public class ExtSPIRAMReadISRSub : SharedSubroutineText { public ExtSPIRAMReadISRSub() : base("ExtSPIRAMReadISR") { } }
 	public class ExtSPIRAMWriteISRSub : SharedSubroutineText { public ExtSPIRAMWriteISRSub() : base("ExtSPIRAMWriteISR") { } }
+	/// <summary>External-detect RMS routine of the index-select RMS dynamics blocks.</summary>
+	public class RMSExtDetFixed : SharedSubroutineText { public RMSExtDetFixed() : base("RMSExtDetFixed") { } }
 	public class WavPlayISRSub : SharedSubroutineText { public WavPlayISRSub() : base("WavPlayISR") { } }
 	/// <summary>Start-up of one WAV player instance (named after the block).</summary>
 	public class WavPlayer42InitSub : SharedSubroutineText

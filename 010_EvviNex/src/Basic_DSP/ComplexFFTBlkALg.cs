@@ -25,6 +25,8 @@ namespace EvviNex.Basic_DSP
         /// The flag is static and is set before the first instance exists. The scaling choice is
         /// therefore shared by every block of this type rather than stored per block.
         /// </summary>
+        private static bool ApplyScalingFft;
+
         static ComplexFFTBlkALg()
         {
             ApplyScalingFft = true;

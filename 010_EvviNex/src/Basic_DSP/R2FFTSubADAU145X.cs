@@ -30,6 +30,7 @@ namespace EvviNex.Basic_DSP
         }
 
         private static bool _applyScaling;
+        public static bool ApplyScaling { get { return _applyScaling; } set { _applyScaling = value; } }
 
         /// <summary>
         /// The label names what a click will do, so it is the opposite of the current ApplyScaling.

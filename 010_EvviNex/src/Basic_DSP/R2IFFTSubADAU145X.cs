@@ -22,6 +22,7 @@ namespace EvviNex.Basic_DSP
     [Obsolete]
     public class R2IFFTSubADAU145X : ADAU145XBaseBlockAlg, IBlockAlg, IInverseFFTAlg, IDspSigma300
     {
+        public bool ApplyScaling { get; set; }
 
         public R2IFFTSubADAU145X()
         {

@@ -939,6 +939,9 @@ namespace Analog.BaseLib.Algorithm
             }
         }
 
+        /// <summary>Whether the block is switched on in its cell (a pasted cell copies it).</summary>
+        public bool Enabled { get; set; } = true;
+
         public bool PauseTF {
             [MethodImpl(MethodImplOptions.NoInlining)]
             set {

@@ -39,6 +39,8 @@ namespace Analog.BaseLib.Cell
         public bool AutoGenerateName, UserSpecifiedName, NeedsLayout;
         protected int fileBasedAlgorithmCount;
         protected ArrayList ArrayLst { get { return _arAlgStack; } }
+        /// <summary>The cell's algorithms (AlgStack) as a typed array.</summary>
+        public BaseAlgorithm[] Algs { get { return (BaseAlgorithm[])_arAlgStack.ToArray(typeof(BaseAlgorithm)); } }
         public GoText ControlText;
         public GoObject NestedObject;
         protected CellShape Ellipse = new CellShape();

@@ -345,17 +345,28 @@ namespace Analog.BaseLib.Cell
             return true;
         }
 
+        /// <summary>The cell's name label (its text is the cell's Text), made on first use from the name.</summary>
+        [NonSerialized] private GoText _label;
+        [NonSerialized] private bool _makingLabel;
         public override GoText Label
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                if (_label == null && !_makingLabel)
+                {
+                    _makingLabel = true;
+                    string name = base.Text;
+                    _makingLabel = false;
+                    _label = new GoText { Text = name };
+                }
+                return _label;
             }
 
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                _label = value;
             }
         }
 

@@ -285,14 +285,17 @@ namespace Analog.BaseLib.Pin
 				return _dir;
 			}
 		}
+		// Set by a cell that switches the pin off (an unchecked channel); a new pin is active.
+		bool _off;
 		public bool Active
 		{
 			get
 			{
-				return true;
+				return !_off;
 			}
 			set
 			{
+				_off = !value;
 			}
 		}
 

@@ -43,5 +43,18 @@ namespace Analog.Data
 			IUIData ui = this[name] as IUIData;
 			return ui == null ? null : ui.Data;
 		}
+
+		/// <summary>
+		/// The items of type T that a stored array value holds, as a new list (empty when the value
+		/// holds none).
+		/// </summary>
+		public static System.Collections.Generic.List<T> ReplaceArrayDescendingString<T>(object data)
+		{
+			System.Collections.Generic.List<T> list = new System.Collections.Generic.List<T>();
+			if (data is IEnumerable && !(data is string))
+				foreach (object o in (IEnumerable)data)
+					if (o is T) list.Add((T)o);
+			return list;
+		}
 	}
 }

@@ -91,8 +91,8 @@ namespace Peregrine
         /// <returns></returns>
         public override BasePin MakePin(BasePin.PinDirection dir, BasePin.PinSignal signal, BasePin.PinData data)
         {
-            // Returns null; derived algorithms that need default pins must override this.
-            return null;
+            // The pins of the block's [Pins] counts, built and added as BaseAlgorithm builds them.
+            return base.MakePin(dir, signal, data);
         }
 
         /// <summary>

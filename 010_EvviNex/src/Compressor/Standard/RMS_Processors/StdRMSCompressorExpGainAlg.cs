@@ -44,10 +44,10 @@ namespace EvviNex.Compressor.Standard.RMS_Processors
             {
                 // An index missing from dataarr is skipped without logging, so a partial readback
                 // logs only the values that arrived.
-                if (DataMap.IsDataPresent(i,0,dataarr))
+                if (dataarr != null && i < dataarr.Count && dataarr[i] != null)
                 {
-                    double v = DataMap.GetData(i, 0, 0, dataarr);
-                    Program.Console.Log.WriteLn("Incoming Pin " + (i - 3) + " (R" + i.ToString() + ") - " + v.ToString());
+                    double v = Convert.ToDouble(dataarr[i]);
+                    Analog.Logging.ShowError.DebugOnly("Incoming Pin " + (i - 3) + " (R" + i.ToString() + ") - " + v.ToString());
                 }
             }
         }
