@@ -6,6 +6,8 @@ using Analog.BaseLib;
 using Analog.BaseLib.Channel;
 using Analog.BaseLib.IC;
 using EvviNex;
+using EvviNex.ADAU145X;
+using System.Collections.Generic;
 using Northwoods.Go;
 using Sigma100;
 using Xunit;
@@ -47,6 +49,49 @@ namespace Tests
 			Assert.Equal("5A", alg.TextBox2.Text);
 			Assert.Equal("90", alg.TextBox1.Text);
 			ic.Dispose();
+		}
+
+		/// <summary>12.1: the wave player cell sends its clip settings; WavPlayer45Alg writes each clip's flash start and
+		/// (inclusive) end address; its code names the cell.</summary>
+		[Fact]
+		public void WavPlayerCellSendsTheFlashAddresses()
+		{
+			Sigma300.ADAU1452 ic = new Sigma300.ADAU1452();
+			List<Package> written = new List<Package>();
+			ic.DataPackWritten += (s, e) => { if (s is Package[]) written.AddRange((Package[])s); };
+			GoDocument doc = new GoDocument();
+			doc.Add(ic);
+			WavPlayerCell cell = new WavPlayerCell { Text = "Wav1" };
+			doc.Add(cell);
+			BaseAlgorithmOf(cell.AddAlgorithm(typeof(WavPlayer45Alg), ic.Name ?? "ADAU1452"));
+			WavPlayerUI ui = (WavPlayerUI)cell.CreateAlgCtrl(0);
+			ui.WavProps.StartAddresses.Add(4096);
+			ui.WavProps.Lengths.Add(1000);
+			cell.PackData(ui, EventArgs.Empty);
+			Assert.Equal(new[] { "StartAddress 4096", "EndAddress 5095" }, written.Select(p => p.parameterName.Substring(p.parameterName.IndexOf("WavFile0") + 8) + " " + ((FixInt32Package)p).DoubleValue).ToArray());
+			Assert.Contains("$wrname =Wav1_wr_", string.Join("\n", ((Analog.BaseLib.Algorithm.BaseAlgorithm)cell.AlgStack[0]).Code.Cast<object>()));
+		}
+
+		static void BaseAlgorithmOf(Analog.BaseLib.Algorithm.BaseAlgorithm alg) { Assert.NotNull(alg); }
+
+		/// <summary>12.1: the I2C read cell on ADAU1452 writes enable, mask and rate and gives its read code.</summary>
+		[Fact]
+		public void I2CReadCellWritesItsSettingsAndCode()
+		{
+			string text = Run.Command("cell", "I2CReadCell", "ADAU1452");
+			foreach (string name in new[] { "enable", "event_mask", "periodic_rate_index" })
+				Assert.Contains("I2CReadCell1_" + name + " @", text);
+			Assert.Contains("call S300_Master_Cntrl_Read;", text);
+		}
+
+		/// <summary>14.1: the no-gain compressor cell takes an algorithm of its interface; the standard RMS and peak
+		/// compressors are placed on Sigma200 (their code and gains are empty in the first commit).</summary>
+		[Fact]
+		public void CompressorsArePlaced()
+		{
+			Assert.Contains("algorithm MonoAlgDetectInNoPost", Run.Command("cell", "GeneralCompressorNoGain", "ADAU1401"));
+			foreach (string alg in new[] { "StdRMSCompressorAlg", "StdPeakingCompressorAlg" })
+				Assert.Contains("code of ValuesCell1: 0 lines", Run.Command("alg", alg, "DSPSigma200"));
 		}
 	}
 }

@@ -72,4 +72,22 @@ namespace Peregrine
 		public SpecificHardware[] SlowtoFastInterpolator() { return _interp; }
 		#endregion
 	}
+
+	/// <summary>
+	/// The same chip seen from its SigmaDSP core: the chip the SigmaDSP-side blocks (IADAU1787S:
+	/// the CORDIC blocks, the ADC, DMIC and output blocks) are placed on, over the
+	/// ADAU1787SigmaSpecMaps. It holds no more of the chip than the fast-core view.
+	/// </summary>
+	[Serializable, Category("IC"), Description("ADAU1787 SigmaDSP"), ICSupport(KnownColor.Bisque, typeof(IADAU1787S))]
+	public class ADAU1787SigmaIC : ADAU1787FastIC, IADAU1787S
+	{
+		public ADAU1787SigmaIC() { }
+
+		public ADAU1787SigmaIC(SerializationInfo info, StreamingContext context) : base(info, context) { }
+
+		protected override ADAU1787PeregrineICSpecMap CreateSpecMap()
+		{
+			return new ADAU1787SigmaSpecMaps();
+		}
+	}
 }
