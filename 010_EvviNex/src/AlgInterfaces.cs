@@ -36,6 +36,7 @@ namespace EvviNex
     public interface ICrossoverFilterAlg { }
     public interface IDataClip { }
     public interface IDataClipAsymm { }
+    public interface IDCInput { }
     public interface IDecimationWFilter { }
     public interface IDynamicInterpolator_w_FbGUIAlg { }
     public interface IDynamicInterpolatorAlg { }
@@ -57,6 +58,7 @@ namespace EvviNex
     public interface IGain { }
     public interface IGeneralFeedback { }
     public interface IGeneric { }
+    public interface IGeneric11 { }
     public interface IGeneric1101 { }
     public interface IGeneric111 { }
     public interface IGeneric112 { }
@@ -168,6 +170,7 @@ namespace EvviNex
     public interface IStdCompressor { }
     public interface IStdCompressor4Gen_Properties { }
     public interface IStopWatch { }
+    public interface ISubAlg { }
     public interface ISuperPhat { }
     public interface ISWDebounce { }
     public interface ISwitch { }

@@ -41,6 +41,9 @@ namespace EvviNex
     /// <summary>ADAU1787, fast core.</summary>
     public interface IADAU1787F { }
 
+    /// <summary>ADAU1472 (HiFi simulation): the data format a block computes in ("Fixed Point" or floating point).</summary>
+    public interface IADAU1472 { string DataFormatMode { get; set; } }
+
     // Capabilities an IC offers to the algorithms placed on it.
 
     /// <summary>Sigma100-style IC: data memory words still free for delay lines.</summary>

@@ -211,8 +211,9 @@ namespace EvviNex
 
             if (extDevice != null)
             {
-                extDevice.SetDownloadData(m_theProgressDG.GetControlPortProperties(),
-                m_theProgressDG.GetMasterProgram());
+                // The cell keeps the dialog's settings too: PackData sends them again on every pack.
+                extDevice.SetDownloadData(ControlProps = m_theProgressDG.GetControlPortProperties(),
+                ControlPortProgram = m_theProgressDG.GetMasterProgram());
 
                 SequenceFileLocation = m_theProgressDG.GetProFileName();
                 m_theProgressDG = null;
@@ -255,6 +256,11 @@ namespace EvviNex
                         // inner catch drops both without a trace, as it does a missing file.
                         v2 = new Version(lastLine[1]);
                     }
+                    // The sequence file itself holds the serialized SequenceInfo; its commands become
+                    // the cell's program, sent to the algorithm on the next pack.
+                    using (FileStream fs = File.OpenRead(filename))
+                        ControlPortProgram = ((Docking_Addins.SequenceInfo)new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter().Deserialize(fs)).Commands;
+                    Dirty = true;
                     System.Diagnostics.Trace.TraceInformation("LoadSequenceFile, TriggeredIO success {0} {1}", v1.ToString(), v2.ToString());
                 }
                 catch (Exception)

@@ -124,7 +124,7 @@ namespace Sigma350
             // Only the HALF setting switches to the alternate picture and IO layout. For any other
             // channel setting, the method ends with the IO lines hidden and the label reading
             // "DATAIO" at (117, 82).
-            if (chan != TDMChannel.HALF) return;
+            if (chan != TDMChannel.TDM74) return;
             imgStream = myAssembly.GetManifestResourceStream(_port2InPath + "INPORT2IO_2a.bmp");
 
             this.In_Port2_pic.Image = new Bitmap(imgStream);
@@ -223,7 +223,7 @@ namespace Sigma350
             SDATAIO_2_lbl.Text = "DATAIO";
             SDATAIO_2_lbl.Location = new Point(117,82);
             TDMChannel chan = GetTDMChan(PortName.P2, PortDirection.Input);
-            if (chan != TDMChannel.HALF) return;
+            if (chan != TDMChannel.TDM74) return;
             imgStream = myAssembly.GetManifestResourceStream(_port2InPath + "INPORT2IO_2a.bmp");
             this.In_Port2_pic.Image = new Bitmap(imgStream);
 
@@ -445,7 +445,7 @@ namespace Sigma350
             SDATAIO_2_lbl.Location = new Point(117, 82);
             TDMChannel chan = GetTDMChan(PortName.P2, PortDirection.Input);
             // Visibility is left unchanged on the HALF path, and the label keeps (117, 82).
-            if (chan != TDMChannel.HALF) return;
+            if (chan != TDMChannel.TDM74) return;
             imgStream = myAssembly.GetManifestResourceStream(_port2InPath + "INPORT2IO_2a.bmp");
             this.In_Port2_pic.Image = new Bitmap(imgStream);
             SDATAIO_2_lbl.Text = "IO    ";

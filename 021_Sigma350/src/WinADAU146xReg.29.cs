@@ -301,7 +301,7 @@ namespace Sigma350
 				// Any TDM channel on the port 3 input ends the method here. That leaves the IO
 				// lines hidden, the first picture and the IN/OUT label. Only NoTDM goes on to the
 				// second picture, the repositioning and the IN label.
-				if(this.GetTDMChan(PortName.P3, PortDirection.Input) != TDMChannel.NoTDM)
+				if(this.GetTDMChan(PortName.P3, PortDirection.Input) != TDMChannel.TDM74)
 				{
 					return;
 				}
@@ -405,7 +405,7 @@ namespace Sigma350
 
 				// Same rule as the port 3 IO method: a TDM channel keeps the IO lines hidden and
 				// the IN/OUT label, and NoTDM continues below.
-				if(this.GetTDMChan(PortName.P3, PortDirection.Input) != TDMChannel.NoTDM)
+				if(this.GetTDMChan(PortName.P3, PortDirection.Input) != TDMChannel.TDM74)
 				{
 					return;
 				}

@@ -225,7 +225,7 @@ namespace Sigma350
                     // those defaults must stay before this check.
                     var chip = GetTDMChan(PortName.P3, PortDirection.Input);
 
-                    if (chip != TDMChannel.Channel0)
+                    if (chip != TDMChannel.TDM74)
                         return;
 
                     stream = Assembly.GetManifestResourceStream(_port3InPath + "_in_rcv.JPG");
@@ -318,7 +318,7 @@ namespace Sigma350
                     // and "IO" label.
                     var chip = GetTDMChan(PortName.P3, PortDirection.Input);
 
-                    if (chip != TDMChannel.Channel0)
+                    if (chip != TDMChannel.TDM74)
                         return;
 
                     stream = Assembly.GetManifestResourceStream(_port3InPath + "_in_rcv_A0.JPG");

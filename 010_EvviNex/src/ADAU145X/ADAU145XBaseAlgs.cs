@@ -49,10 +49,11 @@ namespace EvviNex
 	/// Base of the eight-channel blend EQ algorithms: eight filter inputs, eight outputs. The
 	/// coefficient layout and code of the blend are not in the tree, so the base receives the
 	/// cell's packets without writing them and generates no code (Code is null, as in the other
-	/// blocks whose code is absent).
+	/// blocks whose code is absent). The blend blocks name no chip marker themselves; as ADAU145x
+	/// blocks they run on the Sigma300 chips through this base.
 	/// </summary>
 	[Serializable]
-	public abstract class BlendEQBaseAlg : BaseAlgorithm
+	public abstract class BlendEQBaseAlg : BaseAlgorithm, IDspSigma300
 	{
 		protected BlendEQBaseAlg() : base() { }
 

@@ -42,6 +42,8 @@ namespace EvviNex.Filters
         // Gets one AlgDataStructure per ReserveResources call. ReceiveData reads slot repcount and
         // ReceiveSingleBiQuad reads slot 0, so enough slots must be reserved before either runs.
         ArrayList gendataarr = new ArrayList();
+        // Filters in the data last received: the count when the cell gives none.
+        int received;
 
         // Delay terms and a work array for the response. They are built once, from the first input
         // whose response is not null, and reused on later calls.
@@ -117,7 +119,7 @@ namespace EvviNex.Filters
             // Item 0 is the filter type, and the last item is the bypass flag. Items are unboxed
             // with exact casts. A double stored as an int, or a bool stored as anything else,
             // throws InvalidCastException.
-            int type = (int)arr[0];
+            int type = Convert.ToInt32(arr[0]);
             switch (type)
             {
                 case 0:  // Peaking
@@ -126,35 +128,35 @@ namespace EvviNex.Filters
                 // For types 1 to 5, item 3 picks the subtype: 0 is the low or first form, 1 is the
                 // high form. Any other value leaves coef null.
                 case 1:
-                    if ((int)(arr[3]) == 0)
+                    if (Convert.ToInt32(arr[3]) == 0)
                         coef = FilterMath.LowShelf((double)arr[4], (double)arr[5], (double)arr[6], (double)arr[7], FS);
-                    if ((int)(arr[3]) == 1)
+                    if (Convert.ToInt32(arr[3]) == 1)
                         coef = FilterMath.HighShelf((double)arr[4], (double)arr[5], (double)arr[6], (double)arr[7], FS);
                     break;
                 case 2:
-                    if ((int)(arr[3]) == 0)
+                    if (Convert.ToInt32(arr[3]) == 0)
                         coef = FilterMath.GeneralLowPass((double)arr[4], (double)arr[5], (double)arr[6], FS);
-                    if ((int)(arr[3]) == 1)
+                    if (Convert.ToInt32(arr[3]) == 1)
                         coef = FilterMath.GeneralHighPass((double)arr[4], (double)arr[5], (double)arr[6], FS);
                     break;
                 case 3: // Butterworth
-                    if ((int)(arr[3]) == 0)
+                    if (Convert.ToInt32(arr[3]) == 0)
                         coef = FilterMath.ButterWorthLowPass((double)arr[4], (double)arr[5], FS);
-                    if ((int)(arr[3]) == 1)
+                    if (Convert.ToInt32(arr[3]) == 1)
                         coef = FilterMath.ButterWorthHighPass((double)arr[4], (double)arr[5], FS);
                     break;
                 case 4:
-                    if ((int)(arr[3]) == 0)
+                    if (Convert.ToInt32(arr[3]) == 0)
                         coef = FilterMath.BesselLowPass((double)arr[4], (double)arr[5], FS);
-                    if ((int)(arr[3]) == 1)
+                    if (Convert.ToInt32(arr[3]) == 1)
                         coef = FilterMath.BesselHighPass((double)arr[4], (double)arr[5], FS);
                     break;
                 // Items 6 and 5 are passed in that order, unlike the other types. Keep this order
                 // the same as in ReceiveData.
                 case 5:
-                    if ((int)(arr[3]) == 0)
+                    if (Convert.ToInt32(arr[3]) == 0)
                         coef = FilterMath.ChebyshevLowPass((double)arr[4], (double)arr[6], (double)arr[5], FS);
-                    if ((int)(arr[3]) == 1)
+                    if (Convert.ToInt32(arr[3]) == 1)
                         coef = FilterMath.ChebyshevHighPass((double)arr[4], (double)arr[6], (double)arr[5], FS);
                     break;
                 // Items 4 and 6 are bools that pick highpass for the numerator and denominator.
@@ -162,11 +164,11 @@ namespace EvviNex.Filters
                 case 6://First Order Filter 
                     FirstOrderType numType = FirstOrderType.LowPass;
                     FirstOrderType denType = FirstOrderType.LowPass;
-                    if ((bool)arr[4] == true)
+                    if (Convert.ToBoolean(arr[4]) == true)
                         numType = FirstOrderType.HighPass;
-                    if ((bool)arr[6] == true)
+                    if (Convert.ToBoolean(arr[6]) == true)
                         denType = FirstOrderType.HighPass;
-                    coef = FilterMath.FirstOrderFiltersObsolete((double)arr[3], numType, (double)arr[5], denType, (double)arr[7], (double)arr[8], (bool)(arr[9]), (bool)(arr[10]), FS);
+                    coef = FilterMath.FirstOrderFiltersObsolete((double)arr[3], numType, (double)arr[5], denType, (double)arr[7], (double)arr[8], Convert.ToBoolean(arr[9]), Convert.ToBoolean(arr[10]), FS);
                     break;
                 // Manual entry lists A1 and A2 before the B terms, but the output order is b0, b1,
                 // b2, a1, a2.
@@ -185,7 +187,7 @@ namespace EvviNex.Filters
             // Bypass replaces whatever the switch produced with pass-through, so it must run after
             // the switch. An unknown type or subtype still leaves coef null, and this access then
             // throws.
-            if ((bool)arr[arr.Count - 1] == true)  //static bypass
+            if (Convert.ToBoolean(arr[arr.Count - 1]) == true)  //static bypass
             {
                 coef.B0 = 1.0; coef.B1 = 0; coef.B2 = 0;
                 coef.A1 = 0; coef.A2 = 0;
@@ -224,14 +226,15 @@ namespace EvviNex.Filters
         public override void ReceiveData(ArrayList arra, int repcount)
         {
             // Needs ReserveResources to have been called at least repcount+1 times.
+            while (gendataarr.Count <= repcount) gendataarr.Add(new AlgDataStructure()); // the cell may send before the first reservation
             AlgDataStructure data = gendataarr[repcount] as AlgDataStructure;
 
-            FixInt32ArrayPackage f = new FixInt32ArrayPackage(this, Dsp, Text + "_Coefs", 5, 23, 2 + 5 * (int)arra[1]);
+            FixInt32ArrayPackage f = new FixInt32ArrayPackage(this, Dsp, Text + "_Coefs", 5, 23, 2 + 5 * Convert.ToInt32(arra[1]));
 
             // Room for 5 values per filter, using the count from item 1. If arra holds more
             // 13-item records than that count, writing past the end throws
             // IndexOutOfRangeException.
-            int countofints = 5 * (int)arra[1];
+            int countofints = 5 * Convert.ToInt32(arra[1]);
             double[] coefassync = new double[countofints];
             double[] tempvalues = new double[3];
             double byter0, byter1 = 0.0, byter2;
@@ -279,7 +282,7 @@ namespace EvviNex.Filters
 
             // Integer division. Items left over after the last full 13-item record are ignored. An
             // arra shorter than 13 items packs no filters.
-            int count = arra.Count / 13;
+            int count = received = arra.Count / 13;
             ArrayList temparr = new ArrayList();
             Array[] seginfo = new Array[13];
 
@@ -292,50 +295,50 @@ namespace EvviNex.Filters
                 FilterCoefficients coef = null;
 
 
-                int type = (int)temparr[0];
+                int type = Convert.ToInt32(temparr[0]);
                 switch (type)
                 {
                     case 0:  // Peaking
                         coef = FilterMath.Peaking((double)temparr[3], (double)temparr[4], (double)temparr[5], (double)temparr[6], FS);
                         break;
                     case 1:
-                        if ((int)(temparr[3]) == 0)
+                        if (Convert.ToInt32(temparr[3]) == 0)
                             coef = FilterMath.LowShelf((double)temparr[4], (double)temparr[5], (double)temparr[6], (double)temparr[7], FS);
-                        if ((int)(temparr[3]) == 1)
+                        if (Convert.ToInt32(temparr[3]) == 1)
                             coef = FilterMath.HighShelf((double)temparr[4], (double)temparr[5], (double)temparr[6], (double)temparr[7], FS);
                         break;
                     case 2:
-                        if ((int)(temparr[3]) == 0)
+                        if (Convert.ToInt32(temparr[3]) == 0)
                             coef = FilterMath.GeneralLowPass((double)temparr[4], (double)temparr[5], (double)temparr[6], FS);
-                        if ((int)(temparr[3]) == 1)
+                        if (Convert.ToInt32(temparr[3]) == 1)
                             coef = FilterMath.GeneralHighPass((double)temparr[4], (double)temparr[5], (double)temparr[6], FS);
                         break;
                     case 3: // Butterworth
-                        if ((int)(temparr[3]) == 0)
+                        if (Convert.ToInt32(temparr[3]) == 0)
                             coef = FilterMath.ButterWorthLowPass((double)temparr[4], (double)temparr[5], FS);
-                        if ((int)(temparr[3]) == 1)
+                        if (Convert.ToInt32(temparr[3]) == 1)
                             coef = FilterMath.ButterWorthHighPass((double)temparr[4], (double)temparr[5], FS);
                         break;
                     case 4:
-                        if ((int)(temparr[3]) == 0)
+                        if (Convert.ToInt32(temparr[3]) == 0)
                             coef = FilterMath.BesselLowPass((double)temparr[4], (double)temparr[5], FS);
-                        if ((int)(temparr[3]) == 1)
+                        if (Convert.ToInt32(temparr[3]) == 1)
                             coef = FilterMath.BesselHighPass((double)temparr[4], (double)temparr[5], FS);
                         break;
                     case 5:
-                        if ((int)(temparr[3]) == 0)
+                        if (Convert.ToInt32(temparr[3]) == 0)
                             coef = FilterMath.ChebyshevLowPass((double)temparr[4], (double)temparr[6], (double)temparr[5], FS);
-                        if ((int)(temparr[3]) == 1)
+                        if (Convert.ToInt32(temparr[3]) == 1)
                             coef = FilterMath.ChebyshevHighPass((double)temparr[4], (double)temparr[6], (double)temparr[5], FS);
                         break;
                     case 6://First Order Filter 
                         FirstOrderType numType = FirstOrderType.LowPass;
                         FirstOrderType denType = FirstOrderType.LowPass;
-                        if ((bool)temparr[4] == true)
+                        if (Convert.ToBoolean(temparr[4]) == true)
                             numType = FirstOrderType.HighPass;
-                        if ((bool)temparr[6] == true)
+                        if (Convert.ToBoolean(temparr[6]) == true)
                             denType = FirstOrderType.HighPass;
-                        coef = FilterMath.FirstOrderFiltersObsolete((double)temparr[3], numType, (double)temparr[5], denType, (double)temparr[7], (double)temparr[8], (bool)(temparr[9]), (bool)(temparr[10]), FS);
+                        coef = FilterMath.FirstOrderFiltersObsolete((double)temparr[3], numType, (double)temparr[5], denType, (double)temparr[7], (double)temparr[8], Convert.ToBoolean(temparr[9]), Convert.ToBoolean(temparr[10]), FS);
                         break;
                     case 7://Manual
                         coef = new FilterCoefficients();
@@ -350,7 +353,7 @@ namespace EvviNex.Filters
                         break;
                 }
                 // Same bypass rule as ReceiveSingleBiQuad. It must stay after the switch.
-                if ((bool)temparr[temparr.Count - 1] == true)  //static bypass
+                if (Convert.ToBoolean(temparr[temparr.Count - 1]) == true)  //static bypass
                 {
                     coef.B0 = 1.0; coef.B1 = 0; coef.B2 = 0;
                     coef.A1 = 0; coef.A2 = 0;
@@ -398,7 +401,7 @@ namespace EvviNex.Filters
 
             // A single filter or a just-loaded cell always shows filter 0. Otherwise the cell's
             // selection is used, and it must be below the packed filter count.
-            if ((Cell as IMultipleFilterSelectCell).NumberOfFilters == 1)
+            if (!(Cell is IMultipleFilterSelectCell) || (Cell as IMultipleFilterSelectCell).NumberOfFilters == 1)
             {
                 sel = 0;
             }
@@ -535,13 +538,13 @@ namespace EvviNex.Filters
                     list.Add(":ParamSection");
                     list.Add("Param," + Text + "_Index,39");
                     // Pin 0, the select index, is declared before any channel pins.
-                    list.Add("Var," + (Pins[0] as BasePin).Name.ToString() + ",Out");
+                    list.Add("Var," + (Pins[0] as BasePin).Name + ",Out");
                     // First bank of state variables, one set per channel, named Text plus j for j
                     // below RepCount.
                     for (int j = 0; j < RepCount; j++)
                     {
-                        list.Add("Var," + (Pins[2 * j + 1] as BasePin).Name.ToString() + ",Out");
-                        list.Add("Var," + (Pins[2 * j + 2] as BasePin).Name.ToString() + ",In");
+                        list.Add("Var," + (Pins[2 * j + 1] as BasePin).Name + ",Out");
+                        list.Add("Var," + (Pins[2 * j + 2] as BasePin).Name + ",In");
                         list.Add("3");
                         list.Add("Var," + Text + j.ToString() + "_Out1,");
                         list.Add("Var," + Text + j.ToString() + "_Out2,");
@@ -572,7 +575,7 @@ namespace EvviNex.Filters
                     }
                     // Five parameter names per filter, in the same order ReceiveData packs the
                     // values.
-                    for (int j = 0; j < (Cell as IMultipleFilterSelectCell).NumberOfFilters; j++)
+                    for (int j = 0; j < ((Cell as IMultipleFilterSelectCell)?.NumberOfFilters ?? received); j++)
                     {
                         list.Add("Param," + Text + "_Coef_AXX_" + j.ToString() + "_b0");
                         list.Add("Param," + Text + "_Coef_AXX_" + j.ToString() + "_b1");
@@ -597,7 +600,7 @@ namespace EvviNex.Filters
                     // program uses the knob-driven slew value and the min and max cells.
                     if (SlewVal <= 21)
                     {
-                        list.Add("Read," + (Pins[0] as BasePin).Name.ToString() + ",41");
+                        list.Add("Read," + (Pins[0] as BasePin).Name + ",41");
                         list.Add("Hold_Timeconstant_filter@Reg_Indexed_Data,");
                         list.Add("CoefRead1@File_Modulo,");
                         list.Add("Weight@Reg_StartAddr,");
@@ -635,7 +638,7 @@ namespace EvviNex.Filters
 
                         for (int j = 0; j < RepCount; j++)
                         {
-                            list.Add("Read," + (Pins[2 * j + 1] as BasePin).Name.ToString() + ",41");
+                            list.Add("Read," + (Pins[2 * j + 1] as BasePin).Name + ",41");
                             list.Add("Buf," + Text + j.ToString() + "_Out1,");
                             list.Add("Out," + Text + "_Weight," + Text + j.ToString() + "_Weight@Reg_StartAddr,");
                             list.Add("Ref," + Text + "_Slew," + Text + j.ToString() + "_Slew_Weight@Reg_ReadModInc,");
@@ -658,7 +661,7 @@ namespace EvviNex.Filters
                         {
                             // The second bank reads the same input pin as its first-bank channel:
                             // j - RepCount maps back to channel 0 and up.
-                            list.Add("Read," + (Pins[2 * (j - (int)RepCount) + 1] as BasePin).Name.ToString() + ",41");
+                            list.Add("Read," + (Pins[2 * (j - (int)RepCount) + 1] as BasePin).Name + ",41");
                             list.Add("Buf," + Text + j.ToString() + "_Out1,");
                             list.Add("Out," + Text + "_Weight," + Text + j.ToString() + "_Weight@Reg_StartAddr,");
                             list.Add("Ref," + Text + "_Slew," + Text + j.ToString() + "_Slew_Weight@Reg_ReadModInc,");
@@ -691,7 +694,7 @@ namespace EvviNex.Filters
                             list.Add("Sum," + Text + j.ToString() + "_Out,");
                             list.Add("Mac,");
                             list.Add("Acc," + Text + (j + RepCount).ToString() + "_Out,");
-                            list.Add("Buf," + (Pins[2 * j + 2] as BasePin).Name.ToString() + ",Out");
+                            list.Add("Buf," + (Pins[2 * j + 2] as BasePin).Name + ",Out");
                         }
 
                         list.Add("END,");
@@ -701,7 +704,7 @@ namespace EvviNex.Filters
                     }
                     else
                     {
-                        list.Add("Read," + (Pins[0] as BasePin).Name.ToString() + ",41");
+                        list.Add("Read," + (Pins[0] as BasePin).Name + ",41");
                         list.Add("Hold_Timeconstant_filter@Reg_Indexed_Data,");
                         list.Add("CoefRead1@File_Modulo,");
                         list.Add("Weight@Reg_StartAddr,");
@@ -742,7 +745,7 @@ namespace EvviNex.Filters
 
                         for (int j = 0; j < RepCount; j++)
                         {
-                            list.Add("Read," + (Pins[2 * j + 1] as BasePin).Name.ToString() + ",41");
+                            list.Add("Read," + (Pins[2 * j + 1] as BasePin).Name + ",41");
                             list.Add("Buf," + Text + j.ToString() + "_Out1,");
                             list.Add("Out," + Text + "_Weight," + Text + j.ToString() + "_Weight@Reg_StartAddr,");
                             list.Add("Ref," + Text + "_Slew," + Text + j.ToString() + "_Slew_Weight@Reg_ReadModInc,");
@@ -763,7 +766,7 @@ namespace EvviNex.Filters
 
                         for (int j = (int)RepCount; j < (2 * RepCount); j++)
                         {
-                            list.Add("Read," + (Pins[2 * (j - (int)RepCount) + 1] as BasePin).Name.ToString() + ",41");
+                            list.Add("Read," + (Pins[2 * (j - (int)RepCount) + 1] as BasePin).Name + ",41");
                             list.Add("Buf," + Text + j.ToString() + "_Out1,");
                             list.Add("Out," + Text + "_Weight," + Text + j.ToString() + "_Weight@Reg_StartAddr,");
                             list.Add("Ref," + Text + "_Slew," + Text + j.ToString() + "_Slew_Weight@Reg_ReadModInc,");
@@ -807,7 +810,7 @@ namespace EvviNex.Filters
                             list.Add("Mac,");
                             list.Add("Acc," + Text + (j + RepCount).ToString() + "_Out,");
                             list.Add("ls2,");
-                            list.Add("Buf," + (Pins[2 * j + 2] as BasePin).Name.ToString() + ",Out");
+                            list.Add("Buf," + (Pins[2 * j + 2] as BasePin).Name + ",Out");
                         }
 
                         list.Add("END,");

@@ -88,64 +88,64 @@ namespace EvviNex.Filters
 			// arr[0] picks the filter kind. In kinds 1 to 5, arr[3] picks the low (0) or high (1)
 			// variant. Any other value leaves C null, and the bypass or coefficient copy below
 			// then throws.
-			switch ((int)arr[0])
+			switch (Convert.ToInt32(arr[0]))
 			{
 				case 0:
 					C = CustomADIControls.FilterMath.Peaking((double)arr[3], (double)arr[4], (double)arr[5], (double)arr[6], FS);
 					break;
 
 				case 1:
-					if ((int)arr[3] == 0)
+					if (Convert.ToInt32(arr[3]) == 0)
 					{
 						C = CustomADIControls.FilterMath.LowShelf((double)arr[4], (double)arr[5], (double)arr[6], (double)arr[7], FS);
 					}
-					if ((int)arr[3] == 1)
+					if (Convert.ToInt32(arr[3]) == 1)
 					{
 						C = CustomADIControls.FilterMath.HighShelf((double)arr[4], (double)arr[5], (double)arr[6], (double)arr[7], FS);
 					}
 					break;
 
 				case 2:
-					if ((int)arr[3] == 0)
+					if (Convert.ToInt32(arr[3]) == 0)
 					{
 						C = CustomADIControls.FilterMath.GeneralLowPass((double)arr[4], (double)arr[5], (double)arr[6], FS);
 					}
-					if ((int)arr[3] == 1)
+					if (Convert.ToInt32(arr[3]) == 1)
 					{
 						C = CustomADIControls.FilterMath.GeneralHighPass((double)arr[4], (double)arr[5], (double)arr[6], FS);
 					}
 					break;
 
 				case 3:
-					if ((int)arr[3] == 0)
+					if (Convert.ToInt32(arr[3]) == 0)
 					{
 						C = CustomADIControls.FilterMath.ButterWorthLowPass((double)arr[4], (double)arr[5], FS);
 					}
-					if ((int)arr[3] == 1)
+					if (Convert.ToInt32(arr[3]) == 1)
 					{
 						C = CustomADIControls.FilterMath.ButterWorthHighPass((double)arr[4], (double)arr[5], FS);
 					}
 					break;
 
 				case 4:
-					if ((int)arr[3] == 0)
+					if (Convert.ToInt32(arr[3]) == 0)
 					{
 						C = CustomADIControls.FilterMath.BesselLowPass((double)arr[4], (double)arr[5], FS);
 					}
-					if ((int)arr[3] == 1)
+					if (Convert.ToInt32(arr[3]) == 1)
 					{
 						C = CustomADIControls.FilterMath.BesselHighPass((double)arr[4], (double)arr[5], FS);
 					}
 					break;
 
 				case 5:
-					if ((int)arr[3] == 0)
+					if (Convert.ToInt32(arr[3]) == 0)
 					{
 						// The Chebyshev calls take arr[6] before arr[5], unlike the other kinds.
 						// Keep this order when changing the record layout.
 						C = CustomADIControls.FilterMath.ChebyshevLowPass((double)arr[4], (double)arr[6], (double)arr[5], FS);
 					}
-					if ((int)arr[3] == 1)
+					if (Convert.ToInt32(arr[3]) == 1)
 					{
 						C = CustomADIControls.FilterMath.ChebyshevHighPass((double)arr[4], (double)arr[6], (double)arr[5], FS);
 					}
@@ -154,11 +154,11 @@ namespace EvviNex.Filters
 				case 6:
 					CustomADIControls.FirstOrderType a1 = CustomADIControls.FirstOrderType.LowPass;
 					CustomADIControls.FirstOrderType a2 = CustomADIControls.FirstOrderType.LowPass;
-					if ((bool)arr[4])
+					if (Convert.ToBoolean(arr[4]))
 					{
 						a1 = CustomADIControls.FirstOrderType.HighPass;
 					}
-					if ((bool)arr[6])
+					if (Convert.ToBoolean(arr[6]))
 					{
 						a2 = CustomADIControls.FirstOrderType.HighPass;
 					}
@@ -169,7 +169,7 @@ namespace EvviNex.Filters
 						a1, (double)arr[5],
 						a2, (double)arr[7],
 						(double)arr[8],
-						(bool)arr[9], (bool)arr[10], FS);
+						Convert.ToBoolean(arr[9]), Convert.ToBoolean(arr[10]), FS);
 					break;
 
 				case 7:
@@ -190,7 +190,7 @@ namespace EvviNex.Filters
 
 			// The last entry of a settings list is a bypass flag. When it is set, the coefficients
 			// become a unity pass-through (B0 = 1, all others 0) whatever filter kind was chosen.
-			if ((bool)arr[arr.Count - 1])
+			if (Convert.ToBoolean(arr[arr.Count - 1]))
 			{
 				C.B0 = 1;
 				C.B1 = 0;
@@ -214,21 +214,22 @@ namespace EvviNex.Filters
 		#region Receive Data
 		public override void ReceiveData(ArrayList arra, int repcount)
 		{
+			while (gendataarr.Count <= repcount) gendataarr.Add(new AlgDataStructure()); // the cell may send before the first reservation
 			AlgDataStructure adss = gendataarr[repcount] as AlgDataStructure;
 
 			// The buffer size comes from arra[1], which is a field of the first record. If it is
 			// smaller than the record count, a1 overflows and throws. If it is larger, the
 			// trailing slots stay zero.
-			FixInt32ArrayPackage p = new FixInt32ArrayPackage(this, Dsp, Text + ":BiQuads", 8, 24, 5 * (int)arra[1]);
+			FixInt32ArrayPackage p = new FixInt32ArrayPackage(this, Dsp, Text + ":BiQuads", 8, 24, 5 * Convert.ToInt32(arra[1]));
 
-			int b = 5 * (int)arra[1];
+			int b = 5 * Convert.ToInt32(arra[1]);
 			double[] a1 = new double[b];
 
 			int cc = 0;
 			// The settings arrive as 13-entry records, one per filter. Any leftover entries beyond
 			// a multiple of 13 are ignored. For example, 3 filters take 39 entries and give
 			// counter = 3.
-			int counter = arra.Count / 13;
+			int counter = received = arra.Count / 13;
 
 			ArrayList recdata = new ArrayList();
 
@@ -239,62 +240,62 @@ namespace EvviNex.Filters
 
 				CustomADIControls.FilterCoefficients C = null;
 
-				switch ((int)recdata[0])
+				switch (Convert.ToInt32(recdata[0]))
 				{
 					case 0:
 						C = CustomADIControls.FilterMath.Peaking((double)recdata[3], (double)recdata[4], (double)recdata[5], (double)recdata[6], FS);
 						break;
 
 					case 1:
-						if ((int)recdata[3] == 0)
+						if (Convert.ToInt32(recdata[3]) == 0)
 						{
 							C = CustomADIControls.FilterMath.LowShelf((double)recdata[4], (double)recdata[5], (double)recdata[6], (double)recdata[7], FS);
 						}
-						if ((int)recdata[3] == 1)
+						if (Convert.ToInt32(recdata[3]) == 1)
 						{
 							C = CustomADIControls.FilterMath.HighShelf((double)recdata[4], (double)recdata[5], (double)recdata[6], (double)recdata[7], FS);
 						}
 						break;
 
 					case 2:
-						if ((int)recdata[3] == 0)
+						if (Convert.ToInt32(recdata[3]) == 0)
 						{
 							C = CustomADIControls.FilterMath.GeneralLowPass((double)recdata[4], (double)recdata[5], (double)recdata[6], FS);
 						}
-						if ((int)recdata[3] == 1)
+						if (Convert.ToInt32(recdata[3]) == 1)
 						{
 							C = CustomADIControls.FilterMath.GeneralHighPass((double)recdata[4], (double)recdata[5], (double)recdata[6], FS);
 						}
 						break;
 
 					case 3:
-						if ((int)recdata[3] == 0)
+						if (Convert.ToInt32(recdata[3]) == 0)
 						{
 							C = CustomADIControls.FilterMath.ButterWorthLowPass((double)recdata[4], (double)recdata[5], FS);
 						}
-						if ((int)recdata[3] == 1)
+						if (Convert.ToInt32(recdata[3]) == 1)
 						{
 							C = CustomADIControls.FilterMath.ButterWorthHighPass((double)recdata[4], (double)recdata[5], FS);
 						}
 						break;
 
 					case 4:
-						if ((int)recdata[3] == 0)
+						if (Convert.ToInt32(recdata[3]) == 0)
 						{
 							C = CustomADIControls.FilterMath.BesselLowPass((double)recdata[4], (double)recdata[5], FS);
 						}
-						if ((int)recdata[3] == 1)
+						if (Convert.ToInt32(recdata[3]) == 1)
 						{
 							C = CustomADIControls.FilterMath.BesselHighPass((double)recdata[4], (double)recdata[5], FS);
 						}
 						break;
 
 					case 5:
-						if ((int)recdata[3] == 0)
+						if (Convert.ToInt32(recdata[3]) == 0)
 						{
 							C = CustomADIControls.FilterMath.ChebyshevLowPass((double)recdata[4], (double)recdata[6], (double)recdata[5], FS);
 						}
-						if ((int)recdata[3] == 1)
+						if (Convert.ToInt32(recdata[3]) == 1)
 						{
 							C = CustomADIControls.FilterMath.ChebyshevHighPass((double)recdata[4], (double)recdata[6], (double)recdata[5], FS);
 						}
@@ -303,11 +304,11 @@ namespace EvviNex.Filters
 					case 6:
 						CustomADIControls.FirstOrderType a2 = CustomADIControls.FirstOrderType.LowPass;
 						CustomADIControls.FirstOrderType a3 = CustomADIControls.FirstOrderType.LowPass;
-						if ((bool)recdata[4])
+						if (Convert.ToBoolean(recdata[4]))
 						{
 							a2 = CustomADIControls.FirstOrderType.HighPass;
 						}
-						if ((bool)recdata[6])
+						if (Convert.ToBoolean(recdata[6]))
 						{
 							a3 = CustomADIControls.FirstOrderType.HighPass;
 						}
@@ -316,7 +317,7 @@ namespace EvviNex.Filters
 							a2, (double)recdata[5],
 							a3, (double)recdata[7],
 							(double)recdata[8],
-							(bool)recdata[9], (bool)recdata[10], FS);
+							Convert.ToBoolean(recdata[9]), Convert.ToBoolean(recdata[10]), FS);
 						break;
 
 					case 7:
@@ -333,7 +334,7 @@ namespace EvviNex.Filters
 						break;
 				}
 
-				if ((bool)recdata[recdata.Count - 1])
+				if (Convert.ToBoolean(recdata[recdata.Count - 1]))
 				{
 					C.B0 = 1;
 					C.B1 = 0;
@@ -371,7 +372,7 @@ namespace EvviNex.Filters
 
 			// The preview shows filter 0 when there is only one filter or the block has just been
 			// loaded. Otherwise it shows the filter chosen in the cell.
-			if (((Cell as IMultipleFilterSelectCell).NumberOfFilters == 1))
+			if (!(Cell is IMultipleFilterSelectCell) || ((Cell as IMultipleFilterSelectCell).NumberOfFilters == 1))
 			{
 				sel = 0;
 			}
@@ -497,7 +498,7 @@ namespace EvviNex.Filters
 
 				// This count comes from the cell, not from the records received, and sets the
 				// number of per-filter signals emitted.
-				int numfilters = (Cell as IMultipleFilterSelectCell).NumberOfFilters;
+				int numfilters = (Cell as IMultipleFilterSelectCell)?.NumberOfFilters ?? received;
 				////////////////////////////////////////////////////////////
 
 				code.Add(string.Format(@"PROC {0}CALC REG", Text));
@@ -814,6 +815,8 @@ namespace EvviNex.Filters
 		ComplexArr data;
 		
 		ArrayList gendataarr;
+		// Filters in the data last received: the count when the cell gives none.
+		int received;
 		ComplexArr zminusone;
 		ComplexArr zminustwo;
 		ComplexArr result;

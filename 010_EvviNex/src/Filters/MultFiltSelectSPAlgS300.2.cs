@@ -33,6 +33,8 @@ namespace EvviNex.Filters
         private int sel;
         private ComplexArr data;
         private System.Collections.ArrayList gendataarr;
+        // Filters in the data last received: the count when the cell gives none.
+        private int received;
         private ComplexArr zminusone;
         private ComplexArr zminustwo;
         private ComplexArr result;
@@ -101,22 +103,22 @@ namespace EvviNex.Filters
                 FilterCoefficients cs = null;
                 // For a type outside 0 to 8, or for a selector in arr[3] other than 0 or 1 in
                 // cases 1 to 5, cs stays null and its next use throws NullReferenceException.
-                switch ((int)arr[0])
+                switch (Convert.ToInt32(arr[0]))
                 {
                     case 0: cs = FilterMath.Peaking((double)arr[3], (double)arr[4], (double)arr[5], (double)arr[6], FS); break;
-                    case 1: if ((int)arr[3] == 0) cs = FilterMath.LowShelf((double)arr[4], (double)arr[5], (double)arr[6], (double)arr[7], FS); ; if ((int)arr[3] == 1) cs = FilterMath.HighShelf((double)arr[4], (double)arr[5], (double)arr[6], (double)arr[7], FS); break;
-                    case 2: if ((int)arr[3] == 0) cs = FilterMath.GeneralLowPass((double)arr[4], (double)arr[5], (double)arr[6], FS); ; if ((int)arr[3] == 1) cs = FilterMath.GeneralHighPass((double)arr[4], (double)arr[5], (double)arr[6], FS); break;
-                    case 3: if ((int)arr[3] == 0) cs = FilterMath.ButterWorthLowPass((double)arr[4], (double)arr[5], FS); ; if ((int)arr[3] == 1) cs = FilterMath.ButterWorthHighPass((double)arr[4], (double)arr[5], FS); break;
-                    case 4: if ((int)arr[3] == 0) cs = FilterMath.BesselLowPass((double)arr[4], (double)arr[5], FS); ; if ((int)arr[3] == 1) cs = FilterMath.BesselHighPass((double)arr[4], (double)arr[5], FS); break;
-                    case 5: if ((int)arr[3] == 0) cs = FilterMath.ChebyshevLowPass((double)arr[4], (double)arr[6], (double)arr[5], FS); ; if ((int)arr[3] == 1) cs = FilterMath.ChebyshevHighPass((double)arr[4], (double)arr[6], (double)arr[5], FS); break;
-                    case 6: FirstOrderType firstOrderType1 = FirstOrderType.Lead; FirstOrderType firstOrderType2 = FirstOrderType.Lead; if ((bool)arr[4]) firstOrderType1 = FirstOrderType.Lag; if ((bool)arr[6]) firstOrderType2 = FirstOrderType.Lag; cs = FilterMath.FirstOrderFiltersObsolete((double)arr[3], firstOrderType1, (double)arr[5], firstOrderType2, (double)arr[7], (double)arr[8], (bool)arr[9], (bool)arr[10], FS); break;
+                    case 1: if (Convert.ToInt32(arr[3]) == 0) cs = FilterMath.LowShelf((double)arr[4], (double)arr[5], (double)arr[6], (double)arr[7], FS); ; if (Convert.ToInt32(arr[3]) == 1) cs = FilterMath.HighShelf((double)arr[4], (double)arr[5], (double)arr[6], (double)arr[7], FS); break;
+                    case 2: if (Convert.ToInt32(arr[3]) == 0) cs = FilterMath.GeneralLowPass((double)arr[4], (double)arr[5], (double)arr[6], FS); ; if (Convert.ToInt32(arr[3]) == 1) cs = FilterMath.GeneralHighPass((double)arr[4], (double)arr[5], (double)arr[6], FS); break;
+                    case 3: if (Convert.ToInt32(arr[3]) == 0) cs = FilterMath.ButterWorthLowPass((double)arr[4], (double)arr[5], FS); ; if (Convert.ToInt32(arr[3]) == 1) cs = FilterMath.ButterWorthHighPass((double)arr[4], (double)arr[5], FS); break;
+                    case 4: if (Convert.ToInt32(arr[3]) == 0) cs = FilterMath.BesselLowPass((double)arr[4], (double)arr[5], FS); ; if (Convert.ToInt32(arr[3]) == 1) cs = FilterMath.BesselHighPass((double)arr[4], (double)arr[5], FS); break;
+                    case 5: if (Convert.ToInt32(arr[3]) == 0) cs = FilterMath.ChebyshevLowPass((double)arr[4], (double)arr[6], (double)arr[5], FS); ; if (Convert.ToInt32(arr[3]) == 1) cs = FilterMath.ChebyshevHighPass((double)arr[4], (double)arr[6], (double)arr[5], FS); break;
+                    case 6: FirstOrderType firstOrderType1 = FirstOrderType.Lead; FirstOrderType firstOrderType2 = FirstOrderType.Lead; if (Convert.ToBoolean(arr[4])) firstOrderType1 = FirstOrderType.Lag; if (Convert.ToBoolean(arr[6])) firstOrderType2 = FirstOrderType.Lag; cs = FilterMath.FirstOrderFiltersObsolete((double)arr[3], firstOrderType1, (double)arr[5], firstOrderType2, (double)arr[7], (double)arr[8], Convert.ToBoolean(arr[9]), Convert.ToBoolean(arr[10]), FS); break;
                     // Case 7 takes raw coefficients from arr[3] to arr[7] in the order A1, A2, B0,
                     // B1, B2, and does not use FS.
                     case 7: cs = new FilterCoefficients(); cs.A1 = (double)arr[3]; cs.A2 = (double)arr[4]; cs.B0 = (double)arr[5]; cs.B1 = (double)arr[6]; cs.B2 = (double)arr[7]; break;
                     case 8: cs = FilterMath.AllPass((double)arr[3], (double)arr[4], (double)arr[5], FS); break;
                 }
                 //Apply Mute on Coefficients
-                if ((bool)arr[arr.Count - 1])
+                if (Convert.ToBoolean(arr[arr.Count - 1]))
                 {
                     // B0 = 1 with the rest zero gives H(z) = 1, so a muted filter passes its input
                     // through unchanged rather than silencing it. The mute flag is always the last
@@ -171,13 +173,14 @@ namespace EvviNex.Filters
 
             // ReserveResources must have run at least repcount + 1 times first, since each call
             // appends exactly one entry and nothing else fills the list.
+            while (gendataarr.Count <= repcount) gendataarr.Add(new AlgDataStructure()); // the cell may send before the first reservation
             AlgDataStructure alg = gendataarr[repcount] as AlgDataStructure;
 
             // arra[1] and arra[2] are also entries 1 and 2 of the first 13-entry record. Here they
             // are read as the block-wide filter count and as the value halved for NumFilt.
-            FixInt32ArrayPackage dx = new FixInt32ArrayPackage(this, Dsp, Text + ".Coefficients", 8, 24, 5 * (int)arra[1]);
+            FixInt32ArrayPackage dx = new FixInt32ArrayPackage(this, Dsp, Text + ".Coefficients", 8, 24, 5 * Convert.ToInt32(arra[1]));
 
-            int arrLength = 5 * (int)arra[1];
+            int arrLength = 5 * Convert.ToInt32(arra[1]);
 
             double[] doubleValues = new double[arrLength];
             int doubleValuesIndex = 0;
@@ -185,7 +188,7 @@ namespace EvviNex.Filters
             // Each filter takes 13 consecutive entries of arra, and a trailing partial group is
             // ignored. For example, 39 entries give 3 filters and 15 values. arra[1] must be at
             // least this count, or the loop below writes past the end of doubleValues.
-            int numOfSets = (arra.Count / 13);
+            int numOfSets = received = (arra.Count / 13);
 
             ArrayList sublist = new ArrayList();
 
@@ -198,20 +201,20 @@ namespace EvviNex.Filters
                 FilterCoefficients cs = null;
                 // Same type codes, argument positions and null rule as in ReceiveSingleBiQuad,
                 // applied to each 13-entry record.
-                switch ((int)sublist[0])
+                switch (Convert.ToInt32(sublist[0]))
                 {
                     case 0: cs = FilterMath.Peaking((double)sublist[3], (double)sublist[4], (double)sublist[5], (double)sublist[6], FS); break;
-                    case 1: if ((int)sublist[3] == 0) cs = FilterMath.LowShelf((double)sublist[4], (double)sublist[5], (double)sublist[6], (double)sublist[7], FS); ; if ((int)sublist[3] == 1) cs = FilterMath.HighShelf((double)sublist[4], (double)sublist[5], (double)sublist[6], (double)sublist[7], FS); break;
-                    case 2: if ((int)sublist[3] == 0) cs = FilterMath.GeneralLowPass((double)sublist[4], (double)sublist[5], (double)sublist[6], FS); ; if ((int)sublist[3] == 1) cs = FilterMath.GeneralHighPass((double)sublist[4], (double)sublist[5], (double)sublist[6], FS); break;
-                    case 3: if ((int)sublist[3] == 0) cs = FilterMath.ButterWorthLowPass((double)sublist[4], (double)sublist[5], FS); ; if ((int)sublist[3] == 1) cs = FilterMath.ButterWorthHighPass((double)sublist[4], (double)sublist[5], FS); break;
-                    case 4: if ((int)sublist[3] == 0) cs = FilterMath.BesselLowPass((double)sublist[4], (double)sublist[5], FS); ; if ((int)sublist[3] == 1) cs = FilterMath.BesselHighPass((double)sublist[4], (double)sublist[5], FS); break;
-                    case 5: if ((int)sublist[3] == 0) cs = FilterMath.ChebyshevLowPass((double)sublist[4], (double)sublist[6], (double)sublist[5], FS); ; if ((int)sublist[3] == 1) cs = FilterMath.ChebyshevHighPass((double)sublist[4], (double)sublist[6], (double)sublist[5], FS); break;
-                    case 6: FirstOrderType firstOrderType1 = FirstOrderType.Lead; FirstOrderType firstOrderType2 = FirstOrderType.Lead; if ((bool)sublist[4]) firstOrderType1 = FirstOrderType.Lag; if ((bool)sublist[6]) firstOrderType2 = FirstOrderType.Lag; cs = FilterMath.FirstOrderFiltersObsolete((double)sublist[3], firstOrderType1, (double)sublist[5], firstOrderType2, (double)sublist[7], (double)sublist[8],(bool)sublist[9],(bool)sublist[10], FS); break;
+                    case 1: if (Convert.ToInt32(sublist[3]) == 0) cs = FilterMath.LowShelf((double)sublist[4], (double)sublist[5], (double)sublist[6], (double)sublist[7], FS); ; if (Convert.ToInt32(sublist[3]) == 1) cs = FilterMath.HighShelf((double)sublist[4], (double)sublist[5], (double)sublist[6], (double)sublist[7], FS); break;
+                    case 2: if (Convert.ToInt32(sublist[3]) == 0) cs = FilterMath.GeneralLowPass((double)sublist[4], (double)sublist[5], (double)sublist[6], FS); ; if (Convert.ToInt32(sublist[3]) == 1) cs = FilterMath.GeneralHighPass((double)sublist[4], (double)sublist[5], (double)sublist[6], FS); break;
+                    case 3: if (Convert.ToInt32(sublist[3]) == 0) cs = FilterMath.ButterWorthLowPass((double)sublist[4], (double)sublist[5], FS); ; if (Convert.ToInt32(sublist[3]) == 1) cs = FilterMath.ButterWorthHighPass((double)sublist[4], (double)sublist[5], FS); break;
+                    case 4: if (Convert.ToInt32(sublist[3]) == 0) cs = FilterMath.BesselLowPass((double)sublist[4], (double)sublist[5], FS); ; if (Convert.ToInt32(sublist[3]) == 1) cs = FilterMath.BesselHighPass((double)sublist[4], (double)sublist[5], FS); break;
+                    case 5: if (Convert.ToInt32(sublist[3]) == 0) cs = FilterMath.ChebyshevLowPass((double)sublist[4], (double)sublist[6], (double)sublist[5], FS); ; if (Convert.ToInt32(sublist[3]) == 1) cs = FilterMath.ChebyshevHighPass((double)sublist[4], (double)sublist[6], (double)sublist[5], FS); break;
+                    case 6: FirstOrderType firstOrderType1 = FirstOrderType.Lead; FirstOrderType firstOrderType2 = FirstOrderType.Lead; if (Convert.ToBoolean(sublist[4])) firstOrderType1 = FirstOrderType.Lag; if (Convert.ToBoolean(sublist[6])) firstOrderType2 = FirstOrderType.Lag; cs = FilterMath.FirstOrderFiltersObsolete((double)sublist[3], firstOrderType1, (double)sublist[5], firstOrderType2, (double)sublist[7], (double)sublist[8],Convert.ToBoolean(sublist[9]),Convert.ToBoolean(sublist[10]), FS); break;
                     case 7: cs = new FilterCoefficients(); cs.A1 = (double)sublist[3]; cs.A2 = (double)sublist[4]; cs.B0 = (double)sublist[5]; cs.B1 = (double)sublist[6]; cs.B2 = (double)sublist[7]; break;
                     case 8: cs = FilterMath.AllPass((double)sublist[3], (double)sublist[4], (double)sublist[5], FS); break;
                 }
                 //Apply Mute on Coefficients
-                if ((bool)sublist[sublist.Count - 1])
+                if (Convert.ToBoolean(sublist[sublist.Count - 1]))
                 {
                     // Same identity as in ReceiveSingleBiQuad: the filter passes its input
                     // unchanged.
@@ -254,7 +257,7 @@ namespace EvviNex.Filters
             // A single filter or a freshly loaded design always shows filter 0. Otherwise
             // SelectedFilter must be below the number of computed filters. Example: sel = 2 reads
             // doubleValues[10] to doubleValues[14].
-            if (((this.Cell as IMultipleFilterSelectCell)).NumberOfFilters == 1)
+            if (!(Cell is IMultipleFilterSelectCell) || ((this.Cell as IMultipleFilterSelectCell)).NumberOfFilters == 1)
             {
                 sel = 0;
             }
@@ -395,7 +398,7 @@ namespace EvviNex.Filters
 				}
 				#endregion
 
-				int numberOfFilters = ((this.Cell as IMultipleFilterSelectCell)).NumberOfFilters;
+				int numberOfFilters = (this.Cell as IMultipleFilterSelectCell)?.NumberOfFilters ?? received;
 
 
 

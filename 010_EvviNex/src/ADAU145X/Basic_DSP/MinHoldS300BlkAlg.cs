@@ -22,7 +22,7 @@ namespace EvviNex.ADAU145X.Basic_DSP
     [Serializable()]
     [PinNameAtt(new string[] { "Reset","Input" }, new string[] { "Min Value Result"})]
     [AlgFriendlyName("MinHoldBlkAlg")]
-    [PinsAttribute(1, 1)]
+    [PinsAttribute(2, 1)]
     [TreeToolBoxAtt("Logic.Min Value.Min and Hold")]
     public class MinHoldS300BlkAlg : ADAU145XBaseBlockAlg, IMin, IDspSigma300, IBlockAlg
     {

@@ -42,6 +42,20 @@ namespace EvviNex.Compressor.RmsAverage {
 			latestVersion = true;
 		}
 		/// <summary>
+		/// Reads back the keys GetObjectData writes, into _controlValues in the order FinishDeserialize
+		/// and copyCellAttributes use (RMS label, decay label, IsdBps, point count).
+		/// </summary>
+		public RmsIPAverageCompressorCell(SerializationInfo info, StreamingContext context) : base(info, context)
+		{
+			Hashtable saved = new Hashtable();
+			foreach (SerializationEntry e in info)
+				saved[e.Name] = e.Value;
+			_controlValues = new ArrayList();
+			if (saved.Contains("DspPointsCount"))
+				_controlValues.AddRange(new object[] { saved["RMS_Label"], saved["Decay_Label"], saved["IsdBps"], saved["DspPointsCount"] });
+			latestVersion = saved.Contains("latestVersion") && (bool)saved["latestVersion"];
+		}
+		/// <summary>
 		/// Serialize the object
 		/// </summary>
 		/// <param name="info"></param>

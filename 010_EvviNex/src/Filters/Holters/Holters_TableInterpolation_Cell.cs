@@ -623,7 +623,8 @@ namespace EvviNex.Filters.Holters
         {
             ArrayList arr = new ArrayList();
             Control cont = UIsGetCtrl(sender);
-            IUIGroup uisRep = UIsGetRep(cont);
+            // A band's whole control (not one of its bound parts) is found by its place.
+            IUIGroup uisRep = UIsGetRep(cont) ?? UIsGetRep(controlarr.IndexOf(cont));
             // This expects the group name to be "Repeat" followed by the band number; "Repeat12"
             // gives 12.
             int repeat = int.Parse(uisRep.Name.Substring(6)); // Repeatx

@@ -73,6 +73,7 @@ namespace EvviNex.ADAU145X.Compressor.Other {
 			// The layout is x0, x1, entry count, then the table values. Fewer than three items
 			// make this array size negative and throw, and exactly three send an empty table.
 			double[] tableValues = new double[(dataarr.Count - 3)];
+			tablelength = tableValues.Length;
 			FixInt32ArrayPackage tablestandard = (new FixInt32ArrayPackage(this, null, this.Text + ".table_standard", 8, 24, tableValues.Length));
 			tablestandard.DoubleValues = (double[])dataarr.GetRange(3, tableValues.Length).ToArray(typeof(double));
 			tablestandard.protocol = Package.ProtocolType.DefaultProtocol;
@@ -121,7 +122,9 @@ namespace EvviNex.ADAU145X.Compressor.Other {
 				ArrayList OutputResultArrayList = new ArrayList();
 				// This refreshes the field on every read. Cell must be a TableLookupElements, or
 				// the cast yields null and this line throws.
-				tablelength = (this.Cell as TableLookupElements).NumberOfElementsInTable;
+				// Without a table cell (the generic values cell) the length is that of the table last received.
+				if (this.Cell is TableLookupElements)
+					tablelength = (this.Cell as TableLookupElements).NumberOfElementsInTable;
 				codeLines.Add(string.Format("-- Begin linear interpolation algorithm. Algorithm Instance Name: {0}.{1}", ((GoNode)_cell).Label.Text, this.Text));
 				int index;
 				// Pins alternate input and output per channel, so channel k uses pin 2k as input

@@ -53,6 +53,12 @@ namespace EvviNex.ADAU145X.Volume.Envelope
             return base.MakePin(dir, signal, data);
         }
 
+        /// <summary>
+        /// Gain points of the chime cell's envelope; a cell without the chime GUI (the generic
+        /// values cell) has none, as the chime cell itself reports today.
+        /// </summary>
+        int GainPoints { get { IChimeWGainGUI c = Cell as IChimeWGainGUI; return c == null ? 0 : c.NumberOfGainPoints; } }
+
         public override long InputPinCount
         {
             get
@@ -84,7 +90,7 @@ namespace EvviNex.ADAU145X.Volume.Envelope
                 double[] gainTable = arr[0] as double[];
 
                 // Gain Table Values
-                for (int i = 0; i < (Cell as IChimeWGainGUI).NumberOfGainPoints; i++)
+                for (int i = 0; i < GainPoints; i++)
                 {
                     // Names must stay identical to those in ReceiveData so a single-chime update
                     // overwrites the same parameters a full write set.
@@ -108,7 +114,7 @@ namespace EvviNex.ADAU145X.Volume.Envelope
                 var gainEnvelopeSignalCount = arr[2] as double[];
                 // A null array or one shorter than NumberOfGainPoints throws before the remaining
                 // values are written.
-                for (int i = 0; i < (Cell as IChimeWGainGUI).NumberOfGainPoints; i++)
+                for (int i = 0; i < GainPoints; i++)
                 {
                     var envelopeSignalSelPackage = new FixInt32Package(this, Dsp, Text + "Env_Sel_Table_1_" + i, 32, 0);
                     envelopeSignalSelPackage.DoubleValue = gainEnvelopeSignalCount[i];
@@ -132,14 +138,14 @@ namespace EvviNex.ADAU145X.Volume.Envelope
                 // gain table count
                 var fixInt32PackageGainTableCount = new FixInt32Package(this, Dsp, Text + "Gain_Table_Count", 32, 0);
                 // The last table index, not the count: 8 gain points are written as 7.
-                fixInt32PackageGainTableCount.DoubleValue = (Cell as IChimeWGainGUI).NumberOfGainPoints - 1;
+                fixInt32PackageGainTableCount.DoubleValue = GainPoints - 1;
                 fixInt32PackageGainTableCount.FriendlyName = "Gain_Table_DM_Start";
                 fixInt32PackageGainTableCount.mode = Package.PackageMode.Write;
                 Dsp.Write(fixInt32PackageGainTableCount);
 
                 // Gain Table Values
                 var gainTable = arr[1] as double[];
-                for (int i = 0; i < (Cell as IChimeWGainGUI).NumberOfGainPoints; i++)
+                for (int i = 0; i < GainPoints; i++)
                 {
                     var fixIntGainTableValue = new FixInt32Package(this, Dsp, Text + "Gain Table_2" + i, 8, 24);
                     fixIntGainTableValue.DoubleValue = gainTable[i];
@@ -150,7 +156,7 @@ namespace EvviNex.ADAU145X.Volume.Envelope
 
                 // Gain Envelope Signal Select Values
                 var gainEnvelopeSignalCount = arr[0] as double[];
-                for (int i = 0; i < (Cell as IChimeWGainGUI).NumberOfGainPoints; i++)
+                for (int i = 0; i < GainPoints; i++)
                 {
                     var envelopeSignalSelPackage = new FixInt32Package(this, Dsp, Text + "Env_Sel_Table_1_" + i, 32, 0);
                     envelopeSignalSelPackage.DoubleValue = gainEnvelopeSignalCount[i];
@@ -212,10 +218,10 @@ namespace EvviNex.ADAU145X.Volume.Envelope
 
                 // These names must match the Gain_Table_ and Env_Sel_Table_ friendly names used
                 // when writing parameters.
-                for (int i = 0; i < (Cell as IChimeWGainGUI).NumberOfGainPoints; i++)
+                for (int i = 0; i < GainPoints; i++)
                     sl.Add(@".VAR/ABS/DM1 Gain_Table_" + i + @"=0;");
 
-                for (int i = 0; i < (Cell as IChimeWGainGUI).NumberOfGainPoints; i++)
+                for (int i = 0; i < GainPoints; i++)
                     sl.Add(@".VAR/ABS/DM1 Env_Sel_Table_" + i + @"=0;");
 
                 // Ends the address block opened above, so only the two tables fall under it.
