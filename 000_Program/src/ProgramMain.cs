@@ -34,6 +34,7 @@ public static partial class ProgramMain
 		{ "alias", AliasCommand },
 		{ "adav", AdavCommand },
 		{ "compile", CompileCommand },
+		{ "hifi", HiFiCommand },
 	};
 
 	[STAThread]

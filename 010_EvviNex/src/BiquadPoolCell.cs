@@ -38,6 +38,64 @@ namespace EvviNex
     {
         
 
+        #region Constructors
+        /// <summary>
+        /// A new pool: its tables sized for the most filters and outputs the pool algorithms hold
+        /// (300 filters, 16 outputs), one tab, and the algorithms' default of 5 filters. The tree
+        /// gives no limit for the settings window's tabs; MaxTab takes the output count.
+        /// </summary>
+        public BiquadPoolCell() { MaxFilters = 300; MaxChannels = MaxTab = 16; Init(); }
+
+        /// <summary>
+        /// Deserialization: the values GetObjectData wrote, read back by the same keys (hidden
+        /// look-ups, as there). A value that cannot be read leaves the new pool's default.
+        /// </summary>
+        public BiquadPoolCell(SerializationInfo info, StreamingContext context) : base(info, context)
+        {
+            MaxFilters = 300; MaxChannels = MaxTab = 16; Init();
+            try
+            {
+                Coeffs = (double[,])info.GetValue(Guard.exnYuFjoV(10642), typeof(double[,]));
+                InputSelections = (int[])info.GetValue(Guard.exnYuFjoV(539766), typeof(int[]));
+                OutputSelections = (int[])info.GetValue(Guard.exnYuFjoV(539800), typeof(int[]));
+                ActiveCount = (int[])info.GetValue(Guard.exnYuFjoV(539834), typeof(int[]));
+                numfilterseq = info.GetInt32(Guard.exnYuFjoV(539862));
+                numFilterCurrent = info.GetInt32(Guard.exnYuFjoV(539896));
+                nNumInputCurrent = info.GetInt32(Guard.exnYuFjoV(539930));
+                nNumOutputCurrent = info.GetInt32(Guard.exnYuFjoV(539966));
+                CurrentTab = info.GetInt32(Guard.exnYuFjoV(540004));
+                CurrentFilter = (int[])info.GetValue(Guard.exnYuFjoV(540028), typeof(int[]));
+                nNumTab = info.GetInt32(Guard.exnYuFjoV(540058));
+                for (int tabNum = 0; tabNum < nNumTab; tabNum++)
+                {
+                    for (int filterNum = 0; filterNum < numfilterseq; filterNum++)
+                    {
+                        string n = tabNum + Guard.exnYuFjoV(118856) + filterNum;
+                        frequencies[tabNum].Add(info.GetDouble(Guard.exnYuFjoV(540076) + n));
+                        Qs[tabNum].Add(info.GetDouble(Guard.exnYuFjoV(540090) + n));
+                        boosts[tabNum].Add(info.GetDouble(Guard.exnYuFjoV(540100) + n));
+                        types[tabNum].Add(info.GetInt32(Guard.exnYuFjoV(540116) + n));
+                    }
+                    FilterConnection[tabNum] = (Stream)info.GetValue(Guard.exnYuFjoV(540132) + tabNum, typeof(Stream));
+                }
+            }
+            catch { }
+        }
+
+        void Init()
+        {
+            numfilterseq = 5; nNumTab = 1;
+            Coeffs = new double[MaxFilters, 5];
+            InputSelections = new int[MaxFilters]; FilterOrder = new int[MaxFilters]; ConnectionOrder = new int[MaxFilters];
+            OutputSelections = new int[MaxChannels];
+            ActiveCount = new int[2];
+            CurrentFilter = new int[MaxTab];
+            FilterConnection = new List<Stream>(new Stream[MaxTab]);
+            frequencies = new List<double>[MaxTab]; types = new List<int>[MaxTab]; boosts = new List<double>[MaxTab]; Qs = new List<double>[MaxTab];
+            for (int i = 0; i < MaxTab; i++) { frequencies[i] = new List<double>(); types[i] = new List<int>(); boosts[i] = new List<double>(); Qs[i] = new List<double>(); }
+        }
+        #endregion
+
         #region Serialization overrides
         /// <summary>
         /// Every value written here is read back by key, so the key strings and the set of keys

@@ -321,12 +321,13 @@ namespace EvviNex
         }
         public int NumInputs 
         {
-            get { return (int)this.RepeaterN.RepeatCount; }
+            // Without the repeaters the host grows, the pins of [Pins(1, 1)] stand: one input, one output.
+            get { return (int)(this.RepeaterN?.RepeatCount ?? 1); }
         }
         public int NumOutputs
         {
             // One more output than the repeater count, so the count is never below 1.
-            get { return (int)this.RepeaterM.RepeatCount + 1; }
+            get { return (int)(this.RepeaterM?.RepeatCount ?? 0) + 1; }
         }
         public double Fs 
         {

@@ -248,13 +248,14 @@ namespace EvviNex
 
         public int NumInputs
         {
-            get { return (int)RepeaterN.RepeatCount; }
+            // Without the repeaters the host grows, the pins of [Pins(1, 1)] stand: one input, one output.
+            get { return (int)(RepeaterN?.RepeatCount ?? 1); }
         }
 
         public int NumOutputs
         {
             // One more than the repeat count of RepeaterM.
-            get { return (int)RepeaterM.RepeatCount + 1; }
+            get { return (int)(RepeaterM?.RepeatCount ?? 0) + 1; }
         }
 
         public double Fs

@@ -138,7 +138,7 @@ namespace EvviNex
             if (dataarr == null)
             {
                 dataarr = new ArrayList();
-                dataarr.Add(((ComboBox) sender).SelectedIndex.ToString());
+                dataarr.Add(((ComboBox) sender).SelectedItem.ToString()); // the name, as later sends: the else test compares it with SelectedItem
                 base.SendData(sender, dataarr);
                 base.DisableCommunication();
             }

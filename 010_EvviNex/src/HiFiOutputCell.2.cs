@@ -178,7 +178,7 @@ namespace EvviNex
             if (dataarr == null)
             {
                 dataarr = new ArrayList();
-                dataarr.Add(((ComboBox)sender).SelectedIndex.ToString());
+                dataarr.Add(((ComboBox)sender).SelectedItem.ToString()); // the name, as later sends: the else test compares it with SelectedItem
                 SendData(sender, dataarr);
                 DisableCommunication();
             }

@@ -37,7 +37,7 @@ namespace HiFi
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public DCInpHiFiAlg(SerializationInfo info, StreamingContext context)
+		public DCInpHiFiAlg(SerializationInfo info, StreamingContext context) : base(info, context)
 		{
 		}
 

@@ -48,8 +48,8 @@ namespace HiFi
 		{
 			// Register values are written before the base data and the settings, each under its
 			// register property name; a missing key stores null.
-			for(int i = 0; i < IADAU1472.RegisterPropertyNames.Length; ++i)
-				info.AddValue(IADAU1472.RegisterPropertyNames[i], ((Hashtable)registerList)[IADAU1472.RegisterPropertyNames[i]]);
+			for(int i = 0; i < RegisterPropertyNames.Length; ++i)
+				info.AddValue(RegisterPropertyNames[i], ((Hashtable)registerList)[RegisterPropertyNames[i]]);
 
 			base.GetObjectData(info, context);
 			info.AddValue("ClipMode", clipMode);
@@ -71,6 +71,8 @@ namespace HiFi
 		/// </summary>
 		public override void ReceiveData(ArrayList arr, int repcount)
        	{
+			if (ReceiveChannel(arr, repcount))
+				return;
            	// This cast throws if the first element is not DataPassing, even though the value is
            	// never used afterward.
            	DataPassing dataInput1 = (DataPassing)arr[0];
@@ -118,10 +120,10 @@ namespace HiFi
 		/// <summary>
 		/// Gives the available resources.
 		/// </summary>
-		/// <returns>Returns null.</returns>
+		/// <returns>The names of the channels the chip offers.</returns>
 		public ArrayList GetAvailableResources()
 		{
-			return null;
+			return ChannelNames();
 		}
 
 
@@ -131,14 +133,15 @@ namespace HiFi
 		/// <summary>
 		/// This function is used for saving and loading channel information from different formats.
 		/// </summary>
-		public ArrayList _savedItemList
+		public override ArrayList _savedItemList
 		{
 			get
 			{
-				return null;
+				return itemArrList;
 			}
 			set
 			{
+				itemArrList = value;
 			}
 		}
 

@@ -7,9 +7,7 @@ using System.Windows.Forms;
 using Analog.BaseLib;
 using Analog.BaseLib.Algorithm;
 using Analog.BaseLib.Connections;
-using Analog.BaseLib.UICtrls;
 using EvviNex;
-using EvviNex.AppUI;
 
 namespace HiFi
 {
@@ -22,7 +20,7 @@ namespace HiFi
 
 	[AlgFriendlyName("HiFiBlkOut")]
 	[PinsAttribute(1, 0)]
-	public class HifiBlkOutAlg : BaseHiFiAlgorithm, IHiFiOutput, IADAU1472, IBlockAlg
+	public class HifiBlkOutAlg : BaseHiFiAlgorithm, IHiFiBlkOut, IADAU1472, IBlockAlg
 	{
 		/// <summary>
 		/// Constructs a generic algorithm based on the given input.
@@ -49,8 +47,8 @@ namespace HiFi
 		{
 			// Register values come first and are keyed by register property name; a missing key
 			// stores null.
-			for(int i = 0; i < IADAU1472.RegisterPropertyNames.Length; ++i)
-				info.AddValue(IADAU1472.RegisterPropertyNames[i], ((Hashtable)registerList)[IADAU1472.RegisterPropertyNames[i]]);
+			for(int i = 0; i < RegisterPropertyNames.Length; ++i)
+				info.AddValue(RegisterPropertyNames[i], ((Hashtable)registerList)[RegisterPropertyNames[i]]);
 
 			base.GetObjectData(info, context);
 			info.AddValue("ClipMode", clipMode);
@@ -68,6 +66,8 @@ namespace HiFi
 		/// </summary>
 		public override void ReceiveData(ArrayList arr, int repcount)
 		{
+			if (ReceiveChannel(arr, repcount))
+				return;
 			// Input that is not exactly DataPassing, including subclasses, is ignored with no
 			// output fired. A null first element throws.
 			if(arr[0].GetType() == typeof(DataPassing))
@@ -88,9 +88,9 @@ namespace HiFi
 
 					Signal outputData;
 
-					// Fixed output is chosen only when the mode string equals "Data Format Mode";
-					// every other value goes down the double path.
-					if(Data_Format_Mode.Equals("Data Format Mode"))
+					// Fixed output is chosen only when the mode string equals "Fixed Point"; every
+					// other value goes down the double path.
+					if(Data_Format_Mode.Equals("Fixed Point"))
 					{ // fixed
 						// Input that needs conversion is passed on as the same Signal object; only
 						// input that does not need it is copied.
@@ -122,7 +122,7 @@ namespace HiFi
 					outputData.NeedsConversion = dataInput1.Signal.NeedsConversion;
 					outputData.DataFormatMode = Data_Format_Mode;
 					DataPassing returnData;
-					if(Data_Format_Mode.Equals("Data Format Mode"))
+					if(Data_Format_Mode.Equals("Fixed Point"))
 					{
 						returnData = new DataPassing(outputData, new LineInfo(1, 1, DataType.Fixed));
 					}
@@ -169,10 +169,10 @@ namespace HiFi
 		/// <summary>
 		/// Gives the available resources.
 		/// </summary>
-		/// <returns>Always returns null.</returns>
+		/// <returns>The names of the channels the chip offers.</returns>
 		public ArrayList GetAvailableResources()
 		{
-			return null;
+			return ChannelNames();
 		}
 
 

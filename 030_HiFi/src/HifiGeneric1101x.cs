@@ -19,7 +19,7 @@ namespace HiFi
 	[PinsAttribute(1, 1)]
 	[AlgFriendlyName("HiFiGeneric1101x")]
 	[PinNameAtt(new String[] { "Input", "Input" }, new String[] { "Generic Result" })]
-    public class HifiGeneric1101x : Analog.BaseLib.Algorithm.BaseAlgorithm, IGeneric1101, IADAU1472
+    public class HifiGeneric1101x : BaseHiFiAlgorithm, IGeneric1101, IADAU1472
 	{
 		/// <summary>
 		/// Constructs a generic algorithm based on the given input.
@@ -30,7 +30,7 @@ namespace HiFi
 		/// <summary>
 		/// Constructs a generic algorithm based on the given serialized information.
 		/// </summary>
-		public HifiGeneric1101x(SerializationInfo info, StreamingContext context) {}
+		public HifiGeneric1101x(SerializationInfo info, StreamingContext context) : base(info, context) {}
 
 
 		/// <summary>

@@ -20,7 +20,7 @@ namespace HiFi
 	[PinsAttribute(1, 1)]
 	[AlgFriendlyName("HiFiGeneric111x")]
 	[PinNameAtt(new String[] { "Input", "Input" }, new String[] { "Generic Result" })]
-    public class HifiGeneric111x : Analog.BaseLib.Algorithm.BaseAlgorithm, IGeneric111, IADAU1472
+    public class HifiGeneric111x : BaseHiFiAlgorithm, IGeneric111, IADAU1472
 	{
 		/// <summary>
 		/// Constructs a generic algorithm based on the given input.
@@ -31,7 +31,7 @@ namespace HiFi
 		/// <summary>
 		/// Constructs a generic algorithm based on the given serialized information.
 		/// </summary>
-		public HifiGeneric111x(SerializationInfo info, StreamingContext context) {}
+		public HifiGeneric111x(SerializationInfo info, StreamingContext context) : base(info, context) {}
 
 
 		/// <summary>

@@ -19,7 +19,7 @@ namespace HiFi
 	[PinsAttribute(1, 1)]
 	[AlgFriendlyName("HiFiGeneric11x")]
 	[PinNameAtt(new String[] { "Input", "Input" }, new String[] { "Generic Result" })]
-    public class HifiGeneric11x : Analog.BaseLib.Algorithm.BaseAlgorithm, IGeneric11, IADAU1472
+    public class HifiGeneric11x : BaseHiFiAlgorithm, IGeneric11, IADAU1472
 	{
 		/// <summary>
 		/// Constructs a generic algorithm based on the given input.
@@ -30,7 +30,7 @@ namespace HiFi
 		/// <summary>
 		/// Constructs a generic algorithm based on the given serialized information.
 		/// </summary>
-		public HifiGeneric11x(SerializationInfo info, StreamingContext context) {}
+		public HifiGeneric11x(SerializationInfo info, StreamingContext context) : base(info, context) {}
 
 
 		/// <summary>

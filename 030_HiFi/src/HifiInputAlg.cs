@@ -49,8 +49,8 @@ namespace HiFi
 		{
 			// Register values are written before the base data, keyed by register property name; a
 			// missing key stores null.
-			for(int i = 0; i < IADAU1472.RegisterPropertyNames.Length; ++i)
-				info.AddValue(IADAU1472.RegisterPropertyNames[i], ((Hashtable)registerList)[IADAU1472.RegisterPropertyNames[i]]);
+			for(int i = 0; i < RegisterPropertyNames.Length; ++i)
+				info.AddValue(RegisterPropertyNames[i], ((Hashtable)registerList)[RegisterPropertyNames[i]]);
 
 			base.GetObjectData(info, context);
 			info.AddValue("ClipMode", clipMode);
@@ -71,6 +71,8 @@ namespace HiFi
 		/// </summary>
 		public override void ReceiveData(ArrayList arr, int repcount)
        	{
+			if (ReceiveChannel(arr, repcount))
+				return;
            	// The cast throws if the first element is not DataPassing, even though the value is
            	// not used.
            	DataPassing dataInput1 = (DataPassing)arr[0];
@@ -117,10 +119,10 @@ namespace HiFi
 		/// <summary>
 		/// Gives the available resources.
 		/// </summary>
-		/// <returns>Returns null.</returns>
+		/// <returns>The names of the channels the chip offers.</returns>
 		public ArrayList GetAvailableResources()
 		{
-			return null;
+			return ChannelNames();
 		}
 
 
@@ -130,14 +132,15 @@ namespace HiFi
 		/// <summary>
 		/// This function is used for saving and loading channel information from different formats.
 		/// </summary>
-		public ArrayList _savedItemList
+		public override ArrayList _savedItemList
 		{
 			get
 			{
-				return null;
+				return itemArrList;
 			}
 			set
 			{
+				itemArrList = value;
 			}
 		}
 

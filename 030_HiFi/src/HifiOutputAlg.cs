@@ -7,9 +7,7 @@ using System.Windows.Forms;
 using Analog.BaseLib;
 using Analog.BaseLib.Algorithm;
 using Analog.BaseLib.Connections;
-using Analog.BaseLib.UICtrls;
 using EvviNex;
-using EvviNex.AppUI;
 
 namespace HiFi
 {
@@ -48,8 +46,8 @@ namespace HiFi
 		{
 			// Register values come first, keyed by register property name; a missing key stores
 			// null.
-			for(int i = 0; i < IADAU1472.RegisterPropertyNames.Length; ++i)
-				info.AddValue(IADAU1472.RegisterPropertyNames[i], ((Hashtable)registerList)[IADAU1472.RegisterPropertyNames[i]]);
+			for(int i = 0; i < RegisterPropertyNames.Length; ++i)
+				info.AddValue(RegisterPropertyNames[i], ((Hashtable)registerList)[RegisterPropertyNames[i]]);
 
 			base.GetObjectData(info, context);
 			info.AddValue("ClipMode", clipMode);
@@ -67,6 +65,8 @@ namespace HiFi
 		/// </summary>
 		public override void ReceiveData(ArrayList arr, int repcount)
 		{
+			if (ReceiveChannel(arr, repcount))
+				return;
 			// Only input that is exactly DataPassing is handled; anything else fires nothing, and
 			// a null first element throws.
 			if(arr[0].GetType() == typeof(DataPassing))
@@ -86,9 +86,9 @@ namespace HiFi
 
 					Signal outputData;
 
-					// Fixed output applies only when the mode equals "Data Format Mode"; all other
-					// values take the double path.
-					if(Data_Format_Mode.Equals("Data Format Mode"))
+					// Fixed output applies only when the mode equals "Fixed Point"; all other values
+					// take the double path.
+					if(Data_Format_Mode.Equals("Fixed Point"))
 					{ // fixed
 						// Input that needs conversion is passed on as the same Signal object
 						// rather than copied.
@@ -120,7 +120,7 @@ namespace HiFi
 					outputData.NeedsConversion = dataInput1.Signal.NeedsConversion;
 					outputData.DataFormatMode = Data_Format_Mode;
 					DataPassing returnData;
-					if(Data_Format_Mode.Equals("Data Format Mode"))
+					if(Data_Format_Mode.Equals("Fixed Point"))
 					{
 						returnData = new DataPassing(outputData, new LineInfo(1, 1, DataType.Fixed));
 					}
@@ -167,10 +167,10 @@ namespace HiFi
 		/// <summary>
 		/// Gives the available resources.
 		/// </summary>
-		/// <returns>Always returns null.</returns>
+		/// <returns>The names of the channels the chip offers.</returns>
 		public ArrayList GetAvailableResources()
 		{
-			return null;
+			return ChannelNames();
 		}
 
 

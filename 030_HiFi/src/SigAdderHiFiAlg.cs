@@ -20,7 +20,7 @@ namespace HiFi
 	[AlgFriendlyName("Signal Adder")]
 	[PinsAttribute(1, 1)]
 	[PinNameAtt(new String[] { "Input", "Input" }, new String[] { "Addition Result" })]
-    public class SigAdderHiFiAlg : Analog.BaseLib.Algorithm.BaseAlgorithm, IAdderAlg, IADAU1472
+    public class SigAdderHiFiAlg : BaseHiFiAlgorithm, IAdderAlg, IADAU1472
 	{
 		/// <summary>
 		/// Constructs a SigAdderHiFiAlg based on the given input.
@@ -31,7 +31,7 @@ namespace HiFi
 		/// <summary>
 		/// Constructs a SigAdderHiFiAlg based on the given serialized information.
 		/// </summary>
-		public SigAdderHiFiAlg(SerializationInfo info, StreamingContext context) {}
+		public SigAdderHiFiAlg(SerializationInfo info, StreamingContext context) : base(info, context) {}
 
 
 		/// <summary>

@@ -20,7 +20,7 @@ namespace HiFi
 	[AlgFriendlyName("Signal Subtract")]
 	[PinsAttribute(1, 1)]
 	[PinNameAtt(new String[] { "Input", "Input" }, new String[] { "Subtraction Result" })]
-    public class SigSubHiFiAlg : Analog.BaseLib.Algorithm.BaseAlgorithm, ISubAlg, IADAU1472
+    public class SigSubHiFiAlg : BaseHiFiAlgorithm, ISubAlg, IADAU1472
 	{
 		/// <summary>
 		/// Constructs a SigSubHiFiAlg based on the given input.
@@ -31,7 +31,7 @@ namespace HiFi
 		/// <summary>
 		/// Constructs a SigSubHiFiAlg based on the given serialized information.
 		/// </summary>
-		public SigSubHiFiAlg(SerializationInfo info, StreamingContext context) { }
+		public SigSubHiFiAlg(SerializationInfo info, StreamingContext context) : base(info, context) { }
 
 
 		/// <summary>
