@@ -41,7 +41,7 @@ public static partial class ProgramMain
 		BaseHiFiAlgorithm in0 = HiFiBlock(typeof(HiFiInputCell), null, ins, 0), in1 = HiFiBlock(typeof(HiFiInputCell), null, ins, 1);
 		BaseHiFiAlgorithm block = HiFiBlock(null, algType, null, 0), last = HiFiBlock(typeof(HiFiOutputCell), null, outs, 0);
 		// The links of the chain; the output block hands its signal on under "F(x)", to the probe.
-		string result = names.OutPinNames.Length > 0 ? names.OutPinNames[0] : "Output";
+		string result = names.OutPinNames[0];
 		Line[] lines = { HiFiLink(in0, "Output", block), HiFiLink(in1, "Output", block), HiFiLink(block, result, last), new Line(null, 0) };
 		last.Pinout.getOutputPin("F(x)").MyLines.Add(lines[3]);
 		BaseHiFiAlgorithm.globalRepetitionCounter = 0;
