@@ -1,6 +1,5 @@
 using System;
 using System.Collections;
-using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -29,6 +28,7 @@ public static partial class ProgramMain
 		PinNameAtt names = (PinNameAtt)Attribute.GetCustomAttribute(algType, typeof(PinNameAtt));
 		if (!typeof(IADAU1472).IsAssignableFrom(algType) || names == null || names.InPinNames.Length != 2)
 			throw new ArgumentException(algType.Name + " is no two-input HiFi block");
+		// The chip's channels: its inputs carry the signals given, its outputs are named by number.
 		ArrayList ins = new ArrayList(), outs = new ArrayList { new DictionaryEntry("Out0", 0.0), new DictionaryEntry("Out1", 1.0) };
 		for (int i = 0; i < 2; i++)
 		{
