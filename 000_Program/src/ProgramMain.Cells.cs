@@ -212,8 +212,9 @@ public static partial class ProgramMain
 	{
 		CellDesign d = NewDesign(cellType, icName, null);
 		Type icType = d.IC.GetType();
-		if (algType == null)
-			algType = TypesDerivedFrom("BaseAlgorithm").FirstOrDefault(t => !t.IsDefined(typeof(ObsoleteAttribute), false) && d.Cell.IsChipSupported(icType, t));
+		if (algType == null) // a current algorithm first; an obsolete one only where none other fits
+			algType = TypesDerivedFrom("BaseAlgorithm").Where(t => d.Cell.IsChipSupported(icType, t))
+				.OrderBy(t => t.IsDefined(typeof(ObsoleteAttribute), false)).FirstOrDefault();
 		if (algType == null)
 			throw new ArgumentException("no algorithm of " + cellType.Name + " fits " + icType.Name);
 		if (!d.Cell.IsChipSupported(icType, algType))
