@@ -57,7 +57,6 @@ namespace EvviNex
     public interface IFFTAlg { }
     public interface IGain { }
     public interface IGeneralFeedback { }
-    public interface IGeneric { }
     public interface IGeneric11 { }
     public interface IGeneric1101 { }
     public interface IGeneric111 { }

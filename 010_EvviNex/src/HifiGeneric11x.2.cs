@@ -11,7 +11,7 @@ namespace EvviNex
     using System.Runtime.Serialization;
     using System.Windows.Forms;
 
-    [Serializable, ToolboxBitmap(typeof(HifiGeneric11x), "Icons.Generic.ico"), StackingAttribute(StackingAttribute.StackDir.Vertical), ToolboxItem(false), RequiredAlgIntfAttribute(new System.Type[] { typeof(IGeneric) }), Category("Generics"), Description("Generic11x"), DisplayName("Generic block"), CellFriendlyName("HiFiGeneric11x")]
+    [Serializable, ToolboxBitmap(typeof(HifiGeneric11x), "Icons.Generic.ico"), StackingAttribute(StackingAttribute.StackDir.Vertical), ToolboxItem(false), RequiredAlgIntfAttribute(new System.Type[] { typeof(IGeneric11) }), Category("Generics"), Description("Generic11x"), DisplayName("Generic block"), CellFriendlyName("HiFiGeneric11x")]
     public class HifiGeneric11x : BaseCell
     {
         [MethodImpl(MethodImplOptions.NoInlining)]

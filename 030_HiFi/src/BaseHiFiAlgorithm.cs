@@ -64,8 +64,8 @@ namespace HiFi
 		}
 
 		/// <summary>
-		/// Takes the channel the cell chose for a repetition (a cell sends its name, or its number
-		/// the first time) and gives true; gives false for other data.
+		/// Takes the channel the cell chose for a repetition (a cell sends its name) and gives
+		/// true; gives false for other data.
 		/// </summary>
 		protected bool ReceiveChannel(ArrayList arr, int repcount)
 		{
@@ -73,7 +73,7 @@ namespace HiFi
 			if (name == null)
 				return false;
 			int i = ChannelNames().IndexOf(name);
-			if (i < 0 && (!int.TryParse(name, out i) || i < 0 || i >= itemArrList.Count))
+			if (i < 0)
 				throw new ArgumentException("no channel " + name + " on " + Text);
 			// Under false: the simulation resets the selection flag at its first repetition.
 			ArrayList chosen = (ArrayList)(dataArrLst[false] ?? (dataArrLst[false] = new ArrayList()));
