@@ -30,8 +30,13 @@ namespace SigmaLP3
 	/// registers defined by the derived chip.
 	/// </summary>
 	[Serializable]
-	public abstract class ADAU4329 : SigmaIC, IDspSigmaLP3
+	public abstract class ADAU4329 : SigmaIC, IDspSigmaLP3, IDspSigma4IC
 	{
+		// One ADC, unit 0: the chip's ADC input blocks have one pin ("ADC In (0)", SSM4329ADCIN).
+		SpecificHardware[] _adc = new SpecificHardware[1];
+
+		public SpecificHardware[] ADC() { return _adc; }
+
 		protected ADAU4329() { }
 
 		protected ADAU4329(SerializationInfo info, StreamingContext context) : base(info, context) { }
