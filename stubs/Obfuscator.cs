@@ -263,3 +263,15 @@ public static class StringVault
 		public static bool Flag(int id) { return false; }
 	}
 }
+/// <summary>
+/// The product-variation test of the register window (`DefaultSettings.ProductVariation ==
+/// 3.ToProductVariation()`), the twin of a gate by number: no variation is set, so it is false.
+/// </summary>
+public static class DefaultSettings
+{
+	public static int? ProductVariation { get { return null; } }
+}
+public static class ProductVariationExtensions
+{
+	public static int? ToProductVariation(this int n) { return n; }
+}

@@ -33,6 +33,19 @@ namespace Tests
 			Assert.True(alg.GetPin(0).Active);
 			box.Checked = false;
 			Assert.False(alg.GetPin(0).Active);
+			// The SigmaDSP-side ADC block on the ADAU4329: its program lines; it holds the chip's one ADC.
+			Assert.Contains("code of ADCSigmaCell1: 1 lines" + System.Environment.NewLine + "        .ADCSigmaCell1", Run.Command("cell", "ADCSigmaCell", "ADAU4329_ROM", "Checked=true"));
+			GoDocument lp3Doc = new GoDocument();
+			SigmaLP3.ADAU4329 lp3 = new SigmaLP3.ADAU4329_ROM();
+			lp3Doc.Add(lp3);
+			PLibrary.ADCSigmaCell lp3Cell = new PLibrary.ADCSigmaCell();
+			lp3Doc.Add(lp3Cell);
+			BaseAlgorithm adc = lp3Cell.AddAlgorithm(typeof(PLibrary.PeregrineADCInAlg), "ADAU4329_ROM");
+			Assert.True(adc.ReserveResources(0) && lp3.ADC()[0].used);
+			Assert.False(adc.ReserveResources(0));
+			adc.ReturnResources();
+			Assert.False(lp3.ADC()[0].used);
+			Assert.Contains("algorithm SAInput0ADAU1787Alg (ADAU1787 SAInputs0 0-15) FS 48000, pins 1", Run.Command("cell", "SAInput0Cell", "ADAU1787FastIC"));
 		}
 
 		[Fact]
@@ -49,6 +62,25 @@ namespace Tests
 			string text = Run.Command("cell", "LimiterCellPeregrine", "ADAU1787FastIC");
 			Assert.Contains("algorithm LimitPeregrine (Limiter)", text);
 			Assert.Contains("value Stack-0.Repeat-0.AttackLinearEnable_2 = False", text);
+			// The settings window opens on a chip without a bank-select field; a bank's value then reaches the algorithm.
+			GoDocument doc = new GoDocument();
+			doc.Add(new Peregrine.ADAU1787FastIC());
+			BaseCell cell = (BaseCell)System.Activator.CreateInstance(typeof(BankSpy).BaseType.Assembly.GetType("PLibrary.LimiterCellPeregrine"), true);
+			doc.Add(cell);
+			BankSpy alg = (BankSpy)cell.AddAlgorithm(typeof(BankSpy), "ADAU1787FastIC");
+			PLibrary.Controls.LimiterIndBanks banks = (PLibrary.Controls.LimiterIndBanks)cell.CreateAlgCtrl(0);
+			cell.InitAlgControl(banks);
+			typeof(Control).GetMethod("OnClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(banks.bitmapBox1, new object[] { System.EventArgs.Empty });
+			((Analog.Data.UIData)cell.UIsGetRep(0)["ThresholdVal_1"]).Data = -12.0;
+			cell.CloseChildForms();
+			Assert.Equal("ThresholdVal_ 1", alg.Received);
+		}
+
+		[System.Serializable]
+		public class BankSpy : PLibrary.LimitPeregrine, PLibrary.ILimiterExpanderIndPack
+		{
+			public string Received;
+			public new void ReceiveIndividualData(Analog.Data.IUIGroup rep, string name, string bank) { Received = name + " " + bank; }
 		}
 
 		[Fact]
@@ -67,6 +99,7 @@ namespace Tests
 		{
 			Assert.Contains("algorithm SqrtAlg (SqrtAlg) FS 48000, pins 2", Run.Command("cell", "SqrtCell", "ADAU1787SigmaIC"));
 			Assert.Contains("algorithm CoshSinhAlg (CoshSinhAlg) FS 48000, pins 3", Run.Command("cell", "CoshSinhCell", "ADAU1787SigmaIC"));
+			Assert.Contains("algorithm TPeregrineConectionAlg (T Connection) FS 48000, pins 0", Run.Command("cell", "PeregrineTConnectionCell", "ADAU1787SigmaIC"));
 		}
 	}
 }

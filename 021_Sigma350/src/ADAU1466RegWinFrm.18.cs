@@ -43,66 +43,6 @@ namespace Sigma350
         private Button SOUT_SOURCE2_btn;
         private Button SOUT_SOURCE1_btn;
 
-        /// <summary>
-        /// Maps the source chosen for output 9 onto that output's controls. sender and e are never
-        /// read, so the handler can also be called directly with any arguments. All nine handlers
-        /// must use the same image key and text colour for each index.
-        /// </summary>
-        private void SOUT_SOURCE9_SOUT_SOURCE_cmbx_SelectedIndexChanged(object sender, EventArgs e)
-        {
-            // A SelectedIndex of -1 (nothing chosen) or above 5 matches no case, so the converter
-            // selector's Enabled state, the image and the text colour all stay as they were.
-            switch (SOUT_SOURCE9_SOUT_SOURCE_cmbx.SelectedIndex)
-            {
-                // Every case except 3 disables the converter selector, so it can be used only
-                // while index 3 is chosen.
-                case 0:
-                    SOUT_SOURCE9_SOUT_ASRC_SELECT_cmbx.Enabled = false;
-                    // Image.FromStream needs its stream to stay open for as long as the image is
-                    // used, so the stream GeneralColor returns must not be disposed while the
-                    // button holds this image.
-                    SOUT_SOURCE9_btn.BackgroundImage = Image.FromStream(GeneralColor(FeatureFlags.FeatureGate.GetString(326128)));
-                    SOUT_SOURCE9_btn.ForeColor = Color.Black;                    
-                    break;
-                case 1:
-                    SOUT_SOURCE9_SOUT_ASRC_SELECT_cmbx.Enabled = false;
-                    SOUT_SOURCE9_btn.BackgroundImage = Image.FromStream(GeneralColor(FeatureFlags.FeatureGate.GetString(326140)));
-                    SOUT_SOURCE9_btn.ForeColor = Color.Black;                    
-                    break;
-                case 2:
-                    SOUT_SOURCE9_SOUT_ASRC_SELECT_cmbx.Enabled = false;
-                    SOUT_SOURCE9_btn.BackgroundImage = Image.FromStream(GeneralColor(FeatureFlags.FeatureGate.GetString(326156)));
-                    // Index 2 is the only source drawn with white text; every other case,
-                    // including the converter case, uses black.
-                    SOUT_SOURCE9_btn.ForeColor = Color.White;
-                    break;
-                case 3: //ASRC 
-                    // The selector is enabled before its handler is called, so it is already
-                    // active while that handler runs.
-                    SOUT_SOURCE9_SOUT_ASRC_SELECT_cmbx.Enabled = true;
-                    // Setting Enabled raises no SelectedIndexChanged, so the converter-select
-                    // handler is called directly to apply the converter already chosen without the
-                    // user picking it again. This case sets no BackgroundImage itself, so the
-                    // button's image comes from that call or stays as it was.
-                    SOUT_SOURCE9_SOUT_ASRC_SELECT_cmbx_SelectedIndexChanged(this, new EventArgs());
-                    SOUT_SOURCE9_btn.ForeColor = Color.Black;
-                    break;
-                case 4:
-                    SOUT_SOURCE9_SOUT_ASRC_SELECT_cmbx.Enabled = false;
-                    // Image keys do not follow index order, so a new source needs its own key
-                    // added here and in the other eight handlers.
-                    SOUT_SOURCE9_btn.BackgroundImage = Image.FromStream(GeneralColor(FeatureFlags.FeatureGate.GetString(132074)));
-                    SOUT_SOURCE9_btn.ForeColor = Color.Black;
-                    break;
-                case 5:
-                    SOUT_SOURCE9_SOUT_ASRC_SELECT_cmbx.Enabled = false;
-                    SOUT_SOURCE9_btn.BackgroundImage = Image.FromStream(GeneralColor(FeatureFlags.FeatureGate.GetString(132042)));
-
-                    SOUT_SOURCE9_btn.ForeColor = Color.Black;
-                    break;
-
-            }
-        }
 
         /// <summary>
         /// Same mapping as output 9, applied to output 8's selectors and button. Keep the image

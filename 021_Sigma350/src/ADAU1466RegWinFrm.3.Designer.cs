@@ -5,6 +5,7 @@ using System.Runtime.CompilerServices;
 using System.Text;
 using System.Windows.Forms;
 using CustomADIControls;
+using Sigma350.Properties;
 
 namespace Sigma350
 {

@@ -96,6 +96,15 @@ namespace Sigma350 {
         }
 
 
+        /// <summary>
+        /// The designer's controls, and the byte boxes in the order the write handlers copy them.
+        /// </summary>
+        public WinADAU146XReadWrite()
+        {
+            InitializeComponent();
+            _byteList = new ArrayList { _byte1Box, _byte2Box, _byte3Box, _byte4Box, _byte5Box, _byte6Box, _byte7Box, _byte8Box };
+        }
+
         public Hashtable Table {
             get {
                 return _table;

@@ -36,7 +36,7 @@ namespace Sigma350
 
             // _currentTDM is assigned first so that it holds this port's value by the time
             // SDataIO1 is called.
-            SDataIO1();
+            SDataIO1Status();
         }
 
         /// <summary>
@@ -61,7 +61,7 @@ namespace Sigma350
                     break;
             }
 
-            SDataIO2();
+            SDataIO2Status();
         }
 
         /// <summary>
@@ -85,7 +85,7 @@ namespace Sigma350
                     break;
             }
 
-            SDataIO3();
+            SDataIO3Status();
         }
 
         /// <summary>
@@ -109,7 +109,7 @@ namespace Sigma350
                     break;
             }
 
-            SDataIO4();
+            SDataIO4Status();
         }
 
         /// <summary>
@@ -133,7 +133,7 @@ namespace Sigma350
                     break;
             }
 
-            SDataIO5();
+            SDataIO5Status();
         }
 
         /// <summary>
@@ -157,7 +157,7 @@ namespace Sigma350
                     break;
             }
 
-            SDataIO6();
+            SDataIO6Status();
         }
         
         /// <summary>
@@ -181,7 +181,7 @@ namespace Sigma350
                     break;
             }
             
-            SDataIO7();
+            SDataIO7Status();
         }
         
         /// <summary>

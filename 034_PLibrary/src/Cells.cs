@@ -176,7 +176,7 @@ namespace PLibrary
         if ((base.AlgStack.Count>0) && (base.AlgStack[0] as BaseAlgorithm).Dsp != null)
         {
             int NumberOfInputs = ((ba.Dsp as IDspSigma4IC).ADC()).Length;
-            for (int loop = 0; loop < NumberOfInputs; loop++)
+            for (int loop = 0; loop < NumberOfInputs && loop < controlarr.Count; loop++)
             {
                 InputCtrl ctrl = (controlarr[loop] as InputCtrl);
                 // Running the handler for every channel brings each pin's Active state in line

@@ -328,10 +328,15 @@ namespace PLibrary
                     LimFrm.Show();
 
                     // ======================================== Bank Select ========================================
-                    BankSel = (AlgStack[0] as BaseAlgorithm).Dsp.Registers.GetRegister("reg_dynamics_banksel").GetField("out_sel") as IntListField;
-                    BankSel.BindData(LimFrm.BankARad, new object[] { 0 });
-                    BankSel.BindData(LimFrm.BankBRad, new object[] { 1 });
-                    BankSel.BindData(LimFrm.BankCRad, new object[] { 2 });
+                    // The chip may have no bank-select field (the ADAU1787 maps name none): the radios then stay unbound.
+                    Register bankReg = (AlgStack[0] as BaseAlgorithm).Dsp.Registers.GetRegister("reg_dynamics_banksel");
+                    BankSel = bankReg == null ? null : bankReg.GetField("out_sel") as IntListField;
+                    if (BankSel != null)
+                    {
+                        BankSel.BindData(LimFrm.BankARad, new object[] { 0 });
+                        BankSel.BindData(LimFrm.BankBRad, new object[] { 1 });
+                        BankSel.BindData(LimFrm.BankCRad, new object[] { 2 });
+                    }
                     
                 }
             }
@@ -675,9 +680,12 @@ namespace PLibrary
 
                         // The bank radio buttons are released from the DSP register field,
                         // matching the BindData calls made after Show.
-                        BankSel.Unbind(LimFrm.BankARad);
-                        BankSel.Unbind(LimFrm.BankBRad);
-                        BankSel.Unbind(LimFrm.BankCRad);
+                        if (BankSel != null)
+                        {
+                            BankSel.Unbind(LimFrm.BankARad);
+                            BankSel.Unbind(LimFrm.BankBRad);
+                            BankSel.Unbind(LimFrm.BankCRad);
+                        }
 
                         // These are cleared last so the next click builds a new window, and so the
                         // label handlers skip work when their guards see null.

@@ -267,10 +267,15 @@ namespace PLibrary
                 // The bank radio buttons bind to values 0, 1 and 2 of a register field on the
                 // algorithm's DSP, so bank selection lives in that register rather than in cell
                 // parameters.
-                BankSel = (base.AlgStack[0] as BaseAlgorithm).Dsp.Registers.GetRegister("DataMemReg2").GetField("Reg2_BitRev_Indiv_Data_Banks") as IntListField;
-                BankSel.BindData(LimFrm.BankARad, 0);
-                BankSel.BindData(LimFrm.BankBRad, 1);
-                BankSel.BindData(LimFrm.BankCRad, 2);
+                // The chip may have no bank-select field (the ADAU1787 maps name none): the radios then stay unbound.
+                Register bankReg = (base.AlgStack[0] as BaseAlgorithm).Dsp.Registers.GetRegister("DataMemReg2");
+                BankSel = bankReg == null ? null : bankReg.GetField("Reg2_BitRev_Indiv_Data_Banks") as IntListField;
+                if (BankSel != null)
+                {
+                    BankSel.BindData(LimFrm.BankARad, 0);
+                    BankSel.BindData(LimFrm.BankBRad, 1);
+                    BankSel.BindData(LimFrm.BankCRad, 2);
+                }
             }
         }
 
@@ -624,9 +629,12 @@ namespace PLibrary
                     ExtTriggerItems[i].DataChanged -= ExtTriggerBonds[i]; ExtTrigger.Unbind(ExtTriggerItems[i]);
 
                 }
-                BankSel.Unbind(LimFrm.BankARad);
-                BankSel.Unbind(LimFrm.BankBRad);
-                BankSel.Unbind(LimFrm.BankCRad);
+                if (BankSel != null)
+                {
+                    BankSel.Unbind(LimFrm.BankARad);
+                    BankSel.Unbind(LimFrm.BankBRad);
+                    BankSel.Unbind(LimFrm.BankCRad);
+                }
                 // The label handlers test these for null, so clearing them stops label updates
                 // once the window has closed.
                 LimCtrlArray = null;

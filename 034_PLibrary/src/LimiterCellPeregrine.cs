@@ -378,11 +378,15 @@ namespace PLibrary
 				LimFrm.Show();
 
 				// Bind Radio Buttons to Bank 
-                BankSel = (this.AlgStack[0] as BaseAlgorithm)
-                    .Dsp.Registers.GetRegister("DDR0Reg3").GetField("MixFadeBank") as IntListField;
-				BankSel.BindData(LimFrm.BankARad, 0);
-				BankSel.BindData(LimFrm.BankBRad, 1);
-				BankSel.BindData(LimFrm.BankCRad, 2);
+				// The chip may have no bank-select field (the ADAU1787 maps name none): the radios then stay unbound.
+				Register bankReg = (this.AlgStack[0] as BaseAlgorithm).Dsp.Registers.GetRegister("DDR0Reg3");
+				BankSel = bankReg == null ? null : bankReg.GetField("MixFadeBank") as IntListField;
+				if (BankSel != null)
+				{
+					BankSel.BindData(LimFrm.BankARad, 0);
+					BankSel.BindData(LimFrm.BankBRad, 1);
+					BankSel.BindData(LimFrm.BankCRad, 2);
+				}
 			}
 		}
 
@@ -695,9 +699,12 @@ namespace PLibrary
 				}
 
 				// Releases the three bank radios from the shared MixFadeBank field.
-				BankSel.Unbind(LimFrm.BankARad);        
-				BankSel.Unbind(LimFrm.BankBRad);
-				BankSel.Unbind(LimFrm.BankCRad);
+				if (BankSel != null)
+				{
+					BankSel.Unbind(LimFrm.BankARad);
+					BankSel.Unbind(LimFrm.BankBRad);
+					BankSel.Unbind(LimFrm.BankCRad);
+				}
 
                 // Set things to null
                 LimCtrlArray = null;

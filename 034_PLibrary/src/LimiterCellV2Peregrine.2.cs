@@ -318,10 +318,15 @@ namespace PLibrary
                 // The bank radio buttons bind to the BankSelect field of the LimiterControl2
                 // register, with values 0 to 2 for banks A to C. This is done after Show and
                 // undone in LimFormClosing.
-                BankSel = (AlgStack[0] as BaseAlgorithm).Dsp.Registers.GetRegister("LimiterControl2").GetField("BankSelect") as IntListField;
-                BankSel.BindData(LimFrm.BankARad, 0);
-                BankSel.BindData(LimFrm.BankBRad, 1);
-                BankSel.BindData(LimFrm.BankCRad, 2);
+                // The chip may have no bank-select field (the ADAU1787 maps name none): the radios then stay unbound.
+                Register bankReg = (AlgStack[0] as BaseAlgorithm).Dsp.Registers.GetRegister("LimiterControl2");
+                BankSel = bankReg == null ? null : bankReg.GetField("BankSelect") as IntListField;
+                if (BankSel != null)
+                {
+                    BankSel.BindData(LimFrm.BankARad, 0);
+                    BankSel.BindData(LimFrm.BankBRad, 1);
+                    BankSel.BindData(LimFrm.BankCRad, 2);
+                }
             }
             else
             {
@@ -708,9 +713,12 @@ namespace PLibrary
                     ExtTriggerItems[i].DataChanged -= ExtTriggerBonds[i]; b.Unbind(ExtTriggerItems[i]);
                     #endregion
                 }
-                BankSel.Unbind(LimFrm.BankARad);
-                BankSel.Unbind(LimFrm.BankBRad);
-                BankSel.Unbind(LimFrm.BankCRad);
+                if (BankSel != null)
+                {
+                    BankSel.Unbind(LimFrm.BankARad);
+                    BankSel.Unbind(LimFrm.BankBRad);
+                    BankSel.Unbind(LimFrm.BankCRad);
+                }
 
                 LimCtrlArray = null;
                 LimFrm = null;

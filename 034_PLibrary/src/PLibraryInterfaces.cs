@@ -14,12 +14,11 @@ namespace PLibrary
 	}
 	public interface IADCIn : IInputChannels { }
 	public interface IPerADCIn : IInputChannels { }
-	public interface ISAIn0 : IInputChannels { }
 	public interface ISAIn1 : IInputChannels { }
 	public interface IASRCInP : IInputChannels { }
 	public interface ISigmaDSPIn : IInputChannels { }
 	public interface ISlowtoFastInterpolatorIn : IInputChannels { }
-	public interface ISerialAudioInput0 { }
+	public interface ISerialAudioInput0 : IInputChannels { }
 
 	public interface ILimiter { }
 	public interface IExpander { }

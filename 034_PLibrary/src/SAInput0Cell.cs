@@ -11,19 +11,19 @@ using Analog.Data;
 namespace PLibrary
 {
 	/// <summary>
-	/// Toolbox block for serial audio input 0; it accepts only algorithms implementing ISAIn0 and
-	/// is stacked to the left. The icon is looked up as a resource relative to the ISAIn0 type's
+	/// Toolbox block for serial audio input 0; it accepts only algorithms implementing ISerialAudioInput0 and
+	/// is stacked to the left. The icon is looked up as a resource relative to the ISerialAudioInput0 type's
 	/// namespace.
 	/// </summary>
 	[Serializable,
 		ToolboxItem(false),
-	ToolboxBitmapAttribute(typeof(ISAIn0), "Icons.inputcell.ico"),
+	ToolboxBitmapAttribute(typeof(ISerialAudioInput0), "Icons.inputcell.ico"),
 	CellFriendlyName("SAI0"),
 	Category("IO"),
 	Description("Serial Audio Input 0"),
 	Stacking(StackingAttribute.StackDir.Horizontal),
 	DisplayName("Serial Audio Input 0"),
-	RequiredAlgIntf(typeof(ISAIn0))
+	RequiredAlgIntf(typeof(ISerialAudioInput0))
 	]
 	public class SAInput0Cell : Analog.BaseLib.Cell.BaseCell
 	{
@@ -57,11 +57,8 @@ namespace PLibrary
 		{ }
 		public void t_CheckedChanged(object sender, System.EventArgs evt)
 		{ }
-		/// <summary>
-		/// Never adds an algorithm and always returns null, so callers must handle a null result.
-		/// </summary>
 		public override Analog.BaseLib.Algorithm.BaseAlgorithm AddAlgorithm(Type tAlg, string sDspName)
-		{ return null; }
+		{ return base.AddAlgorithm(tAlg, sDspName); }
 
 		#endregion Context Menu
 

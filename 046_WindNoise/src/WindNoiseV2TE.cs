@@ -234,8 +234,7 @@ namespace WindNoise
 
         void tinyCirle2_Click(object sender, EventArgs e)
         {
-            // Same polarity as the other pop-up and the downloads: the bypass check keeps it shut.
-            if (EncryptDecrypt.CheckBypass(132))
+            if (!EncryptDecrypt.CheckBypass(132))
             {
                 return;
             }

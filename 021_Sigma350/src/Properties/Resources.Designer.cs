@@ -15,5 +15,13 @@ namespace Sigma350.Properties
 		internal static Bitmap DSP_C_s { get { return Blank(); } }
 		internal static Bitmap FUNC_INV_s { get { return Blank(); } }
 		internal static string SportPortLabel_DR_Sx { get { return ""; } }
+		internal static string Port2_Invalid0 { get { return ""; } }
+		internal static string Port2_Invalid1 { get { return ""; } }
+		internal static string Port2_Invalid2 { get { return ""; } }
+		internal static string Port2_Invalid3 { get { return ""; } }
+		internal static string Port2_Invalid4 { get { return ""; } }
+		internal static string Port2_Invalid5 { get { return ""; } }
+		internal static string Port2_Invalid6 { get { return ""; } }
+		internal static string Port2_Invalid7 { get { return ""; } }
 	}
 }

@@ -53,10 +53,10 @@ namespace Peregrine
         {        
         }
 
-        // Accepts every DSP and algorithm type pairing.
+        // Accepts every DSP; the algorithm must be the T connection the cell requires.
         public override bool IsChipSupported(Type tDsp, Type tAlg)
         {            
-            return true;
+            return typeof(IPeregrineTConection).IsAssignableFrom(tAlg);
         }
 
         protected override void LayoutRectangle(int inputpins, int ouputpins, int pinheight)

@@ -1,0 +1,93 @@
+using System;
+using System.ComponentModel;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Analog.BaseLib.IC;
+using Analog.ADIUSBi;
+using Analog.BaseLib.Channel;
+using Sigma350;
+using Xunit;
+
+namespace Tests
+{
+	/// <summary>The jobs of the 021 register windows (issue 8); they need a display (xvfb-run).</summary>
+	public class Sigma350WindowTests
+	{
+		static bool Display { get { return Environment.GetEnvironmentVariable("DISPLAY") != null; } }
+
+		static object Field(Form f, string name)
+		{
+			return f.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
+		}
+
+		static void Call(Form f, string handler, EventArgs e)
+		{
+			f.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, new object[] { f, e });
+		}
+
+		[Fact]
+		public void Adau1467OpensItsRegisterWindowWithTheFrameworkTab()
+		{
+			if (!Display)
+				return;
+			Assert.Contains("window WinADAU146xReg", Run.Command("window", "ADAU1467", "--close"));
+			ADAU1467 ic = new ADAU1467();
+			WinADAU146xReg win = (WinADAU146xReg)ic.GetICForms()[0];
+			Assert.Same(ic.Registers, Field(win, "_regs1467"));
+			TabControl tabs = (TabControl)Field(win, "_tabControl1");
+			Assert.Contains((TabPage)Field(win, "_frameworkMonitor"), tabs.TabPages.Cast<TabPage>());
+			win.MaxCycles = 6000;
+			win.UsedCycles = 4500;
+			Assert.Equal(1500m, ((NumericUpDown)Field(win, "_freeCyclesNumericUpDown")).Value);
+			int reads = 0;
+			win.FWOverrunReadButtonClick += (s, e) => reads++;
+			Call(win, "frameWorkOverrunReadButton_Click", EventArgs.Empty);
+			Assert.Equal(1, reads);
+			win.Dispose();
+		}
+
+		[Fact]
+		public void Adau1466RegisterWindowOpens()
+		{
+			if (!Display)
+				return;
+			Assert.Contains("window ADAU1466RegWinFrm", Run.Command("window", "ADAU1466RegWinFrm", "--close"));
+			ADAU1466Registers regs = new ADAU1466Registers(null, "ADAU1466");
+			ADAU1466RegWinFrm win = new ADAU1466RegWinFrm(regs);
+			Assert.Same(regs, Field(win, "_regs1466"));
+			win.Dispose();
+		}
+
+		[Fact]
+		public void ReadWriteWindowWritesReadsAndReplaysAScript()
+		{
+			if (!Display)
+				return;
+			WinADAU146XReadWrite win = new WinADAU146XReadWrite();
+			BaseHWdriver driver = new ADAU1467USBaa();
+			driver.InitChannel(0, 0, driver.GetPartAddress(0), "I2C");
+			win.WritingData += (s, e) => driver.Write(win.WriteData);
+			win.ReadingData += (s, e) => win.DataReady(driver.Read(win.ReadData));
+			Device.Clear();
+			((NumericUpDown)Field(win, "_writeAddressBox")).Value = 0x0A40;
+			((NumericUpDown)Field(win, "_writeNumberBytesBox")).Value = 2;
+			((NumericUpDown)Field(win, "_byte1Box")).Value = 0x12;
+			((NumericUpDown)Field(win, "_byte2Box")).Value = 0x34;
+			Call(win, "WriteButtonClick", EventArgs.Empty);
+			Assert.Contains(Device.Log, l => l.Contains("0x0A40 12-34"));
+			((NumericUpDown)Field(win, "_readAddressBox")).Value = 0x0A40;
+			((NumericUpDown)Field(win, "_readNumberBox")).Value = 2;
+			Call(win, "ReadButtonClick", EventArgs.Empty);
+			Assert.Equal("12  34  ", ((ListBox)Field(win, "_displayAddressLbl")).Items[0]);
+			string xml = Path.GetTempFileName();
+			File.WriteAllText(xml, "<ADAU146x><w>0A 41 AB CD</w></ADAU146x>");
+			((OpenFileDialog)Field(win, "_openXMLFile")).FileName = xml;
+			Call(win, "TestProgBtnClick", new CancelEventArgs());
+			Assert.Contains(Device.Log, l => l.Contains("0x0A41 AB-CD"));
+			File.Delete(xml);
+			win.Dispose();
+		}
+	}
+}
