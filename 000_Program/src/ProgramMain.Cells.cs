@@ -205,6 +205,17 @@ public static partial class ProgramMain
 	}
 
 	/// <summary>
+	/// Whether the algorithm implements one of the interfaces the cell's [RequiredAlgIntf] names
+	/// (any algorithm where the cell names none), as the editor offers a cell's algorithms.
+	/// </summary>
+	static bool Required(Type cellType, Type algType)
+	{
+		RequiredAlgIntfAttribute required = RequiredAlgIntfAttribute.GetAttr(cellType);
+		return required == null || required.Interfaces == null || required.Interfaces.Length == 0
+			|| required.Interfaces.Any(i => i.IsAssignableFrom(algType));
+	}
+
+	/// <summary>
 	/// The IC and the cell in one diagram; the algorithm that fits both (or the given one) added,
 	/// its control built.
 	/// </summary>
@@ -213,7 +224,7 @@ public static partial class ProgramMain
 		CellDesign d = NewDesign(cellType, icName, null);
 		Type icType = d.IC.GetType();
 		if (algType == null) // a current algorithm first; an obsolete one only where none other fits
-			algType = TypesDerivedFrom("BaseAlgorithm").Where(t => d.Cell.IsChipSupported(icType, t))
+			algType = TypesDerivedFrom("BaseAlgorithm").Where(t => Required(cellType, t) && d.Cell.IsChipSupported(icType, t))
 				.OrderBy(t => t.IsDefined(typeof(ObsoleteAttribute), false)).FirstOrDefault();
 		if (algType == null)
 			throw new ArgumentException("no algorithm of " + cellType.Name + " fits " + icType.Name);

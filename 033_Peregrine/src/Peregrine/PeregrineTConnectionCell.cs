@@ -53,10 +53,10 @@ namespace Peregrine
         {        
         }
 
-        // Accepts every DSP; the algorithm must be the T connection the cell requires.
+        // Accepts every DSP and algorithm type pairing.
         public override bool IsChipSupported(Type tDsp, Type tAlg)
         {            
-            return typeof(IPeregrineTConection).IsAssignableFrom(tAlg);
+            return true;
         }
 
         protected override void LayoutRectangle(int inputpins, int ouputpins, int pinheight)
