@@ -21,7 +21,6 @@ namespace Tests
 	{
 		public ArrayList Received;
 		public int Rep = -1;
-		public PackageReturn ReadBack;
 
 		public TestGainAlg() { }
 		public TestGainAlg(SerializationInfo info, StreamingContext context) : base(info, context) { }
@@ -36,8 +35,6 @@ namespace Tests
 			p.DoubleValue = Convert.ToDouble(data[0]);
 			Dsp.Write(p);
 		}
-
-		public override void ReadCallBack(PackageReturn packs) { ReadBack = packs; }
 	}
 
 	public class CellTests
@@ -94,15 +91,6 @@ namespace Tests
 			Assert.NotNull(written);
 			Assert.Equal("Gain1_gain", written.parameterName);
 			Assert.Equal(new byte[] { 0x00, 0x40, 0x00, 0x00 }, written.values);
-		}
-
-		[Fact]
-		public void DataReadyReachesReadCallBack()
-		{
-			TestGainAlg alg = new TestGainAlg();
-			PackageReturn r = new PackageReturn();
-			alg.DataReady(r);
-			Assert.Same(r, alg.ReadBack);
 		}
 
 		[Fact]

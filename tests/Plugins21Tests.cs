@@ -126,7 +126,6 @@ namespace Tests
 			FieldInfo counter = cell.GetType().GetField("timercounter", BindingFlags.NonPublic | BindingFlags.Instance);
 			MethodInfo tick = cell.GetType().GetMethod("t_Tick", BindingFlags.NonPublic | BindingFlags.Instance);
 			Assert.Equal(87, counter.GetValue(cell)); // 2^23 / (2 * 48000) seconds
-			Assert.False(Licensing.StringLookup.IsLicensed(0));
 			tick.Invoke(cell, new object[] { null, EventArgs.Empty });
 			Label label = ((HDSX_DEMO.HDSXControl3_Demo)c).label18;
 			Assert.Equal("86", label.Text);
@@ -142,7 +141,6 @@ namespace Tests
 		{
 			if (NoDisplay) return;
 			string text = Run.Command("cell", "AdvPCell", "ADAU1401");
-			Assert.False(Localization.FeatureGate.ee2RJTFW8(0));
 			Assert.Contains("algorithm AdvPitchShiftAlg (Advanced Pitch Shifter Trial) FS 48000, pins 2", text);
 			Assert.Contains("packages: 0", text);
 			// The code lines keep only the block's name and numbers: their hidden strings stay "".

@@ -372,19 +372,7 @@ namespace ADAV4xxx
 		public override PackageReturn Read(Package[] packs)
 		{
 			// One read per package; the first package's result carries the bytes of all of them.
-			PackageReturn res = null;
-			byte[][] chunks = new byte[packs.Length][];
-			for (int i = 0; i < packs.Length; i++)
-			{
-				PackageReturn one = Read(packs[i]);
-				if (one == null)
-					return null;
-				chunks[i] = (byte[])one.ReturnBytes;
-				res = res ?? one;
-			}
-			if (res != null)
-				res.ReturnBytes = chunks;
-			return res;
+			return ReadEach(packs);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

@@ -54,6 +54,24 @@ namespace Analog.BaseLib.Channel
 
         public abstract PackageReturn Read(Package[] packs);
 
+        /// <summary>One read per pack; the first pack's result carries the bytes of all of them, one chunk each.</summary>
+        protected PackageReturn ReadEach(Package[] packs)
+        {
+            PackageReturn ret = null;
+            byte[][] chunks = new byte[packs.Length][];
+            for (int i = 0; i < packs.Length; i++)
+            {
+                PackageReturn one = Read(packs[i]);
+                if (one == null)
+                    return null;
+                chunks[i] = (byte[])one.ReturnBytes;
+                ret = ret ?? one;
+            }
+            if (ret != null)
+                ret.ReturnBytes = chunks;
+            return ret;
+        }
+
         public string GetDefaultProtocol()
         {
             PartProtocol a = PartProtocol.GetAttr(GetType());

@@ -120,20 +120,7 @@ namespace Analog.BaseLib.Channel
         /// <summary>The first pack's read, with the bytes of every pack, one chunk each.</summary>
         public override PackageReturn Read(Package[] packs)
         {
-            PackageReturn ret = null;
-            byte[][] chunks = new byte[packs.Length][];
-            for (int i = 0; i < packs.Length; i++)
-            {
-                PackageReturn one = Read(packs[i]);
-                if (one == null)
-                    return null;
-                chunks[i] = one.data;
-                if (ret == null)
-                    ret = one;
-            }
-            if (ret != null)
-                ret.ReturnBytes = chunks;
-            return ret;
+            return ReadEach(packs);
         }
 
         /// <summary>The address bytes of a read: AddressByteLength bytes, MSB first.</summary>

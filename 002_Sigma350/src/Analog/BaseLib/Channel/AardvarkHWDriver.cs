@@ -100,19 +100,7 @@ namespace Analog.BaseLib.Channel
 	[MethodImpl(MethodImplOptions.NoInlining)]
 		public override PackageReturn Read(Package[] packs)
 	{
-		PackageReturn ret = null;
-		byte[][] chunks = new byte[packs.Length][];
-		for (int i = 0; i < packs.Length; i++)
-		{
-			PackageReturn one = Read(packs[i]);
-			if (one == null)
-				return null;
-			chunks[i] = one.data;
-			ret = ret ?? one;
-		}
-		if (ret != null)
-			ret.ReturnBytes = chunks;
-		return ret;
+		return ReadEach(packs);
 	}
 
 	/// <summary>Writes the packs, then reads them back.</summary>
