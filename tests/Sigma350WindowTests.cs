@@ -19,7 +19,7 @@ namespace Tests
 
 		static object Field(Form f, string name)
 		{
-			return f.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
+			return f.GetType().GetField(name, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
 		}
 
 		static void Call(Form f, string handler, EventArgs e)
@@ -49,6 +49,31 @@ namespace Tests
 		}
 
 		[Fact]
+		public void SliderWritesItsRegisterFieldAndShowsItsReadBack()
+		{
+			if (!Display)
+				return;
+			ADAU1467 ic = new ADAU1467();
+			ic.AllowRegCommunication = true;
+			ADAU146xRegisters regs = (ADAU146xRegisters)ic.Registers;
+			int written = 0;
+			ic.DataPackWritten += (s, e) => written++;
+			WinADAU146xReg win = (WinADAU146xReg)ic.GetICForms()[0];
+			Analog.Data.UIData slider = ((Analog.Data.UIData[])Field(win, "_slidersData"))[1];
+			slider.Data = 300.0;
+			Assert.Equal(300, regs.ADC_READ0.GetField("ADC_READ0r63_0").Data);
+			Assert.Equal(new byte[] { 0x01, 0x2C }, regs.ADC_READ0.CreatePack(ic, true).values);
+			// ADC_READ0 is read-only in the chip's map (no write bytes): the chip does not write it;
+			// it writes a writable register that changes.
+			Assert.Equal(0, written);
+			regs.PLL_CTRL1.DataInt = 3;
+			Assert.Equal(1, written);
+			regs.ADC_READ0.DataInt = 0x123;
+			Assert.Equal(291.0, slider.Data);
+			win.Dispose();
+		}
+
+		[Fact]
 		public void Adau1466RegisterWindowOpens()
 		{
 			if (!Display)
@@ -58,6 +83,21 @@ namespace Tests
 			ADAU1466RegWinFrm win = new ADAU1466RegWinFrm(regs);
 			Assert.Same(regs, Field(win, "_regs1466"));
 			win.Dispose();
+		}
+
+		[Fact]
+		public void WindowImagesAbsentFromTheProgramGiveABlankPicture()
+		{
+			if (!Display)
+				return;
+			ADAU1466RegWinFrm win = new ADAU1466RegWinFrm(new ADAU1466Registers(null, "ADAU1466"));
+			win.GetType().GetMethod("SetPort1OutPics", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(win, null);
+			Assert.Equal(16, ((PictureBox)Field(win, "P1_Out_15_pic")).Image.Width);
+			win.Dispose();
+			WinADAU146xReg win2 = new WinADAU146xReg(new ADAU146xRegisters());
+			win2.GetType().GetMethod("Port316ChannIn32BitMode", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(win2, null);
+			Assert.Equal(16, ((PictureBox)Field(win2, "In_Port3_pic")).Image.Width);
+			win2.Dispose();
 		}
 
 		[Fact]

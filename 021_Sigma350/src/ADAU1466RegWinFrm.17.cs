@@ -48,7 +48,7 @@ namespace Sigma350
                     // Image.FromStream needs the stream returned by GeneralColor to stay open for
                     // as long as the image is in use. A new Image is built on every selection
                     // change, even when the same source is picked again.
-                    this.SOUT_SOURCE18_btn.BackgroundImage = System.Drawing.Image.FromStream(this.GeneralColor(AppResources.StringTable.GetString(326128)));
+                    this.SOUT_SOURCE18_btn.BackgroundImage = Image.FromStream(this.GeneralColor(AppResources.StringTable.GetString(326128)));
                     // Every case writes ForeColor, so the white text of index 2 never carries over
                     // when another source is picked.
                     this.SOUT_SOURCE18_btn.ForeColor = System.Drawing.Color.Black;
@@ -56,13 +56,13 @@ namespace Sigma350
                 }
                 case 1: {
                     this.SOUT_SOURCE18_SOUT_ASRC_SELECT_cmbx.Enabled = false;
-                    this.SOUT_SOURCE18_btn.BackgroundImage = System.Drawing.Image.FromStream(this.GeneralColor(AppResources.StringTable.GetString(326140)));
+                    this.SOUT_SOURCE18_btn.BackgroundImage = Image.FromStream(this.GeneralColor(AppResources.StringTable.GetString(326140)));
                     this.SOUT_SOURCE18_btn.ForeColor = System.Drawing.Color.Black;
                     break;
                 }
                 case 2: {
                     this.SOUT_SOURCE18_SOUT_ASRC_SELECT_cmbx.Enabled = false;
-                    this.SOUT_SOURCE18_btn.BackgroundImage = System.Drawing.Image.FromStream(this.GeneralColor(AppResources.StringTable.GetString(326156)));
+                    this.SOUT_SOURCE18_btn.BackgroundImage = Image.FromStream(this.GeneralColor(AppResources.StringTable.GetString(326156)));
                     // Index 2 is the only source that shows white text on its button.
                     this.SOUT_SOURCE18_btn.ForeColor = System.Drawing.Color.White;
                     break;
@@ -83,13 +83,13 @@ namespace Sigma350
                 }
                 case 4: {
                     this.SOUT_SOURCE18_SOUT_ASRC_SELECT_cmbx.Enabled = false;
-                    this.SOUT_SOURCE18_btn.BackgroundImage = System.Drawing.Image.FromStream(this.GeneralColor(AppResources.StringTable.GetString(132074)));
+                    this.SOUT_SOURCE18_btn.BackgroundImage = Image.FromStream(this.GeneralColor(AppResources.StringTable.GetString(132074)));
                     this.SOUT_SOURCE18_btn.ForeColor = System.Drawing.Color.Black;
                     break;
                 }
                 case 5: {
                     this.SOUT_SOURCE18_SOUT_ASRC_SELECT_cmbx.Enabled = false;
-                    this.SOUT_SOURCE18_btn.BackgroundImage = System.Drawing.Image.FromStream(this.GeneralColor(AppResources.StringTable.GetString(132042)));
+                    this.SOUT_SOURCE18_btn.BackgroundImage = Image.FromStream(this.GeneralColor(AppResources.StringTable.GetString(132042)));
                     this.SOUT_SOURCE18_btn.ForeColor = System.Drawing.Color.Black;
                     break;
                 }
@@ -104,19 +104,19 @@ namespace Sigma350
             switch (this.SOUT_SOURCE17_SOUT_SOURCE_cmbx.SelectedIndex) {
                 case 0: {
                     this.SOUT_SOURCE17_SOUT_ASRC_SELECT_cmbx.Enabled = false;
-                    this.SOUT_SOURCE17_btn.BackgroundImage = System.Drawing.Image.FromStream(this.GeneralColor(AppResources.StringTable.GetString(326128)));
+                    this.SOUT_SOURCE17_btn.BackgroundImage = Image.FromStream(this.GeneralColor(AppResources.StringTable.GetString(326128)));
                     this.SOUT_SOURCE17_btn.ForeColor = System.Drawing.Color.Black;
                     break;
                 }
                 case 1: {
                     this.SOUT_SOURCE17_SOUT_ASRC_SELECT_cmbx.Enabled = false;
-                    this.SOUT_SOURCE17_btn.BackgroundImage = System.Drawing.Image.FromStream(this.GeneralColor(AppResources.StringTable.GetString(326140)));
+                    this.SOUT_SOURCE17_btn.BackgroundImage = Image.FromStream(this.GeneralColor(AppResources.StringTable.GetString(326140)));
                     this.SOUT_SOURCE17_btn.ForeColor = System.Drawing.Color.Black;
                     break;
                 }
                 case 2: {
                     this.SOUT_SOURCE17_SOUT_ASRC_SELECT_cmbx.Enabled = false;
-                    this.SOUT_SOURCE17_btn.BackgroundImage = System.Drawing.Image.FromStream(this.GeneralColor(AppResources.StringTable.GetString(326156)));
+                    this.SOUT_SOURCE17_btn.BackgroundImage = Image.FromStream(this.GeneralColor(AppResources.StringTable.GetString(326156)));
                     this.SOUT_SOURCE17_btn.ForeColor = System.Drawing.Color.White;
                     break;
                 }
@@ -128,13 +128,13 @@ namespace Sigma350
                 }
                 case 4: {
                     this.SOUT_SOURCE17_SOUT_ASRC_SELECT_cmbx.Enabled = false;
-                    this.SOUT_SOURCE17_btn.BackgroundImage = System.Drawing.Image.FromStream(this.GeneralColor(AppResources.StringTable.GetString(132074)));
+                    this.SOUT_SOURCE17_btn.BackgroundImage = Image.FromStream(this.GeneralColor(AppResources.StringTable.GetString(132074)));
                     this.SOUT_SOURCE17_btn.ForeColor = System.Drawing.Color.Black;
                     break;
                 }
                 case 5: {
                     this.SOUT_SOURCE17_SOUT_ASRC_SELECT_cmbx.Enabled = false;
-                    this.SOUT_SOURCE17_btn.BackgroundImage = System.Drawing.Image.FromStream(this.GeneralColor(AppResources.StringTable.GetString(132042)));
+                    this.SOUT_SOURCE17_btn.BackgroundImage = Image.FromStream(this.GeneralColor(AppResources.StringTable.GetString(132042)));
                     this.SOUT_SOURCE17_btn.ForeColor = System.Drawing.Color.Black;
                     break;
                 }
@@ -152,19 +152,19 @@ namespace Sigma350
             switch (this.SOUT_SOURCE16_SOUT_SOURCE_cmbx.SelectedIndex) {
                 case 0: {
                     this.SOUT_SOURCE16_SOUT_ASRC_SELECT_cmbx.Enabled = false;
-                    this.SOUT_SOURCE16_btn.BackgroundImage = System.Drawing.Image.FromStream(this.GeneralColor(AppResources.StringTable.GetString(326128)));
+                    this.SOUT_SOURCE16_btn.BackgroundImage = Image.FromStream(this.GeneralColor(AppResources.StringTable.GetString(326128)));
                     this.SOUT_SOURCE16_btn.ForeColor = System.Drawing.Color.Black;
                     break;
                 }
                 case 1: {
                     this.SOUT_SOURCE16_SOUT_ASRC_SELECT_cmbx.Enabled = false;
-                    this.SOUT_SOURCE16_btn.BackgroundImage = System.Drawing.Image.FromStream(this.GeneralColor(AppResources.StringTable.GetString(326140)));
+                    this.SOUT_SOURCE16_btn.BackgroundImage = Image.FromStream(this.GeneralColor(AppResources.StringTable.GetString(326140)));
                     this.SOUT_SOURCE16_btn.ForeColor = System.Drawing.Color.Black;
                     break;
                 }
                 case 2: {
                     this.SOUT_SOURCE16_SOUT_ASRC_SELECT_cmbx.Enabled = false;
-                    this.SOUT_SOURCE16_btn.BackgroundImage = System.Drawing.Image.FromStream(this.GeneralColor(AppResources.StringTable.GetString(326156)));
+                    this.SOUT_SOURCE16_btn.BackgroundImage = Image.FromStream(this.GeneralColor(AppResources.StringTable.GetString(326156)));
                     this.SOUT_SOURCE16_btn.ForeColor = System.Drawing.Color.White;
                     break;
                 }
@@ -176,13 +176,13 @@ namespace Sigma350
                 }
                 case 4: {
                     this.SOUT_SOURCE16_SOUT_ASRC_SELECT_cmbx.Enabled = false;
-                    this.SOUT_SOURCE16_btn.BackgroundImage = System.Drawing.Image.FromStream(this.GeneralColor(AppResources.StringTable.GetString(132074)));
+                    this.SOUT_SOURCE16_btn.BackgroundImage = Image.FromStream(this.GeneralColor(AppResources.StringTable.GetString(132074)));
                     this.SOUT_SOURCE16_btn.ForeColor = System.Drawing.Color.Black;
                     break;
                 }
                 case 5: {
                     this.SOUT_SOURCE16_SOUT_ASRC_SELECT_cmbx.Enabled = false;
-                    this.SOUT_SOURCE16_btn.BackgroundImage = System.Drawing.Image.FromStream(this.GeneralColor(AppResources.StringTable.GetString(132042)));
+                    this.SOUT_SOURCE16_btn.BackgroundImage = Image.FromStream(this.GeneralColor(AppResources.StringTable.GetString(132042)));
                     this.SOUT_SOURCE16_btn.ForeColor = System.Drawing.Color.Black;
                     break;
                 }
@@ -199,19 +199,19 @@ namespace Sigma350
             switch (this.SOUT_SOURCE15_SOUT_SOURCE_cmbx.SelectedIndex) {
                 case 0: {
                     this.SOUT_SOURCE15_SOUT_ASRC_SELECT_cmbx.Enabled = false;
-                    this.SOUT_SOURCE15_btn.BackgroundImage = System.Drawing.Image.FromStream(this.GeneralColor(AppResources.StringTable.GetString(326128)));
+                    this.SOUT_SOURCE15_btn.BackgroundImage = Image.FromStream(this.GeneralColor(AppResources.StringTable.GetString(326128)));
                     this.SOUT_SOURCE15_btn.ForeColor = System.Drawing.Color.Black;
                     break;
                 }
                 case 1: {
                     this.SOUT_SOURCE15_SOUT_ASRC_SELECT_cmbx.Enabled = false;
-                    this.SOUT_SOURCE15_btn.BackgroundImage = System.Drawing.Image.FromStream(this.GeneralColor(AppResources.StringTable.GetString(326140)));
+                    this.SOUT_SOURCE15_btn.BackgroundImage = Image.FromStream(this.GeneralColor(AppResources.StringTable.GetString(326140)));
                     this.SOUT_SOURCE15_btn.ForeColor = System.Drawing.Color.Black;
                     break;
                 }
                 case 2: {
                     this.SOUT_SOURCE15_SOUT_ASRC_SELECT_cmbx.Enabled = false;
-                    this.SOUT_SOURCE15_btn.BackgroundImage = System.Drawing.Image.FromStream(this.GeneralColor(AppResources.StringTable.GetString(326156)));
+                    this.SOUT_SOURCE15_btn.BackgroundImage = Image.FromStream(this.GeneralColor(AppResources.StringTable.GetString(326156)));
                     this.SOUT_SOURCE15_btn.ForeColor = System.Drawing.Color.White;
                     break;
                 }
@@ -223,13 +223,13 @@ namespace Sigma350
                 }
                 case 4: {
                     this.SOUT_SOURCE15_SOUT_ASRC_SELECT_cmbx.Enabled = false;
-                    this.SOUT_SOURCE15_btn.BackgroundImage = System.Drawing.Image.FromStream(this.GeneralColor(AppResources.StringTable.GetString(132074)));
+                    this.SOUT_SOURCE15_btn.BackgroundImage = Image.FromStream(this.GeneralColor(AppResources.StringTable.GetString(132074)));
                     this.SOUT_SOURCE15_btn.ForeColor = System.Drawing.Color.Black;
                     break;
                 }
                 case 5: {
                     this.SOUT_SOURCE15_SOUT_ASRC_SELECT_cmbx.Enabled = false;
-                    this.SOUT_SOURCE15_btn.BackgroundImage = System.Drawing.Image.FromStream(this.GeneralColor(AppResources.StringTable.GetString(132042)));
+                    this.SOUT_SOURCE15_btn.BackgroundImage = Image.FromStream(this.GeneralColor(AppResources.StringTable.GetString(132042)));
                     this.SOUT_SOURCE15_btn.ForeColor = System.Drawing.Color.Black;
                     break;
                 }
@@ -244,19 +244,19 @@ namespace Sigma350
             switch (this.SOUT_SOURCE14_SOUT_SOURCE_cmbx.SelectedIndex) {
                 case 0: {
                     this.SOUT_SOURCE14_SOUT_ASRC_SELECT_cmbx.Enabled = false;
-                    this.SOUT_SOURCE14_btn.BackgroundImage = System.Drawing.Image.FromStream(this.GeneralColor(AppResources.StringTable.GetString(326128)));
+                    this.SOUT_SOURCE14_btn.BackgroundImage = Image.FromStream(this.GeneralColor(AppResources.StringTable.GetString(326128)));
                     this.SOUT_SOURCE14_btn.ForeColor = System.Drawing.Color.Black;
                     break;
                 }
                 case 1: {
                     this.SOUT_SOURCE14_SOUT_ASRC_SELECT_cmbx.Enabled = false;
-                    this.SOUT_SOURCE14_btn.BackgroundImage = System.Drawing.Image.FromStream(this.GeneralColor(AppResources.StringTable.GetString(326140)));
+                    this.SOUT_SOURCE14_btn.BackgroundImage = Image.FromStream(this.GeneralColor(AppResources.StringTable.GetString(326140)));
                     this.SOUT_SOURCE14_btn.ForeColor = System.Drawing.Color.Black;
                     break;
                 }
                 case 2: {
                     this.SOUT_SOURCE14_SOUT_ASRC_SELECT_cmbx.Enabled = false;
-                    this.SOUT_SOURCE14_btn.BackgroundImage = System.Drawing.Image.FromStream(this.GeneralColor(AppResources.StringTable.GetString(326156)));
+                    this.SOUT_SOURCE14_btn.BackgroundImage = Image.FromStream(this.GeneralColor(AppResources.StringTable.GetString(326156)));
                     this.SOUT_SOURCE14_btn.ForeColor = System.Drawing.Color.White;
                     break;
                 }
@@ -268,13 +268,13 @@ namespace Sigma350
                 }
                 case 4: {
                     this.SOUT_SOURCE14_SOUT_ASRC_SELECT_cmbx.Enabled = false;
-                    this.SOUT_SOURCE14_btn.BackgroundImage = System.Drawing.Image.FromStream(this.GeneralColor(AppResources.StringTable.GetString(132074)));
+                    this.SOUT_SOURCE14_btn.BackgroundImage = Image.FromStream(this.GeneralColor(AppResources.StringTable.GetString(132074)));
                     this.SOUT_SOURCE14_btn.ForeColor = System.Drawing.Color.Black;
                     break;
                 }
                 case 5: {
                     this.SOUT_SOURCE14_SOUT_ASRC_SELECT_cmbx.Enabled = false;
-                    this.SOUT_SOURCE14_btn.BackgroundImage = System.Drawing.Image.FromStream(this.GeneralColor(AppResources.StringTable.GetString(132042)));
+                    this.SOUT_SOURCE14_btn.BackgroundImage = Image.FromStream(this.GeneralColor(AppResources.StringTable.GetString(132042)));
                     this.SOUT_SOURCE14_btn.ForeColor = System.Drawing.Color.Black;
                     break;
                 }
@@ -289,19 +289,19 @@ namespace Sigma350
             switch (this.SOUT_SOURCE13_SOUT_SOURCE_cmbx.SelectedIndex) {
                 case 0: {
                     this.SOUT_SOURCE13_SOUT_ASRC_SELECT_cmbx.Enabled = false;
-                    this.SOUT_SOURCE13_btn.BackgroundImage = System.Drawing.Image.FromStream(this.GeneralColor(AppResources.StringTable.GetString(326128)));
+                    this.SOUT_SOURCE13_btn.BackgroundImage = Image.FromStream(this.GeneralColor(AppResources.StringTable.GetString(326128)));
                     this.SOUT_SOURCE13_btn.ForeColor = System.Drawing.Color.Black;
                     break;
                 }
                 case 1: {
                     this.SOUT_SOURCE13_SOUT_ASRC_SELECT_cmbx.Enabled = false;
-                    this.SOUT_SOURCE13_btn.BackgroundImage = System.Drawing.Image.FromStream(this.GeneralColor(AppResources.StringTable.GetString(326140)));
+                    this.SOUT_SOURCE13_btn.BackgroundImage = Image.FromStream(this.GeneralColor(AppResources.StringTable.GetString(326140)));
                     this.SOUT_SOURCE13_btn.ForeColor = System.Drawing.Color.Black;
                     break;
                 }
                 case 2: {
                     this.SOUT_SOURCE13_SOUT_ASRC_SELECT_cmbx.Enabled = false;
-                    this.SOUT_SOURCE13_btn.BackgroundImage = System.Drawing.Image.FromStream(this.GeneralColor(AppResources.StringTable.GetString(326156)));
+                    this.SOUT_SOURCE13_btn.BackgroundImage = Image.FromStream(this.GeneralColor(AppResources.StringTable.GetString(326156)));
                     this.SOUT_SOURCE13_btn.ForeColor = System.Drawing.Color.White;
                     break;
                 }
@@ -313,13 +313,13 @@ namespace Sigma350
                 }
                 case 4: {
                     this.SOUT_SOURCE13_SOUT_ASRC_SELECT_cmbx.Enabled = false;
-                    this.SOUT_SOURCE13_btn.BackgroundImage = System.Drawing.Image.FromStream(this.GeneralColor(AppResources.StringTable.GetString(132074)));
+                    this.SOUT_SOURCE13_btn.BackgroundImage = Image.FromStream(this.GeneralColor(AppResources.StringTable.GetString(132074)));
                     this.SOUT_SOURCE13_btn.ForeColor = System.Drawing.Color.Black;
                     break;
                 }
                 case 5: {
                     this.SOUT_SOURCE13_SOUT_ASRC_SELECT_cmbx.Enabled = false;
-                    this.SOUT_SOURCE13_btn.BackgroundImage = System.Drawing.Image.FromStream(this.GeneralColor(AppResources.StringTable.GetString(132042)));
+                    this.SOUT_SOURCE13_btn.BackgroundImage = Image.FromStream(this.GeneralColor(AppResources.StringTable.GetString(132042)));
                     this.SOUT_SOURCE13_btn.ForeColor = System.Drawing.Color.Black;
                     break;
                 }
@@ -334,19 +334,19 @@ namespace Sigma350
             switch (this.SOUT_SOURCE12_SOUT_SOURCE_cmbx.SelectedIndex) {
                 case 0: {
                     this.SOUT_SOURCE12_SOUT_ASRC_SELECT_cmbx.Enabled = false;
-                    this.SOUT_SOURCE12_btn.BackgroundImage = System.Drawing.Image.FromStream(this.GeneralColor(AppResources.StringTable.GetString(326128)));
+                    this.SOUT_SOURCE12_btn.BackgroundImage = Image.FromStream(this.GeneralColor(AppResources.StringTable.GetString(326128)));
                     this.SOUT_SOURCE12_btn.ForeColor = System.Drawing.Color.Black;
                     break;
                 }
                 case 1: {
                     this.SOUT_SOURCE12_SOUT_ASRC_SELECT_cmbx.Enabled = false;
-                    this.SOUT_SOURCE12_btn.BackgroundImage = System.Drawing.Image.FromStream(this.GeneralColor(AppResources.StringTable.GetString(326140)));
+                    this.SOUT_SOURCE12_btn.BackgroundImage = Image.FromStream(this.GeneralColor(AppResources.StringTable.GetString(326140)));
                     this.SOUT_SOURCE12_btn.ForeColor = System.Drawing.Color.Black;
                     break;
                 }
                 case 2: {
                     this.SOUT_SOURCE12_SOUT_ASRC_SELECT_cmbx.Enabled = false;
-                    this.SOUT_SOURCE12_btn.BackgroundImage = System.Drawing.Image.FromStream(this.GeneralColor(AppResources.StringTable.GetString(326156)));
+                    this.SOUT_SOURCE12_btn.BackgroundImage = Image.FromStream(this.GeneralColor(AppResources.StringTable.GetString(326156)));
                     this.SOUT_SOURCE12_btn.ForeColor = System.Drawing.Color.White;
                     break;
                 }
@@ -358,13 +358,13 @@ namespace Sigma350
                 }
                 case 4: {
                     this.SOUT_SOURCE12_SOUT_ASRC_SELECT_cmbx.Enabled = false;
-                    this.SOUT_SOURCE12_btn.BackgroundImage = System.Drawing.Image.FromStream(this.GeneralColor(AppResources.StringTable.GetString(132074)));
+                    this.SOUT_SOURCE12_btn.BackgroundImage = Image.FromStream(this.GeneralColor(AppResources.StringTable.GetString(132074)));
                     this.SOUT_SOURCE12_btn.ForeColor = System.Drawing.Color.Black;
                     break;
                 }
                 case 5: {
                     this.SOUT_SOURCE12_SOUT_ASRC_SELECT_cmbx.Enabled = false;
-                    this.SOUT_SOURCE12_btn.BackgroundImage = System.Drawing.Image.FromStream(this.GeneralColor(AppResources.StringTable.GetString(132042)));
+                    this.SOUT_SOURCE12_btn.BackgroundImage = Image.FromStream(this.GeneralColor(AppResources.StringTable.GetString(132042)));
                     this.SOUT_SOURCE12_btn.ForeColor = System.Drawing.Color.Black;
                     break;
                 }
@@ -379,19 +379,19 @@ namespace Sigma350
             switch (this.SOUT_SOURCE11_SOUT_SOURCE_cmbx.SelectedIndex) {
                 case 0: {
                     this.SOUT_SOURCE11_SOUT_ASRC_SELECT_cmbx.Enabled = false;
-                    this.SOUT_SOURCE11_btn.BackgroundImage = System.Drawing.Image.FromStream(this.GeneralColor(AppResources.StringTable.GetString(326128)));
+                    this.SOUT_SOURCE11_btn.BackgroundImage = Image.FromStream(this.GeneralColor(AppResources.StringTable.GetString(326128)));
                     this.SOUT_SOURCE11_btn.ForeColor = System.Drawing.Color.Black;
                     break;
                 }
                 case 1: {
                     this.SOUT_SOURCE11_SOUT_ASRC_SELECT_cmbx.Enabled = false;
-                    this.SOUT_SOURCE11_btn.BackgroundImage = System.Drawing.Image.FromStream(this.GeneralColor(AppResources.StringTable.GetString(326140)));
+                    this.SOUT_SOURCE11_btn.BackgroundImage = Image.FromStream(this.GeneralColor(AppResources.StringTable.GetString(326140)));
                     this.SOUT_SOURCE11_btn.ForeColor = System.Drawing.Color.Black;
                     break;
                 }
                 case 2: {
                     this.SOUT_SOURCE11_SOUT_ASRC_SELECT_cmbx.Enabled = false;
-                    this.SOUT_SOURCE11_btn.BackgroundImage = System.Drawing.Image.FromStream(this.GeneralColor(AppResources.StringTable.GetString(326156)));
+                    this.SOUT_SOURCE11_btn.BackgroundImage = Image.FromStream(this.GeneralColor(AppResources.StringTable.GetString(326156)));
                     this.SOUT_SOURCE11_btn.ForeColor = System.Drawing.Color.White;
                     break;
                 }
@@ -403,13 +403,13 @@ namespace Sigma350
                 }
                 case 4: {
                     this.SOUT_SOURCE11_SOUT_ASRC_SELECT_cmbx.Enabled = false;
-                    this.SOUT_SOURCE11_btn.BackgroundImage = System.Drawing.Image.FromStream(this.GeneralColor(AppResources.StringTable.GetString(132074)));
+                    this.SOUT_SOURCE11_btn.BackgroundImage = Image.FromStream(this.GeneralColor(AppResources.StringTable.GetString(132074)));
                     this.SOUT_SOURCE11_btn.ForeColor = System.Drawing.Color.Black;
                     break;
                 }
                 case 5: {
                     this.SOUT_SOURCE11_SOUT_ASRC_SELECT_cmbx.Enabled = false;
-                    this.SOUT_SOURCE11_btn.BackgroundImage = System.Drawing.Image.FromStream(this.GeneralColor(AppResources.StringTable.GetString(132042)));
+                    this.SOUT_SOURCE11_btn.BackgroundImage = Image.FromStream(this.GeneralColor(AppResources.StringTable.GetString(132042)));
                     this.SOUT_SOURCE11_btn.ForeColor = System.Drawing.Color.Black;
                     break;
                 }
@@ -427,19 +427,19 @@ namespace Sigma350
             switch (this.SOUT_SOURCE10_SOUT_SOURCE_cmbx.SelectedIndex) {
                 case 0: {
                     this.SOUT_SOURCE10_SOUT_ASRC_SELECT_cmbx.Enabled = false;
-                    this.SOUT_SOURCE10_btn.BackgroundImage = System.Drawing.Image.FromStream(this.GeneralColor(AppResources.StringTable.GetString(326128)));
+                    this.SOUT_SOURCE10_btn.BackgroundImage = Image.FromStream(this.GeneralColor(AppResources.StringTable.GetString(326128)));
                     this.SOUT_SOURCE10_btn.ForeColor = System.Drawing.Color.Black;
                     break;
                 }
                 case 1: {
                     this.SOUT_SOURCE10_SOUT_ASRC_SELECT_cmbx.Enabled = false;
-                    this.SOUT_SOURCE10_btn.BackgroundImage = System.Drawing.Image.FromStream(this.GeneralColor(AppResources.StringTable.GetString(326140)));
+                    this.SOUT_SOURCE10_btn.BackgroundImage = Image.FromStream(this.GeneralColor(AppResources.StringTable.GetString(326140)));
                     this.SOUT_SOURCE10_btn.ForeColor = System.Drawing.Color.Black;
                     break;
                 }
                 case 2: {
                     this.SOUT_SOURCE10_SOUT_ASRC_SELECT_cmbx.Enabled = false;
-                    this.SOUT_SOURCE10_btn.BackgroundImage = System.Drawing.Image.FromStream(this.GeneralColor(AppResources.StringTable.GetString(326156)));
+                    this.SOUT_SOURCE10_btn.BackgroundImage = Image.FromStream(this.GeneralColor(AppResources.StringTable.GetString(326156)));
                     this.SOUT_SOURCE10_btn.ForeColor = System.Drawing.Color.White;
                     break;
                 }
@@ -451,13 +451,13 @@ namespace Sigma350
                 }
                 case 4: {
                     this.SOUT_SOURCE10_SOUT_ASRC_SELECT_cmbx.Enabled = false;
-                    this.SOUT_SOURCE10_btn.BackgroundImage = System.Drawing.Image.FromStream(this.GeneralColor(AppResources.StringTable.GetString(132074)));
+                    this.SOUT_SOURCE10_btn.BackgroundImage = Image.FromStream(this.GeneralColor(AppResources.StringTable.GetString(132074)));
                     this.SOUT_SOURCE10_btn.ForeColor = System.Drawing.Color.Black;
                     break;
                 }
                 case 5: {
                     this.SOUT_SOURCE10_SOUT_ASRC_SELECT_cmbx.Enabled = false;
-                    this.SOUT_SOURCE10_btn.BackgroundImage = System.Drawing.Image.FromStream(this.GeneralColor(AppResources.StringTable.GetString(132042)));
+                    this.SOUT_SOURCE10_btn.BackgroundImage = Image.FromStream(this.GeneralColor(AppResources.StringTable.GetString(132042)));
                     this.SOUT_SOURCE10_btn.ForeColor = System.Drawing.Color.Black;
                     break;
                 }

@@ -52,7 +52,7 @@ namespace Sigma350
 			SInPort2_IO3_arrw.ForeColor = System.Drawing.Color.Red;
 
 			System.IO.Stream ioStream = myAssembly.GetManifestResourceStream(_port2InPath + "PackedDataSerials_24ChIn_32bit.jpg");
-			In_Port2_pic.Image = new System.Drawing.Bitmap(ioStream);
+			In_Port2_pic.Image = new Bitmap(ioStream);
 
 
 			//Input1  0-23Mbit
@@ -131,7 +131,7 @@ namespace Sigma350
 			SInPort2_IO3_arrw.ForeColor = System.Drawing.Color.Red;
 
 			System.IO.Stream ioStream = myAssembly.GetManifestResourceStream(_port2InPath + "PackedDataSerials_28ChIn_32bit.jpg");
-			In_Port2_pic.Image = new System.Drawing.Bitmap(ioStream);
+			In_Port2_pic.Image = new Bitmap(ioStream);
 
 
 			//Input1  0-23Mbit
@@ -201,7 +201,7 @@ namespace Sigma350
 			SInPort2_IN7_arrw.Visible = true;
 
 			System.IO.Stream ioStream = myAssembly.GetManifestResourceStream(_port2InPath + "PackedDataSerials_216ChIn_32bit.jpg");
-			In_Port2_pic.Image = new System.Drawing.Bitmap(ioStream);
+			In_Port2_pic.Image = new Bitmap(ioStream);
 
 			//Input2  16-23Mbit
 			SInPort2_IN4_ln.Location = new System.Drawing.Point(70, 86);
@@ -268,7 +268,7 @@ namespace Sigma350
 			SInPort2_IO3_arrw.ForeColor = System.Drawing.Color.Red;
 
 			System.IO.Stream ioStream = myAssembly.GetManifestResourceStream(_port2InPath + "PackedDataSerials_22ChIn_Sel1_16bit.jpg");
-			In_Port2_pic.Image = new System.Drawing.Bitmap(ioStream);
+			In_Port2_pic.Image = new Bitmap(ioStream);
 
 			//Input1  0-23Mbit
 			SInPort2_IO0_ln.Location = new System.Drawing.Point(70, 86);
@@ -350,7 +350,7 @@ namespace Sigma350
 			SInPort2_IO3_arrw.ForeColor = System.Drawing.Color.Red;
 
 			System.IO.Stream ioStream = myAssembly.GetManifestResourceStream(_port2InPath + "PackedDataSerials_24ChIn_16bit.jpg");
-			In_Port2_pic.Image = new System.Drawing.Bitmap(ioStream);
+			In_Port2_pic.Image = new Bitmap(ioStream);
 
 
 			//Input1  0-23Mbit

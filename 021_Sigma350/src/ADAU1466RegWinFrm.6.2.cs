@@ -100,7 +100,7 @@ namespace Sigma350
                 // stream open for as long as the image lives. A name not found in the assembly
                 // gives a null stream, and the Bitmap constructor then throws, so the resource
                 // name and the prefix must match exactly.
-                In_Port1_pic.Image = new System.Drawing.Bitmap(dataStream);
+                In_Port1_pic.Image = new Bitmap(dataStream);
 
                 // The IO lines go on in the same column below IN7, one every 14 px. IN7 sits at y
                 // = 128, so IO0 starts at 128 + 14 = 142 and IO7 ends at 240.
@@ -222,7 +222,7 @@ namespace Sigma350
                 SInPort1_IO7_arrw.ForeColor = Color.Red;
 
                 Stream dataStream = thisExe.GetManifestResourceStream(_port1InPath + StringVault.Entries.Text(223594));
-                In_Port1_pic.Image = new System.Drawing.Bitmap(dataStream);
+                In_Port1_pic.Image = new Bitmap(dataStream);
 
                 // IO0 to IO3 take the y positions that IN4 to IN7 have in 32-bit mode (86 to 128).
                 // This keeps the 14 px pitch in the left column.
@@ -346,7 +346,7 @@ namespace Sigma350
                 SInPort1_IO7_arrw.ForeColor = Color.Red;
 
                 Stream dataStream = thisExe.GetManifestResourceStream(_port1InPath + StringVault.Entries.Text(223466));
-                In_Port1_pic.Image = new System.Drawing.Bitmap(dataStream);
+                In_Port1_pic.Image = new Bitmap(dataStream);
 
                 // The positions match the two-channel 16-bit layout, so only the picture and which
                 // IN lines are visible tell the two modes apart.

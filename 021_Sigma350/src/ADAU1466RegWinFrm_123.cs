@@ -153,52 +153,52 @@ namespace Sigma350
             // GDI+ needs the source stream to stay open for as long as the Bitmap lives, so the
             // stream is not closed here.
             _port1OutPic = _assembly.GetManifestResourceStream(_port1OutPath + _port1OutPicName0);
-            P1_Out_0_pic.Image = new System.Drawing.Bitmap(_port1OutPic);
+            P1_Out_0_pic.Image = new Bitmap(_port1OutPic);
 
             _port1OutPic = _assembly.GetManifestResourceStream(_port1OutPath + _port1OutPicName1);
-            P1_Out_1_pic.Image = new System.Drawing.Bitmap(_port1OutPic);
+            P1_Out_1_pic.Image = new Bitmap(_port1OutPic);
 
             _port1OutPic = _assembly.GetManifestResourceStream(_port1OutPath + _port1OutPicName2);
-            P1_Out_2_pic.Image = new System.Drawing.Bitmap(_port1OutPic);
+            P1_Out_2_pic.Image = new Bitmap(_port1OutPic);
 
             _port1OutPic = _assembly.GetManifestResourceStream(_port1OutPath + _port1OutPicName3);
-            P1_Out_3_pic.Image = new System.Drawing.Bitmap(_port1OutPic);
+            P1_Out_3_pic.Image = new Bitmap(_port1OutPic);
 
             _port1OutPic = _assembly.GetManifestResourceStream(_port1OutPath + _port1OutPicName4);
-            P1_Out_4_pic.Image = new System.Drawing.Bitmap(_port1OutPic);
+            P1_Out_4_pic.Image = new Bitmap(_port1OutPic);
 
             _port1OutPic = _assembly.GetManifestResourceStream(_port1OutPath + _port1OutPicName5);
-            P1_Out_5_pic.Image = new System.Drawing.Bitmap(_port1OutPic);
+            P1_Out_5_pic.Image = new Bitmap(_port1OutPic);
 
             _port1OutPic = _assembly.GetManifestResourceStream(_port1OutPath + _port1OutPicName6);
-            P1_Out_6_pic.Image = new System.Drawing.Bitmap(_port1OutPic);
+            P1_Out_6_pic.Image = new Bitmap(_port1OutPic);
 
             _port1OutPic = _assembly.GetManifestResourceStream(_port1OutPath + _port1OutPicName7);
-            P1_Out_7_pic.Image = new System.Drawing.Bitmap(_port1OutPic);
+            P1_Out_7_pic.Image = new Bitmap(_port1OutPic);
 
             _port1OutPic = _assembly.GetManifestResourceStream(_port1OutPath + _port1OutPicName8);
-            P1_Out_8_pic.Image = new System.Drawing.Bitmap(_port1OutPic);
+            P1_Out_8_pic.Image = new Bitmap(_port1OutPic);
 
             _port1OutPic = _assembly.GetManifestResourceStream(_port1OutPath + _port1OutPicName9);
-            P1_Out_9_pic.Image = new System.Drawing.Bitmap(_port1OutPic);
+            P1_Out_9_pic.Image = new Bitmap(_port1OutPic);
 
             _port1OutPic = _assembly.GetManifestResourceStream(_port1OutPath + _port1OutPicName10);
-            P1_Out_10_pic.Image = new System.Drawing.Bitmap(_port1OutPic);
+            P1_Out_10_pic.Image = new Bitmap(_port1OutPic);
 
             _port1OutPic = _assembly.GetManifestResourceStream(_port1OutPath + _port1OutPicName11);
-            P1_Out_11_pic.Image = new System.Drawing.Bitmap(_port1OutPic);
+            P1_Out_11_pic.Image = new Bitmap(_port1OutPic);
 
             _port1OutPic = _assembly.GetManifestResourceStream(_port1OutPath + _port1OutPicName12);
-            P1_Out_12_pic.Image = new System.Drawing.Bitmap(_port1OutPic);
+            P1_Out_12_pic.Image = new Bitmap(_port1OutPic);
 
             _port1OutPic = _assembly.GetManifestResourceStream(_port1OutPath + _port1OutPicName13);
-            P1_Out_13_pic.Image = new System.Drawing.Bitmap(_port1OutPic);
+            P1_Out_13_pic.Image = new Bitmap(_port1OutPic);
 
             _port1OutPic = _assembly.GetManifestResourceStream(_port1OutPath + _port1OutPicName14);
-            P1_Out_14_pic.Image = new System.Drawing.Bitmap(_port1OutPic);
+            P1_Out_14_pic.Image = new Bitmap(_port1OutPic);
 
             _port1OutPic = _assembly.GetManifestResourceStream(_port1OutPath + _port1OutPicName15);
-            P1_Out_15_pic.Image = new System.Drawing.Bitmap(_port1OutPic);
+            P1_Out_15_pic.Image = new Bitmap(_port1OutPic);
         }
 
         /// <summary>
@@ -212,52 +212,52 @@ namespace Sigma350
             System.IO.Stream _port1OutInvalidPic;
 
             _port1OutInvalidPic = _assembly.GetManifestResourceStream(_port1OutPath + _port1OutInvalidPicName0);
-            P1_Out_0_pic.Image = new System.Drawing.Bitmap(_port1OutInvalidPic);
+            P1_Out_0_pic.Image = new Bitmap(_port1OutInvalidPic);
 
             _port1OutInvalidPic = _assembly.GetManifestResourceStream(_port1OutPath + _port1OutInvalidPicName1);
-            P1_Out_1_pic.Image = new System.Drawing.Bitmap(_port1OutInvalidPic);
+            P1_Out_1_pic.Image = new Bitmap(_port1OutInvalidPic);
 
             _port1OutInvalidPic = _assembly.GetManifestResourceStream(_port1OutPath + _port1OutInvalidPicName2);
-            P1_Out_2_pic.Image = new System.Drawing.Bitmap(_port1OutInvalidPic);
+            P1_Out_2_pic.Image = new Bitmap(_port1OutInvalidPic);
 
             _port1OutInvalidPic = _assembly.GetManifestResourceStream(_port1OutPath + _port1OutInvalidPicName3);
-            P1_Out_3_pic.Image = new System.Drawing.Bitmap(_port1OutInvalidPic);
+            P1_Out_3_pic.Image = new Bitmap(_port1OutInvalidPic);
 
             _port1OutInvalidPic = _assembly.GetManifestResourceStream(_port1OutPath + _port1OutInvalidPicName4);
-            P1_Out_4_pic.Image = new System.Drawing.Bitmap(_port1OutInvalidPic);
+            P1_Out_4_pic.Image = new Bitmap(_port1OutInvalidPic);
 
             _port1OutInvalidPic = _assembly.GetManifestResourceStream(_port1OutPath + _port1OutInvalidPicName5);
-            P1_Out_5_pic.Image = new System.Drawing.Bitmap(_port1OutInvalidPic);
+            P1_Out_5_pic.Image = new Bitmap(_port1OutInvalidPic);
 
             _port1OutInvalidPic = _assembly.GetManifestResourceStream(_port1OutPath + _port1OutInvalidPicName6);
-            P1_Out_6_pic.Image = new System.Drawing.Bitmap(_port1OutInvalidPic);
+            P1_Out_6_pic.Image = new Bitmap(_port1OutInvalidPic);
 
             _port1OutInvalidPic = _assembly.GetManifestResourceStream(_port1OutPath + _port1OutInvalidPicName7);
-            P1_Out_7_pic.Image = new System.Drawing.Bitmap(_port1OutInvalidPic);
+            P1_Out_7_pic.Image = new Bitmap(_port1OutInvalidPic);
 
             _port1OutInvalidPic = _assembly.GetManifestResourceStream(_port1OutPath + _port1OutInvalidPicName8);
-            P1_Out_8_pic.Image = new System.Drawing.Bitmap(_port1OutInvalidPic);
+            P1_Out_8_pic.Image = new Bitmap(_port1OutInvalidPic);
 
             _port1OutInvalidPic = _assembly.GetManifestResourceStream(_port1OutPath + _port1OutInvalidPicName9);
-            P1_Out_9_pic.Image = new System.Drawing.Bitmap(_port1OutInvalidPic);
+            P1_Out_9_pic.Image = new Bitmap(_port1OutInvalidPic);
 
             _port1OutInvalidPic = _assembly.GetManifestResourceStream(_port1OutPath + _port1OutInvalidPicName10);
-            P1_Out_10_pic.Image = new System.Drawing.Bitmap(_port1OutInvalidPic);
+            P1_Out_10_pic.Image = new Bitmap(_port1OutInvalidPic);
 
             _port1OutInvalidPic = _assembly.GetManifestResourceStream(_port1OutPath + _port1OutInvalidPicName11);
-            P1_Out_11_pic.Image = new System.Drawing.Bitmap(_port1OutInvalidPic);
+            P1_Out_11_pic.Image = new Bitmap(_port1OutInvalidPic);
 
             _port1OutInvalidPic = _assembly.GetManifestResourceStream(_port1OutPath + _port1OutInvalidPicName12);
-            P1_Out_12_pic.Image = new System.Drawing.Bitmap(_port1OutInvalidPic);
+            P1_Out_12_pic.Image = new Bitmap(_port1OutInvalidPic);
 
             _port1OutInvalidPic = _assembly.GetManifestResourceStream(_port1OutPath + _port1OutInvalidPicName13);
-            P1_Out_13_pic.Image = new System.Drawing.Bitmap(_port1OutInvalidPic);
+            P1_Out_13_pic.Image = new Bitmap(_port1OutInvalidPic);
 
             _port1OutInvalidPic = _assembly.GetManifestResourceStream(_port1OutPath + _port1OutInvalidPicName14);
-            P1_Out_14_pic.Image = new System.Drawing.Bitmap(_port1OutInvalidPic);
+            P1_Out_14_pic.Image = new Bitmap(_port1OutInvalidPic);
 
             _port1OutInvalidPic = _assembly.GetManifestResourceStream(_port1OutPath + _port1OutInvalidPicName15);
-            P1_Out_15_pic.Image = new System.Drawing.Bitmap(_port1OutInvalidPic);
+            P1_Out_15_pic.Image = new Bitmap(_port1OutInvalidPic);
         }
 
         /// <summary>
@@ -304,7 +304,7 @@ namespace Sigma350
             // A missing resource gives a null stream and the Bitmap constructor throws, after the
             // visibility and colour changes above have already been applied.
             blueIn2 = assembly.GetManifestResourceStream(_port2InPath + _port2In32BitPicName);
-            In_Port2_pic.Image = new System.Drawing.Bitmap(blueIn2);
+            In_Port2_pic.Image = new Bitmap(blueIn2);
             // The IO lines step 14 px down from y = 86 at x = 70. IN4 to IN7 continue the same 14
             // px step from y = 144 at x = 136, which leaves a 16 px gap between IO3 (128) and IN4.
             // IN1 to IN3 keep their current positions.

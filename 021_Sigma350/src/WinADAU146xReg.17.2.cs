@@ -84,7 +84,7 @@ namespace Sigma350
             // GetManifestResourceStream return null, and the Bitmap constructor then throws.
             System.Reflection.Assembly a = System.Reflection.Assembly.GetExecutingAssembly();
             System.IO.Stream str = a.GetManifestResourceStream(_port1InPath + "inputPort1_chin1_32.jpg");
-            this.In_Port1_pic.Image = new System.Drawing.Bitmap(str);
+            this.In_Port1_pic.Image = new Bitmap(str);
 
             // Rows are 14 px apart. IO0 at y=142 plus 7 × 14 gives IO7 at y=240, which continues
             // straight on from IN7 at y=128.
@@ -194,7 +194,7 @@ namespace Sigma350
 
             System.Reflection.Assembly a = System.Reflection.Assembly.GetExecutingAssembly();
             System.IO.Stream str = a.GetManifestResourceStream(_port1InPath + "inputPort1_chin1_16x2.jpg");
-            this.In_Port1_pic.Image = new System.Drawing.Bitmap(str);
+            this.In_Port1_pic.Image = new Bitmap(str);
 
             // The 16-bit layout uses two columns. IO0–IO3 stay at x=70 (y 86–128), while IO4–IO7
             // and IN4–IN7 move to x=136 (y 144–243, still 14 px apart). The 32-bit mode writes
@@ -303,7 +303,7 @@ namespace Sigma350
             // This picture is "inputPort1_chin1_16.jpg", while the 2-channel mode loads
             // "inputPort1_chin1_16x2.jpg". The two names must stay distinct resources.
             System.IO.Stream str = a.GetManifestResourceStream(_port1InPath + "inputPort1_chin1_16.jpg");
-            this.In_Port1_pic.Image = new System.Drawing.Bitmap(str);
+            this.In_Port1_pic.Image = new Bitmap(str);
 
             SInPort1_IO0_ln.Location = new Point(70, 86);
             SInPort1_IO1_ln.Location = new Point(70, 100);

@@ -35,42 +35,42 @@ namespace Sigma350
                             // Image.FromStream keeps reading from the stream for as long as the
                             // image lives. The stream that ASRCColor returns therefore has to stay
                             // open while the button shows it.
-                            SOUT_SOURCE22_btn.BackgroundImage = System.Drawing.Image.FromStream(ASRCColor(0));
+                            SOUT_SOURCE22_btn.BackgroundImage = Image.FromStream(ASRCColor(0));
                             break;
                         }
                     case 1:
                         {
-                            SOUT_SOURCE22_btn.BackgroundImage = System.Drawing.Image.FromStream(ASRCColor(1));
+                            SOUT_SOURCE22_btn.BackgroundImage = Image.FromStream(ASRCColor(1));
                             break;
                         }
                     case 2:
                         {
-                            SOUT_SOURCE22_btn.BackgroundImage = System.Drawing.Image.FromStream(ASRCColor(2));
+                            SOUT_SOURCE22_btn.BackgroundImage = Image.FromStream(ASRCColor(2));
                             break;
                         }
                     case 3:
                         {
-                            SOUT_SOURCE22_btn.BackgroundImage = System.Drawing.Image.FromStream(ASRCColor(3));
+                            SOUT_SOURCE22_btn.BackgroundImage = Image.FromStream(ASRCColor(3));
                             break;
                         }
                     case 4:
                         {
-                            SOUT_SOURCE22_btn.BackgroundImage = System.Drawing.Image.FromStream(ASRCColor(4));
+                            SOUT_SOURCE22_btn.BackgroundImage = Image.FromStream(ASRCColor(4));
                             break;
                         }
                     case 5:
                         {
-                            SOUT_SOURCE22_btn.BackgroundImage = System.Drawing.Image.FromStream(ASRCColor(5));
+                            SOUT_SOURCE22_btn.BackgroundImage = Image.FromStream(ASRCColor(5));
                             break;
                         }
                     case 6:
                         {
-                            SOUT_SOURCE22_btn.BackgroundImage = System.Drawing.Image.FromStream(ASRCColor(6));
+                            SOUT_SOURCE22_btn.BackgroundImage = Image.FromStream(ASRCColor(6));
                             break;
                         }
                     case 7:
                         {
-                            SOUT_SOURCE22_btn.BackgroundImage = System.Drawing.Image.FromStream(ASRCColor(7));
+                            SOUT_SOURCE22_btn.BackgroundImage = Image.FromStream(ASRCColor(7));
                             break;
                         }
                 }
@@ -94,42 +94,42 @@ namespace Sigma350
                 {
                     case 0:
                         {
-                            SOUT_SOURCE21_btn.BackgroundImage = System.Drawing.Image.FromStream(ASRCColor(0));
+                            SOUT_SOURCE21_btn.BackgroundImage = Image.FromStream(ASRCColor(0));
                             break;
                         }
                     case 1:
                         {
-                            SOUT_SOURCE21_btn.BackgroundImage = System.Drawing.Image.FromStream(ASRCColor(1));
+                            SOUT_SOURCE21_btn.BackgroundImage = Image.FromStream(ASRCColor(1));
                             break;
                         }
                     case 2:
                         {
-                            SOUT_SOURCE21_btn.BackgroundImage = System.Drawing.Image.FromStream(ASRCColor(2));
+                            SOUT_SOURCE21_btn.BackgroundImage = Image.FromStream(ASRCColor(2));
                             break;
                         }
                     case 3:
                         {
-                            SOUT_SOURCE21_btn.BackgroundImage = System.Drawing.Image.FromStream(ASRCColor(3));
+                            SOUT_SOURCE21_btn.BackgroundImage = Image.FromStream(ASRCColor(3));
                             break;
                         }
                     case 4:
                         {
-                            SOUT_SOURCE21_btn.BackgroundImage = System.Drawing.Image.FromStream(ASRCColor(4));
+                            SOUT_SOURCE21_btn.BackgroundImage = Image.FromStream(ASRCColor(4));
                             break;
                         }
                     case 5:
                         {
-                            SOUT_SOURCE21_btn.BackgroundImage = System.Drawing.Image.FromStream(ASRCColor(5));
+                            SOUT_SOURCE21_btn.BackgroundImage = Image.FromStream(ASRCColor(5));
                             break;
                         }
                     case 6:
                         {
-                            SOUT_SOURCE21_btn.BackgroundImage = System.Drawing.Image.FromStream(ASRCColor(6));
+                            SOUT_SOURCE21_btn.BackgroundImage = Image.FromStream(ASRCColor(6));
                             break;
                         }
                     case 7:
                         {
-                            SOUT_SOURCE21_btn.BackgroundImage = System.Drawing.Image.FromStream(ASRCColor(7));
+                            SOUT_SOURCE21_btn.BackgroundImage = Image.FromStream(ASRCColor(7));
                             break;
                         }
                 }
@@ -153,42 +153,42 @@ namespace Sigma350
                 {
                     case 0:
                         {
-                            SOUT_SOURCE20_btn.BackgroundImage = System.Drawing.Image.FromStream(ASRCColor(0));
+                            SOUT_SOURCE20_btn.BackgroundImage = Image.FromStream(ASRCColor(0));
                             break;
                         }
                     case 1:
                         {
-                            SOUT_SOURCE20_btn.BackgroundImage = System.Drawing.Image.FromStream(ASRCColor(1));
+                            SOUT_SOURCE20_btn.BackgroundImage = Image.FromStream(ASRCColor(1));
                             break;
                         }
                     case 2:
                         {
-                            SOUT_SOURCE20_btn.BackgroundImage = System.Drawing.Image.FromStream(ASRCColor(2));
+                            SOUT_SOURCE20_btn.BackgroundImage = Image.FromStream(ASRCColor(2));
                             break;
                         }
                     case 3:
                         {
-                            SOUT_SOURCE20_btn.BackgroundImage = System.Drawing.Image.FromStream(ASRCColor(3));
+                            SOUT_SOURCE20_btn.BackgroundImage = Image.FromStream(ASRCColor(3));
                             break;
                         }
                     case 4:
                         {
-                            SOUT_SOURCE20_btn.BackgroundImage = System.Drawing.Image.FromStream(ASRCColor(4));
+                            SOUT_SOURCE20_btn.BackgroundImage = Image.FromStream(ASRCColor(4));
                             break;
                         }
                     case 5:
                         {
-                            SOUT_SOURCE20_btn.BackgroundImage = System.Drawing.Image.FromStream(ASRCColor(5));
+                            SOUT_SOURCE20_btn.BackgroundImage = Image.FromStream(ASRCColor(5));
                             break;
                         }
                     case 6:
                         {
-                            SOUT_SOURCE20_btn.BackgroundImage = System.Drawing.Image.FromStream(ASRCColor(6));
+                            SOUT_SOURCE20_btn.BackgroundImage = Image.FromStream(ASRCColor(6));
                             break;
                         }
                     case 7:
                         {
-                            SOUT_SOURCE20_btn.BackgroundImage = System.Drawing.Image.FromStream(ASRCColor(7));
+                            SOUT_SOURCE20_btn.BackgroundImage = Image.FromStream(ASRCColor(7));
                             break;
                         }
                 }
@@ -211,42 +211,42 @@ namespace Sigma350
                 {
                     case 0:
                         {
-                            SOUT_SOURCE19_btn.BackgroundImage = System.Drawing.Image.FromStream(ASRCColor(0));
+                            SOUT_SOURCE19_btn.BackgroundImage = Image.FromStream(ASRCColor(0));
                             break;
                         }
                     case 1:
                         {
-                            SOUT_SOURCE19_btn.BackgroundImage = System.Drawing.Image.FromStream(ASRCColor(1));
+                            SOUT_SOURCE19_btn.BackgroundImage = Image.FromStream(ASRCColor(1));
                             break;
                         }
                     case 2:
                         {
-                            SOUT_SOURCE19_btn.BackgroundImage = System.Drawing.Image.FromStream(ASRCColor(2));
+                            SOUT_SOURCE19_btn.BackgroundImage = Image.FromStream(ASRCColor(2));
                             break;
                         }
                     case 3:
                         {
-                            SOUT_SOURCE19_btn.BackgroundImage = System.Drawing.Image.FromStream(ASRCColor(3));
+                            SOUT_SOURCE19_btn.BackgroundImage = Image.FromStream(ASRCColor(3));
                             break;
                         }
                     case 4:
                         {
-                            SOUT_SOURCE19_btn.BackgroundImage = System.Drawing.Image.FromStream(ASRCColor(4));
+                            SOUT_SOURCE19_btn.BackgroundImage = Image.FromStream(ASRCColor(4));
                             break;
                         }
                     case 5:
                         {
-                            SOUT_SOURCE19_btn.BackgroundImage = System.Drawing.Image.FromStream(ASRCColor(5));
+                            SOUT_SOURCE19_btn.BackgroundImage = Image.FromStream(ASRCColor(5));
                             break;
                         }
                     case 6:
                         {
-                            SOUT_SOURCE19_btn.BackgroundImage = System.Drawing.Image.FromStream(ASRCColor(6));
+                            SOUT_SOURCE19_btn.BackgroundImage = Image.FromStream(ASRCColor(6));
                             break;
                         }
                     case 7:
                         {
-                            SOUT_SOURCE19_btn.BackgroundImage = System.Drawing.Image.FromStream(ASRCColor(7));
+                            SOUT_SOURCE19_btn.BackgroundImage = Image.FromStream(ASRCColor(7));
                             break;
                         }
                 }
@@ -269,42 +269,42 @@ namespace Sigma350
                 {
                     case 0:
                         {
-                            SOUT_SOURCE18_btn.BackgroundImage = System.Drawing.Image.FromStream(ASRCColor(0));
+                            SOUT_SOURCE18_btn.BackgroundImage = Image.FromStream(ASRCColor(0));
                             break;
                         }
                     case 1:
                         {
-                            SOUT_SOURCE18_btn.BackgroundImage = System.Drawing.Image.FromStream(ASRCColor(1));
+                            SOUT_SOURCE18_btn.BackgroundImage = Image.FromStream(ASRCColor(1));
                             break;
                         }
                     case 2:
                         {
-                            SOUT_SOURCE18_btn.BackgroundImage = System.Drawing.Image.FromStream(ASRCColor(2));
+                            SOUT_SOURCE18_btn.BackgroundImage = Image.FromStream(ASRCColor(2));
                             break;
                         }
                     case 3:
                         {
-                            SOUT_SOURCE18_btn.BackgroundImage = System.Drawing.Image.FromStream(ASRCColor(3));
+                            SOUT_SOURCE18_btn.BackgroundImage = Image.FromStream(ASRCColor(3));
                             break;
                         }
                     case 4:
                         {
-                            SOUT_SOURCE18_btn.BackgroundImage = System.Drawing.Image.FromStream(ASRCColor(4));
+                            SOUT_SOURCE18_btn.BackgroundImage = Image.FromStream(ASRCColor(4));
                             break;
                         }
                     case 5:
                         {
-                            SOUT_SOURCE18_btn.BackgroundImage = System.Drawing.Image.FromStream(ASRCColor(5));
+                            SOUT_SOURCE18_btn.BackgroundImage = Image.FromStream(ASRCColor(5));
                             break;
                         }
                     case 6:
                         {
-                            SOUT_SOURCE18_btn.BackgroundImage = System.Drawing.Image.FromStream(ASRCColor(6));
+                            SOUT_SOURCE18_btn.BackgroundImage = Image.FromStream(ASRCColor(6));
                             break;
                         }
                     case 7:
                         {
-                            SOUT_SOURCE18_btn.BackgroundImage = System.Drawing.Image.FromStream(ASRCColor(7));
+                            SOUT_SOURCE18_btn.BackgroundImage = Image.FromStream(ASRCColor(7));
                             break;
                         }
                 }
@@ -326,42 +326,42 @@ namespace Sigma350
                 {
                     case 0:
                         {
-                            SOUT_SOURCE17_btn.BackgroundImage = System.Drawing.Image.FromStream(ASRCColor(0));
+                            SOUT_SOURCE17_btn.BackgroundImage = Image.FromStream(ASRCColor(0));
                             break;
                         }
                     case 1:
                         {
-                            SOUT_SOURCE17_btn.BackgroundImage = System.Drawing.Image.FromStream(ASRCColor(1));
+                            SOUT_SOURCE17_btn.BackgroundImage = Image.FromStream(ASRCColor(1));
                             break;
                         }
                     case 2:
                         {
-                            SOUT_SOURCE17_btn.BackgroundImage = System.Drawing.Image.FromStream(ASRCColor(2));
+                            SOUT_SOURCE17_btn.BackgroundImage = Image.FromStream(ASRCColor(2));
                             break;
                         }
                     case 3:
                         {
-                            SOUT_SOURCE17_btn.BackgroundImage = System.Drawing.Image.FromStream(ASRCColor(3));
+                            SOUT_SOURCE17_btn.BackgroundImage = Image.FromStream(ASRCColor(3));
                             break;
                         }
                     case 4:
                         {
-                            SOUT_SOURCE17_btn.BackgroundImage = System.Drawing.Image.FromStream(ASRCColor(4));
+                            SOUT_SOURCE17_btn.BackgroundImage = Image.FromStream(ASRCColor(4));
                             break;
                         }
                     case 5:
                         {
-                            SOUT_SOURCE17_btn.BackgroundImage = System.Drawing.Image.FromStream(ASRCColor(5));
+                            SOUT_SOURCE17_btn.BackgroundImage = Image.FromStream(ASRCColor(5));
                             break;
                         }
                     case 6:
                         {
-                            SOUT_SOURCE17_btn.BackgroundImage = System.Drawing.Image.FromStream(ASRCColor(6));
+                            SOUT_SOURCE17_btn.BackgroundImage = Image.FromStream(ASRCColor(6));
                             break;
                         }
                     case 7:
                         {
-                            SOUT_SOURCE17_btn.BackgroundImage = System.Drawing.Image.FromStream(ASRCColor(7));
+                            SOUT_SOURCE17_btn.BackgroundImage = Image.FromStream(ASRCColor(7));
                             break;
                         }
                 }
@@ -384,42 +384,42 @@ namespace Sigma350
                 {
                     case 0:
                         {
-                            SOUT_SOURCE16_btn.BackgroundImage = System.Drawing.Image.FromStream(ASRCColor(0));
+                            SOUT_SOURCE16_btn.BackgroundImage = Image.FromStream(ASRCColor(0));
                             break;
                         }
                     case 1:
                         {
-                            SOUT_SOURCE16_btn.BackgroundImage = System.Drawing.Image.FromStream(ASRCColor(1));
+                            SOUT_SOURCE16_btn.BackgroundImage = Image.FromStream(ASRCColor(1));
                             break;
                         }
                     case 2:
                         {
-                            SOUT_SOURCE16_btn.BackgroundImage = System.Drawing.Image.FromStream(ASRCColor(2));
+                            SOUT_SOURCE16_btn.BackgroundImage = Image.FromStream(ASRCColor(2));
                             break;
                         }
                     case 3:
                         {
-                            SOUT_SOURCE16_btn.BackgroundImage = System.Drawing.Image.FromStream(ASRCColor(3));
+                            SOUT_SOURCE16_btn.BackgroundImage = Image.FromStream(ASRCColor(3));
                             break;
                         }
                     case 4:
                         {
-                            SOUT_SOURCE16_btn.BackgroundImage = System.Drawing.Image.FromStream(ASRCColor(4));
+                            SOUT_SOURCE16_btn.BackgroundImage = Image.FromStream(ASRCColor(4));
                             break;
                         }
                     case 5:
                         {
-                            SOUT_SOURCE16_btn.BackgroundImage = System.Drawing.Image.FromStream(ASRCColor(5));
+                            SOUT_SOURCE16_btn.BackgroundImage = Image.FromStream(ASRCColor(5));
                             break;
                         }
                     case 6:
                         {
-                            SOUT_SOURCE16_btn.BackgroundImage = System.Drawing.Image.FromStream(ASRCColor(6));
+                            SOUT_SOURCE16_btn.BackgroundImage = Image.FromStream(ASRCColor(6));
                             break;
                         }
                     case 7:
                         {
-                            SOUT_SOURCE16_btn.BackgroundImage = System.Drawing.Image.FromStream(ASRCColor(7));
+                            SOUT_SOURCE16_btn.BackgroundImage = Image.FromStream(ASRCColor(7));
                             break;
                         }
                 }
@@ -440,42 +440,42 @@ namespace Sigma350
                 {
                     case 0:
                         {
-                            SOUT_SOURCE15_btn.BackgroundImage = System.Drawing.Image.FromStream(ASRCColor(0));
+                            SOUT_SOURCE15_btn.BackgroundImage = Image.FromStream(ASRCColor(0));
                             break;
                         }
                     case 1:
                         {
-                            SOUT_SOURCE15_btn.BackgroundImage = System.Drawing.Image.FromStream(ASRCColor(1));
+                            SOUT_SOURCE15_btn.BackgroundImage = Image.FromStream(ASRCColor(1));
                             break;
                         }
                     case 2:
                         {
-                            SOUT_SOURCE15_btn.BackgroundImage = System.Drawing.Image.FromStream(ASRCColor(2));
+                            SOUT_SOURCE15_btn.BackgroundImage = Image.FromStream(ASRCColor(2));
                             break;
                         }
                     case 3:
                         {
-                            SOUT_SOURCE15_btn.BackgroundImage = System.Drawing.Image.FromStream(ASRCColor(3));
+                            SOUT_SOURCE15_btn.BackgroundImage = Image.FromStream(ASRCColor(3));
                             break;
                         }
                     case 4:
                         {
-                            SOUT_SOURCE15_btn.BackgroundImage = System.Drawing.Image.FromStream(ASRCColor(4));
+                            SOUT_SOURCE15_btn.BackgroundImage = Image.FromStream(ASRCColor(4));
                             break;
                         }
                     case 5:
                         {
-                            SOUT_SOURCE15_btn.BackgroundImage = System.Drawing.Image.FromStream(ASRCColor(5));
+                            SOUT_SOURCE15_btn.BackgroundImage = Image.FromStream(ASRCColor(5));
                             break;
                         }
                     case 6:
                         {
-                            SOUT_SOURCE15_btn.BackgroundImage = System.Drawing.Image.FromStream(ASRCColor(6));
+                            SOUT_SOURCE15_btn.BackgroundImage = Image.FromStream(ASRCColor(6));
                             break;
                         }
                     case 7:
                         {
-                            SOUT_SOURCE15_btn.BackgroundImage = System.Drawing.Image.FromStream(ASRCColor(7));
+                            SOUT_SOURCE15_btn.BackgroundImage = Image.FromStream(ASRCColor(7));
                             break;
                         }
                 }
@@ -497,42 +497,42 @@ namespace Sigma350
                 {
                     case 0:
                         {
-                            SOUT_SOURCE14_btn.BackgroundImage = System.Drawing.Image.FromStream(ASRCColor(0));
+                            SOUT_SOURCE14_btn.BackgroundImage = Image.FromStream(ASRCColor(0));
                             break;
                         }
                     case 1:
                         {
-                            SOUT_SOURCE14_btn.BackgroundImage = System.Drawing.Image.FromStream(ASRCColor(1));
+                            SOUT_SOURCE14_btn.BackgroundImage = Image.FromStream(ASRCColor(1));
                             break;
                         }
                     case 2:
                         {
-                            SOUT_SOURCE14_btn.BackgroundImage = System.Drawing.Image.FromStream(ASRCColor(2));
+                            SOUT_SOURCE14_btn.BackgroundImage = Image.FromStream(ASRCColor(2));
                             break;
                         }
                     case 3:
                         {
-                            SOUT_SOURCE14_btn.BackgroundImage = System.Drawing.Image.FromStream(ASRCColor(3));
+                            SOUT_SOURCE14_btn.BackgroundImage = Image.FromStream(ASRCColor(3));
                             break;
                         }
                     case 4:
                         {
-                            SOUT_SOURCE14_btn.BackgroundImage = System.Drawing.Image.FromStream(ASRCColor(4));
+                            SOUT_SOURCE14_btn.BackgroundImage = Image.FromStream(ASRCColor(4));
                             break;
                         }
                     case 5:
                         {
-                            SOUT_SOURCE14_btn.BackgroundImage = System.Drawing.Image.FromStream(ASRCColor(5));
+                            SOUT_SOURCE14_btn.BackgroundImage = Image.FromStream(ASRCColor(5));
                             break;
                         }
                     case 6:
                         {
-                            SOUT_SOURCE14_btn.BackgroundImage = System.Drawing.Image.FromStream(ASRCColor(6));
+                            SOUT_SOURCE14_btn.BackgroundImage = Image.FromStream(ASRCColor(6));
                             break;
                         }
                     case 7:
                         {
-                            SOUT_SOURCE14_btn.BackgroundImage = System.Drawing.Image.FromStream(ASRCColor(7));
+                            SOUT_SOURCE14_btn.BackgroundImage = Image.FromStream(ASRCColor(7));
                             break;
                         }
                 }
@@ -553,42 +553,42 @@ namespace Sigma350
                 {
                     case 0:
                         {
-                            SOUT_SOURCE13_btn.BackgroundImage = System.Drawing.Image.FromStream(ASRCColor(0));
+                            SOUT_SOURCE13_btn.BackgroundImage = Image.FromStream(ASRCColor(0));
                             break;
                         }
                     case 1:
                         {
-                            SOUT_SOURCE13_btn.BackgroundImage = System.Drawing.Image.FromStream(ASRCColor(1));
+                            SOUT_SOURCE13_btn.BackgroundImage = Image.FromStream(ASRCColor(1));
                             break;
                         }
                     case 2:
                         {
-                            SOUT_SOURCE13_btn.BackgroundImage = System.Drawing.Image.FromStream(ASRCColor(2));
+                            SOUT_SOURCE13_btn.BackgroundImage = Image.FromStream(ASRCColor(2));
                             break;
                         }
                     case 3:
                         {
-                            SOUT_SOURCE13_btn.BackgroundImage = System.Drawing.Image.FromStream(ASRCColor(3));
+                            SOUT_SOURCE13_btn.BackgroundImage = Image.FromStream(ASRCColor(3));
                             break;
                         }
                     case 4:
                         {
-                            SOUT_SOURCE13_btn.BackgroundImage = System.Drawing.Image.FromStream(ASRCColor(4));
+                            SOUT_SOURCE13_btn.BackgroundImage = Image.FromStream(ASRCColor(4));
                             break;
                         }
                     case 5:
                         {
-                            SOUT_SOURCE13_btn.BackgroundImage = System.Drawing.Image.FromStream(ASRCColor(5));
+                            SOUT_SOURCE13_btn.BackgroundImage = Image.FromStream(ASRCColor(5));
                             break;
                         }
                     case 6:
                         {
-                            SOUT_SOURCE13_btn.BackgroundImage = System.Drawing.Image.FromStream(ASRCColor(6));
+                            SOUT_SOURCE13_btn.BackgroundImage = Image.FromStream(ASRCColor(6));
                             break;
                         }
                     case 7:
                         {
-                            SOUT_SOURCE13_btn.BackgroundImage = System.Drawing.Image.FromStream(ASRCColor(7));
+                            SOUT_SOURCE13_btn.BackgroundImage = Image.FromStream(ASRCColor(7));
                             break;
                         }
                 }
@@ -611,42 +611,42 @@ namespace Sigma350
                 {
                     case 0:
                         {
-                            SOUT_SOURCE12_btn.BackgroundImage = System.Drawing.Image.FromStream(ASRCColor(0));
+                            SOUT_SOURCE12_btn.BackgroundImage = Image.FromStream(ASRCColor(0));
                             break;
                         }
                     case 1:
                         {
-                            SOUT_SOURCE12_btn.BackgroundImage = System.Drawing.Image.FromStream(ASRCColor(1));
+                            SOUT_SOURCE12_btn.BackgroundImage = Image.FromStream(ASRCColor(1));
                             break;
                         }
                     case 2:
                         {
-                            SOUT_SOURCE12_btn.BackgroundImage = System.Drawing.Image.FromStream(ASRCColor(2));
+                            SOUT_SOURCE12_btn.BackgroundImage = Image.FromStream(ASRCColor(2));
                             break;
                         }
                     case 3:
                         {
-                            SOUT_SOURCE12_btn.BackgroundImage = System.Drawing.Image.FromStream(ASRCColor(3));
+                            SOUT_SOURCE12_btn.BackgroundImage = Image.FromStream(ASRCColor(3));
                             break;
                         }
                     case 4:
                         {
-                            SOUT_SOURCE12_btn.BackgroundImage = System.Drawing.Image.FromStream(ASRCColor(4));
+                            SOUT_SOURCE12_btn.BackgroundImage = Image.FromStream(ASRCColor(4));
                             break;
                         }
                     case 5:
                         {
-                            SOUT_SOURCE12_btn.BackgroundImage = System.Drawing.Image.FromStream(ASRCColor(5));
+                            SOUT_SOURCE12_btn.BackgroundImage = Image.FromStream(ASRCColor(5));
                             break;
                         }
                     case 6:
                         {
-                            SOUT_SOURCE12_btn.BackgroundImage = System.Drawing.Image.FromStream(ASRCColor(6));
+                            SOUT_SOURCE12_btn.BackgroundImage = Image.FromStream(ASRCColor(6));
                             break;
                         }
                     case 7:
                         {
-                            SOUT_SOURCE12_btn.BackgroundImage = System.Drawing.Image.FromStream(ASRCColor(7));
+                            SOUT_SOURCE12_btn.BackgroundImage = Image.FromStream(ASRCColor(7));
                             break;
                         }
                 }
@@ -667,42 +667,42 @@ namespace Sigma350
                 {
                     case 0:
                         {
-                            SOUT_SOURCE11_btn.BackgroundImage = System.Drawing.Image.FromStream(ASRCColor(0));
+                            SOUT_SOURCE11_btn.BackgroundImage = Image.FromStream(ASRCColor(0));
                             break;
                         }
                     case 1:
                         {
-                            SOUT_SOURCE11_btn.BackgroundImage = System.Drawing.Image.FromStream(ASRCColor(1));
+                            SOUT_SOURCE11_btn.BackgroundImage = Image.FromStream(ASRCColor(1));
                             break;
                         }
                     case 2:
                         {
-                            SOUT_SOURCE11_btn.BackgroundImage = System.Drawing.Image.FromStream(ASRCColor(2));
+                            SOUT_SOURCE11_btn.BackgroundImage = Image.FromStream(ASRCColor(2));
                             break;
                         }
                     case 3:
                         {
-                            SOUT_SOURCE11_btn.BackgroundImage = System.Drawing.Image.FromStream(ASRCColor(3));
+                            SOUT_SOURCE11_btn.BackgroundImage = Image.FromStream(ASRCColor(3));
                             break;
                         }
                     case 4:
                         {
-                            SOUT_SOURCE11_btn.BackgroundImage = System.Drawing.Image.FromStream(ASRCColor(4));
+                            SOUT_SOURCE11_btn.BackgroundImage = Image.FromStream(ASRCColor(4));
                             break;
                         }
                     case 5:
                         {
-                            SOUT_SOURCE11_btn.BackgroundImage = System.Drawing.Image.FromStream(ASRCColor(5));
+                            SOUT_SOURCE11_btn.BackgroundImage = Image.FromStream(ASRCColor(5));
                             break;
                         }
                     case 6:
                         {
-                            SOUT_SOURCE11_btn.BackgroundImage = System.Drawing.Image.FromStream(ASRCColor(6));
+                            SOUT_SOURCE11_btn.BackgroundImage = Image.FromStream(ASRCColor(6));
                             break;
                         }
                     case 7:
                         {
-                            SOUT_SOURCE11_btn.BackgroundImage = System.Drawing.Image.FromStream(ASRCColor(7));
+                            SOUT_SOURCE11_btn.BackgroundImage = Image.FromStream(ASRCColor(7));
                             break;
                         }
                 }
@@ -723,42 +723,42 @@ namespace Sigma350
                 {
                     case 0:
                         {
-                            SOUT_SOURCE10_btn.BackgroundImage = System.Drawing.Image.FromStream(ASRCColor(0));
+                            SOUT_SOURCE10_btn.BackgroundImage = Image.FromStream(ASRCColor(0));
                             break;
                         }
                     case 1:
                         {
-                            SOUT_SOURCE10_btn.BackgroundImage = System.Drawing.Image.FromStream(ASRCColor(1));
+                            SOUT_SOURCE10_btn.BackgroundImage = Image.FromStream(ASRCColor(1));
                             break;
                         }
                     case 2:
                         {
-                            SOUT_SOURCE10_btn.BackgroundImage = System.Drawing.Image.FromStream(ASRCColor(2));
+                            SOUT_SOURCE10_btn.BackgroundImage = Image.FromStream(ASRCColor(2));
                             break;
                         }
                     case 3:
                         {
-                            SOUT_SOURCE10_btn.BackgroundImage = System.Drawing.Image.FromStream(ASRCColor(3));
+                            SOUT_SOURCE10_btn.BackgroundImage = Image.FromStream(ASRCColor(3));
                             break;
                         }
                     case 4:
                         {
-                            SOUT_SOURCE10_btn.BackgroundImage = System.Drawing.Image.FromStream(ASRCColor(4));
+                            SOUT_SOURCE10_btn.BackgroundImage = Image.FromStream(ASRCColor(4));
                             break;
                         }
                     case 5:
                         {
-                            SOUT_SOURCE10_btn.BackgroundImage = System.Drawing.Image.FromStream(ASRCColor(5));
+                            SOUT_SOURCE10_btn.BackgroundImage = Image.FromStream(ASRCColor(5));
                             break;
                         }
                     case 6:
                         {
-                            SOUT_SOURCE10_btn.BackgroundImage = System.Drawing.Image.FromStream(ASRCColor(6));
+                            SOUT_SOURCE10_btn.BackgroundImage = Image.FromStream(ASRCColor(6));
                             break;
                         }
                     case 7:
                         {
-                            SOUT_SOURCE10_btn.BackgroundImage = System.Drawing.Image.FromStream(ASRCColor(7));
+                            SOUT_SOURCE10_btn.BackgroundImage = Image.FromStream(ASRCColor(7));
                             break;
                         }
                 }
@@ -779,42 +779,42 @@ namespace Sigma350
                 {
                     case 0:
                         {
-                            SOUT_SOURCE9_btn.BackgroundImage = System.Drawing.Image.FromStream(ASRCColor(0));
+                            SOUT_SOURCE9_btn.BackgroundImage = Image.FromStream(ASRCColor(0));
                             break;
                         }
                     case 1:
                         {
-                            SOUT_SOURCE9_btn.BackgroundImage = System.Drawing.Image.FromStream(ASRCColor(1));
+                            SOUT_SOURCE9_btn.BackgroundImage = Image.FromStream(ASRCColor(1));
                             break;
                         }
                     case 2:
                         {
-                            SOUT_SOURCE9_btn.BackgroundImage = System.Drawing.Image.FromStream(ASRCColor(2));
+                            SOUT_SOURCE9_btn.BackgroundImage = Image.FromStream(ASRCColor(2));
                             break;
                         }
                     case 3:
                         {
-                            SOUT_SOURCE9_btn.BackgroundImage = System.Drawing.Image.FromStream(ASRCColor(3));
+                            SOUT_SOURCE9_btn.BackgroundImage = Image.FromStream(ASRCColor(3));
                             break;
                         }
                     case 4:
                         {
-                            SOUT_SOURCE9_btn.BackgroundImage = System.Drawing.Image.FromStream(ASRCColor(4));
+                            SOUT_SOURCE9_btn.BackgroundImage = Image.FromStream(ASRCColor(4));
                             break;
                         }
                     case 5:
                         {
-                            SOUT_SOURCE9_btn.BackgroundImage = System.Drawing.Image.FromStream(ASRCColor(5));
+                            SOUT_SOURCE9_btn.BackgroundImage = Image.FromStream(ASRCColor(5));
                             break;
                         }
                     case 6:
                         {
-                            SOUT_SOURCE9_btn.BackgroundImage = System.Drawing.Image.FromStream(ASRCColor(6));
+                            SOUT_SOURCE9_btn.BackgroundImage = Image.FromStream(ASRCColor(6));
                             break;
                         }
                     case 7:
                         {
-                            SOUT_SOURCE9_btn.BackgroundImage = System.Drawing.Image.FromStream(ASRCColor(7));
+                            SOUT_SOURCE9_btn.BackgroundImage = Image.FromStream(ASRCColor(7));
                             break;
                         }
                 }
@@ -835,42 +835,42 @@ namespace Sigma350
                 {
                     case 0:
                         {
-                            SOUT_SOURCE8_btn.BackgroundImage = System.Drawing.Image.FromStream(ASRCColor(0));
+                            SOUT_SOURCE8_btn.BackgroundImage = Image.FromStream(ASRCColor(0));
                             break;
                         }
                     case 1:
                         {
-                            SOUT_SOURCE8_btn.BackgroundImage = System.Drawing.Image.FromStream(ASRCColor(1));
+                            SOUT_SOURCE8_btn.BackgroundImage = Image.FromStream(ASRCColor(1));
                             break;
                         }
                     case 2:
                         {
-                            SOUT_SOURCE8_btn.BackgroundImage = System.Drawing.Image.FromStream(ASRCColor(2));
+                            SOUT_SOURCE8_btn.BackgroundImage = Image.FromStream(ASRCColor(2));
                             break;
                         }
                     case 3:
                         {
-                            SOUT_SOURCE8_btn.BackgroundImage = System.Drawing.Image.FromStream(ASRCColor(3));
+                            SOUT_SOURCE8_btn.BackgroundImage = Image.FromStream(ASRCColor(3));
                             break;
                         }
                     case 4:
                         {
-                            SOUT_SOURCE8_btn.BackgroundImage = System.Drawing.Image.FromStream(ASRCColor(4));
+                            SOUT_SOURCE8_btn.BackgroundImage = Image.FromStream(ASRCColor(4));
                             break;
                         }
                     case 5:
                         {
-                            SOUT_SOURCE8_btn.BackgroundImage = System.Drawing.Image.FromStream(ASRCColor(5));
+                            SOUT_SOURCE8_btn.BackgroundImage = Image.FromStream(ASRCColor(5));
                             break;
                         }
                     case 6:
                         {
-                            SOUT_SOURCE8_btn.BackgroundImage = System.Drawing.Image.FromStream(ASRCColor(6));
+                            SOUT_SOURCE8_btn.BackgroundImage = Image.FromStream(ASRCColor(6));
                             break;
                         }
                     case 7:
                         {
-                            SOUT_SOURCE8_btn.BackgroundImage = System.Drawing.Image.FromStream(ASRCColor(7));
+                            SOUT_SOURCE8_btn.BackgroundImage = Image.FromStream(ASRCColor(7));
                             break;
                         }
                 }
@@ -892,42 +892,42 @@ namespace Sigma350
                 {
                     case 0:
                         {
-                            SOUT_SOURCE7_btn.BackgroundImage = System.Drawing.Image.FromStream(ASRCColor(0));
+                            SOUT_SOURCE7_btn.BackgroundImage = Image.FromStream(ASRCColor(0));
                             break;
                         }
                     case 1:
                         {
-                            SOUT_SOURCE7_btn.BackgroundImage = System.Drawing.Image.FromStream(ASRCColor(1));
+                            SOUT_SOURCE7_btn.BackgroundImage = Image.FromStream(ASRCColor(1));
                             break;
                         }
                     case 2:
                         {
-                            SOUT_SOURCE7_btn.BackgroundImage = System.Drawing.Image.FromStream(ASRCColor(2));
+                            SOUT_SOURCE7_btn.BackgroundImage = Image.FromStream(ASRCColor(2));
                             break;
                         }
                     case 3:
                         {
-                            SOUT_SOURCE7_btn.BackgroundImage = System.Drawing.Image.FromStream(ASRCColor(3));
+                            SOUT_SOURCE7_btn.BackgroundImage = Image.FromStream(ASRCColor(3));
                             break;
                         }
                     case 4:
                         {
-                            SOUT_SOURCE7_btn.BackgroundImage = System.Drawing.Image.FromStream(ASRCColor(4));
+                            SOUT_SOURCE7_btn.BackgroundImage = Image.FromStream(ASRCColor(4));
                             break;
                         }
                     case 5:
                         {
-                            SOUT_SOURCE7_btn.BackgroundImage = System.Drawing.Image.FromStream(ASRCColor(5));
+                            SOUT_SOURCE7_btn.BackgroundImage = Image.FromStream(ASRCColor(5));
                             break;
                         }
                     case 6:
                         {
-                            SOUT_SOURCE7_btn.BackgroundImage = System.Drawing.Image.FromStream(ASRCColor(6));
+                            SOUT_SOURCE7_btn.BackgroundImage = Image.FromStream(ASRCColor(6));
                             break;
                         }
                     case 7:
                         {
-                            SOUT_SOURCE7_btn.BackgroundImage = System.Drawing.Image.FromStream(ASRCColor(7));
+                            SOUT_SOURCE7_btn.BackgroundImage = Image.FromStream(ASRCColor(7));
                             break;
                         }
                 }
@@ -950,42 +950,42 @@ namespace Sigma350
                 {
                     case 0:
                         {
-                            SOUT_SOURCE6_btn.BackgroundImage = System.Drawing.Image.FromStream(ASRCColor(0));
+                            SOUT_SOURCE6_btn.BackgroundImage = Image.FromStream(ASRCColor(0));
                             break;
                         }
                     case 1:
                         {
-                            SOUT_SOURCE6_btn.BackgroundImage = System.Drawing.Image.FromStream(ASRCColor(1));
+                            SOUT_SOURCE6_btn.BackgroundImage = Image.FromStream(ASRCColor(1));
                             break;
                         }
                     case 2:
                         {
-                            SOUT_SOURCE6_btn.BackgroundImage = System.Drawing.Image.FromStream(ASRCColor(2));
+                            SOUT_SOURCE6_btn.BackgroundImage = Image.FromStream(ASRCColor(2));
                             break;
                         }
                     case 3:
                         {
-                            SOUT_SOURCE6_btn.BackgroundImage = System.Drawing.Image.FromStream(ASRCColor(3));
+                            SOUT_SOURCE6_btn.BackgroundImage = Image.FromStream(ASRCColor(3));
                             break;
                         }
                     case 4:
                         {
-                            SOUT_SOURCE6_btn.BackgroundImage = System.Drawing.Image.FromStream(ASRCColor(4));
+                            SOUT_SOURCE6_btn.BackgroundImage = Image.FromStream(ASRCColor(4));
                             break;
                         }
                     case 5:
                         {
-                            SOUT_SOURCE6_btn.BackgroundImage = System.Drawing.Image.FromStream(ASRCColor(5));
+                            SOUT_SOURCE6_btn.BackgroundImage = Image.FromStream(ASRCColor(5));
                             break;
                         }
                     case 6:
                         {
-                            SOUT_SOURCE6_btn.BackgroundImage = System.Drawing.Image.FromStream(ASRCColor(6));
+                            SOUT_SOURCE6_btn.BackgroundImage = Image.FromStream(ASRCColor(6));
                             break;
                         }
                     case 7:
                         {
-                            SOUT_SOURCE6_btn.BackgroundImage = System.Drawing.Image.FromStream(ASRCColor(7));
+                            SOUT_SOURCE6_btn.BackgroundImage = Image.FromStream(ASRCColor(7));
                             break;
                         }
                 }

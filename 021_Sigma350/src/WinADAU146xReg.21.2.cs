@@ -95,7 +95,7 @@ namespace Sigma350
                     // GetManifestResourceStream returns null when the built name matches no
                     // embedded resource, and constructing a Bitmap from null throws. The path
                     // prefix and the file name must match the embedded resource name exactly.
-                    In_Port1_pic.Image = new System.Drawing.Bitmap(TDM74Stream);
+                    In_Port1_pic.Image = new Bitmap(TDM74Stream);
                     // The layout rules are shared by all cases. Rows are 14 px apart, each arrow
                     // sits 31 px right of and 4 px above its line, and the label sits at x 117 on
                     // the IO0 arrow's row. For example, the IO0 line at (70, 86) gives its arrow
@@ -138,7 +138,7 @@ namespace Sigma350
                 case TDMChannel.TDM118:
                     //-------TDM118-------//
                     System.IO.Stream TDM118Stream = executingAssembly.GetManifestResourceStream(_port1InPath + "\\TDM118.bmp");
-                    In_Port1_pic.Image = new System.Drawing.Bitmap(TDM118Stream);
+                    In_Port1_pic.Image = new Bitmap(TDM118Stream);
                     // Here the IO0 to IO3 lines run from 142 to 184, which sits level with the IN4
                     // to IN7 rows at 144 to 186 in the right-hand column. The two columns are told
                     // apart by x, not by y.
@@ -175,7 +175,7 @@ namespace Sigma350
                 case TDMChannel.TDM1512:
                     //-------TDM1512-------//
                     System.IO.Stream TDM1512Stream = executingAssembly.GetManifestResourceStream(_port1InPath + "\\TDM1512.bmp");
-                    In_Port1_pic.Image = new System.Drawing.Bitmap(TDM1512Stream);
+                    In_Port1_pic.Image = new Bitmap(TDM1512Stream);
                     SInPort1_IO0_ln.Location = new System.Drawing.Point(70, 198);
                     SInPort1_IO1_ln.Location = new System.Drawing.Point(70, 212);
                     SInPort1_IO2_ln.Location = new System.Drawing.Point(70, 226);
@@ -211,7 +211,7 @@ namespace Sigma350
                 case TDMChannel.TDM158:
                     //-------TDM158-------//
                     System.IO.Stream TDM158Stream = executingAssembly.GetManifestResourceStream(_port1InPath + "\\TDM118.bmp");
-                    In_Port1_pic.Image = new System.Drawing.Bitmap(TDM158Stream);
+                    In_Port1_pic.Image = new Bitmap(TDM158Stream);
                     // The IO0 to IO3 positions are the same as in the TDM118 case, so the label
                     // again lands at (117, 138).
                     SInPort1_IO0_ln.Location = new System.Drawing.Point(70, 142);

@@ -62,7 +62,7 @@ namespace Sigma350
 				// name gives a null stream and the Bitmap constructor throws, after the visibility
 				// changes above have already been applied.
 				System.IO.Stream n = asm.GetManifestResourceStream(this._port3InPath + ".16BitChannIn32BitMode.GIF");
-				this.In_Port3_pic.Image = new System.Drawing.Bitmap(n);
+				this.In_Port3_pic.Image = new Bitmap(n);
 
 				// IN4 to IN7 take the rows that IO0 to IO3 use in the other modes: x 70, y 86 to
 				// 128 in steps of 14 pixels.
@@ -136,7 +136,7 @@ namespace Sigma350
 				this.SInPort3_IO3_arrw.ForeColor = System.Drawing.Color.Red;
 
 				System.IO.Stream n = asm.GetManifestResourceStream(this._port3InPath + ".32BitChannIn16BitMode.GIF");
-				this.In_Port3_pic.Image = new System.Drawing.Bitmap(n);
+				this.In_Port3_pic.Image = new Bitmap(n);
 
 				this.SInPort3_IO0_ln.Location = new System.Drawing.Point(70, 86);
 				this.SInPort3_IO1_ln.Location = new System.Drawing.Point(70, 100);
@@ -212,7 +212,7 @@ namespace Sigma350
 				this.SInPort3_IO3_arrw.ForeColor = System.Drawing.Color.Red;
 
 				System.IO.Stream n = asm.GetManifestResourceStream(this._port3InPath + ".16BitChannIn16BitMode.GIF");
-				this.In_Port3_pic.Image = new System.Drawing.Bitmap(n);
+				this.In_Port3_pic.Image = new Bitmap(n);
 
 				this.SInPort3_IO0_ln.Location = new System.Drawing.Point(70, 86);
 				this.SInPort3_IO1_ln.Location = new System.Drawing.Point(70, 100);
@@ -285,7 +285,7 @@ namespace Sigma350
 				this.SInPort3_IO3_arrw.ForeColor = System.Drawing.Color.Red;
 
 				System.IO.Stream n = asm.GetManifestResourceStream(this._port3InPath + ".16BitChannIn32BitMode.GIF");
-				this.In_Port3_pic.Image = new System.Drawing.Bitmap(n);
+				this.In_Port3_pic.Image = new Bitmap(n);
 
 				// These stay hidden until the TDM check below. They are shown again only on the
 				// path past the early return.
@@ -309,7 +309,7 @@ namespace Sigma350
 				// This replaces the image set above, so on this path the first picture is never
 				// displayed.
 				n = asm.GetManifestResourceStream(this._port3InPath + ".16BitChannIn32BitModeWithTDM.GIF");
-				this.In_Port3_pic.Image = new System.Drawing.Bitmap(n);
+				this.In_Port3_pic.Image = new Bitmap(n);
 
 				// Positions must be restored here because Port316ChannIn32BitMode may have moved
 				// IN4 to IN7 into the first column.
@@ -387,7 +387,7 @@ namespace Sigma350
 				this.SInPort3_IO3_arrw.ForeColor = System.Drawing.Color.Red;
 
 				System.IO.Stream n = asm.GetManifestResourceStream(this._port3InPath + ".16BitChannIn32BitMode.GIF");
-				this.In_Port3_pic.Image = new System.Drawing.Bitmap(n);
+				this.In_Port3_pic.Image = new Bitmap(n);
 
 				// All four IO controls stay hidden until the TDM check. They reappear only when
 				// the port has no TDM channel.
@@ -411,7 +411,7 @@ namespace Sigma350
 				}
 
 				n = asm.GetManifestResourceStream(this._port3InPath + ".16BitChannIn32BitModeWithTDM.GIF");
-				this.In_Port3_pic.Image = new System.Drawing.Bitmap(n);
+				this.In_Port3_pic.Image = new Bitmap(n);
 
 				this.SInPort3_IO0_ln.Location = new System.Drawing.Point(70, 86);
 				this.SInPort3_IO1_ln.Location = new System.Drawing.Point(70, 100);

@@ -15,7 +15,7 @@ namespace Sigma350
                     :
                  {
                             SOUT_SOURCE17_SOUT_ASRC_SELECT_cmbx.Enabled = false;
-                            SOUT_SOURCE17_btn.BackgroundImage = System.Drawing.Image.FromStream(GeneralColor(FeatureGate.FeatureFlags.e8Z2cyNK3(444672)));
+                            SOUT_SOURCE17_btn.BackgroundImage = Image.FromStream(GeneralColor(FeatureGate.FeatureFlags.e8Z2cyNK3(444672)));
                             SOUT_SOURCE17_btn.ForeColor = System.Drawing.Color.Black;
                             break;
                     
@@ -25,7 +25,7 @@ namespace Sigma350
                     :
                  {
                             SOUT_SOURCE17_SOUT_ASRC_SELECT_cmbx.Enabled = false;
-                            SOUT_SOURCE17_btn.BackgroundImage = System.Drawing.Image.FromStream(GeneralColor(FeatureGate.FeatureFlags.e8Z2cyNK3(444684)));
+                            SOUT_SOURCE17_btn.BackgroundImage = Image.FromStream(GeneralColor(FeatureGate.FeatureFlags.e8Z2cyNK3(444684)));
                             SOUT_SOURCE17_btn.ForeColor = System.Drawing.Color.Black;
                             break;
                     
@@ -35,7 +35,7 @@ namespace Sigma350
                     :
                  {
                             SOUT_SOURCE17_SOUT_ASRC_SELECT_cmbx.Enabled = false;
-                            SOUT_SOURCE17_btn.BackgroundImage = System.Drawing.Image.FromStream(GeneralColor(FeatureGate.FeatureFlags.e8Z2cyNK3(3826)));
+                            SOUT_SOURCE17_btn.BackgroundImage = Image.FromStream(GeneralColor(FeatureGate.FeatureFlags.e8Z2cyNK3(3826)));
                             SOUT_SOURCE17_btn.ForeColor = System.Drawing.Color.White;
                             break;
                     
@@ -55,7 +55,7 @@ namespace Sigma350
                     :
                  {
                             SOUT_SOURCE17_SOUT_ASRC_SELECT_cmbx.Enabled = false;
-                            SOUT_SOURCE17_btn.BackgroundImage = System.Drawing.Image.FromStream(GeneralColor(FeatureGate.FeatureFlags.e8Z2cyNK3(250744)));
+                            SOUT_SOURCE17_btn.BackgroundImage = Image.FromStream(GeneralColor(FeatureGate.FeatureFlags.e8Z2cyNK3(250744)));
                             SOUT_SOURCE17_btn.ForeColor = System.Drawing.Color.Black;
                             break;
                     
@@ -65,7 +65,7 @@ namespace Sigma350
                     :
                  {
                             SOUT_SOURCE17_SOUT_ASRC_SELECT_cmbx.Enabled = false;
-                            SOUT_SOURCE17_btn.BackgroundImage = System.Drawing.Image.FromStream(GeneralColor(FeatureGate.FeatureFlags.e8Z2cyNK3(250712)));
+                            SOUT_SOURCE17_btn.BackgroundImage = Image.FromStream(GeneralColor(FeatureGate.FeatureFlags.e8Z2cyNK3(250712)));
                             SOUT_SOURCE17_btn.ForeColor = System.Drawing.Color.Black;
                             break;
                     
@@ -83,7 +83,7 @@ namespace Sigma350
                     :
                  {
                             SOUT_SOURCE16_SOUT_ASRC_SELECT_cmbx.Enabled = false;
-                            SOUT_SOURCE16_btn.BackgroundImage = System.Drawing.Image.FromStream(GeneralColor(FeatureGate.FeatureFlags.e8Z2cyNK3(444672)));
+                            SOUT_SOURCE16_btn.BackgroundImage = Image.FromStream(GeneralColor(FeatureGate.FeatureFlags.e8Z2cyNK3(444672)));
                             SOUT_SOURCE16_btn.ForeColor = System.Drawing.Color.Black;
                             break;
                     
@@ -93,7 +93,7 @@ namespace Sigma350
                     :
                  {
                             SOUT_SOURCE16_SOUT_ASRC_SELECT_cmbx.Enabled = false;
-                            SOUT_SOURCE16_btn.BackgroundImage = System.Drawing.Image.FromStream(GeneralColor(FeatureGate.FeatureFlags.e8Z2cyNK3(444684)));
+                            SOUT_SOURCE16_btn.BackgroundImage = Image.FromStream(GeneralColor(FeatureGate.FeatureFlags.e8Z2cyNK3(444684)));
                             SOUT_SOURCE16_btn.ForeColor = System.Drawing.Color.Black;
                             break;
                     
@@ -103,7 +103,7 @@ namespace Sigma350
                     :
                  {
                             SOUT_SOURCE16_SOUT_ASRC_SELECT_cmbx.Enabled = false;
-                            SOUT_SOURCE16_btn.BackgroundImage = System.Drawing.Image.FromStream(GeneralColor(FeatureGate.FeatureFlags.e8Z2cyNK3(3826)));
+                            SOUT_SOURCE16_btn.BackgroundImage = Image.FromStream(GeneralColor(FeatureGate.FeatureFlags.e8Z2cyNK3(3826)));
                             SOUT_SOURCE16_btn.ForeColor = System.Drawing.Color.White;
                             break;
                     
@@ -123,7 +123,7 @@ namespace Sigma350
                     :
                  {
                             SOUT_SOURCE16_SOUT_ASRC_SELECT_cmbx.Enabled = false;
-                            SOUT_SOURCE16_btn.BackgroundImage = System.Drawing.Image.FromStream(GeneralColor(FeatureGate.FeatureFlags.e8Z2cyNK3(250744)));
+                            SOUT_SOURCE16_btn.BackgroundImage = Image.FromStream(GeneralColor(FeatureGate.FeatureFlags.e8Z2cyNK3(250744)));
                             SOUT_SOURCE16_btn.ForeColor = System.Drawing.Color.Black;
                             break;
                     
@@ -133,7 +133,7 @@ namespace Sigma350
                     :
                  {
                             SOUT_SOURCE16_SOUT_ASRC_SELECT_cmbx.Enabled = false;
-                            SOUT_SOURCE16_btn.BackgroundImage = System.Drawing.Image.FromStream(GeneralColor(FeatureGate.FeatureFlags.e8Z2cyNK3(250712)));
+                            SOUT_SOURCE16_btn.BackgroundImage = Image.FromStream(GeneralColor(FeatureGate.FeatureFlags.e8Z2cyNK3(250712)));
                             SOUT_SOURCE16_btn.ForeColor = System.Drawing.Color.Black;
                             break;
                     
@@ -151,7 +151,7 @@ namespace Sigma350
                     :
                  {
                             SOUT_SOURCE15_SOUT_ASRC_SELECT_cmbx.Enabled = false;
-                            SOUT_SOURCE15_btn.BackgroundImage = System.Drawing.Image.FromStream(GeneralColor(FeatureGate.FeatureFlags.e8Z2cyNK3(444672)));
+                            SOUT_SOURCE15_btn.BackgroundImage = Image.FromStream(GeneralColor(FeatureGate.FeatureFlags.e8Z2cyNK3(444672)));
                             SOUT_SOURCE15_btn.ForeColor = System.Drawing.Color.Black;
                             break;
                     
@@ -161,7 +161,7 @@ namespace Sigma350
                     :
                  {
                             SOUT_SOURCE15_SOUT_ASRC_SELECT_cmbx.Enabled = false;
-                            SOUT_SOURCE15_btn.BackgroundImage = System.Drawing.Image.FromStream(GeneralColor(FeatureGate.FeatureFlags.e8Z2cyNK3(444684)));
+                            SOUT_SOURCE15_btn.BackgroundImage = Image.FromStream(GeneralColor(FeatureGate.FeatureFlags.e8Z2cyNK3(444684)));
                             SOUT_SOURCE15_btn.ForeColor = System.Drawing.Color.Black;
                             break;
                     
@@ -171,7 +171,7 @@ namespace Sigma350
                     :
                  {
                             SOUT_SOURCE15_SOUT_ASRC_SELECT_cmbx.Enabled = false;
-                            SOUT_SOURCE15_btn.BackgroundImage = System.Drawing.Image.FromStream(GeneralColor(FeatureGate.FeatureFlags.e8Z2cyNK3(3826)));
+                            SOUT_SOURCE15_btn.BackgroundImage = Image.FromStream(GeneralColor(FeatureGate.FeatureFlags.e8Z2cyNK3(3826)));
                             SOUT_SOURCE15_btn.ForeColor = System.Drawing.Color.White;
                             break;
                     
@@ -191,7 +191,7 @@ namespace Sigma350
                     :
                  {
                             SOUT_SOURCE15_SOUT_ASRC_SELECT_cmbx.Enabled = false;
-                            SOUT_SOURCE15_btn.BackgroundImage = System.Drawing.Image.FromStream(GeneralColor(FeatureGate.FeatureFlags.e8Z2cyNK3(250744)));
+                            SOUT_SOURCE15_btn.BackgroundImage = Image.FromStream(GeneralColor(FeatureGate.FeatureFlags.e8Z2cyNK3(250744)));
                             SOUT_SOURCE15_btn.ForeColor = System.Drawing.Color.Black;
                             break;
                     
@@ -201,7 +201,7 @@ namespace Sigma350
                     :
                  {
                             SOUT_SOURCE15_SOUT_ASRC_SELECT_cmbx.Enabled = false;
-                            SOUT_SOURCE15_btn.BackgroundImage = System.Drawing.Image.FromStream(GeneralColor(FeatureGate.FeatureFlags.e8Z2cyNK3(250712)));
+                            SOUT_SOURCE15_btn.BackgroundImage = Image.FromStream(GeneralColor(FeatureGate.FeatureFlags.e8Z2cyNK3(250712)));
                             SOUT_SOURCE15_btn.ForeColor = System.Drawing.Color.Black;
                             break;
                     
@@ -219,7 +219,7 @@ namespace Sigma350
                     :
                  {
                             SOUT_SOURCE14_SOUT_ASRC_SELECT_cmbx.Enabled = false;
-                            SOUT_SOURCE14_btn.BackgroundImage = System.Drawing.Image.FromStream(GeneralColor(FeatureGate.FeatureFlags.e8Z2cyNK3(444672)));
+                            SOUT_SOURCE14_btn.BackgroundImage = Image.FromStream(GeneralColor(FeatureGate.FeatureFlags.e8Z2cyNK3(444672)));
                             SOUT_SOURCE14_btn.ForeColor = System.Drawing.Color.Black;
                             break;
                     
@@ -229,7 +229,7 @@ namespace Sigma350
                     :
                  {
                             SOUT_SOURCE14_SOUT_ASRC_SELECT_cmbx.Enabled = false;
-                            SOUT_SOURCE14_btn.BackgroundImage = System.Drawing.Image.FromStream(GeneralColor(FeatureGate.FeatureFlags.e8Z2cyNK3(444684)));
+                            SOUT_SOURCE14_btn.BackgroundImage = Image.FromStream(GeneralColor(FeatureGate.FeatureFlags.e8Z2cyNK3(444684)));
                             SOUT_SOURCE14_btn.ForeColor = System.Drawing.Color.Black;
                             break;
                     
@@ -239,7 +239,7 @@ namespace Sigma350
                     :
                  {
                             SOUT_SOURCE14_SOUT_ASRC_SELECT_cmbx.Enabled = false;
-                            SOUT_SOURCE14_btn.BackgroundImage = System.Drawing.Image.FromStream(GeneralColor(FeatureGate.FeatureFlags.e8Z2cyNK3(3826)));
+                            SOUT_SOURCE14_btn.BackgroundImage = Image.FromStream(GeneralColor(FeatureGate.FeatureFlags.e8Z2cyNK3(3826)));
                             SOUT_SOURCE14_btn.ForeColor = System.Drawing.Color.White;
                             break;
                     
@@ -259,7 +259,7 @@ namespace Sigma350
                     :
                  {
                             SOUT_SOURCE14_SOUT_ASRC_SELECT_cmbx.Enabled = false;
-                            SOUT_SOURCE14_btn.BackgroundImage = System.Drawing.Image.FromStream(GeneralColor(FeatureGate.FeatureFlags.e8Z2cyNK3(250744)));
+                            SOUT_SOURCE14_btn.BackgroundImage = Image.FromStream(GeneralColor(FeatureGate.FeatureFlags.e8Z2cyNK3(250744)));
                             SOUT_SOURCE14_btn.ForeColor = System.Drawing.Color.Black;
                             break;
                     
@@ -269,7 +269,7 @@ namespace Sigma350
                     :
                  {
                             SOUT_SOURCE14_SOUT_ASRC_SELECT_cmbx.Enabled = false;
-                            SOUT_SOURCE14_btn.BackgroundImage = System.Drawing.Image.FromStream(GeneralColor(FeatureGate.FeatureFlags.e8Z2cyNK3(250712)));
+                            SOUT_SOURCE14_btn.BackgroundImage = Image.FromStream(GeneralColor(FeatureGate.FeatureFlags.e8Z2cyNK3(250712)));
                             SOUT_SOURCE14_btn.ForeColor = System.Drawing.Color.Black;
                             break;
                     
@@ -287,7 +287,7 @@ namespace Sigma350
                     :
                  {
                             SOUT_SOURCE13_SOUT_ASRC_SELECT_cmbx.Enabled = false;
-                            SOUT_SOURCE13_btn.BackgroundImage = System.Drawing.Image.FromStream(GeneralColor(FeatureGate.FeatureFlags.e8Z2cyNK3(444672)));
+                            SOUT_SOURCE13_btn.BackgroundImage = Image.FromStream(GeneralColor(FeatureGate.FeatureFlags.e8Z2cyNK3(444672)));
                             SOUT_SOURCE13_btn.ForeColor = System.Drawing.Color.Black;
                             break;
                     
@@ -297,7 +297,7 @@ namespace Sigma350
                     :
                  {
                             SOUT_SOURCE13_SOUT_ASRC_SELECT_cmbx.Enabled = false;
-                            SOUT_SOURCE13_btn.BackgroundImage = System.Drawing.Image.FromStream(GeneralColor(FeatureGate.FeatureFlags.e8Z2cyNK3(444684)));
+                            SOUT_SOURCE13_btn.BackgroundImage = Image.FromStream(GeneralColor(FeatureGate.FeatureFlags.e8Z2cyNK3(444684)));
                             SOUT_SOURCE13_btn.ForeColor = System.Drawing.Color.Black;
                             break;
                     
@@ -307,7 +307,7 @@ namespace Sigma350
                     :
                  {
                             SOUT_SOURCE13_SOUT_ASRC_SELECT_cmbx.Enabled = false;
-                            SOUT_SOURCE13_btn.BackgroundImage = System.Drawing.Image.FromStream(GeneralColor(FeatureGate.FeatureFlags.e8Z2cyNK3(3826)));
+                            SOUT_SOURCE13_btn.BackgroundImage = Image.FromStream(GeneralColor(FeatureGate.FeatureFlags.e8Z2cyNK3(3826)));
                             SOUT_SOURCE13_btn.ForeColor = System.Drawing.Color.White;
                             break;
                     
@@ -327,7 +327,7 @@ namespace Sigma350
                     :
                  {
                             SOUT_SOURCE13_SOUT_ASRC_SELECT_cmbx.Enabled = false;
-                            SOUT_SOURCE13_btn.BackgroundImage = System.Drawing.Image.FromStream(GeneralColor(FeatureGate.FeatureFlags.e8Z2cyNK3(250744)));
+                            SOUT_SOURCE13_btn.BackgroundImage = Image.FromStream(GeneralColor(FeatureGate.FeatureFlags.e8Z2cyNK3(250744)));
                             SOUT_SOURCE13_btn.ForeColor = System.Drawing.Color.Black;
                             break;
                     
@@ -337,7 +337,7 @@ namespace Sigma350
                     :
                  {
                             SOUT_SOURCE13_SOUT_ASRC_SELECT_cmbx.Enabled = false;
-                            SOUT_SOURCE13_btn.BackgroundImage = System.Drawing.Image.FromStream(GeneralColor(FeatureGate.FeatureFlags.e8Z2cyNK3(250712)));
+                            SOUT_SOURCE13_btn.BackgroundImage = Image.FromStream(GeneralColor(FeatureGate.FeatureFlags.e8Z2cyNK3(250712)));
                             SOUT_SOURCE13_btn.ForeColor = System.Drawing.Color.Black;
                             break;
                     
@@ -355,7 +355,7 @@ namespace Sigma350
                     :
                  {
                             SOUT_SOURCE12_SOUT_ASRC_SELECT_cmbx.Enabled = false;
-                            SOUT_SOURCE12_btn.BackgroundImage = System.Drawing.Image.FromStream(GeneralColor(FeatureGate.FeatureFlags.e8Z2cyNK3(444672)));
+                            SOUT_SOURCE12_btn.BackgroundImage = Image.FromStream(GeneralColor(FeatureGate.FeatureFlags.e8Z2cyNK3(444672)));
                             SOUT_SOURCE12_btn.ForeColor = System.Drawing.Color.Black;
                             break;
                     
@@ -365,7 +365,7 @@ namespace Sigma350
                     :
                  {
                             SOUT_SOURCE12_SOUT_ASRC_SELECT_cmbx.Enabled = false;
-                            SOUT_SOURCE12_btn.BackgroundImage = System.Drawing.Image.FromStream(GeneralColor(FeatureGate.FeatureFlags.e8Z2cyNK3(444684)));
+                            SOUT_SOURCE12_btn.BackgroundImage = Image.FromStream(GeneralColor(FeatureGate.FeatureFlags.e8Z2cyNK3(444684)));
                             SOUT_SOURCE12_btn.ForeColor = System.Drawing.Color.Black;
                             break;
                     
@@ -375,7 +375,7 @@ namespace Sigma350
                     :
                  {
                             SOUT_SOURCE12_SOUT_ASRC_SELECT_cmbx.Enabled = false;
-                            SOUT_SOURCE12_btn.BackgroundImage = System.Drawing.Image.FromStream(GeneralColor(FeatureGate.FeatureFlags.e8Z2cyNK3(3826)));
+                            SOUT_SOURCE12_btn.BackgroundImage = Image.FromStream(GeneralColor(FeatureGate.FeatureFlags.e8Z2cyNK3(3826)));
                             SOUT_SOURCE12_btn.ForeColor = System.Drawing.Color.White;
                             break;
                     
@@ -395,7 +395,7 @@ namespace Sigma350
                     :
                  {
                             SOUT_SOURCE12_SOUT_ASRC_SELECT_cmbx.Enabled = false;
-                            SOUT_SOURCE12_btn.BackgroundImage = System.Drawing.Image.FromStream(GeneralColor(FeatureGate.FeatureFlags.e8Z2cyNK3(250744)));
+                            SOUT_SOURCE12_btn.BackgroundImage = Image.FromStream(GeneralColor(FeatureGate.FeatureFlags.e8Z2cyNK3(250744)));
                             SOUT_SOURCE12_btn.ForeColor = System.Drawing.Color.Black;
                             break;
                     
@@ -405,7 +405,7 @@ namespace Sigma350
                     :
                  {
                             SOUT_SOURCE12_SOUT_ASRC_SELECT_cmbx.Enabled = false;
-                            SOUT_SOURCE12_btn.BackgroundImage = System.Drawing.Image.FromStream(GeneralColor(FeatureGate.FeatureFlags.e8Z2cyNK3(250712)));
+                            SOUT_SOURCE12_btn.BackgroundImage = Image.FromStream(GeneralColor(FeatureGate.FeatureFlags.e8Z2cyNK3(250712)));
                             SOUT_SOURCE12_btn.ForeColor = System.Drawing.Color.Black;
                             break;
                     
@@ -423,7 +423,7 @@ namespace Sigma350
                     :
                  {
                             SOUT_SOURCE11_SOUT_ASRC_SELECT_cmbx.Enabled = false;
-                            SOUT_SOURCE11_btn.BackgroundImage = System.Drawing.Image.FromStream(GeneralColor(FeatureGate.FeatureFlags.e8Z2cyNK3(444672)));
+                            SOUT_SOURCE11_btn.BackgroundImage = Image.FromStream(GeneralColor(FeatureGate.FeatureFlags.e8Z2cyNK3(444672)));
                             SOUT_SOURCE11_btn.ForeColor = System.Drawing.Color.Black;
                             break;
                     
@@ -433,7 +433,7 @@ namespace Sigma350
                     :
                  {
                             SOUT_SOURCE11_SOUT_ASRC_SELECT_cmbx.Enabled = false;
-                            SOUT_SOURCE11_btn.BackgroundImage = System.Drawing.Image.FromStream(GeneralColor(FeatureGate.FeatureFlags.e8Z2cyNK3(444684)));
+                            SOUT_SOURCE11_btn.BackgroundImage = Image.FromStream(GeneralColor(FeatureGate.FeatureFlags.e8Z2cyNK3(444684)));
                             SOUT_SOURCE11_btn.ForeColor = System.Drawing.Color.Black;
                             break;
                     
@@ -443,7 +443,7 @@ namespace Sigma350
                     :
                  {
                             SOUT_SOURCE11_SOUT_ASRC_SELECT_cmbx.Enabled = false;
-                            SOUT_SOURCE11_btn.BackgroundImage = System.Drawing.Image.FromStream(GeneralColor(FeatureGate.FeatureFlags.e8Z2cyNK3(3826)));
+                            SOUT_SOURCE11_btn.BackgroundImage = Image.FromStream(GeneralColor(FeatureGate.FeatureFlags.e8Z2cyNK3(3826)));
                             SOUT_SOURCE11_btn.ForeColor = System.Drawing.Color.White;
                             break;
                     
@@ -463,7 +463,7 @@ namespace Sigma350
                     :
                  {
                             SOUT_SOURCE11_SOUT_ASRC_SELECT_cmbx.Enabled = false;
-                            SOUT_SOURCE11_btn.BackgroundImage = System.Drawing.Image.FromStream(GeneralColor(FeatureGate.FeatureFlags.e8Z2cyNK3(250744)));
+                            SOUT_SOURCE11_btn.BackgroundImage = Image.FromStream(GeneralColor(FeatureGate.FeatureFlags.e8Z2cyNK3(250744)));
                             SOUT_SOURCE11_btn.ForeColor = System.Drawing.Color.Black;
                             break;
                     
@@ -473,7 +473,7 @@ namespace Sigma350
                     :
                  {
                             SOUT_SOURCE11_SOUT_ASRC_SELECT_cmbx.Enabled = false;
-                            SOUT_SOURCE11_btn.BackgroundImage = System.Drawing.Image.FromStream(GeneralColor(FeatureGate.FeatureFlags.e8Z2cyNK3(250712)));
+                            SOUT_SOURCE11_btn.BackgroundImage = Image.FromStream(GeneralColor(FeatureGate.FeatureFlags.e8Z2cyNK3(250712)));
                             SOUT_SOURCE11_btn.ForeColor = System.Drawing.Color.Black;
                             break;
                     
@@ -491,7 +491,7 @@ namespace Sigma350
                     :
                  {
                             SOUT_SOURCE10_SOUT_ASRC_SELECT_cmbx.Enabled = false;
-                            SOUT_SOURCE10_btn.BackgroundImage = System.Drawing.Image.FromStream(GeneralColor(FeatureGate.FeatureFlags.e8Z2cyNK3(444672)));
+                            SOUT_SOURCE10_btn.BackgroundImage = Image.FromStream(GeneralColor(FeatureGate.FeatureFlags.e8Z2cyNK3(444672)));
                             SOUT_SOURCE10_btn.ForeColor = System.Drawing.Color.Black;
                             break;
                     
@@ -501,7 +501,7 @@ namespace Sigma350
                     :
                  {
                             SOUT_SOURCE10_SOUT_ASRC_SELECT_cmbx.Enabled = false;
-                            SOUT_SOURCE10_btn.BackgroundImage = System.Drawing.Image.FromStream(GeneralColor(FeatureGate.FeatureFlags.e8Z2cyNK3(444684)));
+                            SOUT_SOURCE10_btn.BackgroundImage = Image.FromStream(GeneralColor(FeatureGate.FeatureFlags.e8Z2cyNK3(444684)));
                             SOUT_SOURCE10_btn.ForeColor = System.Drawing.Color.Black;
                             break;
                     
@@ -511,7 +511,7 @@ namespace Sigma350
                     :
                  {
                             SOUT_SOURCE10_SOUT_ASRC_SELECT_cmbx.Enabled = false;
-                            SOUT_SOURCE10_btn.BackgroundImage = System.Drawing.Image.FromStream(GeneralColor(FeatureGate.FeatureFlags.e8Z2cyNK3(3826)));
+                            SOUT_SOURCE10_btn.BackgroundImage = Image.FromStream(GeneralColor(FeatureGate.FeatureFlags.e8Z2cyNK3(3826)));
                             SOUT_SOURCE10_btn.ForeColor = System.Drawing.Color.White;
                             break;
                     
@@ -531,7 +531,7 @@ namespace Sigma350
                     :
                  {
                             SOUT_SOURCE10_SOUT_ASRC_SELECT_cmbx.Enabled = false;
-                            SOUT_SOURCE10_btn.BackgroundImage = System.Drawing.Image.FromStream(GeneralColor(FeatureGate.FeatureFlags.e8Z2cyNK3(250744)));
+                            SOUT_SOURCE10_btn.BackgroundImage = Image.FromStream(GeneralColor(FeatureGate.FeatureFlags.e8Z2cyNK3(250744)));
                             SOUT_SOURCE10_btn.ForeColor = System.Drawing.Color.Black;
                             break;
                     
@@ -541,7 +541,7 @@ namespace Sigma350
                     :
                  {
                             SOUT_SOURCE10_SOUT_ASRC_SELECT_cmbx.Enabled = false;
-                            SOUT_SOURCE10_btn.BackgroundImage = System.Drawing.Image.FromStream(GeneralColor(FeatureGate.FeatureFlags.e8Z2cyNK3(250712)));
+                            SOUT_SOURCE10_btn.BackgroundImage = Image.FromStream(GeneralColor(FeatureGate.FeatureFlags.e8Z2cyNK3(250712)));
                             SOUT_SOURCE10_btn.ForeColor = System.Drawing.Color.Black;
                             break;
                     
@@ -559,7 +559,7 @@ namespace Sigma350
                     :
                  {
                             SOUT_SOURCE9_SOUT_ASRC_SELECT_cmbx.Enabled = false;
-                            SOUT_SOURCE9_btn.BackgroundImage = System.Drawing.Image.FromStream(GeneralColor(FeatureGate.FeatureFlags.e8Z2cyNK3(444672)));
+                            SOUT_SOURCE9_btn.BackgroundImage = Image.FromStream(GeneralColor(FeatureGate.FeatureFlags.e8Z2cyNK3(444672)));
                             SOUT_SOURCE9_btn.ForeColor = System.Drawing.Color.Black;
                             break;
                     
@@ -569,7 +569,7 @@ namespace Sigma350
                     :
                  {
                             SOUT_SOURCE9_SOUT_ASRC_SELECT_cmbx.Enabled = false;
-                            SOUT_SOURCE9_btn.BackgroundImage = System.Drawing.Image.FromStream(GeneralColor(FeatureGate.FeatureFlags.e8Z2cyNK3(444684)));
+                            SOUT_SOURCE9_btn.BackgroundImage = Image.FromStream(GeneralColor(FeatureGate.FeatureFlags.e8Z2cyNK3(444684)));
                             SOUT_SOURCE9_btn.ForeColor = System.Drawing.Color.Black;
                             break;
                     
@@ -579,7 +579,7 @@ namespace Sigma350
                     :
                  {
                             SOUT_SOURCE9_SOUT_ASRC_SELECT_cmbx.Enabled = false;
-                            SOUT_SOURCE9_btn.BackgroundImage = System.Drawing.Image.FromStream(GeneralColor(FeatureGate.FeatureFlags.e8Z2cyNK3(3826)));
+                            SOUT_SOURCE9_btn.BackgroundImage = Image.FromStream(GeneralColor(FeatureGate.FeatureFlags.e8Z2cyNK3(3826)));
                             SOUT_SOURCE9_btn.ForeColor = System.Drawing.Color.White;
                             break;
                     
@@ -599,7 +599,7 @@ namespace Sigma350
                     :
                  {
                             SOUT_SOURCE9_SOUT_ASRC_SELECT_cmbx.Enabled = false;
-                            SOUT_SOURCE9_btn.BackgroundImage = System.Drawing.Image.FromStream(GeneralColor(FeatureGate.FeatureFlags.e8Z2cyNK3(250744)));
+                            SOUT_SOURCE9_btn.BackgroundImage = Image.FromStream(GeneralColor(FeatureGate.FeatureFlags.e8Z2cyNK3(250744)));
                             SOUT_SOURCE9_btn.ForeColor = System.Drawing.Color.Black;
                             break;
                     
@@ -609,7 +609,7 @@ namespace Sigma350
                     :
                  {
                             SOUT_SOURCE9_SOUT_ASRC_SELECT_cmbx.Enabled = false;
-                            SOUT_SOURCE9_btn.BackgroundImage = System.Drawing.Image.FromStream(GeneralColor(FeatureGate.FeatureFlags.e8Z2cyNK3(250712)));
+                            SOUT_SOURCE9_btn.BackgroundImage = Image.FromStream(GeneralColor(FeatureGate.FeatureFlags.e8Z2cyNK3(250712)));
                             SOUT_SOURCE9_btn.ForeColor = System.Drawing.Color.Black;
                             break;
                     
