@@ -46,6 +46,38 @@ namespace Tests
 			return a;
 		}
 
+		/// <summary>13.4: the single blend Ext and RMS blend cells place their algorithms on the Sigma300 chips
+		/// (blend factor pin first, 8 filters); the algorithms keep each control's packet, control 0's being cutoff,
+		/// blend factor, lower and upper threshold and RMS time constant. The cells' own PackData cannot run here
+		/// (rep 0's group is never named "FirstOrderFilters"), so the packet goes in as `alg` sends it.</summary>
+		[Fact]
+		public void BlendExtAlgorithmsKeepTheBlendValues()
+		{
+			Type[] algs = { typeof(EvviNex.ADAU145X.Filters.SingleBlendEQExtAlg), typeof(EvviNex.ADAU145X.Filters.RMSBlendEQAlg) };
+			Analog.BaseLib.Cell.BaseCell[] cells = { new EvviNex.Filters.SingleBlendEQExtCell(), new EvviNex.Filters.RMSBlendEQCell() };
+			for (int i = 0; i < 2; i++)
+			{
+				Assert.True(cells[i].IsChipSupported(typeof(Sigma350.ADAU1467), algs[i]));
+				Assert.False(cells[i].IsChipSupported(typeof(Sigma350.ADAU1467), algs[1 - i]));
+				string text = Run.Command("alg", algs[i].Name, "ADAU1467", "20", "0.5", "-40", "-10", "100");
+				Assert.Contains("algorithm " + algs[i].Name + " (Multi-Channel ", text);
+				Assert.Contains("FS 48000, pins 17", text);
+				Assert.Contains("packages: 0", text);
+				Northwoods.Go.GoDocument doc = new Northwoods.Go.GoDocument();
+				doc.Add(new Sigma350.ADAU1467());
+				ProgramMain.ValuesCell cell = new ProgramMain.ValuesCell { Text = "Blend1" };
+				doc.Add(cell);
+				cell.InitializeCellView(null);
+				EvviNex.ADAU145X.Filters.SingleBlendEQExtBaseAlg alg = (EvviNex.ADAU145X.Filters.SingleBlendEQExtBaseAlg)cell.AddAlgorithm(algs[i], "ADAU1467");
+				double[] values = { 20, 0.5, -40, -10, 100 };
+				for (int v = 0; v < values.Length; v++)
+					cell.DefineUInoBinding(0, "Value" + v, values[v]);
+				cell.PackData(cell, EventArgs.Empty);
+				Assert.Equal(values, ((System.Collections.ArrayList)alg.Reps[0]).ToArray(typeof(double)));
+				Assert.Null(alg.Code);
+			}
+		}
+
 		/// <summary>13.5: the biquad pool cell sends its connections, coefficients and gain to the pool algorithm,
 		/// which writes them and gives its code for the default five filters.</summary>
 		[Fact]

@@ -116,6 +116,30 @@ namespace Tests
 			Assert.Equal(new object[] { "Out1", "Out0" }, alg.Got.Cast<object>().ToArray());
 		}
 
+		/// <summary>14.1: the RMS Ip average compressor cell sends its gain table (289 points, the first twice) with its
+		/// time constant, hold and decay to the algorithm that implements its interface. Builds a control: needs a display.</summary>
+		[Fact]
+		public void RmsIPAverageCompressorCellSendsItsGainTable()
+		{
+			if (string.IsNullOrEmpty(Environment.GetEnvironmentVariable("DISPLAY")))
+				return;
+			string text = Run.Command("cell", "RmsIPAverageCompressorCell", "DSPSigma200");
+			Assert.Contains("algorithm RmsIPAverageCompressorAlg (RMS Compressor Ip Average) FS 48000, pins 2", text);
+			Assert.Contains("packages: 0", text); // no parameter names or formats in the program
+			Sigma200.DSPSigma200 ic = new Sigma200.DSPSigma200();
+			GoDocument doc = new GoDocument();
+			doc.Add(ic);
+			EvviNex.Compressor.RmsAverage.RmsIPAverageCompressorCell cell = new EvviNex.Compressor.RmsAverage.RmsIPAverageCompressorCell { Text = "Comp1" };
+			doc.Add(cell);
+			cell.InitializeCellView(null);
+			EvviNex.Compressor.RmsAverage.RmsIPAverageCompressorAlg alg = (EvviNex.Compressor.RmsAverage.RmsIPAverageCompressorAlg)cell.AddAlgorithm(typeof(EvviNex.Compressor.RmsAverage.RmsIPAverageCompressorAlg), "DSPSigma200");
+			Control c = cell.CreateAlgCtrl(0);
+			cell.PackData(c, EventArgs.Empty);
+			Assert.Equal(290, alg.Gains.Length);
+			Assert.Equal(new[] { 121.0, 0.0, 10.0 }, new[] { alg.TimeConstant, alg.Hold, alg.Decay });
+			Assert.Null(alg.Code);
+		}
+
 		class Board1941 : EvalBoard1941
 		{
 			public int Count() { return PCdevicesCount("USB"); }

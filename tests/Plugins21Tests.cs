@@ -93,21 +93,28 @@ namespace Tests
 		}
 
 		[Fact]
-		public void CompressorCellsNameTheirValuesAndHaveNoAlgorithm()
+		public void CompressorCellsSendTheirBandsToTheAlgorithm()
 		{
 			if (NoDisplay) return;
-			int exit;
-			Run.Command(out exit, "cell", "CompressorLUTPG", "ADAU1401"); // no algorithm fits (none in the program)
-			Assert.NotEqual(0, exit);
-			foreach (BaseCell cell in new BaseCell[] { new RENBELIX.CompressorLUTPG(), new RENBELIX.DBCompressorLUTPG() })
+			Assert.Contains("algorithm CompressorLUTPGAlg (RMS Compressor with post gain, Index Selectable Curve) FS 48000, pins 7",
+				Run.Command("cell", "CompressorLUTPG", "DSPSigma200", "Stack-0.Repeat-0.Time_Constant=50"));
+			foreach (Type t in new[] { typeof(RENBELIX.CompressorLUTPGAlg), typeof(RENBELIX.DBCompressorLUTPGAlg) })
 			{
-				cell.Text = "Comp1";
-				CustomADIControls.Compressor.GeneralCompressor g = (CustomADIControls.Compressor.GeneralCompressor)cell.CreateAlgCtrl(0);
-				Assert.Equal(33, g.DataPoints.Length);
-				Analog.Data.IUIGroup rep = cell.UIs.GetUIRep(0);
-				Assert.Equal(120.0, ((Analog.Data.IUIData)rep["Time_Constant"]).Data);
-				Assert.Equal(10.0, ((Analog.Data.IUIData)rep["Release"]).Data);
-				Assert.NotNull(rep["Curve_Settings"]);
+				BaseCell cell = t == typeof(RENBELIX.CompressorLUTPGAlg) ? (BaseCell)new RENBELIX.CompressorLUTPG() : new RENBELIX.DBCompressorLUTPG();
+				Control c;
+				List<Package> written = new List<Package>();
+				RENBELIX.CompressorLUTPGBaseAlg alg = (RENBELIX.CompressorLUTPGBaseAlg)Place(cell, new Sigma200.DSPSigma200(), t, written, out c);
+				((Analog.Data.IUIData)cell.UIs.GetUIRep(0)["Makeup_Gain"]).Data = 6.0; // one band's value changes: that band is sent
+				RENBELIX.CompressorLUTPGBand band = (RENBELIX.CompressorLUTPGBand)alg.Bands[0];
+				Assert.Equal(34, band.Gains.Length);                         // 33 points, the first twice
+				Assert.Equal(1 / Math.Sqrt(2), band.Extrapolated[0], 12);    // flat curve: 1, stepped down by sqrt(2)
+				Assert.Equal(new[] { 120.0, 10.0, 6.0 }, new[] { band.TimeConstant, band.Decay, band.Gain });
+				alg.Bands.Clear();
+				cell.PackData(c, EventArgs.Empty);                           // every band, one list
+				Assert.Equal(1, alg.GetRepCount());
+				Assert.Equal(6.0, ((RENBELIX.CompressorLUTPGBand)alg.Bands[0]).Gain);
+				Assert.Empty(written);                                       // no names or formats in the program
+				Assert.Null(alg.Code);
 			}
 		}
 
