@@ -83,6 +83,73 @@ namespace Tests
 			public new void ReceiveIndividualData(Analog.Data.IUIGroup rep, string name, string bank) { Received = name + " " + bank; }
 		}
 
+		// The fast-core cells' controls need a display (xvfb-run).
+		static bool NoDisplay { get { return System.Environment.GetEnvironmentVariable("DISPLAY") == null; } }
+
+		static T Place<T>(BaseCell cell) where T : BaseAlgorithm
+		{
+			GoDocument doc = new GoDocument();
+			doc.Add(new Peregrine.ADAU1787FastIC());
+			doc.Add(cell);
+			return (T)cell.AddAlgorithm(typeof(T), "ADAU1787FastIC");
+		}
+
+		[Fact]
+		public void FastFilterCellSendsEachColumnsBanks()
+		{
+			if (NoDisplay) return;
+			Assert.Contains("algorithm FastEQ1787Alg (Gen Filter) FS 48000, pins 2", Run.Command("cell", "FastFilterCell", "ADAU1787FastIC"));
+			PLibrary.Transform.FastFilterCell cell = new PLibrary.Transform.FastFilterCell();
+			PLibrary.Transform.FastEQ1787Alg alg = Place<PLibrary.Transform.FastEQ1787Alg>(cell);
+			Control[] columns = { cell.CreateAlgCtrl(0), cell.CreateAlgCtrl(1) };
+			foreach (Control c in columns)
+				cell.InitAlgControl(c);
+			cell.PackData(columns[1], System.EventArgs.Empty);
+			// Column 1's record of each bank: type code 0 and the seven values of type 0.
+			for (int bank = 0; bank < 3; bank++)
+				Assert.Equal(new object[] { 0, 0.0, 1000.0, 1.41, 0.0, 10.0, -10.0, 20 }, alg.BiQuads[bank][1].ToArray());
+			Assert.False(alg.BiQuads[0].ContainsKey(0));
+			// The bank form opens on a chip without a bank-select field.
+			typeof(Control).GetMethod("OnClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(((CustomADIControls.PEQ.PEQCtrl)columns[0]).bitmapBox1, new object[] { System.EventArgs.Empty });
+			cell.CloseChildForms();
+		}
+
+		[Fact]
+		public void FastPeqCellSendsItsRecordsBypassAndPrecision()
+		{
+			if (NoDisplay) return;
+			Assert.Contains("value Stack-0.Repeat-0.Bypass12 = True", Run.Command("cell", "FastPEQCell", "ADAU1787FastIC", "Stack-0.Repeat-0.NumberOfFilters1=2", "Stack-0.Repeat-0.Bypass12=true"));
+			PLibrary.Transform.FastPEQCell cell = new PLibrary.Transform.FastPEQCell();
+			PLibrary.Transform.FastPEQAlg alg = Place<PLibrary.Transform.FastPEQAlg>(cell);
+			Control ctrl = cell.CreateAlgCtrl(0);
+			cell.InitAlgControl(ctrl);
+			Analog.Data.IUIGroup rep = cell.UIsGetRep(0);
+			((Analog.Data.UIData)rep["NumberOfFilters1"]).Data = 2; // bank B: three filters
+			((Analog.Data.UIData)rep["Bypass12"]).Data = true;
+			((Analog.Data.UIData)rep["DisplayPrecision12"]).Data = 3;
+			cell.PackData(ctrl, System.EventArgs.Empty);
+			// Bank B, filter 2: type code 0, boost, frequency, BW, gain, six zeros, bypass, precision.
+			Assert.Equal(new object[] { 0, 0.0, 250.0, 1.41, 0.0, 0, 0, 0, 0, 0, 0, true, 3 }, alg.Records[1][2].ToArray());
+			Assert.Equal(0, alg.Records[0][2][12]); // bank A uses one filter: the others' precision is 0
+		}
+
+		[Fact]
+		public void LinearMixerSendsEachInputsGain()
+		{
+			if (NoDisplay) return;
+			Assert.Contains("algorithm LinMultCtrlMixerAlg (LinM Mixer) FS 48000, pins 2", Run.Command("cell", "LinMultipleCtrlMixer", "ADAU1787FastIC", "gainValueNmTxBx.Value=0.5"));
+			PLibrary.LinMultipleCtrlMixer cell = new PLibrary.LinMultipleCtrlMixer();
+			PLibrary.LinMultCtrlMixerAlg alg = Place<PLibrary.LinMultCtrlMixerAlg>(cell);
+			for (int input = 0; input < 2; input++)
+			{
+				PLibrary.Controls.LinearGainCtrl gain = (PLibrary.Controls.LinearGainCtrl)cell.CreateAlgCtrl(input);
+				cell.InitAlgControl(gain);
+				gain.gainValueNmTxBx.Value = 0.5 / (input + 1);
+			}
+			Assert.Equal(0.5, alg.Gains[0]);
+			Assert.Equal(0.25, alg.Gains[1]);
+		}
+
 		[Fact]
 		public void Adau1787And1788ChipsHaveTheirMaps()
 		{

@@ -630,13 +630,14 @@ namespace PLibrary
 
 
             // The sender is the gain box (its ValueChanged) or the control itself.
-            linenable = (sender as LinearGainCtrl ?? (LinearGainCtrl)((Control)sender).Parent).gainValueNmTxBx.Value;
+            LinearGainCtrl ctrl = sender as LinearGainCtrl ?? (LinearGainCtrl)((Control)sender).Parent;
+            linenable = ctrl.gainValueNmTxBx.Value;
 
 
             // The list carries exactly one entry, the gain as a double.
             list.Add(linenable);
-            // The sender is passed on as the control whose data is being sent.
-            this.SendData(sender, list);
+            // The control whose data is being sent is passed on: its index is the input's.
+            this.SendData(ctrl, list);
         }
     }
 }

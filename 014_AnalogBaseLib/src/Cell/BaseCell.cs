@@ -1808,7 +1808,8 @@ namespace Analog.BaseLib.Cell
         {
             if (ctrl is int) return UIsGetRep((int)ctrl);
             IUIData ui = UIsFindData(ctrl);
-            if (ui == null) return null;
+            if (ui == null) // a control with no value bound to it: the repeat of its control index
+                return controlarr != null && controlarr.Contains(ctrl) ? UIsGetRep(controlarr.IndexOf(ctrl)) : null;
             UIPosition pos = _uis.GetUIPosition(ui);
             return pos.IsEmpty ? ui.Owner as IUIGroup : _uis[pos.Stack, pos.Repeat];
         }
@@ -1829,6 +1830,13 @@ namespace Analog.BaseLib.Cell
             if (bindable != null)
                 foreach (object bond in bindable.GetBonds())
                     if (bond is UIData.Bond && ((UIData.Bond)bond).Control is System.Windows.Forms.Control) return (System.Windows.Forms.Control)((UIData.Bond)bond).Control;
+            // A value defined without a binding belongs to the control of its cell control index.
+            if (_uis != null && sender != null && controlarr != null)
+            {
+                UIPosition pos = _uis.GetUIPosition(sender);
+                if (!pos.IsEmpty && pos.CellCtrl >= 0 && pos.CellCtrl < controlarr.Count)
+                    return controlarr[pos.CellCtrl] as System.Windows.Forms.Control;
+            }
             return null;
         }
 

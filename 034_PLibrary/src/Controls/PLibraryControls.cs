@@ -92,7 +92,7 @@ namespace PLibrary.Controls
 	}
 
 	/// <summary>The linear gain of the multiple-control mixer.</summary>
-	public class LinearGainCtrl : StackedControl { public NumberTextBox gainValueNmTxBx = new NumberTextBox(); public LinearGainCtrl() { Stack(gainValueNmTxBx); } }
+	public class LinearGainCtrl : StackedControl { public NumberTextBox gainValueNmTxBx = new NumberTextBox { Name = "gainValueNmTxBx" }; public LinearGainCtrl() { Stack(gainValueNmTxBx); } }
 
 	/// <summary>And/or/xor choice: OperationType is the list index; changing it raises IndexChanged.</summary>
 	public class AndOrXorCtrl : StackedControl

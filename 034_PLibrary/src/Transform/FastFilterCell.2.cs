@@ -50,6 +50,15 @@ namespace PLibrary.Transform
         // Bank the special IIR editor was opened for. editorNEWFormClosed reads it back.
         private int _bankType;
 
+        /// <summary>The images the cell loads by manifest name are not in the program: a blank
+        /// placeholder bitmap where the stream is null.</summary>
+        private sealed class Bitmap
+        {
+            private readonly System.Drawing.Bitmap _image;
+            public Bitmap(Stream s) { _image = s == null ? new System.Drawing.Bitmap(16, 16) : new System.Drawing.Bitmap(s); }
+            public static implicit operator System.Drawing.Bitmap(Bitmap b) { return b._image; }
+        }
+
         [MethodImpl(MethodImplOptions.NoInlining)]
         public FastFilterCell()
         {
@@ -86,36 +95,36 @@ namespace PLibrary.Transform
             t.bitmapBox1.Clear();
             int count = base.controlarr.Count;
             // Resource names must match the embedded images exactly. GetManifestResourceStream
-            // returns null for an unknown name, and constructing the Bitmap then throws.
+            // returns null for an unknown name, and the nested Bitmap then gives a blank picture.
             Assembly asm = Assembly.GetExecutingAssembly();
             Stream stream = asm.GetManifestResourceStream("Analog.Filters.Images.Lpf.bmp");
-            t.bitmapBox1.B1 = new System.Drawing.Bitmap(stream);
+            t.bitmapBox1.B1 = new Bitmap(stream);
             stream = asm.GetManifestResourceStream("Analog.Filters.Images.Lpf2.bmp");
-            t.bitmapBox1.B2 = new System.Drawing.Bitmap(stream);
+            t.bitmapBox1.B2 = new Bitmap(stream);
             stream = asm.GetManifestResourceStream("Analog.Filters.Images.LpfCascadedTo1.bmp");
-            t.bitmapBox1.B3 = new System.Drawing.Bitmap(stream);
+            t.bitmapBox1.B3 = new Bitmap(stream);
             stream = asm.GetManifestResourceStream("Analog.Filters.Images.LpfCascadedTo2.bmp");
-            t.bitmapBox1.B4 = new System.Drawing.Bitmap(stream);
+            t.bitmapBox1.B4 = new Bitmap(stream);
             stream = asm.GetManifestResourceStream("Analog.Filters.Images.LpfCascadedTo3.bmp");
-            t.bitmapBox1.B5 = new System.Drawing.Bitmap(stream);
+            t.bitmapBox1.B5 = new Bitmap(stream);
             stream = asm.GetManifestResourceStream("Analog.Filters.Images.Lpf.bmp");
-            t.bitmapBox1.B6 = new System.Drawing.Bitmap(stream);
+            t.bitmapBox1.B6 = new Bitmap(stream);
             stream = asm.GetManifestResourceStream("Analog.Filters.Images.Bpf2.bmp");
-            t.bitmapBox1.B7 = new System.Drawing.Bitmap(stream);
+            t.bitmapBox1.B7 = new Bitmap(stream);
             stream = asm.GetManifestResourceStream("Analog.Filters.Images.GeneralFilter.bmp");
-            t.bitmapBox1.B8 = new System.Drawing.Bitmap(stream);
+            t.bitmapBox1.B8 = new Bitmap(stream);
             stream = asm.GetManifestResourceStream("Analog.Filters.Images.LargeShelving.bmp");
-            t.bitmapBox1.B9 = new System.Drawing.Bitmap(stream);
+            t.bitmapBox1.B9 = new Bitmap(stream);
             stream = asm.GetManifestResourceStream("Analog.Filters.Images.SlopeShelving.bmp");
-            t.bitmapBox1.B10 = new System.Drawing.Bitmap(stream);
+            t.bitmapBox1.B10 = new Bitmap(stream);
             stream = asm.GetManifestResourceStream("Analog.Filters.Images.ToneControl.bmp");
-            t.bitmapBox1.B11 = new System.Drawing.Bitmap(stream);
+            t.bitmapBox1.B11 = new Bitmap(stream);
             stream = asm.GetManifestResourceStream("Analog.Filters.Images.Quadratic.bmp");
-            t.bitmapBox1.B12 = new System.Drawing.Bitmap(stream);
+            t.bitmapBox1.B12 = new Bitmap(stream);
             stream = asm.GetManifestResourceStream("Analog.Filters.Images.AllPass.bmp");
-            t.bitmapBox1.B13 = new System.Drawing.Bitmap(stream);
+            t.bitmapBox1.B13 = new Bitmap(stream);
             stream = asm.GetManifestResourceStream("Analog.Filters.Images.ChebysvType3.bmp");
-            t.bitmapBox1.B14 = new System.Drawing.Bitmap(stream);
+            t.bitmapBox1.B14 = new Bitmap(stream);
             t.bitmapBox1.Click += new System.EventHandler(this.bitmapBox1Click);
             for (i = 0; i < 3; i++)
             {
@@ -184,10 +193,17 @@ namespace PLibrary.Transform
             base.InitAlgControl(ctlAlg);
             // The bank-select register is reached only when a DSP is attached. Without one, the
             // column pictures do not follow bank changes.
-            if (((BaseAlgorithm)base.AlgStack[0]).Dsp != null)
+            if (((BaseAlgorithm)base.AlgStack[0]).Dsp != null && BankField() != null)
             {
-                ((BaseAlgorithm)base.AlgStack[0]).Dsp.Registers.GetRegister("r_1787F").GetField("r_1787FData").DataChanged += new EventHandler(this.FilterDataChanged);
+                BankField().DataChanged += new EventHandler(this.FilterDataChanged);
             }
+        }
+
+        // The bank-select field, or null: the chip may have none (the ADAU1787 maps name none).
+        private Analog.FixInt.BaseBitsField BankField()
+        {
+            Register bankReg = ((BaseAlgorithm)base.AlgStack[0]).Dsp.Registers.GetRegister("r_1787F");
+            return bankReg == null ? null : bankReg.GetField("r_1787FData");
         }
 
         // Redraws every column's picture for the bank just selected. sender must be an IntField
@@ -516,8 +532,8 @@ namespace PLibrary.Transform
             int cpmValue = Convert.ToInt32((_uisRep["cpm" + row] as Analog.Data.IUIData).Data);
             UIsActive(_uisRep);
             // r_1787FData holds the selected bank number. It is compared as a digit string with
-            // row.
-            int rdInvDly = Convert.ToInt32(((BaseAlgorithm)base.AlgStack[0]).Dsp.Registers.GetRegister("r_1787F").GetField("r_1787FData").Data);
+            // row. Without the field bank 0 is the one in use.
+            int rdInvDly = BankField() == null ? 0 : Convert.ToInt32(BankField().Data);
             int column = this.controlarr.IndexOf(sndCtrl);
             // Biquads is null until the array form has been opened once. Without it, only the
             // column picture changes and nothing is downloaded.
@@ -1197,10 +1213,14 @@ namespace PLibrary.Transform
             }
             // Binds the three bank radio buttons to the values 0, 1 and 2 of the register field
             // that FilterDataChanged and ChangeTypes read as the selected bank.
-            BankSel = ((Analog.FixInt.IntListField)((BaseAlgorithm)base.AlgStack[0]).Dsp.Registers.GetRegister("r_1787F").GetField("r_1787FData"));
-            BankSel.BindData(fastFilterArrayFrm.BankA_rad, 0);
-            BankSel.BindData(fastFilterArrayFrm.BankB_rad, 1);
-            BankSel.BindData(fastFilterArrayFrm.BankC_rad, 2);
+            // Without the field the radios stay unbound.
+            BankSel = BankField() as Analog.FixInt.IntListField;
+            if (BankSel != null)
+            {
+                BankSel.BindData(fastFilterArrayFrm.BankA_rad, 0);
+                BankSel.BindData(fastFilterArrayFrm.BankB_rad, 1);
+                BankSel.BindData(fastFilterArrayFrm.BankC_rad, 2);
+            }
             this.SetChildFormOwner(fastFilterArrayFrm);
             fastFilterArrayFrm.Text = "FastEQ (1787) at row " + ((GoNode)this).Text;
             fastFilterArrayFrm.Show();
@@ -1356,7 +1376,8 @@ namespace PLibrary.Transform
             // The register handler attached in InitAlgControl is detached in this branch.
             if (fastFilterArrayFrm != null)
             {
-                ((BaseAlgorithm)base.AlgStack[0]).Dsp.Registers.GetRegister("r_1787F").GetField("r_1787FData").DataChanged -= new System.EventHandler(this.FilterDataChanged);
+                if (BankField() != null)
+                    BankField().DataChanged -= new System.EventHandler(this.FilterDataChanged);
                 fastFilterArrayFrm.Close();
 
             }
@@ -1394,9 +1415,12 @@ namespace PLibrary.Transform
                     (_uisRep["dndo0" + j] as Analog.Data.IUIBindable).Unbind(Biquads[k].bitmapBox1, "Index");
                     k++;
                 }
-                BankSel.Unbind(fastFilterArrayFrm.BankA_rad);
-                BankSel.Unbind(fastFilterArrayFrm.BankB_rad);
-                BankSel.Unbind(fastFilterArrayFrm.BankC_rad);
+                if (BankSel != null)
+                {
+                    BankSel.Unbind(fastFilterArrayFrm.BankA_rad);
+                    BankSel.Unbind(fastFilterArrayFrm.BankB_rad);
+                    BankSel.Unbind(fastFilterArrayFrm.BankC_rad);
+                }
                 // Clearing the field lets the next click reopen the form. Biquads is kept, so
                 // ChangeTypes still finds its entries by name.
                 fastFilterArrayFrm = null;

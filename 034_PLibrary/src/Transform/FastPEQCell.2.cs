@@ -76,6 +76,15 @@ namespace PLibrary.Transform
         string PackDataBankInUse;
         string PackDataFilterIndex;
 
+        /// <summary>The image the cell loads by manifest name is not in the program: a blank
+        /// placeholder bitmap where the stream is null.</summary>
+        private sealed class Bitmap
+        {
+            private readonly System.Drawing.Bitmap _image;
+            public Bitmap(Stream s) { _image = s == null ? new System.Drawing.Bitmap(16, 16) : new System.Drawing.Bitmap(s); }
+            public static implicit operator System.Drawing.Bitmap(Bitmap b) { return b._image; }
+        }
+
         /// <summary>
         /// The filter selected in the cell's control; the first before the control exists.
         /// </summary>
@@ -300,10 +309,15 @@ namespace PLibrary.Transform
                     peqSubControls.Add(tempCtrl);
                 }
                 // The bank radio buttons are bound to the values 0, 1 and 2 of the PEQSel field.
-                BankSel = (AlgStack[0] as BaseAlgorithm).Dsp.Registers.GetRegister("PEQ_Var").GetField("PEQSel") as IntListField;
-                BankSel.BindData(fastFilterArrayFrm.BankA_rad, 0);
-                BankSel.BindData(fastFilterArrayFrm.BankB_rad, 1);
-                BankSel.BindData(fastFilterArrayFrm.BankC_rad, 2);
+                // The chip may have no bank-select field (the ADAU1787 maps name none): the radios then stay unbound.
+                Register bankReg = (AlgStack[0] as BaseAlgorithm).Dsp.Registers.GetRegister("PEQ_Var");
+                BankSel = bankReg == null ? null : bankReg.GetField("PEQSel") as IntListField;
+                if (BankSel != null)
+                {
+                    BankSel.BindData(fastFilterArrayFrm.BankA_rad, 0);
+                    BankSel.BindData(fastFilterArrayFrm.BankB_rad, 1);
+                    BankSel.BindData(fastFilterArrayFrm.BankC_rad, 2);
+                }
                 SetChildFormOwner(fastFilterArrayFrm);
                 fastFilterArrayFrm.Text = PFiles.GraphTitle + Text;
                 fastFilterArrayFrm.Show();
