@@ -47,32 +47,40 @@ namespace Tests
 		}
 
 		/// <summary>13.4: the single blend Ext and RMS blend cells place their algorithms on the Sigma300 chips
-		/// (blend factor pin first, 8 filters); the algorithms keep each control's packet, control 0's being cutoff,
-		/// blend factor, lower and upper threshold and RMS time constant. The cells' own PackData cannot run here
-		/// (rep 0's group is never named "FirstOrderFilters"), so the packet goes in as `alg` sends it.</summary>
+		/// (blend factor pin first, 8 filters) and send control 0's values through their own PackData: the
+		/// algorithm keeps cutoff, blend factor, lower and upper threshold and RMS time constant.</summary>
 		[Fact]
-		public void BlendExtAlgorithmsKeepTheBlendValues()
+		public void BlendExtCellsSendTheBlendValues()
 		{
+			if (!Display) return; // their controls need a display
 			Type[] algs = { typeof(EvviNex.ADAU145X.Filters.SingleBlendEQExtAlg), typeof(EvviNex.ADAU145X.Filters.RMSBlendEQAlg) };
-			Analog.BaseLib.Cell.BaseCell[] cells = { new EvviNex.Filters.SingleBlendEQExtCell(), new EvviNex.Filters.RMSBlendEQCell() };
+			Type[] cells = { typeof(EvviNex.Filters.SingleBlendEQExtCell), typeof(EvviNex.Filters.RMSBlendEQCell) };
+			string[] names = { "Cutoff", "BlendFactor", "LowerThreshold", "UpperThreshold", "RMSTC" };
+			double[] values = { 20, 0.5, -40, -10, 100 };
 			for (int i = 0; i < 2; i++)
 			{
-				Assert.True(cells[i].IsChipSupported(typeof(Sigma350.ADAU1467), algs[i]));
-				Assert.False(cells[i].IsChipSupported(typeof(Sigma350.ADAU1467), algs[1 - i]));
-				string text = Run.Command("alg", algs[i].Name, "ADAU1467", "20", "0.5", "-40", "-10", "100");
+				string[] args = new string[3 + names.Length];
+				args[0] = "cell"; args[1] = cells[i].Name; args[2] = "ADAU1467";
+				for (int v = 0; v < names.Length; v++)
+					args[3 + v] = "Stack-0.FirstOrderFilters." + names[v] + "=" + values[v];
+				string text = Run.Command(args);
 				Assert.Contains("algorithm " + algs[i].Name + " (Multi-Channel ", text);
 				Assert.Contains("FS 48000, pins 17", text);
+				Assert.Contains("value Stack-0.FirstOrderFilters.LowerThreshold = -40", text);
 				Assert.Contains("packages: 0", text);
+				// The same steps as the command, to see what the algorithm received.
 				Northwoods.Go.GoDocument doc = new Northwoods.Go.GoDocument();
 				doc.Add(new Sigma350.ADAU1467());
-				ProgramMain.ValuesCell cell = new ProgramMain.ValuesCell { Text = "Blend1" };
+				Analog.BaseLib.Cell.BaseCell cell = (Analog.BaseLib.Cell.BaseCell)Activator.CreateInstance(cells[i]);
 				doc.Add(cell);
 				cell.InitializeCellView(null);
+				Assert.False(cell.IsChipSupported(typeof(Sigma350.ADAU1467), algs[1 - i]));
 				EvviNex.ADAU145X.Filters.SingleBlendEQExtBaseAlg alg = (EvviNex.ADAU145X.Filters.SingleBlendEQExtBaseAlg)cell.AddAlgorithm(algs[i], "ADAU1467");
-				double[] values = { 20, 0.5, -40, -10, 100 };
-				for (int v = 0; v < values.Length; v++)
-					cell.DefineUInoBinding(0, "Value" + v, values[v]);
-				cell.PackData(cell, EventArgs.Empty);
+				System.Windows.Forms.Control ctrl = cell.CreateAlgCtrl(0);
+				cell.InitAlgControl(ctrl);
+				for (int v = 0; v < names.Length; v++)
+					((Analog.Data.IUIData)cell.UIsGetRep(0)[names[v]]).Data = values[v];
+				cell.PackData(ctrl, EventArgs.Empty);
 				Assert.Equal(values, ((System.Collections.ArrayList)alg.Reps[0]).ToArray(typeof(double)));
 				Assert.Null(alg.Code);
 			}

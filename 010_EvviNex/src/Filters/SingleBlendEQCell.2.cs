@@ -108,6 +108,7 @@ namespace EvviNex.Filters
                 // Bind returns a handler. Adding it to a control's change event ties that control
                 // to the item, and two controls bound to one item stay in step.
                 temp = this.DefineUInoBinding(repcount, MonoAlg.NAME_SLEWTIME, 0.0);
+                this.UIsGetRep(repcount).ChangeName(false, MonoAlg.NAME_BLENDFACTOR); // the name PackData and UIsActive know rep 0 by
                 blendfactor.SlewTime.ValueChanged += ((IUIBindable)temp).Bind(blendfactor.SlewTime, "Value");
 
                 // PackData is registered for the rep without an item list. PackBlendFactor below

@@ -111,6 +111,7 @@ namespace EvviNex.Filters
                 // "Cutoff" is bound to the slew time control. PackData sends it as the first value
                 // of rep 0.
                 IUIData uid = this.DefineUInoBinding(repcount, "Cutoff", 0.0);
+                this.UIsGetRep(repcount).ChangeName(false, "FirstOrderFilters"); // the name PackData and UIsActive know rep 0 by
                 _bctrl.SlewTime.ValueChanged += ((IUIBindable)uid).Bind(_bctrl.SlewTime, "value");
                 // The slider and the text box share one BlendFactor item, so editing either one
                 // updates the other.
@@ -956,11 +957,11 @@ namespace EvviNex.Filters
         private ArrayList GetUIPackableData(IUIGroup uisRep, string filtGrp)
         {
             ArrayList ar = new ArrayList();
-            // The selector in "<group>FiltererSelect" picks the layout. The head written into the
+            // The selector "FilterSelectActive" (…2 for Filters2) picks the layout. The head written into the
             // list is a separate code, not the selector itself: 0→0, 1→2, 2→3, 3→4, 4→5, 5→6, 6→8,
             // 7→7, 8→9, 9→10, 10→11. Any other selector returns an empty list, which PackData
             // still adds to the packet.
-            int temp = (int)(uisRep[filtGrp + "FiltererSelect"] as IUIData).Data;
+            int temp = (int)(uisRep["FilterSelectActive" + filtGrp.Substring(7)] as IUIData).Data;
 
             switch (temp)
             {
@@ -1124,7 +1125,7 @@ namespace EvviNex.Filters
         private IUIData[] GetFilterUIActive(IUIGroup uisRep, string filtgrp)
         {
             IUIData[] ret = null;
-            IUIData fsa = (IUIData)uisRep[filtgrp + "FiltererSelect"];
+            IUIData fsa = (IUIData)uisRep["FilterSelectActive" + filtgrp.Substring(7)];
 
             // For each selector this lists the same items that GetUIPackableData reads, so only
             // those stay active. In case 6 FilterSelect and Music2 come last here, so positions in
