@@ -33,8 +33,8 @@ namespace Tests
 			Assert.True(alg.GetPin(0).Active);
 			box.Checked = false;
 			Assert.False(alg.GetPin(0).Active);
-			// The SigmaDSP-side ADC block on the ADAU4329: its program lines; it holds the chip's one ADC.
-			Assert.Contains("code of ADCSigmaCell1: 1 lines" + System.Environment.NewLine + "        .ADCSigmaCell1", Run.Command("cell", "ADCSigmaCell", "ADAU4329_ROM", "Checked=true"));
+			// The SigmaDSP-side ADC block on the ADAU4329: its program lines with the checked channel; it holds the chip's one ADC.
+			Assert.Contains("code of ADCSigmaCell1: 4 lines" + System.Environment.NewLine + "        .ADCSigmaCell1", Run.Command("cell", "ADCSigmaCell", "ADAU4329_ROM", "Checked=true"));
 			GoDocument lp3Doc = new GoDocument();
 			SigmaLP3.ADAU4329 lp3 = new SigmaLP3.ADAU4329_ROM();
 			lp3Doc.Add(lp3);

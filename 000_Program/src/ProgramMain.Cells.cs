@@ -91,8 +91,8 @@ public static partial class ProgramMain
 
 	/// <summary>
 	/// save &lt;file&gt; &lt;Cell or Algorithm&gt; &lt;IC&gt; [Name=value or value ...]: places the block as
-	/// cell/alg do and saves the design: the algorithms through their own serialization, the UI
-	/// values through the project's settings file beside it.
+	/// cell/alg do and saves the design: the chip and the cell with its algorithms through their
+	/// own serialization, the UI values through the project's settings file beside it.
 	/// </summary>
 	static int SaveCommand(string[] args, TextWriter output)
 	{
@@ -101,11 +101,12 @@ public static partial class ProgramMain
 		string[] rest = args.Skip(1).ToArray();
 		bool isCell = TypesDerivedFrom("BaseCell").Any(t => t.Name == rest[0] || t.FullName == rest[0]);
 		CellDesign d = isCell ? BuildCell(rest) : BuildAlg(rest);
+		// The chip's panel is built as on the schematic, where the chip saves its settings from.
+		if (d.IC.forms == null)
+			d.IC.GetICForms();
 		Hashtable design = new Hashtable();
-		design["IC"] = d.IC.GetType().FullName;
-		design["Cell"] = d.Cell.GetType().FullName;
-		design["CellName"] = d.Cell.Text;
-		design["Algorithms"] = new ArrayList(d.Cell.AlgStack);
+		design["IC"] = d.IC;
+		design["Cell"] = d.Cell;
 		design["Values"] = isCell ? 0 : rest.Length - 2;
 		using (FileStream fs = File.Create(args[0]))
 			new BinaryFormatter().Serialize(fs, design);
@@ -116,7 +117,9 @@ public static partial class ProgramMain
 	}
 
 	/// <summary>
-	/// open &lt;file&gt;: opens a saved design, puts its values back, sends them and prints them.
+	/// open &lt;file&gt;: opens a saved design (the chip and the cell with its algorithms), builds the
+	/// cell's control, lets the cell put its saved values back (FinishDeserialize), fills the UI
+	/// values from the settings file where there is one, sends them and prints them.
 	/// </summary>
 	static int OpenCommand(string[] args, TextWriter output)
 	{
@@ -125,16 +128,24 @@ public static partial class ProgramMain
 		Hashtable design;
 		using (FileStream fs = File.OpenRead(args[0]))
 			design = (Hashtable)new BinaryFormatter().Deserialize(fs);
-		Type cellType = FindType("BaseCell", (string)design["Cell"]);
-		CellDesign d = NewDesign(cellType, (string)design["IC"], (string)design["CellName"]);
-		foreach (BaseAlgorithm alg in (ArrayList)design["Algorithms"])
+		CellDesign d = new CellDesign();
+		d.IC = (BaseIC)design["IC"];
+		d.Document.Add(d.IC);
+		d.IC.DataPackWritten += delegate(object sender, EventArgs e)
 		{
-			alg.Initialize(d.Cell, d.Alg == null ? DspNameOf(d.IC) : d.Alg.DspName, d.Cell.AlgStack.Count);
-			d.Cell.AlgStack.Add(alg);
-			if (d.Alg == null)
-				d.Alg = alg;
-		}
+			Package[] packs = sender as Package[];
+			if (packs != null)
+				d.Written.AddRange(packs);
+		};
+		d.Cell = (BaseCell)design["Cell"];
+		d.Document.Add(d.Cell);
+		d.Cell.InitializeCellView(null);
+		// The saved algorithms join the cell and the chip again in their stack order.
+		for (int i = 0; i < d.Cell.AlgStack.Count; i++)
+			((BaseAlgorithm)d.Cell.AlgStack[i]).Initialize(d.Cell, DspNameOf(d.IC), i);
+		d.Alg = d.Cell.AlgStack.Count > 0 ? (BaseAlgorithm)d.Cell.AlgStack[0] : null;
 		CreateControl(d);
+		d.Cell.FinishDeserialize();
 		// The generic cell's values are defined again before the settings file fills them.
 		for (int i = 0; i < (int)design["Values"]; i++)
 			d.Cell.DefineUInoBinding(0, "Value" + i, null);

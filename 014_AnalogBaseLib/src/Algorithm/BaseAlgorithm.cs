@@ -35,6 +35,8 @@ namespace Analog.BaseLib.Algorithm
 
         private RepeaterAttribute _repAttr = null;
 
+        private long _repCount;
+
 		protected String _text;
 		private Double fs;
 
@@ -124,8 +126,13 @@ namespace Analog.BaseLib.Algorithm
                 info.AddValue("bpPinMirrorInx" + i, p is pin ? ((pin)p).mirrorpinindex : -1L);
             }
             string serialcontrols = "";
-            foreach (AlgorithmControlInstance aci in algcontrols)
-                serialcontrols += (serialcontrols.Length == 0 ? "" : "////") + aci.Name + "////" + aci.Value;
+            // The cell's live controls in the list are rebuilt by the cell, not saved here.
+            foreach (object o in algcontrols)
+            {
+                AlgorithmControlInstance aci = o as AlgorithmControlInstance;
+                if (aci != null)
+                    serialcontrols += (serialcontrols.Length == 0 ? "" : "////") + aci.Name + "////" + aci.Value;
+            }
             info.AddValue("algControls", serialcontrols);
             info.AddValue("intAlgColor", blockLinkColorID);
             info.AddValue("modifyBlockSize", _modifiedBlockSize ? 1 : 0);
@@ -455,13 +462,15 @@ namespace Analog.BaseLib.Algorithm
             return 0;
         }
 
+		/// <summary>How many repeats (one control each) the algorithm has on its cell.</summary>
 		virtual public long RepCount
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			get { return 0; }
+			get { return _repCount; }
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
+				_repCount = value;
 			}
 		}
 

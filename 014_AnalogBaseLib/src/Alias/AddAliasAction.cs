@@ -33,6 +33,10 @@ namespace Analog.BaseLib.Alias
         public bool Do()
         {
             _alias = ((AliasCell)_inputCell).DoCreateOtherGender(_pinFrom);
+            // The output alias gets its own node in the document's graph, as the input alias has.
+            _alias.CellNode = _inputCell.Document.CompiledGraph.CreateNode();
+            _alias.CellNode.Name = "_N" + System.Guid.NewGuid().ToString();
+            _inputCell.Document.AddCellNode(_alias.CellNode);
             _alias.CellName = _strCellName = _alias.CreateUniqueAliasName(_inputCell.Document);
             _links = new[] { new[] { _inputCell.InPins[0], _alias.OutPins[0] } };
             return Redo();

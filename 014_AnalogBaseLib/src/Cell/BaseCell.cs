@@ -138,7 +138,12 @@ namespace Analog.BaseLib.Cell
         // Deserialization Constructor.
         [MethodImpl(MethodImplOptions.NoInlining)]
         public BaseCell(SerializationInfo info, StreamingContext context)
-            : this() { }
+            : this()
+        {
+            // The name and the algorithm stack that GetObjectData wrote.
+            Text = info.GetString("strCellName");
+            _arAlgStack = (ArrayList)info.GetValue("arAlgStack", typeof(ArrayList));
+        }
 
         /// <summary>
         /// The formatter calls this once the whole object graph has been restored. Objects this
@@ -176,6 +181,8 @@ namespace Analog.BaseLib.Cell
         [MethodImpl(MethodImplOptions.NoInlining)]
         public virtual void GetObjectData(SerializationInfo info, StreamingContext context)
         {
+            info.AddValue("strCellName", Text);
+            info.AddValue("arAlgStack", _arAlgStack);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -1331,7 +1338,18 @@ namespace Analog.BaseLib.Cell
         public virtual void InitAlgControl(Control ctlAlg)
         {
             if (ctlAlg != null && !controlarr.Contains(ctlAlg))
+            {
                 controlarr.Add(ctlAlg);
+                // The control's index picks its algorithm as in SendData; the control is one more
+                // repeat of that algorithm.
+                int rep = controlarr.Count - 1;
+                if (_arAlgStack.Count > 0)
+                {
+                    BaseAlgorithm alg = (BaseAlgorithm)_arAlgStack[rep < _arAlgStack.Count ? rep : 0];
+                    alg.algcontrols.Add(ctlAlg);
+                    alg.RepCount = alg.RepCount + 1;
+                }
+            }
         }
 
         /// <summary>
