@@ -50,14 +50,15 @@ public static partial class ProgramMain
 		public ValuesCell() { }
 		public ValuesCell(SerializationInfo info, StreamingContext context) : base(info, context) { }
 		public override void FinishDeserialize() { }
-		public override Control CreateAlgCtrl(int repcount) { return null; }
+		public override Control CreateAlgCtrl(int repcount) { return BlockControl(this); }
 		public override void PackData(object sender, EventArgs evt)
 		{
 			ArrayList data = new ArrayList();
 			if (UIs != null)
 				foreach (IUIData ui in ((UIGroup)UIs).GetFlatList())
 					data.Add(ui.Data);
-			SendData(sender, data);
+			if (!HandBands(this, data))
+				SendData(sender, AsRead(this, data));
 		}
 		/// <summary>What its algorithm read back from the chip last (ReadCallBack hands it here).</summary>
 		public PackageReturn ReadBack;
@@ -65,15 +66,18 @@ public static partial class ProgramMain
 	}
 
 	/// <summary>
-	/// cell &lt;Cell&gt; &lt;IC&gt; [Name=value ...]: places the cell with the algorithm that fits the IC,
-	/// sets the values, sends them and prints the packages written and the code.
+	/// cell &lt;Cell&gt; &lt;IC&gt; [Alg=name] [Name=value ...]: places the cell with the algorithm the user
+	/// picks (else the one that fits the IC), sets the values, sends them and prints the packages
+	/// written and the code; an entry named after the cell's block is its address, and the block
+	/// then reads the chip as under alg.
 	/// </summary>
 	static int CellCommand(string[] args, TextWriter output)
 	{
 		if (args.Length < 2)
-			throw new ArgumentException("usage: cell <Cell> <IC> [Name=value ...]");
-		SendAndPrint(BuildCell(args), output);
-		return 0;
+			throw new ArgumentException("usage: cell <Cell> <IC> [Alg=name] [Name=value ...]");
+		CellDesign d = BuildCell(args);
+		SendAndPrint(d, output);
+		return ReadFromDevice(d, BlockAddresses(d, args.Skip(2)), output);
 	}
 
 	/// <summary>
@@ -185,8 +189,9 @@ public static partial class ProgramMain
 
 	static CellDesign BuildCell(string[] args)
 	{
-		CellDesign d = PlaceCell(FindType("BaseCell", args[0]), args[1], null);
-		foreach (string a in args.Skip(2))
+		CellDesign d = PlaceCell(FindType("BaseCell", args[0]), args[1], PickedAlg(args));
+		string[] addresses = BlockAddresses(d, args.Skip(2));
+		foreach (string a in args.Skip(2).Where(x => !IsPick(x) && !addresses.Contains(x)))
 		{
 			int eq = a.IndexOf('=');
 			if (eq <= 0)
@@ -295,8 +300,8 @@ public static partial class ProgramMain
 	}
 
 	/// <summary>
-	/// Sets a value as a user would: a UI value of the cell by its name, else a property of the
-	/// control (Child.Property names a property of a child control).
+	/// Sets a value as a user would: a UI value of the cell by its name, else a property (or
+	/// public field) of the control (Child.Property names a property of a child control).
 	/// </summary>
 	static void SetNamedValue(CellDesign d, string name, string value)
 	{
@@ -321,26 +326,28 @@ public static partial class ProgramMain
 			target = found.Length > 0 ? found[0] : pi != null ? pi.GetValue(target, null) : null;
 		}
 		PropertyDescriptor pd = target == null ? null : TypeDescriptor.GetProperties(target)[parts[parts.Length - 1]];
+		if ((pd == null || pd.IsReadOnly) && SetPublicField(target, parts[parts.Length - 1], value))
+			return;
 		if (pd == null || pd.IsReadOnly)
 			throw new ArgumentException("unknown value of " + d.Cell.GetType().Name + ": " + name);
 		pd.SetValue(target, pd.Converter.ConvertFromInvariantString(value));
 	}
 
 	/// <summary>
-	/// The user's change reaches the chip: PackData, SendData, ReceiveData, Write; then the
-	/// resources and the code.
+	/// The blocks take their resources as placed on the chip; then the user's change reaches the
+	/// chip: PackData, SendData, ReceiveData, Write; then the code.
 	/// </summary>
 	static void SendAndPrint(CellDesign d, TextWriter output)
 	{
-		d.Cell.PackData((object)d.Control ?? d.Cell, EventArgs.Empty);
-		foreach (BaseAlgorithm alg in d.Cell.AlgStack)
+		foreach (BaseAlgorithm alg in BlocksOf(d))
 			if (!alg.ReserveResources(0))
 				throw new ArgumentException(alg.GetType().Name + " found no resources on " + d.IC.GetType().Name);
+		d.Cell.PackData((object)d.Control ?? d.Cell, EventArgs.Empty);
 		PrintDesign(d, output);
 		output.WriteLine("packages: {0}", d.Written.Count);
 		foreach (Package p in d.Written)
 			output.WriteLine("  {0} @0x{1:X4}: {2}", p.parameterName, p.address, BitConverter.ToString(p.values ?? new byte[0]).Replace('-', ' '));
-		foreach (BaseAlgorithm alg in d.Cell.AlgStack)
+		foreach (BaseAlgorithm alg in BlocksOf(d))
 		{
 			ArrayList code = alg.Code;
 			output.WriteLine("code of {0}: {1} lines", alg.Text, code == null ? 0 : code.Count);
@@ -353,7 +360,7 @@ public static partial class ProgramMain
 	static void PrintDesign(CellDesign d, TextWriter output)
 	{
 		output.WriteLine("cell {0} ({1}) on {2}", d.Cell.Text, d.Cell.GetType().Name, DspNameOf(d.IC));
-		foreach (BaseAlgorithm alg in d.Cell.AlgStack)
+		foreach (BaseAlgorithm alg in BlocksOf(d))
 		{
 			output.WriteLine("algorithm {0} ({1}) FS {2}, pins {3}", alg.GetType().Name, alg.FriendlyName, alg.FS, alg.PinCount);
 			for (int i = 0; i < alg.PinCount; i++)

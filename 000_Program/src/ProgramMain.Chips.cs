@@ -184,6 +184,8 @@ public static partial class ProgramMain
 		string name = names.FirstOrDefault();
 		if (name == null)
 			throw new ArgumentException("usage: window <IC or Form> [--close]");
+		if (names.Length > 1 && TypesDerivedFrom("BaseCell").Any(t => t.Name == name || t.FullName == name))
+			return CellWindow(args, output);
 		bool close = args.Contains("--close") || Environment.GetEnvironmentVariable("PROGRAM_WINDOW_CLOSE") != null;
 		Type formType = typeof(ProgramMain).Assembly.GetTypes().FirstOrDefault(x => typeof(Form).IsAssignableFrom(x) && !x.IsAbstract
 			&& string.Equals(x.Name, name, StringComparison.OrdinalIgnoreCase) && x.GetConstructor(Type.EmptyTypes) != null);

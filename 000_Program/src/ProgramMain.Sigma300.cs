@@ -9,10 +9,10 @@ using Sigma300;
 public static partial class ProgramMain
 {
 	/// <summary>
-	/// After alg: the Name=address entries go into the IC's address map as a compile leaves them;
-	/// the IC joins the driver of its part on the stand-in device, and each algorithm that reads
-	/// the chip (the checksum block: Read, DataCapture, ReadCallBack) reads. Prints the device's
-	/// log and what reached the cell.
+	/// After alg (or cell): the Name=address entries go into the IC's address map as a compile
+	/// leaves them; the IC joins the driver of its part on the stand-in device, and each algorithm
+	/// that reads the chip (the checksum block: Read, DataCapture, ReadCallBack; the read-back
+	/// blocks: PackDataAndSend) reads. Prints the device's log and what reached the cell.
 	/// </summary>
 	static int ReadFromDevice(CellDesign d, string[] entries, TextWriter output)
 	{
@@ -26,7 +26,8 @@ public static partial class ProgramMain
 			d.IC.AddressMap[parts[0]] = ParseHex(parts[1]);
 		}
 		string part = PartNumber.GetName(d.IC.GetType());
-		Type t = TypesDerivedFrom("BaseHWdriver").FirstOrDefault(x => PartNumber.GetName(x) == part);
+		Type t = TypesDerivedFrom("BaseHWdriver").Where(x => PartNumber.GetName(x) == part)
+			.OrderBy(x => !PCprotocol.GetNames(x).Contains(PCprotocol.USBi)).FirstOrDefault(); // the USBi driver where the part has one
 		if (t == null)
 			throw new ArgumentException("no driver for " + part);
 		BaseHWdriver driver = (BaseHWdriver)Activator.CreateInstance(t, true);
@@ -38,8 +39,7 @@ public static partial class ProgramMain
 		driver.InitChannel(0, 0, driver.GetPartAddress(0), PartProtocol.I2C);
 		driver.ProtocolInit(d.IC.Registers);
 		int from = Device.Log.Count; // what the device already holds stays
-		foreach (ICheckSumAlgo alg in d.Cell.AlgStack.OfType<ICheckSumAlgo>())
-			alg.Read();
+		AskToRead(d);
 		// The queue keeps its order: once this read is back, the algorithms' reads are too.
 		ReadBack last = new ReadBack();
 		d.IC.Read(new Package(last, d.IC, 0u, 1) { read = true }, true);
@@ -47,10 +47,8 @@ public static partial class ProgramMain
 		d.IC.Dispose();
 		foreach (string line in Device.Log.Skip(from).Take(Device.Log.Count - from - 1))
 			output.WriteLine("device  " + line);
-		PackageReturn r = ((ValuesCell)d.Cell).ReadBack;
-		if (!done || r == null)
+		if (!done || !PrintReadBack(d, output))
 			throw new ArgumentException("nothing read back to " + d.Cell.Text);
-		output.WriteLine("read    {0,-26}0x{1:X4}  {2}", r.Name, r.ReadAddress, BitConverter.ToString(r.GetBytes()));
 		return 0;
 	}
 }

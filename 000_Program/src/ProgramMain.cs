@@ -65,6 +65,11 @@ public static partial class ProgramMain
 			Console.Error.WriteLine("error: " + e.Message);
 			return 1;
 		}
+		catch (Exception e) when (e is FormatException || e is System.Runtime.Serialization.SerializationException)
+		{
+			Console.Error.WriteLine("error: " + e.Message);
+			return 1;
+		}
 	}
 
 	/// <summary>
