@@ -82,11 +82,12 @@ public static partial class ProgramMain
 	static bool PrintReadBack(CellDesign d, TextWriter output)
 	{
 		ValuesCell values = d.Cell as ValuesCell;
-		PackageReturn r = values == null ? null : values.ReadBack;
-		if (r != null)
+		if (values != null)
 		{
-			output.WriteLine("read    {0,-26}0x{1:X4}  {2}", r.Name, r.ReadAddress, BitConverter.ToString(r.GetBytes()));
-			return true;
+			PackageReturn r = values.ReadBack;
+			if (r != null)
+				output.WriteLine("read    {0,-26}0x{1:X4}  {2}", r.Name, r.ReadAddress, BitConverter.ToString(r.GetBytes()));
+			return r != null;
 		}
 		bool shown = false;
 		foreach (ReadBackAlgBase block in BlocksOf(d).OfType<ReadBackAlgBase>())
@@ -115,7 +116,7 @@ public static partial class ProgramMain
 		{
 			object v = values[i];
 			Type t;
-			if (v is double && (double)v == Math.Floor((double)v) && read.TryGetValue(i, out t) && t.IsPrimitive && t != typeof(double) && t != typeof(float))
+			if (v is double && (double)v == Math.Floor((double)v) && read.TryGetValue(i, out t) && Type.GetTypeCode(t) >= TypeCode.SByte && Type.GetTypeCode(t) <= TypeCode.UInt64)
 				v = Convert.ChangeType(v, t, System.Globalization.CultureInfo.InvariantCulture);
 			typed.Add(v);
 		}
@@ -204,10 +205,10 @@ public static partial class ProgramMain
 
 	/// <summary>
 	/// window &lt;Cell&gt; &lt;IC&gt; [Alg=name] [Name=value ...] [--close]: places the cell as cell does and
-	/// opens its own settings window the way the user does in the editor: a double click where
-	/// the cell handles one, else a click on the picture of its control. The values are then set
-	/// while the window is open, as the user sets them there; --close (or PROGRAM_WINDOW_CLOSE
-	/// set) closes it after half a second.
+	/// opens its own settings window the way the user does in the editor: a click on the picture
+	/// of its control, which the cell handles itself (the cells' double click does nothing). The
+	/// values are then set while the window is open, as the user sets them there; --close (or
+	/// PROGRAM_WINDOW_CLOSE set) closes it after half a second.
 	/// </summary>
 	static int CellWindow(string[] args, TextWriter output)
 	{
@@ -217,27 +218,29 @@ public static partial class ProgramMain
 		CellDesign d = PlaceCell(cellType, names[1], PickedAlg(names));
 		HostOnlyRun = false;
 		List<Form> before = Application.OpenForms.Cast<Form>().ToList();
-		MethodInfo doubleClick = cellType.GetMethod("OnDoubleClick");
-		if (doubleClick != null && doubleClick.DeclaringType != typeof(BaseCell))
-			d.Cell.OnDoubleClick(null, null);
-		else
-		{
-			Control picture = Descendants(d.Control).FirstOrDefault(c => c is BitmapBox);
-			if (picture == null)
-				throw new ArgumentException(cellType.Name + " has no settings window to open");
-			typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(picture, new object[] { EventArgs.Empty });
-		}
+		Control picture = Descendants(d.Control).FirstOrDefault(c => c is BitmapBox);
+		if (picture == null)
+			throw new ArgumentException(cellType.Name + " has no settings window to open");
+		typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(picture, new object[] { EventArgs.Empty });
 		Form form = Application.OpenForms.Cast<Form>().FirstOrDefault(f => !before.Contains(f));
 		if (form == null)
 			throw new ArgumentException(cellType.Name + " opened no window");
 		output.WriteLine("window {0} \"{1}\": {2} controls", form.GetType().Name, form.Text, CountControls(form));
-		foreach (string a in names.Skip(2).Where(a => !IsPick(a)))
+		try
 		{
-			int eq = a.IndexOf('=');
-			if (eq <= 0)
-				throw new ArgumentException("expected Name=value: " + a);
-			SetNamedValue(d, a.Substring(0, eq), a.Substring(eq + 1));
-			output.WriteLine("set     {0}", a);
+			foreach (string a in names.Skip(2).Where(a => !IsPick(a)))
+			{
+				int eq = a.IndexOf('=');
+				if (eq <= 0)
+					throw new ArgumentException("expected Name=value: " + a);
+				SetNamedValue(d, a.Substring(0, eq), a.Substring(eq + 1));
+				output.WriteLine("set     {0}", a);
+			}
+		}
+		catch (ArgumentException)
+		{
+			form.Close();
+			throw;
 		}
 		if (close)
 		{
