@@ -5,6 +5,7 @@ using System.Collections.Generic;
 
 using Analog.Data;
 using Analog.BaseLib.Algorithm ;
+using Analog.BaseLib.Compiler ;
 using Analog.BaseLib.Cell ;
 using System.ComponentModel;
 using Analog.BaseLib.IC;
@@ -76,9 +77,7 @@ namespace EvviNex
         /// <returns>returns the algorithm being added</returns>
         public override BaseAlgorithm AddAlgorithm(Type tAlg, string sDspName)
         {
-            // Always returns null, so callers get no algorithm back from this cell for any type or
-            // DSP name.
-            return null;
+            return base.AddAlgorithm(tAlg, sDspName);
         }
 
 

@@ -7,6 +7,10 @@ using System.Runtime.Serialization;
 using System.Net.Sockets;
 
 using Analog;
+using Analog.BaseLib.Wires;
+// The rule's pin and wire types: the program's pin and the link between pins.
+using BaseSymPin = Analog.BaseLib.Pin.BasePin;
+using Wire = Analog.BaseLib.BaseLink;
 using Analog.BaseLib.Pin;
 using Analog.BaseLib.Cell;
 using Analog.BaseLib.Algorithm;

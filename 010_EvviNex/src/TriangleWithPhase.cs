@@ -90,8 +90,8 @@ namespace EvviNex
         [MethodImpl(MethodImplOptions.NoInlining)]
         public override BaseAlgorithm AddAlgorithm(Type tAlg, string sDspName)
         {
-            // Any other interface type yields null.
-            if (tAlg == typeof(ITriangleWithPhaseAlg))
+            // An algorithm that does not implement ITriangleWithPhaseAlg gives null.
+            if (typeof(ITriangleWithPhaseAlg).IsAssignableFrom(tAlg))
             {
                 return DesignHelpers.CreateNodeAddToParent(tAlg, sDspName, this);
             }

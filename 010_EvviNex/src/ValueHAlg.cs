@@ -7,6 +7,7 @@ using System.Runtime.Serialization.Formatters.Binary;
 
 
 using Analog;
+using Analog.BaseLib.Wires;
 using Analog.BaseLib.Pin;
 using Analog.BaseLib.Cell;
 using Analog.BaseLib.Algorithm;

@@ -66,8 +66,8 @@ namespace EvviNex
         [MethodImpl(MethodImplOptions.NoInlining)]
         public override BaseAlgorithm AddAlgorithm(Type tAlg, string sDspName)
         {
-            // Any other interface type returns null.
-            if (tAlg == typeof(ITriLook))
+            // An algorithm that does not implement ITriLook gives null.
+            if (typeof(ITriLook).IsAssignableFrom(tAlg))
             {
                 return DesignHelpers.CreateNodeAddToParent(tAlg, sDspName, this);
             }

@@ -126,7 +126,7 @@ namespace SSM2518
 			}
 			set
 			{
-				DataReady(new PackageReturn { Value = value, data = value.values });
+				DataReady(new PackageReturn { Value = value, ReturnBytes = value.values });
 			}
 		}
 

@@ -21,7 +21,7 @@ namespace Analog.BaseLib.Algorithm
     /// the base one, or deserialization fails with a SerializationException.
     /// </summary>
     [Serializable]
-    abstract public class BaseAlgorithm: ISerializable, IReadCallback
+    abstract public partial class BaseAlgorithm: ISerializable, IReadCallback
 	{
 		protected PinList _pins;
 

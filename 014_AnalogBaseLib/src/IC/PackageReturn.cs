@@ -17,7 +17,8 @@ namespace Analog.BaseLib.IC
 		/// <summary>The package the read was made for.</summary>
 		public Package Value;
 		public uint ReadAddress;
-		public byte[] data;
+		/// <summary>The values read, by group and parameter name (null: none decoded so).</summary>
+		public Dictionary<string, Dictionary<string, uint[]>> data;
 
 		public PackageReturn()
 		{
@@ -29,11 +30,11 @@ namespace Analog.BaseLib.IC
 			get { return ReturnData != null ? ReturnData.Length : (ReturnBytes != null ? ReturnBytes.Length : 0); }
 		}
 
-		/// <summary>ReturnBytes as one buffer, the chunks joined in order (data when empty).</summary>
+		/// <summary>ReturnBytes as one buffer, the chunks joined in order.</summary>
 		public byte[] GetBytes()
 		{
 			if (ReturnBytes == null)
-				return data ?? new byte[0];
+				return new byte[0];
 			if (ReturnBytes is byte[])
 				return (byte[])ReturnBytes;
 			List<byte> all = new List<byte>();

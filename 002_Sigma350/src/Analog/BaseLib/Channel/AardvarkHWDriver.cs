@@ -89,7 +89,6 @@ namespace Analog.BaseLib.Channel
 			return null;
 		PackageReturn ret = new PackageReturn();
 		ret.ReturnBytes = buffer;
-		ret.data = buffer;
 		ret.Name = pack.parameterName;
 		ret.Value = pack;
 		ret.ReadAddress = pack.address;
