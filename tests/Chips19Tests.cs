@@ -77,20 +77,20 @@ namespace Tests
 		{
 			if (Environment.GetEnvironmentVariable("DISPLAY") == null)
 				return; // needs a display (xvfb-run)
-			SSM2518.SSM2518ReadWriteWin win = new SSM2518.SSM2518ReadWriteWin();
-			BaseHWdriver driver = (BaseHWdriver)Activator.CreateInstance(typeof(ProgramMain).Assembly.GetType("SSM2518.SSM2518EB_USBi"), true);
-			driver.InitChannel(0, 0, driver.GetPartAddress(0), "I2C");
-			// What the IC does with the window's events: write its bytes, read and hand them back.
-			win.WritingData += (s, e) => driver.Write(win.WriteData);
-			win.ReadingData += (s, e) => win.DataReady(driver.Read(win.ReadData));
+			// The window opens on the SSM2518 joined to its USBi channel.
 			Device.Clear();
-			Set(win, "addressbox", 0x05); Set(win, "byte1box", 0x20); Set(win, "byte2box", 0x21);
-			Click(win, "writebutton_Click");
+			string text = null;
+			UserInWindow.Command<SSM2518.SSM2518ReadWriteWin>(win =>
+			{
+				RichTextBox box = (RichTextBox)Field(win, "RegisterTxtBox");
+				box.TextChanged += delegate { text = box.Text; };
+				Set(win, "addressbox", 0x05); Set(win, "byte1box", 0x20); Set(win, "byte2box", 0x21);
+				Click(win, "writebutton_Click");
+				Set(win, "readnumber", 2);
+				Click(win, "readbutton_Click");
+			}, () => text != null, "window", "SSM2518ReadWriteWin", "--close");
 			Assert.Contains("W 0x68 0x0005 20-21-00-00-00-00", Device.Log);
-			Set(win, "readnumber", 2);
-			Click(win, "readbutton_Click");
-			Assert.Equal("0x20 0x21", ((RichTextBox)Field(win, "RegisterTxtBox")).Text);
-			win.Dispose();
+			Assert.Equal("0x20 0x21", text);
 		}
 
 		[Fact]

@@ -36,18 +36,19 @@ namespace Tests
 		{
 			if (Environment.GetEnvironmentVariable("DISPLAY") == null)
 				return; // needs a display (xvfb-run)
-			Assert.Contains("window Win4329ReadWrite", Run.Command("window", "ADAU4329_ROM", "--close"));
-			SigmaLP3.Win4329ReadWrite win = new SigmaLP3.Win4329ReadWrite();
-			BaseHWdriver driver = (BaseHWdriver)Activator.CreateInstance(typeof(ProgramMain).Assembly.GetType("SigmaLP3.DSPSigmaLP2_USBaa"), true);
-			driver.InitChannel(0, 0, driver.GetPartAddress(0), "I2C");
-			// What the IC does with the window's events: write its bytes, read and hand them back.
-			win.WritingData += (s, e) => driver.Write(win.WriteData);
-			win.ReadingData += (s, e) => win.DataReady(driver.Read(win.ReadData));
+			// The IC's window, on the IC joined to its Aardvark channel: what it writes reaches the
+			// device and what it reads comes back to it.
 			Device.Clear();
-			Set(win, "addressbox", 0x10); Set(win, "writenumber", 2); Set(win, "byte1box", 0x12); Set(win, "byte2box", 0x34);
-			Click(win, "writebutton_Click");
-			Set(win, "readaddress", 0x10); Set(win, "readnumber", 2);
-			Click(win, "readbutton_Click");
+			SigmaLP3.Win4329ReadWrite win = null;
+			string text = UserInWindow.Command<SigmaLP3.Win4329ReadWrite>(w =>
+			{
+				win = w;
+				Set(w, "addressbox", 0x10); Set(w, "writenumber", 2); Set(w, "byte1box", 0x12); Set(w, "byte2box", 0x34);
+				Click(w, "writebutton_Click");
+				Set(w, "readaddress", 0x10); Set(w, "readnumber", 2);
+				Click(w, "readbutton_Click");
+			}, () => win.ReadData.values[0] != 0, "window", "ADAU4329_ROM", "--close");
+			Assert.Contains("window Win4329ReadWrite", text);
 			Assert.Equal(new byte[] { 0x12, 0x34 }, win.ReadData.values);
 			Assert.Contains(Device.Log, l => l.Contains("12-34"));
 		}

@@ -105,29 +105,29 @@ namespace Tests
 		{
 			if (!Display)
 				return;
-			WinADAU146XReadWrite win = new WinADAU146XReadWrite();
-			BaseHWdriver driver = new ADAU1467USBaa();
-			driver.InitChannel(0, 0, driver.GetPartAddress(0), "I2C");
-			win.WritingData += (s, e) => driver.Write(win.WriteData);
-			win.ReadingData += (s, e) => win.DataReady(driver.Read(win.ReadData));
+			// The window opens on the first Sigma350 chip joined to its channel.
 			Device.Clear();
-			((NumericUpDown)Field(win, "_writeAddressBox")).Value = 0x0A40;
-			((NumericUpDown)Field(win, "_writeNumberBytesBox")).Value = 2;
-			((NumericUpDown)Field(win, "_byte1Box")).Value = 0x12;
-			((NumericUpDown)Field(win, "_byte2Box")).Value = 0x34;
-			Call(win, "WriteButtonClick", EventArgs.Empty);
-			Assert.Contains(Device.Log, l => l.Contains("0x0A40 12-34"));
-			((NumericUpDown)Field(win, "_readAddressBox")).Value = 0x0A40;
-			((NumericUpDown)Field(win, "_readNumberBox")).Value = 2;
-			Call(win, "ReadButtonClick", EventArgs.Empty);
-			Assert.Equal("12  34  ", ((ListBox)Field(win, "_displayAddressLbl")).Items[0]);
 			string xml = Path.GetTempFileName();
 			File.WriteAllText(xml, "<ADAU146x><w>0A 41 AB CD</w></ADAU146x>");
-			((OpenFileDialog)Field(win, "_openXMLFile")).FileName = xml;
-			Call(win, "TestProgBtnClick", new CancelEventArgs());
+			ListBox list = null;
+			UserInWindow.Command<WinADAU146XReadWrite>(win =>
+			{
+				list = (ListBox)Field(win, "_displayAddressLbl");
+				((NumericUpDown)Field(win, "_writeAddressBox")).Value = 0x0A40;
+				((NumericUpDown)Field(win, "_writeNumberBytesBox")).Value = 2;
+				((NumericUpDown)Field(win, "_byte1Box")).Value = 0x12;
+				((NumericUpDown)Field(win, "_byte2Box")).Value = 0x34;
+				Call(win, "WriteButtonClick", EventArgs.Empty);
+				((NumericUpDown)Field(win, "_readAddressBox")).Value = 0x0A40;
+				((NumericUpDown)Field(win, "_readNumberBox")).Value = 2;
+				Call(win, "ReadButtonClick", EventArgs.Empty);
+				((OpenFileDialog)Field(win, "_openXMLFile")).FileName = xml;
+				Call(win, "TestProgBtnClick", new CancelEventArgs());
+			}, () => list.Items.Count > 0 && Device.Log.Any(l => l.Contains("0x0A41 AB-CD")), "window", "WinADAU146XReadWrite", "--close");
+			Assert.Contains(Device.Log, l => l.Contains("0x0A40 12-34"));
+			Assert.Equal("12  34  ", list.Items[0]);
 			Assert.Contains(Device.Log, l => l.Contains("0x0A41 AB-CD"));
 			File.Delete(xml);
-			win.Dispose();
 		}
 	}
 }

@@ -126,20 +126,23 @@ public static partial class ProgramMain
 	}
 
 	/// <summary>
-	/// download IC [protocol] [Block ...] [address=word,...]: joins the IC to a channel with the
-	/// driver whose [PCprotocol] (USBi unless given) and [PartNumber] fit, downloads, reads the first
-	/// download register back and prints what the stand-in device received.
+	/// Joins the IC to a channel with the driver whose [PCprotocol] and [PartNumber] fit, on the
+	/// stand-in device, as the editor connects a chip, and prints the driver. Without a protocol
+	/// the part's USBi driver is taken (its Aardvark one where it has no USBi driver); false when
+	/// the part has neither.
 	/// </summary>
-	static int DownloadCommand(string[] args, TextWriter output)
+	static bool JoinChannel(BaseIC ic, string protocol, TextWriter output)
 	{
-		if (args.Length < 1)
-			throw new ArgumentException("usage: download <IC> [protocol]");
-		BaseIC ic = CreateIC(args[0]);
-		string protocol = args.Length > 1 ? args[1] : PCprotocol.USBi, part = PartNumber.GetName(ic.GetType());
-		Type t = TypesDerivedFrom("BaseHWdriver").FirstOrDefault(d => PartNumber.GetName(d) == part
-			&& PCprotocol.GetNames(d).Contains(protocol, StringComparer.OrdinalIgnoreCase));
-		if (t == null)
+		string part = PartNumber.GetName(ic.GetType());
+		Type[] drivers = TypesDerivedFrom("BaseHWdriver").Where(d => PartNumber.GetName(d) == part).ToArray();
+		bool given = protocol != null;
+		if (!given)
+			protocol = drivers.Any(d => PCprotocol.GetNames(d).Contains(PCprotocol.USBi)) ? PCprotocol.USBi : PCprotocol.AARDVARK;
+		Type t = drivers.FirstOrDefault(d => PCprotocol.GetNames(d).Contains(protocol, StringComparer.OrdinalIgnoreCase));
+		if (t == null && given)
 			throw new ArgumentException("no " + protocol + " driver for " + part);
+		if (t == null)
+			return false;
 		BaseHWdriver driver = (BaseHWdriver)Activator.CreateInstance(t, true);
 		string partProtocol = driver.GetPartProtocol();
 		if (partProtocol == null || partProtocol == PartProtocol.All)
@@ -151,6 +154,21 @@ public static partial class ProgramMain
 		driver.InitChannel(0, 0, driver.GetPartAddress(0), partProtocol);
 		driver.ProtocolInit(ic.Registers);
 		output.WriteLine("driver {0} ({1}, {2}, chip address 0x{3:X2}, {4}-byte addresses)", t.Name, protocol, partProtocol, driver.ChipAddress, driver.AddressByteLength);
+		return true;
+	}
+
+	/// <summary>
+	/// download IC [protocol] [Block ...] [address=word,...]: joins the IC to a channel with the
+	/// driver whose [PCprotocol] and [PartNumber] fit (JoinChannel), downloads, reads the first
+	/// download register back and prints what the stand-in device received.
+	/// </summary>
+	static int DownloadCommand(string[] args, TextWriter output)
+	{
+		if (args.Length < 1)
+			throw new ArgumentException("usage: download <IC> [protocol]");
+		BaseIC ic = CreateIC(args[0]);
+		if (!JoinChannel(ic, args.Length > 1 ? args[1] : null, output))
+			throw new ArgumentException("no " + PCprotocol.USBi + " driver for " + PartNumber.GetName(ic.GetType()));
 		// The ADAU1777 downloads its compiled design: the blocks given are linked and compiled
 		// first, as the editor's Link-Compile-Download does.
 		if (ic is ADAU1777.ADAU1777 && CompileSigmaIC((EvviNex.SigmaIC)ic, new[] { args[0] }.Concat(args.Skip(2).Where(a => !a.Contains('='))).ToArray(), output))
@@ -174,28 +192,37 @@ public static partial class ProgramMain
 	}
 
 	/// <summary>
-	/// window IC|Form [--close]: the IC's register window (GetICForms()[0]) or the named form, in
-	/// a real window; window IC Form: the form as the IC opens it itself (OpenedBy); with --close
-	/// (or PROGRAM_WINDOW_CLOSE set) it closes itself after a moment.
+	/// window IC|Form [protocol] [--close]: the IC's register window (GetICForms()[0]) or the named
+	/// form, in a real window; the IC is joined to its channel first as download joins it, and a
+	/// raw read/write window opens on the chip of its part (RawWindowOn); window IC Form: the form
+	/// as the IC opens it itself (OpenedBy); with --close (or PROGRAM_WINDOW_CLOSE set) it closes
+	/// itself after a moment.
 	/// </summary>
 	static int WindowCommand(string[] args, TextWriter output)
 	{
 		string[] names = args.Where(a => !a.StartsWith("--", StringComparison.Ordinal)).ToArray();
 		string name = names.FirstOrDefault();
 		if (name == null)
-			throw new ArgumentException("usage: window <IC or Form> [--close]");
+			throw new ArgumentException("usage: window <IC or Form> [protocol] [--close]");
 		bool close = args.Contains("--close") || Environment.GetEnvironmentVariable("PROGRAM_WINDOW_CLOSE") != null;
 		Type formType = typeof(ProgramMain).Assembly.GetTypes().FirstOrDefault(x => typeof(Form).IsAssignableFrom(x) && !x.IsAbstract
 			&& string.Equals(x.Name, name, StringComparison.OrdinalIgnoreCase) && x.GetConstructor(Type.EmptyTypes) != null);
+		string protocol = names.Skip(1).FirstOrDefault(n => TypesDerivedFrom("BaseHWdriver").Any(d => PCprotocol.GetNames(d).Contains(n, StringComparer.OrdinalIgnoreCase)));
 		HostOnlyRun = false;
 		Form form;
-		if (formType != null)
+		BaseIC ic = null;
+		if (formType != null && typeof(IReadWriteWin).IsAssignableFrom(formType)
+			&& (ic = TypesDerivedFrom("BaseIC").Where(t => t.Namespace == formType.Namespace).Select(t => (BaseIC)Activator.CreateInstance(t)).FirstOrDefault()) != null)
+			form = RawWindowOn(ic, formType, protocol, output);
+		else if (formType != null)
 			form = (Form)Activator.CreateInstance(formType);
-		else if (names.Length > 1)
+		else if (names.Length > 1 && protocol == null)
 			form = OpenedBy(CreateIC(name), names[1]);
 		else
 		{
-			Form[] forms = CreateIC(name).GetICForms();
+			ic = CreateIC(name);
+			JoinChannel(ic, protocol, output);
+			Form[] forms = ic.GetICForms();
 			if (forms == null || forms.Length == 0)
 				throw new ArgumentException(name + " has no register window");
 			form = forms[0];
@@ -216,7 +243,31 @@ public static partial class ProgramMain
 		else
 			form.Shown += shown;
 		Application.Run(form);
+		if (ic != null)
+			ic.Dispose();
 		return 0;
+	}
+
+	/// <summary>
+	/// A raw read/write window on the chip of its part (the first IC of its namespace), joined
+	/// to its channel: the chip's own window where its GetICForms gives one, else the window with
+	/// its writes and reads sent to the chip and the bytes read handed back to it (DataReady), as
+	/// the chips that open such a window wire it.
+	/// </summary>
+	static Form RawWindowOn(BaseIC ic, Type formType, string protocol, TextWriter output)
+	{
+		JoinChannel(ic, protocol, output);
+		Form form = (ic.GetICForms() ?? new Form[0]).FirstOrDefault(f => f.GetType() == formType);
+		if (form == null)
+		{
+			form = (Form)Activator.CreateInstance(formType);
+			IReadWriteWin win = (IReadWriteWin)form;
+			PropertyInfo writeData = formType.GetProperty("WriteData"), readData = formType.GetProperty("ReadData");
+			win.WritingData += delegate { ic.Write((Package)writeData.GetValue(form, null), true); };
+			win.ReadingData += delegate { ic.Read((Package)readData.GetValue(form, null), true); };
+		}
+		form.TopLevel = true;
+		return form;
 	}
 
 	static int CountControls(Control c)
