@@ -39,8 +39,9 @@ namespace Tests
 		public void Adau1372DownloadWritesTheGroups()
 		{
 			string text = Run.Command("download", "ADAU1372");
-			// PLL (6), clock control (1) and the 56 download groups, one register each.
-			Assert.Equal(63, text.Split('\n').Count(l => l.StartsWith("device  W 0x78 ")));
+			// PLL (6), clock control (1) and the 56 download groups, one register each, between the
+			// mute and the unmute (DAC0/DAC1 volume and output stage mutes, 3 writes each).
+			Assert.Equal(69, text.Split('\n').Count(l => l.StartsWith("device  W 0x78 ")));
 			Assert.Contains("driver ADAU1372EB_USBi", text);
 		}
 

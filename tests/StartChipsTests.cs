@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -96,6 +97,85 @@ namespace Tests
 			Assert.Contains("window Win4329ReadWrite \"Read/Write ADAU4329_ROM\"", text);
 			Assert.Contains(Device.Log, l => l.Contains("12-34"));
 			Assert.Equal(new byte[] { 0x12, 0x34 }, win.ReadData.values);
+		}
+
+		[Fact]
+		public void ChipWithoutFormsOpensTheWindowItShowsItself()
+		{
+			if (!Display)
+				return;
+			Assert.Contains("window SSM2529_ReadWriteWin", Run.Command("window", "SSM2529", "--close"));
+			// The Control Interface's window stays behind its permitter, which refuses.
+			int exit;
+			Run.Command(out exit, "window", "ControlIC", "--close");
+			Assert.Equal(1, exit);
+		}
+
+		[Fact]
+		public void TableEditorOpensOnTheControlInterfaceLinks()
+		{
+			if (!Display)
+				return;
+			string[] headers = null;
+			string text = UserInWindow.Command<CyviNor.TableEditor>(w =>
+			{
+				Aga.Controls.Tree.TreeViewAdv view = (Aga.Controls.Tree.TreeViewAdv)UserInWindow.Field(w, "TableEditorTreeView");
+				headers = view.Columns.Select(c => c.Header).ToArray();
+			}, () => true, "window", "TableEditor", "Gain1.gain=1,-2.5,3", "Vol1.level=0,0.5", "--close");
+			Assert.Contains("window TableEditor", text);
+			Assert.Equal(new[] { "Step", "Gain1.gain", "Vol1.level" }, headers);
+		}
+
+		/// <summary>Runs a command in a fresh folder (a compile writes its files there); gives output and messages.</summary>
+		static string InFolder(out int exit, params string[] args)
+		{
+			string dir = Path.Combine(Path.GetTempPath(), "startchips" + Guid.NewGuid().ToString("N")), cwd = Directory.GetCurrentDirectory();
+			StringWriter messages = new StringWriter();
+			TextWriter err = Console.Error;
+			Directory.CreateDirectory(dir);
+			try
+			{
+				Directory.SetCurrentDirectory(dir);
+				Console.SetError(messages);
+				return Run.Command(out exit, args) + messages;
+			}
+			finally
+			{
+				Console.SetError(err);
+				Directory.SetCurrentDirectory(cwd);
+				Directory.Delete(dir, true);
+			}
+		}
+
+		[Fact]
+		public void Sigma100CompileRunsTheChipsCompilerAndSaysWhyItFails()
+		{
+			if (!Display)
+				return; // the chip's panel
+			int exit;
+			string text = InFolder(out exit, "compile", "ADAU1701", "SimpleSubHarmonicCell");
+			Assert.Equal(1, exit);
+			Assert.Contains("compile DSPSigma100: failed", text);
+			Assert.Contains("no Sigma100 instruction encoding in this program: struct SimpleSubHarmonicCell1", text);
+		}
+
+		[Fact]
+		public void Sigma300CompileWithoutACacheFolderEnds()
+		{
+			int exit;
+			string text = InFolder(out exit, "compile", "ADAU1452", "SingleBandSpkrEQAlgSPS300");
+			Assert.Equal(0, exit);
+			Assert.Contains("compile ADAU1452: failed", text); // the base Sigma300 compile
+			Assert.DoesNotContain("error:", text);
+		}
+
+		[Fact]
+		public void DownloadMutesTheChipBeforeAndUnmutesItAfter()
+		{
+			string[] writes = Run.Command("download", "ADAU1452", "AARDVARK").Split('\n').Where(l => l.StartsWith("device  W")).ToArray();
+			// SOFT_RESET 0 then 1 (mute), the registers, START_PULSE and START_CORE 0 then 1 (unmute).
+			Assert.Equal(new[] { "device  W 0x70 0xF890 00-00", "device  W 0x70 0xF890 00-01", "device  W 0x70 0xF000 00-60" }, writes.Take(3).ToArray());
+			Assert.Equal(new[] { "device  W 0x70 0xF401 00-00", "device  W 0x70 0xF402 00-00", "device  W 0x70 0xF402 00-01" }, writes.Skip(writes.Length - 3).ToArray());
 		}
 	}
 }

@@ -267,15 +267,11 @@ public static partial class ProgramMain
 	}
 
 	/// <summary>
-	/// The IC by class name or [PartNumber].
+	/// The IC by class name, [PartNumber] or description, as CreateIC finds it.
 	/// </summary>
 	static BaseIC NewIC(string name)
 	{
-		Type t = TypesDerivedFrom("BaseIC").FirstOrDefault(x => x.Name == name || x.FullName == name
-			|| CustomAttributeData.GetCustomAttributes(x).Any(a => a.AttributeType.Name == "PartNumber" && a.ConstructorArguments.Any(c => Equals(c.Value, name))));
-		if (t == null)
-			throw new ArgumentException("unknown IC: " + name);
-		return (BaseIC)Activator.CreateInstance(t);
+		return CreateIC(name);
 	}
 
 	static Type FindType(string baseName, string name)

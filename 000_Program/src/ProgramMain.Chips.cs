@@ -174,7 +174,13 @@ public static partial class ProgramMain
 		if (ic is ADAU1777.ADAU1777 && CompileSigmaIC((EvviNex.SigmaIC)ic, new[] { args[0] }.Concat(args.Skip(2).Where(a => !a.Contains('='))).ToArray(), output))
 			throw new ArgumentException("compile failed");
 		Device.Clear();
-		if (!ic.DownLoad() || !WriteParameters(args.Skip(2).Where(a => a.Contains('=')), ic))
+		// The chip is muted for the download and unmuted after it (register writes, which go to
+		// the chip while register communication is on).
+		ic.AllowRegCommunication = true;
+		ic.MutePart();
+		bool loaded = ic.DownLoad();
+		ic.UnmutePart();
+		if (!loaded || !WriteParameters(args.Skip(2).Where(a => a.Contains('=')), ic))
 			throw new ArgumentException("download failed");
 		ReadBack reader = new ReadBack();
 		SigmaRegisters sigma = ic.Registers as SigmaRegisters;
@@ -192,10 +198,12 @@ public static partial class ProgramMain
 	}
 
 	/// <summary>
-	/// window IC|Form [protocol] [--close]: the IC's register window (GetICForms()[0]) or the named
-	/// form, in a real window; the IC is joined to its channel first as download joins it, and a
-	/// raw read/write window opens on the chip of its part (RawWindowOn); window IC Form: the form
-	/// as the IC opens it itself (OpenedBy); with --close (or PROGRAM_WINDOW_CLOSE set) it closes
+	/// window IC|Form [protocol] [--close]: the IC's register window (GetICForms()[0], else the
+	/// one its ShowParticularICRegisters opens) or the named form, in a real window; the IC is
+	/// joined to its channel first as download joins it, and a raw read/write window opens on the
+	/// chip of its part (RawWindowOn); window IC Form: the form as the IC opens it itself
+	/// (OpenedBy); window TableEditor Cell.param=value,... : the table editor on a Control
+	/// Interface's links (TableEditorOn); with --close (or PROGRAM_WINDOW_CLOSE set) it closes
 	/// itself after a moment.
 	/// </summary>
 	static int WindowCommand(string[] args, TextWriter output)
@@ -216,6 +224,8 @@ public static partial class ProgramMain
 			form = RawWindowOn(ic, formType, protocol, output);
 		else if (formType != null)
 			form = (Form)Activator.CreateInstance(formType);
+		else if (string.Equals(name, "TableEditor", StringComparison.OrdinalIgnoreCase))
+			form = TableEditorOn(names.Skip(1));
 		else if (names.Length > 1 && protocol == null)
 			form = OpenedBy(CreateIC(name), names[1]);
 		else
@@ -224,6 +234,13 @@ public static partial class ProgramMain
 			JoinChannel(ic, protocol, output);
 			Form[] forms = ic.GetICForms();
 			if (forms == null || forms.Length == 0)
+			{
+				// The chip opens its register window itself.
+				Form[] open = Application.OpenForms.Cast<Form>().ToArray();
+				ic.ShowParticularICRegisters();
+				forms = Application.OpenForms.Cast<Form>().Except(open).ToArray();
+			}
+			if (forms.Length == 0)
 				throw new ArgumentException(name + " has no register window");
 			form = forms[0];
 			form.TopLevel = true;
@@ -268,6 +285,28 @@ public static partial class ProgramMain
 		}
 		form.TopLevel = true;
 		return form;
+	}
+
+	/// <summary>
+	/// window TableEditor Cell.param=value,value,... ...: the table editor on the links of a
+	/// Control Interface IC's control: each argument links the control to a cell parameter with
+	/// its table (one value per control step).
+	/// </summary>
+	static Form TableEditorOn(IEnumerable<string> links)
+	{
+		CyviNor.ControlInterface ic = new CyviNor.ControlInterface();
+		CyviNor.ControlManager controls = (CyviNor.ControlManager)typeof(CyviNor.ControlInterface).GetField("_controlMgr", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(ic);
+		controls.Add(new CyviNor.ControlProperties(0, CyviNor.ControlType.Knob, "Control 0"));
+		foreach (string link in links)
+		{
+			int dot = link.IndexOf('.'), eq = link.IndexOf('=');
+			if (dot < 1 || eq < dot)
+				throw new ArgumentException("not Cell.param=value,value,...: " + link);
+			CyviNor.LinkedControl param = new CyviNor.LinkedControl(link.Substring(0, dot), 0, 0, link.Substring(dot + 1, eq - dot - 1), 1);
+			param.sVal = link.Substring(eq + 1).Split(',').Select(v => (double)ParseValue(v)).ToArray();
+			controls.LinkParam(0, param);
+		}
+		return new CyviNor.TableEditor(controls[0].Links);
 	}
 
 	static int CountControls(Control c)

@@ -47,7 +47,7 @@ public static partial class ProgramMain
 		if (args.Length < 1)
 			throw new ArgumentException("usage: compile <IC> [--selfboot] <Cell or Algorithm> ...");
 		BaseIC chip = NewIC(args[0]);
-		if (chip is ADAU1777.ADAU1777 || chip is Sigma200.DSPSigma200)
+		if (chip is ADAU1777.ADAU1777 || chip is Sigma200.DSPSigma200 || chip is Sigma100.DSPSigma100)
 			return CompileSigmaIC((EvviNex.SigmaIC)chip, args, output) ? 1 : 0;
 		Sigma300IC ic = chip as Sigma300IC;
 		if (ic == null)
@@ -57,14 +57,16 @@ public static partial class ProgramMain
 		ic.Document = doc;
 		ArrayList algorithms = new ArrayList(), linked = Link(args, algorithms);
 		ic.LinkedCodeFromAlgorithms = linked;
+		FileIO.CurrentDirectory = ""; // the compile sets its cache folder (Sigma350 chips); the base compile sets none
 		bool failed = ic.Compile(algorithms);
 		output.WriteLine("compile {0}: {1}", DspNameOf(ic), failed ? "failed" : "complete");
 		foreach (string line in doc.CompilerOutput)
 			output.WriteLine("out     " + line);
 		output.WriteLine("program {0} bytes @0x{1:X4}", ic.Programdata.values.Length, ic.Programdata.address);
 		output.WriteLine("params  {0} bytes @0x{1:X4}", ic.Paramdata.values.Length, ic.Paramdata.address);
-		foreach (string file in Directory.GetFiles(FileIO.CurrentDirectory).OrderBy(f => f, StringComparer.Ordinal))
-			output.WriteLine("file    " + file);
+		if (FileIO.CurrentDirectory.Length > 0)
+			foreach (string file in Directory.GetFiles(FileIO.CurrentDirectory).OrderBy(f => f, StringComparer.Ordinal))
+				output.WriteLine("file    " + file);
 		if (selfboot)
 			SelfBoot(ic, output);
 		return 0;

@@ -43,12 +43,15 @@ namespace Sigma100_Comp
 			return inst;
 		}
 
-		/// <summary>Encodes the statements: each one is an error, as the encoding is not here.</summary>
+		/// <summary>Encodes the statements: each one is an error, as the encoding is not here; the
+		/// errors are shown in the editor's message box.</summary>
 		public void Decode(Hashtable inst)
 		{
 			foreach (DictionaryEntry d in inst)
 				Errors.Add("line " + ((int)d.Key + 1) + ": no Sigma100 instruction encoding in this program: " + d.Value);
 			Err_Flag = Errors.Count > 0;
+			if (Err_Flag)
+				Analog.Logging.SigmaMessageBox.Show(string.Join(Environment.NewLine, (string[])Errors.ToArray(typeof(string))), "Sigma 100 DSP Compiler Error");
 			ValidCompileCodeLineCount = Err_Flag ? 0 : inst.Count;
 			if (debug && path != null)
 				AsemWrite(Errors, path + "tempforsae.err", debug);
