@@ -12,7 +12,7 @@ namespace Tests
 	public class Sigma350Tests
 	{
 		/// <summary>Runs a compile in a fresh folder (the cache folder goes there); gives output and messages.</summary>
-		static string Compile(params string[] args)
+		internal static string Compile(params string[] args)
 		{
 			string dir = Path.Combine(Path.GetTempPath(), "s350compile" + Guid.NewGuid().ToString("N")), cwd = Directory.GetCurrentDirectory();
 			TextWriter err = Console.Error;
@@ -68,14 +68,6 @@ namespace Tests
 			Assert.Contains("compile ADAU1467: failed", text);
 			Assert.Contains("PROGRAM ANALYSIS REPORT", text);
 			Assert.Contains("c_designADAU1467_CACHE_" + Path.DirectorySeparatorChar + "CompilerOutput.log", text);
-		}
-
-		[Fact]
-		public void SelfbootImageIsWrittenAndVerified()
-		{
-			string text = Compile("compile", "ADAU1467", "--selfboot");
-			Assert.Contains("device  W 0x70 0x0000 FF-FF-00-08", text);
-			Assert.Contains("Registers successfully written to the device", text);
 		}
 
 		[Fact]

@@ -20,22 +20,34 @@ public static partial class ProgramMain
 		{
 			SetHWDriverAndIC(key, driver, ic);
 		}
+
+		/// <summary>The IC placed at key, and the driver the channel chooses for it there.</summary>
+		public BaseHWdriver Define(string protocol, HWdriverKey key, BaseIC ic)
+		{
+			SetHWDriverAndIC(key, null, ic);
+			return DefineHWDriverDefault(protocol, new BaseHWPin(key));
+		}
 	}
 
-	/// <summary>The channel of the protocol: the Aardvark adapter's for AARDVARK, else host.</summary>
-	static BaseChannel ChannelFor(string protocol, BaseChannel host, HWdriverKey key, BaseHWdriver driver, BaseIC ic)
+	/// <summary>
+	/// The channel of the protocol: for AARDVARK the Aardvark adapter's, with the driver it
+	/// chooses for the IC (driver becomes that one); else host.
+	/// </summary>
+	static BaseChannel ChannelFor(string protocol, BaseChannel host, HWdriverKey key, ref BaseHWdriver driver, BaseIC ic)
 	{
 		if (!string.Equals(protocol, PCprotocol.AARDVARK, StringComparison.OrdinalIgnoreCase))
 			return host;
 		AardvarkChannel channel = new AardvarkChannel();
-		channel.Join(key, driver, ic);
+		driver = channel.Define(PCprotocol.AARDVARK, key, ic);
+		if (driver == null)
+			throw new ArgumentException("the Aardvark channel has no driver for " + PartNumber.GetName(ic.GetType()));
 		return channel;
 	}
 
 	/// <summary>
-	/// Writes each address=word[,word ...] (hex) to the running chip as a safe-load package. A
-	/// Sigma300 chip takes the safe-load registers of its framework (data from 0x6000, one per
-	/// word of MaxSafeLoadSize, then address and count at 0x6005), as its compiled design sets them.
+	/// Writes each address=word[,word ...] (hex) to the running chip as a safe-load package,
+	/// through the safe-load registers the chip's map holds (a Sigma300 chip sets them from its
+	/// compile or its core information).
 	/// </summary>
 	static bool WriteParameters(IEnumerable<string> settings, BaseIC ic)
 	{
@@ -47,9 +59,6 @@ public static partial class ProgramMain
 			Package pack = new Package(ic, ic, ParseHex(parts[0]));
 			pack.values = parts[1].Split(',').SelectMany(w => BitConverter.GetBytes(ParseHex(w)).Reverse()).ToArray();
 			pack.mode = Package.PackageMode.StandardSafeLoad;
-			Sigma300.ADAU145XRegisters regs = ic.Registers as Sigma300.ADAU145XRegisters;
-			if (regs != null && !regs.SpiMap.SafeLoadDataRegs.IsNotEmpty)
-				regs.SetSafeLoad(0x6000, 0x6005, ((Sigma300.Sigma300IC)ic).MaxSafeLoadSize);
 			if (!ic.Write(new Package[] { pack }, true))
 				return false;
 		}

@@ -147,7 +147,7 @@ public static partial class ProgramMain
 		HostChannel channel = new HostChannel();
 		HWdriverKey key = new HWdriverKey(0);
 		channel.Join(key, driver, ic);
-		ic.SetChannel(ChannelFor(protocol, channel, key, driver, ic), new BaseHWPin(key), key);
+		ic.SetChannel(ChannelFor(protocol, channel, key, ref driver, ic), new BaseHWPin(key), key);
 		driver.InitChannel(0, 0, driver.GetPartAddress(0), partProtocol);
 		driver.ProtocolInit(ic.Registers);
 		output.WriteLine("driver {0} ({1}, {2}, chip address 0x{3:X2}, {4}-byte addresses)", t.Name, protocol, partProtocol, driver.ChipAddress, driver.AddressByteLength);

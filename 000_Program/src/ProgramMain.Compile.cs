@@ -81,20 +81,20 @@ public static partial class ProgramMain
 	}
 
 	/// <summary>
-	/// The IC on the Aardvark channel: its self-boot image written (EEPROM menu item), read back
-	/// from the stand-in device and handed to the IC's DataReady, which checks it.
+	/// The IC on the Aardvark channel with the self-boot EEPROM's driver beside it (chip select
+	/// 1): its self-boot image written (EEPROM menu item), which goes to the EEPROM, read back from
+	/// the EEPROM on the stand-in device and handed to the IC's DataReady, which checks it.
 	/// </summary>
 	static void SelfBoot(Sigma300IC ic, TextWriter output)
 	{
-		string part = PartNumber.GetName(ic.GetType());
-		Type t = TypesDerivedFrom("BaseHWdriver").FirstOrDefault(d => PartNumber.GetName(d) == part && PCprotocol.GetNames(d).Contains(PCprotocol.AARDVARK));
-		if (t == null)
-			throw new ArgumentException("no " + PCprotocol.AARDVARK + " driver for " + part);
-		BaseHWdriver driver = (BaseHWdriver)Activator.CreateInstance(t, true);
 		HWdriverKey key = new HWdriverKey(0);
-		ic.SetChannel(ChannelFor(PCprotocol.AARDVARK, null, key, driver, ic), new BaseHWPin(key), key);
+		BaseHWdriver driver = null;
+		BaseChannel channel = ChannelFor(PCprotocol.AARDVARK, null, key, ref driver, ic);
+		ic.SetChannel(channel, new BaseHWPin(key), key);
 		driver.InitChannel(0, 0, driver.GetPartAddress(0), PartProtocol.I2C);
-		driver.ProtocolInit(ic.Registers);
+		BaseHWdriver eeprom = new EEPROM.E2PromI2CEBUSBaa();
+		eeprom.InitChannel(0, 0, eeprom.GetPartAddress(0), PartProtocol.I2C);
+		((AardvarkChannel)channel).Join(new HWdriverKey(1), eeprom, null);
 		ic.InitializeICView(null); // the chip's panel (WinForms: needs a display)
 		Device.Clear();
 		ic.ProgramEEPROM();
@@ -102,12 +102,10 @@ public static partial class ProgramMain
 		output.WriteLine("selfboot image {0} bytes", image);
 		foreach (string line in Device.Log)
 			output.WriteLine("device  " + (line.Length > 100 ? line.Substring(0, 100) + "..." : line));
-		ReadBack reader = new ReadBack();
-		Package read = new Package(reader, ic, 0u, image) { read = true };
-		ic.Read(read, true);
-		if (!reader.Done.WaitOne(5000) || reader.Result == null)
-			throw new ArgumentException("no read-back from the device");
-		ic.DataReady(reader.Result);
+		PackageReturn read = eeprom.Read(new Package(ic, ic, 0u, image) { read = true });
+		if (read == null)
+			throw new ArgumentException("no read-back from the EEPROM");
+		ic.DataReady(read);
 	}
 	/// <summary>
 	/// Places each block (args[1..]) as cell/alg do on the IC args[0] and links it as the linker

@@ -34,7 +34,7 @@ public static partial class ProgramMain
 		HWdriverKey key = new HWdriverKey(0);
 		HostChannel host = new HostChannel();
 		host.Join(key, driver, d.IC);
-		d.IC.SetChannel(ChannelFor(protocol, host, key, driver, d.IC), new BaseHWPin(key), key);
+		d.IC.SetChannel(ChannelFor(protocol, host, key, ref driver, d.IC), new BaseHWPin(key), key);
 		driver.InitChannel(0, 0, driver.GetPartAddress(0), PartProtocol.I2C);
 		driver.ProtocolInit(d.IC.Registers);
 		int from = Device.Log.Count; // what the device already holds stays

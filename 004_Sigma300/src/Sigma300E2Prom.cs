@@ -1,17 +1,25 @@
 using System;
 using System.Collections.Generic;
+using System.Reflection;
+using Analog.Data;
 using Analog.BaseLib;
 using Analog.BaseLib.IC;
 
 namespace Sigma300
 {
     /// <summary>
-    /// One run of the self-boot image as it stands in the image: a 4-byte head (address and byte
-    /// count, big-endian), then the bytes padded to whole 4-byte words. ByteCount is the count of
-    /// bytes, Length the run's whole length; PayLoad holds the run as written.
+    /// One record of the self-boot image, in the family's command layout (as the variant
+    /// editor's FormatVariantPackage writes it): a 2-byte command (0x0100, 0x0101 for the image's
+    /// last record), a 2-byte memory select (0x0002 data memory 0 and the control registers,
+    /// 0x0082 data memory 1, whose address is counted from the memory's start), a 4-byte address,
+    /// a 4-byte length in words, then the data. A control register run (0xF000 to 0xFBFF) counts
+    /// its registers and has a zero word before its data. ByteCount is the count of data bytes,
+    /// Length the record's whole length; PayLoad holds the record as written.
     /// </summary>
     public class Sigma300E2PromMessage
     {
+        public const uint RegisterStart = 0xF000, RegisterEnd = 0xFBFF;
+
         public int ByteCount;
         public byte[] PayLoad;
         public int Length;
@@ -20,19 +28,38 @@ namespace Sigma300
         {
         }
 
-        public Sigma300E2PromMessage(uint address, byte[] bytes)
+        public Sigma300E2PromMessage(uint address, byte[] bytes, CoreInformation coreinfo)
         {
+            bool registers = address >= RegisterStart && address <= RegisterEnd;
+            bool dm1 = !registers && address >= coreinfo.DM1StartAddress && address <= coreinfo.DM1EndAddress;
+            int zeroWord = registers ? 4 : 0;
+            if (dm1)
+                address -= (uint)coreinfo.DM1StartAddress;
             ByteCount = bytes.Length;
-            Length = 4 + (ByteCount + 3) / 4 * 4;
+            Length = 12 + zeroWord + ByteCount;
             PayLoad = new byte[Length];
-            PayLoad[0] = (byte)(address >> 8);
-            PayLoad[1] = (byte)address;
-            PayLoad[2] = (byte)(ByteCount >> 8);
-            PayLoad[3] = (byte)ByteCount;
-            Buffer.BlockCopy(bytes, 0, PayLoad, 4, ByteCount);
+            PayLoad[0] = 0x01;
+            PayLoad[3] = (byte)(dm1 ? 0x82 : 0x02);
+            PutWord(address, 4);
+            PutWord((uint)(ByteCount / 4), 8);
+            Buffer.BlockCopy(bytes, 0, PayLoad, 12 + zeroWord, ByteCount);
         }
 
-        /// <summary>Writes the run into the image at ptr.</summary>
+        /// <summary>The last record of the image has the command 0x0101, the others 0x0100.</summary>
+        public bool IsLast
+        {
+            set { PayLoad[1] = (byte)(value ? 0x01 : 0x00); }
+        }
+
+        void PutWord(uint word, int at)
+        {
+            PayLoad[at] = (byte)(word >> 24);
+            PayLoad[at + 1] = (byte)(word >> 16);
+            PayLoad[at + 2] = (byte)(word >> 8);
+            PayLoad[at + 3] = (byte)word;
+        }
+
+        /// <summary>Writes the record into the image at ptr.</summary>
         public virtual void GetBytes(ref byte[] values, int ptr, CoreInformation coreinfo)
         {
             Buffer.BlockCopy(PayLoad, 0, values, ptr, Length);
@@ -40,14 +67,11 @@ namespace Sigma300
     }
 
     /// <summary>
-    /// The self-boot EEPROM image of a Sigma300-family chip: a head with the clock settings, then
-    /// the memory and register runs in the order added, then the checksum.
+    /// The self-boot EEPROM image of a Sigma300-family chip: the clock registers, then the memory
+    /// and register runs in the order added, each a record, then the checksum.
     /// </summary>
     public class Sigma300E2Prom
     {
-        /// <summary>Address of the head run, which no memory or register uses.</summary>
-        public const uint HeadAddress = 0xFFFF;
-
         protected SigmaSpiSpecMap _map;
         protected CoreInformation _coreinfo;
         protected List<Sigma300E2PromMessage> _messageList = new List<Sigma300E2PromMessage>();
@@ -59,7 +83,7 @@ namespace Sigma300
             _coreinfo = coreinfo;
         }
 
-        /// <summary>Bytes of all runs together.</summary>
+        /// <summary>Bytes of all records together.</summary>
         public int ByteCount
         {
             get
@@ -73,35 +97,51 @@ namespace Sigma300
 
         public UInt32 CheckSum { get { return _checksum; } }
 
-        /// <summary>The head: PLL_CTRL1, PLL_CTRL0, MCLK_OUT and the EEPROM speed, 2 bytes each.</summary>
+        /// <summary>
+        /// The head: PLL_CTRL1, PLL_CTRL0 and MCLK_OUT, each a register record at its address in
+        /// the chip's map, first in the image. A register the map gives no address is not written;
+        /// nor is the EEPROM speed, which has no address.
+        /// </summary>
         public void AddHead(int pllCtrl1, int pllCtrl0, int mclkOut, int speed)
         {
-            byte[] head = new byte[8];
-            int[] words = { pllCtrl1, pllCtrl0, mclkOut, speed };
-            for (int i = 0; i < 4; i++)
+            string[] names = { "PLL_CTRL1", "PLL_CTRL0", "MCLK_OUT" };
+            int[] words = { pllCtrl1, pllCtrl0, mclkOut };
+            int at = 0;
+            for (int i = 0; i < names.Length; i++)
             {
-                head[2 * i] = (byte)(words[i] >> 8);
-                head[2 * i + 1] = (byte)words[i];
+                FieldInfo f = _map.GetType().GetField(names[i]);
+                MemoryField field = f == null ? null : f.GetValue(_map) as MemoryField;
+                if (field == null || !field.IsNotEmpty)
+                    continue;
+                byte[] slot = { 0, 0, (byte)(words[i] >> 8), (byte)words[i] };
+                _messageList.Insert(at++, new Sigma300E2PromMessage(field.Start, slot, _coreinfo));
             }
-            _messageList.Insert(0, new Sigma300E2PromMessage(HeadAddress, head));
+            MarkLast();
         }
 
         /// <summary>A memory or register run: the package's address and bytes.</summary>
         public void Add(Package pack)
         {
-            _messageList.Add(new Sigma300E2PromMessage(pack.address, (byte[])pack.values.Clone()));
+            _messageList.Add(new Sigma300E2PromMessage(pack.address, (byte[])pack.values.Clone(), _coreinfo));
+            MarkLast();
         }
 
-        /// <summary>The program memory: the first length bytes of the package.</summary>
-        public void AddRam(Package pack, int length)
+        void MarkLast()
         {
-            byte[] payLoad = new byte[length];
-            Buffer.BlockCopy(pack.values, 0, payLoad, 0, length);
-            _messageList.Add(new Sigma300E2PromMessage(pack.address, payLoad));
+            for (int i = 0; i < _messageList.Count; i++)
+                _messageList[i].IsLast = i == _messageList.Count - 1;
         }
 
         /// <summary>
-        /// The image: the runs back to back and an 8-byte trailer whose first word is the
+        /// The program memory: the layout has no memory select for it (only the data memories and
+        /// the control registers have one), so its run is not written.
+        /// </summary>
+        public void AddRam(Package pack, int length)
+        {
+        }
+
+        /// <summary>
+        /// The image: the records back to back and an 8-byte trailer whose first word is the
         /// big-endian sum of all 4-byte words before it.
         /// </summary>
         public virtual Package CreatePack(object sender)

@@ -2,7 +2,9 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.IO;
+using Analog.BaseLib;
 using Analog.BaseLib.IC;
+using Analog.Data;
 using EvviNex;
 
 namespace Sigma300
@@ -205,11 +207,18 @@ namespace Sigma300
             otherpacks.Add(dm1datapack);
         }
 
-        /// <summary>Takes the safe-load data and address buffers from the address map (0 when not there).</summary>
+        /// <summary>
+        /// Takes the safe-load data and address buffers from the address map; where it has none
+        /// (before a compile), the framework's place at the start of DM1: MaxSafeLoadSize data
+        /// words, then the address. The chip's map gets them, so the driver's safe load writes there.
+        /// </summary>
         protected void SetSafeLoadAddress()
         {
-            _safeLoadDataAddress = addressMap.Contains("safeload_data") ? (uint)addressMap["safeload_data"] : 0;
-            _safeLoadAddressAddress = addressMap.Contains("safeload_address") ? (uint)addressMap["safeload_address"] : 0;
+            _safeLoadDataAddress = addressMap.Contains("safeload_data") ? (uint)addressMap["safeload_data"] : (uint)dspinfo.DM1StartAddress;
+            _safeLoadAddressAddress = addressMap.Contains("safeload_address") ? (uint)addressMap["safeload_address"] : _safeLoadDataAddress + (uint)_maxSafeLoadSize;
+            SigmaSpiSpecMap map = ((SigmaRegisters)_registers).SpiMap;
+            map.SafeLoadDataRegs = new MemoryField(_safeLoadDataAddress, _safeLoadDataAddress + (uint)_maxSafeLoadSize - 1, 4, 4, "SafeLoadDataRegisters");
+            map.SafeLoadAddressRegs = new MemoryField(_safeLoadAddressAddress, _safeLoadAddressAddress + 1, 4, 4, "SafeLoadAddressRegisters");
         }
 
         /// <summary>The variant the self-boot image carries: the chip's, when it uses variants and has data.</summary>

@@ -38,13 +38,16 @@ namespace Sigma300
 
         /// <summary>
         /// Builds what the chip needs from dspinfo: its register set (with spec map and defaults),
-        /// an empty address map and its framework.
+        /// joined to the chip for writes and read-backs, an empty address map, the safe-load
+        /// registers and its framework.
         /// </summary>
         protected void Init()
         {
             _registers = NewRegisters();
             _registers.DataChanged += registers_DataChanged;
+            _registers.ReadBack += registers_ReadBack;
             addressMap = new Hashtable();
+            SetSafeLoadAddress();
             _frameWork = NewFrameWork();
             // Until a compile: no program, an empty memory map and empty download packages.
             _memalloc = new MemoryAllocator();
@@ -58,6 +61,14 @@ namespace Sigma300
             Register reg = sender as Register;
             if (reg != null && _allowRegCommunication && reg.MemField.IsWritable)
                 Write(reg.CreatePack(_name, true), true);
+        }
+
+        /// <summary>A register asked to be read back (a window's read button): the read goes to the chip.</summary>
+        protected void registers_ReadBack(object sender, EventArgs e)
+        {
+            Register reg = sender as Register;
+            if (reg != null && reg.MemField.IsReadable)
+                Read(reg.CreatePack(_name, false), true);
         }
 
         /// <summary>The register set of this chip; Sigma350 chips return theirs.</summary>

@@ -46,6 +46,7 @@ namespace Sigma350
 			_regs1466 = regs;
 			_iRegGroup = regs;
 			RegWinLayout.Join(this, regs, null);
+			RegWinLayout.JoinWith(this, _slidersData, ASRCInit);
 		}
 
 		/// <summary>Pin-mux label text, a hidden string looked up by number (its stand-in gives "").</summary>

@@ -1,4 +1,5 @@
 using System;
+using System.Collections;
 using System.ComponentModel;
 using System.IO;
 using System.Reflection;
@@ -62,30 +63,83 @@ namespace Sigma350
 			form.ResumeLayout(false);
 		}
 
-		/// <summary>Joins the handlers to the controls and sliders, or (with a register set) to its registers.</summary>
+		/// <summary>
+		/// Joins the handlers to the controls and sliders, or (with a register set) to its registers;
+		/// without a register set, also each button's Click handler named after the button (read
+		/// buttons: DigitalMicRdBtnClick to DIGITAL_MIC_btn, PLLLockBtnReadClick to PLL_Lock_btnread).
+		/// </summary>
 		internal static void Join(Form form, object regs, Analog.Data.UIData[] sliders)
 		{
+			Bind(form, regs, sliders, true);
+		}
+
+		/// <summary>
+		/// Runs the window's own joining (init) on controls the name join has joined: those handlers
+		/// come off first and go on again after, so a handler that init joins too is joined once.
+		/// </summary>
+		internal static void JoinWith(Form form, Analog.Data.UIData[] sliders, MethodInvoker init)
+		{
+			Bind(form, null, sliders, false);
+			init();
+			Bind(form, null, sliders, true);
+		}
+
+		static void Bind(Form form, object regs, Analog.Data.UIData[] sliders, bool join)
+		{
 			Type t = form.GetType();
+			Hashtable buttons = new Hashtable();
+			if (regs == null)
+				foreach (FieldInfo f in t.GetFields(All))
+				{
+					object b = f.GetValue(form);
+					if (b is ButtonBase || b is CustomADIControls.ButtonSwitch)
+						buttons[Key(f.Name)] = b;
+				}
 			foreach (MethodInfo m in t.GetMethods(All))
 			{
 				ParameterInfo[] p = m.GetParameters();
 				int u = m.Name.LastIndexOf('_'), n;
-				if (m.ReturnType != typeof(void) || p.Length != 2 || p[0].ParameterType != typeof(object) || p[1].ParameterType != typeof(EventArgs) || u <= 0)
+				if (m.ReturnType != typeof(void) || p.Length != 2 || p[0].ParameterType != typeof(object) || p[1].ParameterType != typeof(EventArgs))
 					continue;
-				string owner = m.Name.Substring(0, u);
 				object src = null;
-				FieldInfo field = t.GetField(owner, All);
-				PropertyInfo reg = regs == null ? null : regs.GetType().GetProperty(owner);
-				if (regs != null)
-					src = reg != null && reg.GetIndexParameters().Length == 0 ? reg.GetValue(regs, null) : null;
-				else if (field != null)
-					src = field.GetValue(form);
-				else if (sliders != null && owner.StartsWith("slider") && int.TryParse(owner.Substring(6), out n) && n < sliders.Length)
-					src = sliders[n];
-				EventInfo e = src == null ? null : src.GetType().GetEvent(m.Name.Substring(u + 1));
+				string evt = "Click";
+				if (u <= 0)
+				{
+					if (m.Name.EndsWith(evt))
+						src = buttons[Key(m.Name.Substring(0, m.Name.Length - evt.Length))];
+				}
+				else
+				{
+					string owner = m.Name.Substring(0, u);
+					FieldInfo field = t.GetField(owner, All);
+					PropertyInfo reg = regs == null ? null : regs.GetType().GetProperty(owner);
+					evt = m.Name.Substring(u + 1);
+					if (regs != null)
+						src = reg != null && reg.GetIndexParameters().Length == 0 ? reg.GetValue(regs, null) : null;
+					else if (field != null)
+						src = field.GetValue(form);
+					else if (sliders != null && owner.StartsWith("slider") && int.TryParse(owner.Substring(6), out n) && n < sliders.Length)
+						src = sliders[n];
+				}
+				EventInfo e = src == null ? null : src.GetType().GetEvent(evt);
 				if (e != null && e.EventHandlerType == typeof(EventHandler))
-					e.AddEventHandler(src, Delegate.CreateDelegate(typeof(EventHandler), form, m));
+				{
+					Delegate d = Delegate.CreateDelegate(typeof(EventHandler), form, m);
+					e.RemoveEventHandler(src, d);
+					if (join)
+						e.AddEventHandler(src, d);
+				}
 			}
+		}
+
+		/// <summary>A control's or handler's name without underscores, case and its button word.</summary>
+		static string Key(string name)
+		{
+			string key = name.Replace("_", "").ToLowerInvariant();
+			foreach (string end in new string[] { "rdbtn", "btnrd", "btnread", "btsw", "btn" })
+				if (key.EndsWith(end))
+					return key.Substring(0, key.Length - end.Length);
+			return key;
 		}
 	}
 }

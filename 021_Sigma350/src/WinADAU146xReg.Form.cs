@@ -42,6 +42,7 @@ namespace Sigma350
 			_regs1467 = regs;
 			_regs = regs;
 			RegWinLayout.Join(this, regs, null);
+			RegWinLayout.JoinWith(this, _slidersData, ASRCInit);
 		}
 
 		private void InitializeComponent()

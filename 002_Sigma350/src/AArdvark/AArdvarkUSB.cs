@@ -109,24 +109,27 @@ namespace AArdvark
         public void WriteCrossChip(int csSender, params Package[] packs)
         {
             foreach (Package pack in packs)
-                WriteToOtherChip(KeyOf(pack.chip, csSender), pack);
+                WriteToOtherChip(OtherKey(csSender), pack);
         }
 
         public void WriteE2PromFile(HWdriverKey epromHWKey, Package[] packs) { WriteToOtherChip(epromHWKey, packs); }
 
-        /// <summary>The key of the driver that serves chip (csSender's when the chip is not joined).</summary>
-        HWdriverKey KeyOf(object chip, int csSender)
+        /// <summary>
+        /// The key of the driver at a chip select other than csSender's (the self-boot EEPROM
+        /// beside the DSP); Empty, which holds no driver, when the channel has none.
+        /// </summary>
+        HWdriverKey OtherKey(int csSender)
         {
-            foreach (System.Collections.DictionaryEntry e in ics)
-                if (e.Value == chip)
-                    return (HWdriverKey)e.Key;
-            return new HWdriverKey(csSender);
+            foreach (HWdriverKey key in drivers.Keys)
+                if (key.CS != csSender)
+                    return key;
+            return HWdriverKey.Empty;
         }
 
         /// <summary>   allows Channel's driver to talk ot other drivers not connected to Channel drivers IC 
         /// </summary>
         public bool ReadCrossChip(int csSender, params Package[] packs)
-        {  return packs.All(pack => ReadFromOtherChip(KeyOf(pack.chip, csSender), pack));  }
+        {  return packs.All(pack => ReadFromOtherChip(OtherKey(csSender), pack));  }
 
         /// <summary>
         /// The Aardvark driver of the part of the IC at pin (ForceHWdriver may name another part),

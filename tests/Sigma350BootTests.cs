@@ -1,0 +1,28 @@
+using Xunit;
+
+namespace Tests
+{
+	/// <summary>The Sigma350 self-boot image, safe load and window read-backs on the stand-in device.</summary>
+	public class Sigma350BootTests
+	{
+		[Fact]
+		public void SelfbootImageGoesToTheEepromInTheCommandLayout()
+		{
+			string text = Sigma350Tests.Compile("compile", "ADAU1467", "--selfboot");
+			// The first record, PLL_CTRL1 (0xF001) = 2: command 0100, memory select 0002, address,
+			// length 1, the register record's zero word, the register's word; the next record follows.
+			Assert.Contains("device  W 0xA0 0x0000 01-00-00-02-00-00-F0-01-00-00-00-01-00-00-00-00-00-00-00-02-01-00-00-02", text);
+			Assert.DoesNotContain("W 0x70 0x0000", text);
+			Assert.Contains("Registers successfully written to the device", text);
+		}
+
+		[Fact]
+		public void ParameterWordsGoBySafeLoadOnAnAdau146x()
+		{
+			string text = Run.Command("download", "ADAU1467", "AARDVARK", "0x0010=0x00800000,0x01000000");
+			Assert.Contains("W 0x70 0x6000 00-80-00-00-01-00-00-00", text);
+			Assert.Contains("W 0x70 0x6005 00-00-00-10-00-00-00-02", text);
+			Assert.DoesNotContain("W 0x70 0x0010", text);
+		}
+	}
+}
