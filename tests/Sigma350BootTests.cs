@@ -1,3 +1,7 @@
+using System;
+using System.Linq;
+using Analog.ADIUSBi;
+using Sigma350;
 using Xunit;
 
 namespace Tests
@@ -23,6 +27,19 @@ namespace Tests
 			Assert.Contains("W 0x70 0x6000 00-80-00-00-01-00-00-00", text);
 			Assert.Contains("W 0x70 0x6005 00-00-00-10-00-00-00-02", text);
 			Assert.DoesNotContain("W 0x70 0x0010", text);
+		}
+
+		[Fact]
+		public void ReadButtonOfTheRegisterWindowReadsTheDevice()
+		{
+			if (Environment.GetEnvironmentVariable("DISPLAY") == null)
+				return; // a window: needs a display (xvfb-run)
+			Device.Clear();
+			Device.Write(0x70, 0xF004u, new byte[] { 0x00, 0x01 }, 2);
+			// PLL_Lock_btnread reads PLL_LOCK (0xF004) back.
+			UserInWindow.Command<WinADAU146xReg>(w => UserInWindow.Click(w, "PLL_Lock_btnread"),
+				() => Device.Log.Any(l => l.Contains("70-41-F0-04")), "window", "ADAU1467", "--close");
+			Assert.Contains(Device.Log, l => l.Contains("A I2C 0x70 70-41-F0-04 > 00-01"));
 		}
 	}
 }
