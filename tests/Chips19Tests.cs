@@ -115,31 +115,55 @@ namespace Tests
 		}
 
 		[Fact]
-		public void SSM3525WindowJoinsItsFieldsAndRoundTripsTheCsv()
+		public void SSM3525WindowSliderSetsItsRegisterAndRoundTripsTheCsv()
 		{
 			if (Environment.GetEnvironmentVariable("DISPLAY") == null)
 				return; // needs a display (xvfb-run)
-			SSM3525.SSM3525Registers regs = new SSM3525.SSM3525Registers(null, "SSM3525", new SSM3525.SSM3525SpecMap());
-			SSM3525.WinSSM3525Reg win = new SSM3525.WinSSM3525Reg(regs, null);
-			// Each register handler finds its field in the map: register -> knob or slider and label.
-			foreach (string h in new[] { "LIM_CTRL2", "VBAT_LIM_CTRL3", "DAC_VOL", "LIM_CTRL3", "VBAT_LIM_CTRL2", "DAC_CLIP", "TEST9" })
-				Click(win, h + "_DataChanged");
-			Assert.Equal("-1.6", ((Label)Field(win, "LIM_CTRL2_LIM_THRES_lbl")).Text); // LIM_CTRL2 field 2 starts at 10
-			Assert.Equal("0.512ms", ((Label)Field(win, "VBAT_LIM_CTRL3_VBAT_LIM_HOLD_lbl")).Text); // VBAT_LIM_CTRL3 field 0 starts at 5
-			string file = Path.Combine(Path.GetTempPath(), "ssm3525" + Guid.NewGuid().ToString("N") + ".csv");
-			regs.DAC_VOL.DataInt = 0x30;
-			win.ExportCsv(file);
-			string[] lines = File.ReadAllLines(file);
+			int volume = -1;
+			object slider = null;
+			string threshold = null, file = Path.Combine(Path.GetTempPath(), "ssm3525" + Guid.NewGuid().ToString("N") + ".csv");
+			string[] lines = null;
+			SSM3525.SSM3525Registers regs = null;
+			Exception failed = null;
+			EventHandler idle = null;
+			// What a user does in the window the command opens, once it is up.
+			idle = delegate
+			{
+				Application.Idle -= idle;
+				try
+				{
+					SSM3525.WinSSM3525Reg win = Application.OpenForms.OfType<SSM3525.WinSSM3525Reg>().First();
+					regs = (SSM3525.SSM3525Registers)Field(win, "_regs");
+					Analog.Data.UIData[] sliders = (Analog.Data.UIData[])Field(win, "slidersData");
+					sliders[0].Data = -6.0; // the volume slider to -6 dB
+					volume = regs.DAC_VOL.DataInt;
+					regs.DAC_VOL.DataInt = 0x30; // the register back to the slider: 24 - 0.375 * 48 dB
+					slider = sliders[0].Data;
+					((Analog.FixInt.IntField)((Analog.FixInt.FixWord)regs.LIM_CTRL2).GetField("Unused_LIM2_ATK_TIME")).Data = 12;
+					threshold = ((Label)Field(win, "LIM_CTRL2_LIM_THRES_lbl")).Text;
+					win.ExportCsv(file);
+					lines = File.ReadAllLines(file);
+					regs.DAC_VOL.DataInt = 0x40;
+					regs.VENDOR_ID.DataInt = 0;
+					win.ImportCsv(file);
+				}
+				catch (Exception ex)
+				{
+					failed = ex;
+				}
+			};
+			Application.Idle += idle;
+			Assert.Contains("window WinSSM3525Reg", Run.Command("window", "WinSSM3525Reg", "--close"));
+			Assert.Null(failed);
+			Assert.Equal(80, volume); // (24 + 6) / 0.375
+			Assert.Equal(6.0, slider);
+			Assert.Equal("-1.2", threshold); // LIM_CTRL2's knob label follows the register
 			Assert.Equal("Address,Value", lines[0]);
 			Assert.Contains("0x07,0x30", lines);
 			Assert.Equal(36, lines.Length); // 0x00 to 0x21 and SOFT_RESET 0x2E; TEST1 to TEST13 have no address
-			regs.DAC_VOL.DataInt = 0x40;
-			regs.VENDOR_ID.DataInt = 0;
-			win.ImportCsv(file);
 			Assert.Equal(0x30, regs.DAC_VOL.DataInt);
 			Assert.Equal(0, regs.VENDOR_ID.DataInt); // read-only IDs are not imported
 			File.Delete(file);
-			win.Dispose();
 		}
 
 		static object Field(Form f, string name)

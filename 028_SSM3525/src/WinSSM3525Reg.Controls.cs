@@ -12,7 +12,8 @@ namespace SSM3525
 	/// The controls of the register window, which no piece declares: a check box, label, status
 	/// light or number box per field (named REGISTER_FIELD_kind), a button per click handler, on a
 	/// main tab and the three TEST tabs that only the Internal mode shows. Each handler named
-	/// control_Event is joined to that control's event.
+	/// control_Event is joined to that control's event, REGISTER_DataChanged to its register and
+	/// knobN/sliderN_DataChanged to that knob's or slider's value.
 	/// </summary>
 	public partial class WinSSM3525Reg
 	{
@@ -102,12 +103,17 @@ namespace SSM3525
 				if (cut < 1 || m.GetParameters().Length != 2) continue;
 				string owner = m.Name.Substring(0, cut), evt = m.Name.Substring(cut + 1);
 				Control[] found = owner == Name || owner == GetType().Name ? new Control[] { this } : Controls.Find(owner, true);
-				EventInfo ei = found.Length == 0 ? null : found[0].GetType().GetEvent(evt);
+				// A handler named after a register (REGISTER_DataChanged) is joined to that register.
+				PropertyInfo reg = found.Length > 0 || _regs == null ? null : _regs.GetType().GetProperty(owner);
+				object source = found.Length > 0 ? found[0] : reg == null ? null : reg.GetValue(_regs, null);
+				EventInfo ei = source == null ? null : source.GetType().GetEvent(evt);
 				if (ei != null)
-					ei.AddEventHandler(found[0], Delegate.CreateDelegate(ei.EventHandlerType, this, m));
+					ei.AddEventHandler(source, Delegate.CreateDelegate(ei.EventHandlerType, this, m));
 			}
 			for (int i = 0; i < knobsData.Length; i++)
 				knobsData[i].DataChanged += (EventHandler)Delegate.CreateDelegate(typeof(EventHandler), this, "knob" + i + "_DataChanged");
+			for (int i = 0; i < slidersData.Length; i++)
+				slidersData[i].DataChanged += (EventHandler)Delegate.CreateDelegate(typeof(EventHandler), this, "slider" + i + "_DataChanged");
 		}
 
 		TabPage PageOf(string name)
