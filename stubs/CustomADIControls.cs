@@ -301,9 +301,10 @@ namespace CustomADIControls
 	}
 
 	/// <summary>
-	/// Fractional delay: DelayValue is a percentage of the sample count chosen in ComboB, whose
-	/// list runs 1..Maximum. Opening the list raises DropDown, choosing a count MaximumChanged
-	/// (not while Initializing), the tiny circle TinyCircleChanged.
+	/// Fractional delay: DelayValue is a percentage of the sample count chosen in ComboB (named
+	/// "ComboB"), whose list runs 1..Maximum; a new Maximum keeps the chosen count where the list
+	/// still holds it. Opening the list raises DropDown, choosing a count MaximumChanged (not while
+	/// Initializing), the tiny circle TinyCircleChanged.
 	/// </summary>
 	public class DelayFractional : Delay
 	{
@@ -315,6 +316,7 @@ namespace CustomADIControls
 		public event EventHandler DelayChanged, DropDown, MaximumChanged, TinyCircleChanged;
 		public DelayFractional()
 		{
+			ComboB.Name = "ComboB";
 			ComboB.DropDown += delegate { DropDown?.Invoke(this, EventArgs.Empty); };
 			ComboB.SelectedIndexChanged += delegate { if (!Initializing) MaximumChanged?.Invoke(this, EventArgs.Empty); };
 			tinyCirle1.ValueChanged += delegate { TinyCircleChanged?.Invoke(this, EventArgs.Empty); };
@@ -322,7 +324,18 @@ namespace CustomADIControls
 			Controls.Add(tinyCirle1);
 		}
 		public double DelayValue { get { return val; } set { if (val == value) return; val = value; DelayChanged?.Invoke(this, EventArgs.Empty); } }
-		public int Maximum { get { return max; } set { max = value; ComboB.Items.Clear(); for (int i = 1; i <= value; i++) ComboB.Items.Add(i); } }
+		public int Maximum
+		{
+			get { return max; }
+			set
+			{
+				object chosen = ComboB.SelectedItem;
+				max = value;
+				ComboB.Items.Clear();
+				for (int i = 1; i <= value; i++) ComboB.Items.Add(i);
+				if (chosen is int && (int)chosen <= value) ComboB.SelectedItem = chosen;
+			}
+		}
 		public int MaxValue { get { return Maximum; } set { Maximum = value; } }
 		public void SelectLastItem() { ComboB.SelectedIndex = ComboB.Items.Count - 1; }
 	}

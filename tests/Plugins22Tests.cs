@@ -63,11 +63,13 @@ namespace Tests
 		public void BeamFormingWritesDelayAndDistances()
 		{
 			if (NoDisplay) return;
-			string text = Run.Command("cell", "BeamForming", "ADAU1401", "DelayValue=50");
+			// The list opened to 8 samples, 3 chosen.
+			string text = Run.Command("cell", "BeamForming", "ADAU1401", "DelayValue=50", "Maximum=8", "ComboB.Text=3");
 			Assert.Contains("algorithm BFFractionalDelayAgl (Beam Forming using Fractional Delay) FS 48000, pins 3", text);
 			Assert.Contains("  BeamForming1 @0x0000: 00 40 00 00", text);               // 50 % in 5.23
-			Assert.Contains("  BeamForming1.Paramters.maxdelay @0x0000: 00 00 00 01", text); // 1 sample
-			Assert.Contains("  W!/*Fractional Delay for Delay Type 1", text);
+			Assert.Contains("  BeamForming1,Paramters.distance @0x0000: 00 00 00 01", text); // 3 / 2 samples, in integers
+			Assert.Contains("  BeamForming1.Paramters.distance @0x0000: 00 00 00 03", text); // 3 samples
+			Assert.Contains("  W!/*Fractional Delay for Delay Type 3", text);
 		}
 	}
 }
