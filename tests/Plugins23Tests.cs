@@ -1,7 +1,6 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using System.Drawing;
 using System.Reflection;
 using System.Windows.Forms;
 using Analog.BaseLib.Algorithm;
@@ -13,10 +12,6 @@ using Xunit;
 
 namespace Tests
 {
-	/// <summary>A chip for the wind-noise algorithm: no IC of the program carries its marker.</summary>
-	[ICSupport(KnownColor.Bisque, typeof(WindNoise.IWindNoiseV2), 10, 12)]
-	public class TestWindNoiseIC : Sigma100.ADAU1401 { }
-
 	/// <summary>
 	/// Parts 032, 043, 044, 045, 046: noise reduction, sub-harmonic, super bass, the control
 	/// interface's table editor and wind noise. Their controls are windows controls: without a
@@ -86,9 +81,12 @@ namespace Tests
 		public void WindNoiseSendsValuesAndPopUpFilters()
 		{
 			if (NoDisplay) return;
+			foreach (string name in new[] { "WindNoise", "WindNoiseV2", "WindNoiseV2TE" })
+				Assert.Contains("algorithm WindNoiseAlg (WindNoise)", Run.Command("cell", name, "Sigma200"));
+			// The same steps as the command, to see what the algorithm received.
 			Control c;
 			BaseCell cell = new WindNoise.WindNoiseV2();
-			WindNoise.WindNoiseAlg alg = (WindNoise.WindNoiseAlg)Place(cell, new TestWindNoiseIC(), typeof(WindNoise.WindNoiseAlg), out c);
+			WindNoise.WindNoiseAlg alg = (WindNoise.WindNoiseAlg)Place(cell, new Sigma200.DSPSigma200(), typeof(WindNoise.WindNoiseAlg), out c);
 			WindNoise.WindNoiseCtrlV2 ctrl = (WindNoise.WindNoiseCtrlV2)c;
 			cell.PackData(ctrl.CorrelationSptxt, EventArgs.Empty);
 			FilterCoefficients expect = FilterMath.FirstOrderFiltersObsolete(800, FirstOrderType.HP1stOrdPoleType, 100, FirstOrderType.HP1stOrdPoleType, 0, 0, true, true, 48000);

@@ -3,6 +3,7 @@ using System.Collections;
 using System.Runtime.Serialization;
 using Analog.BaseLib.Algorithm;
 using CustomADIControls;
+using EvviNex;
 
 namespace WindNoise
 {
@@ -10,12 +11,12 @@ namespace WindNoise
 	/// The wind-noise algorithm as far as its cells show it: it takes what they send (the packed
 	/// values, one changed value by name, the output filter pair and the detection filter or pair)
 	/// and keeps the latest of each. The block's parameter names, number formats and program are
-	/// nowhere in the program, so it writes nothing to the chip and gives no code, and it carries
-	/// no chip's marker interface.
+	/// nowhere in the program, so it writes nothing to the chip and gives no code. It runs on the
+	/// chips of the other noise block (NoiseReductionAlg): Sigma200 and SigmaLP1.
 	/// </summary>
 	[Serializable]
 	[AlgFriendlyName("WindNoise")]
-	public class WindNoiseAlg : BaseAlgorithm, IWindNoise, IWindNoiseV2, IWindNoiseV2TE
+	public class WindNoiseAlg : BaseAlgorithm, IWindNoise, IWindNoiseV2, IWindNoiseV2TE, IDspSigmaLP1, IDspSigma200
 	{
 		/// <summary>The values of the last PackData, in the cell's order.</summary>
 		public ArrayList Received = new ArrayList();
