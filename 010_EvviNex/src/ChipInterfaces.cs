@@ -104,6 +104,19 @@ namespace EvviNex
         void WriteToTarget(object sender, double value, SlewType slew, int slewRate, string name);
     }
 
+    /// <summary>
+    /// IC with a fast core: the units its input cells offer, one element per channel, each marked
+    /// used while an algorithm holds it.
+    /// </summary>
+    public interface IFastDSP
+    {
+        SpecificHardware[] ADCS();
+        SpecificHardware[] SAInput1();
+        SpecificHardware[] ASRCInput();
+        SpecificHardware[] SigmaDSPCore();
+        SpecificHardware[] SlowtoFastInterpolator();
+    }
+
     /// <summary>One numbered hardware unit of an IC (GPIO, ADC, limiter...) and whether an algorithm holds it.</summary>
     public struct SpecificHardware
     {

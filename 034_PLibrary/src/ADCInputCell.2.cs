@@ -11,7 +11,6 @@ using Analog.BaseLib.Cell;
 using Analog.BaseLib.Pin;
 using CustomADIControls;
 using EvviNex;
-using Peregrine;
 
 namespace PLibrary
 {

@@ -11,7 +11,6 @@ using System.Runtime.Serialization;
 using System.Runtime.CompilerServices;
 using System.Drawing;
 using System.Windows.Forms;
-using Peregrine;
 
 namespace PLibrary
 {
@@ -66,7 +65,7 @@ namespace PLibrary
 				// written.
 				if ((_arAlgStack[0] as Analog.BaseLib.Algorithm.BaseAlgorithm).Dsp!=null)
 				{
-					for(int i=0;i<((_arAlgStack[0] as BaseAlgorithm).Dsp as IFastDSP).ASRCInput().Length;i++)
+					for(int i=0;i<((_arAlgStack[0] as BaseAlgorithm).Dsp as EvviNex.IFastDSP).ASRCInput().Length;i++)
 					{
 						if ((controlarr[i] as InputCtrl).Checked)
 						{
@@ -89,7 +88,7 @@ namespace PLibrary
 		{
 			try
 			{ 
-				for(int i=0;i<((_arAlgStack[0] as Analog.BaseLib.Algorithm.BaseAlgorithm).Dsp as IFastDSP).ASRCInput().Length;i++)
+				for(int i=0;i<((_arAlgStack[0] as Analog.BaseLib.Algorithm.BaseAlgorithm).Dsp as EvviNex.IFastDSP).ASRCInput().Length;i++)
 				{
 					if (selectedin.Contains(i))
 					{

@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.Runtime.Serialization;
 using Analog.BaseLib.Algorithm;
 using Peregrine;
+using PeregrineCompilers.FastCore;
 
 namespace PLibrary
 {

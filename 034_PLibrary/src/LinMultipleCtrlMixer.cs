@@ -11,6 +11,7 @@ namespace PLibrary
     using Northwoods.Go ;
     using EvviNex;
     using Analog.BaseLib.Cell ;
+    using PeregrineCompilers.FastCore;
 
     /// <summary>
     /// Summary description for LinMultipleCtrlMixer.

@@ -35,7 +35,6 @@ namespace PLibrary
 	public interface IMemWriteExtIn { }
 	public interface IBitShift { }
 	public interface IMax { }
-	public interface ILinMultCtrlMixer { }
 
 	/// <summary>Algorithms that set up their parameter store once the cell is loaded.</summary>
 	public interface IIndPackMemRead { void FinishSerializing(); }

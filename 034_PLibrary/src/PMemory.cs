@@ -10,6 +10,7 @@ using System.Windows.Forms;
 using Analog.BaseLib.Cell;
 using Analog.Data;
 using PLibrary.Controls;
+using PeregrineCompilers.FastCore;
 using System.Runtime.CompilerServices;
 
 

@@ -15,7 +15,6 @@ namespace PLibrary
 	using EvviNex;
 	using Analog.BaseLib;
 	using CustomADIControls;
-	using Peregrine;
 
 	[Serializable]
 	[ToolboxItem(false)]

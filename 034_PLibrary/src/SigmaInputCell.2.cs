@@ -15,7 +15,6 @@ using Analog.BaseLib.Algorithm;
 using EvviNex;
 using CustomADIControls;
 using System.ComponentModel;
-using Peregrine;
 
 namespace PLibrary
 {

@@ -12,7 +12,6 @@ using Analog.BaseLib.Pin;
 using Analog.BaseLib.Cell;
 using Analog.BaseLib.Algorithm;
 using EvviNex;
-using Peregrine;
 
 namespace PLibrary
 {

@@ -23,19 +23,6 @@ namespace Peregrine
 	public interface IAECDEC_IN { }
 
 	/// <summary>
-	/// IC with a fast core: the units its input cells offer, one element per channel, each marked
-	/// used while an algorithm holds it.
-	/// </summary>
-	public interface IFastDSP
-	{
-		SpecificHardware[] ADCS();
-		SpecificHardware[] SAInput1();
-		SpecificHardware[] ASRCInput();
-		SpecificHardware[] SigmaDSPCore();
-		SpecificHardware[] SlowtoFastInterpolator();
-	}
-
-	/// <summary>
 	/// The fast core's resources that a placed algorithm holds while the code is built. Its
 	/// allocator (the fast-core compiler) is not in the program.
 	/// </summary>
