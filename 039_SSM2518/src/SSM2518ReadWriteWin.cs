@@ -203,6 +203,12 @@ namespace SSM2518
 
 		public void DataReady(PackageReturn packs)
 		{
+			// The reply may come on the driver's thread: the box is set on the window's own.
+			if (InvokeRequired)
+			{
+				BeginInvoke(new Action<PackageReturn>(DataReady), packs);
+				return;
+			}
 			// Each reply replaces the whole box text rather than appending to it.
 			RegisterTxtBox.Text = string.Join(" ", Array.ConvertAll(packs.GetBytes(), b => "0x" + b.ToString("x2")));
 
