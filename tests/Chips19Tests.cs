@@ -125,14 +125,10 @@ namespace Tests
 			string[] lines = null;
 			SSM3525.SSM3525Registers regs = null;
 			Exception failed = null;
-			EventHandler idle = null;
-			// What a user does in the window the command opens, once it is up.
-			idle = delegate
+			Assert.Contains("window WinSSM3525Reg", UserInWindow.Command<SSM3525.WinSSM3525Reg>(win =>
 			{
-				Application.Idle -= idle;
 				try
 				{
-					SSM3525.WinSSM3525Reg win = Application.OpenForms.OfType<SSM3525.WinSSM3525Reg>().First();
 					regs = (SSM3525.SSM3525Registers)Field(win, "_regs");
 					Analog.Data.UIData[] sliders = (Analog.Data.UIData[])Field(win, "slidersData");
 					sliders[0].Data = -6.0; // the volume slider to -6 dB
@@ -151,9 +147,7 @@ namespace Tests
 				{
 					failed = ex;
 				}
-			};
-			Application.Idle += idle;
-			Assert.Contains("window WinSSM3525Reg", Run.Command("window", "WinSSM3525Reg", "--close"));
+			}, () => true, "window", "WinSSM3525Reg", "--close"));
 			Assert.Null(failed);
 			Assert.Equal(80, volume); // (24 + 6) / 0.375
 			Assert.Equal(6.0, slider);
