@@ -8,7 +8,7 @@ namespace Tests
 {
 	/// <summary>
 	/// The chips of parts 003, 017, 025, 041 and 042: ADAU1372, SSM6515, SSM3515 and the maps.
-	/// Their maps hold no register addresses, so every register is at address 0.
+	/// Their maps hold no register addresses, so no register has one (shown as 0x00).
 	/// </summary>
 	[Collection("Device")]
 	public class Chips18Tests
@@ -36,22 +36,12 @@ namespace Tests
 		}
 
 		[Fact]
-		public void Adau1372DownloadWritesTheGroups()
+		public void Ssm6515WritesNoRegisterWithoutAnAddress()
 		{
-			string text = Run.Command("download", "ADAU1372");
-			// PLL (6), clock control (1) and the 56 download groups, one register each.
-			Assert.Equal(63, text.Split('\n').Count(l => l.StartsWith("device  W 0x78 ")));
-			Assert.Contains("driver ADAU1372EB_USBi", text);
-		}
-
-		[Fact]
-		public void Ssm6515WritesAndReadsThroughItsDriver()
-		{
-			Assert.Matches(@"write\s+DacVol\s+0x00\s+40", Run.Command("ic", "SSM6515IC", "DacVol.DacVol=0x40"));
-			string text = Run.Command("download", "SSM6515IC");
-			Assert.Contains("driver SSM6515USBi (USBi, I2C, chip address 0x68, 1-byte addresses)", text);
-			Assert.Equal(14, text.Split('\n').Count(l => l.StartsWith("device  W 0x68 ")));
-			Assert.Matches(@"read\s+PwrCtrl\s+0x00\s+00", text);
+			// A changed register without an address stays on the host (its download: ChipRulesTests).
+			string text = Run.Command("ic", "SSM6515IC", "DacVol.DacVol=0x40");
+			Assert.DoesNotMatch(@"write\s+DacVol\s+0x00", text);
+			Assert.Matches(@"DacVol\s+0x00\s+0x40  \(no address\)", text);
 		}
 
 		[Fact]

@@ -18,7 +18,8 @@ namespace Tests
 		public void IcHasItsRegisters()
 		{
 			string text = Run.Command("ic", "ADAU4329_ROM");
-			Assert.Equal(98, text.Split('\n').Count(l => l.StartsWith("  ")));
+			// The register XML that gives their addresses is not here: none has one.
+			Assert.Equal(98, text.Split('\n').Count(l => l.StartsWith("  ") && l.Contains("(no address)")));
 			Assert.Contains("  VBAT_WARN_LEVEL ", text);
 		}
 

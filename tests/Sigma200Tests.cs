@@ -77,7 +77,7 @@ namespace Tests
 		}
 
 		/// <summary>Download through USBi: program RAM cleared (6 blocks of 682 words from 0x2000, 4 words at 12284),
-		/// program, download groups, parameters, modulo register 0xE21F; then a software safe load.</summary>
+		/// program, parameters, modulo register 0xE21F (the download groups have no address); then a software safe load.</summary>
 		[Fact]
 		public void DownloadAndSafeLoadThroughUSBi()
 		{
@@ -91,6 +91,7 @@ namespace Tests
 				Assert.Equal(string.Format("W 0x70 0x{0:X4} ", 0x2000 + 682 * i) + BitConverter.ToString(new byte[4092]), log[i]);
 			Assert.Equal("W 0x70 0x2FFC " + BitConverter.ToString(new byte[24]), log[6]);
 			Assert.Equal("W 0x70 0x2000 01-02-03-04-05-06", log[7]);
+			Assert.Equal(10, log.Count); // no download group: the map gives their registers no address
 			Assert.Equal("W 0x70 0x0000 00-80-00-00-00-40-00-00", log[log.Count - 2]);
 			Assert.Equal("W 0x70 0xE21F 00-00", log[log.Count - 1]);
 			// Safe load: the regions come from a compile's SAFELOAD symbols, the parameter region from the

@@ -46,24 +46,28 @@ public static partial class ProgramMain
 		ic.AllowRegCommunication = true;
 		ic.DataPackWritten += (sender, e) => { foreach (Package p in (Package[])sender) output.WriteLine("write   " + FormatPackage(p)); };
 		foreach (string setting in args.Skip(1))
-			SetField(ic.Registers, setting);
+		{
+			Register set = SetField(ic.Registers, setting);
+			if (!HasAddress(set))
+				output.WriteLine("write   {0,-26}none: no address in the chip's map, not written", set.Name);
+		}
 		output.WriteLine("registers of {0}:", ic.Name);
 		foreach (Register reg in ic.Registers.GetRegisters())
-			output.WriteLine("  {0,-26}0x{1:X2}  0x{2:X2}", reg.Name, reg.Address, reg.DataInt);
-		int unmapped = ic.Registers.GetRegisters().Count(r => r.MemField != null && !r.MemField.IsNotEmpty);
+			output.WriteLine("  {0,-26}0x{1:X2}  0x{2:X2}{3}", reg.Name, reg.Address, reg.DataInt, HasAddress(reg) ? "" : "  (no address)");
+		int unmapped = ic.Registers.GetRegisters().Count(r => !HasAddress(r));
 		if (unmapped > 0)
-			output.WriteLine("  ({0} registers have no address in the chip's map: 0x00 above is none)", unmapped);
+			output.WriteLine("  ({0} registers have no address in the chip's map: the address shown is none, and they are neither written nor read)", unmapped);
 		SigmaRegisters sigma = ic.Registers as SigmaRegisters;
 		if (sigma != null && sigma.DownLoadGroups != null)
 			foreach (IRegisterGroup group in sigma.DownLoadGroups)
 				foreach (Package p in group.CreatePackArray(ic.Name, true))
-					output.WriteLine("download " + FormatPackage(p));
+					output.WriteLine("download " + FormatPackage(p) + (HasAddress(p.GetRegister()) ? "" : "  (no address: not written)"));
 		return 0;
 	}
 
 	/// <summary>"Register.Field=value": the register by name (spaces and case ignored) or by its
 	/// map's property name, the field by name, the value by item name or number.</summary>
-	static void SetField(RegisterGroup regs, string setting)
+	static Register SetField(RegisterGroup regs, string setting)
 	{
 		int dot = setting.IndexOf('.'), eq = setting.IndexOf('=');
 		if (dot < 1 || eq < dot)
@@ -87,6 +91,13 @@ public static partial class ProgramMain
 		if (value < min || value > max)
 			throw new ArgumentException(string.Format("{0} out of range {1}..{2} for {3}.{4}", value, min, max, reg.Name, field.Name));
 		field.Data = value;
+		return reg;
+	}
+
+	/// <summary>False for a register its chip's map gives no address (MemoryField.Empty).</summary>
+	static bool HasAddress(Register reg)
+	{
+		return reg.MemField != null && reg.MemField.IsNotEmpty;
 	}
 
 	static string Squeeze(string s)
@@ -156,20 +167,29 @@ public static partial class ProgramMain
 		if (ic is ADAU1777.ADAU1777 && CompileSigmaIC((EvviNex.SigmaIC)ic, new[] { args[0] }.Concat(args.Skip(2).Where(a => !a.Contains('='))).ToArray(), output))
 			throw new ArgumentException("compile failed");
 		Device.Clear();
+		int written = 0;
+		ic.DataPackWritten += (sender, e) => written += ((Package[])sender).Length;
 		if (!ic.DownLoad() || !WriteParameters(args.Skip(2).Where(a => a.Contains('=')), ic))
 			throw new ArgumentException("download failed");
+		if (written == 0)
+			output.WriteLine("nothing to write: the download sent nothing ({0} of the {1} registers of {2} have no address in the chip's map)", ic.Registers.GetRegisters().Count(r => !HasAddress(r)), ic.Registers.GetRegisters().Length, ic.Name);
 		ReadBack reader = new ReadBack();
 		SigmaRegisters sigma = ic.Registers as SigmaRegisters;
-		Register reg = (sigma != null && sigma.DownLoadGroups != null ? ((RegisterGroup)sigma.DownLoadGroups[0]) : ic.Registers).GetRegisters()[0];
-		Package read = reg.CreatePack(reader, false);
-		ic.Read(read, true);
-		bool done = reader.Done.WaitOne(5000);
+		// The first download register with an address is read back (a register without one is not read).
+		Register reg = (sigma != null && sigma.DownLoadGroups != null ? ((RegisterGroup)sigma.DownLoadGroups[0]) : ic.Registers).GetRegisters()
+			.Concat(ic.Registers.GetRegisters()).FirstOrDefault(r => HasAddress(r) && r.MemField.IsReadable);
+		if (reg != null)
+			ic.Read(reg.CreatePack(reader, false), true);
+		bool done = reg != null && reader.Done.WaitOne(5000);
 		ic.Dispose();
 		foreach (string line in Device.Log)
 			output.WriteLine("device  " + line);
-		if (!done || reader.Result == null)
+		if (reg == null)
+			output.WriteLine("read    none: no register of {0} has an address in the chip's map", ic.Name);
+		else if (!done || reader.Result == null)
 			throw new ArgumentException("no read-back from the device");
-		output.WriteLine("read    {0,-26}0x{1:X2}  {2} (register holds 0x{3:X2})", reader.Result.Name, reader.Result.ReadAddress, BitConverter.ToString(reader.Result.GetBytes()), reg.DataInt);
+		else
+			output.WriteLine("read    {0,-26}0x{1:X2}  {2} (register holds 0x{3:X2})", reader.Result.Name, reader.Result.ReadAddress, BitConverter.ToString(reader.Result.GetBytes()), reg.DataInt);
 		return 0;
 	}
 

@@ -62,8 +62,8 @@ namespace ADAU1372
 
         /// <summary>
         /// A changed register goes to the chip at once (when register communication is on), as a
-        /// package of its own: the spec map holds no addresses, so a register without a memory
-        /// field counts as writable and is not looked up by address.
+        /// package of its own; a register the spec map gives no address (MemoryField.Empty) is not
+        /// writable and stays on the host.
         /// </summary>
         protected virtual void registers_DataChanged(object sender, EventArgs e)
         {
@@ -84,7 +84,8 @@ namespace ADAU1372
 
         /// <summary>
         /// Writes the PLL registers, then clock control, then the download groups in their order,
-        /// one package per register; true when every write was queued.
+        /// one package per writable register (those without an address stay out); true when every
+        /// write was queued.
         /// </summary>
         public override bool DownLoad()
         {
@@ -92,7 +93,9 @@ namespace ADAU1372
             bool ok = true;
             foreach (IRegisterGroup[] groups in new IRegisterGroup[][] { regs.PLLGroup, regs.Clock_CtrlGroup, regs.DownLoadGroups })
                 foreach (RegisterGroup group in groups)
-                    ok &= Write(group.CreatePackArray(this, true), true);
+                    foreach (Package pack in group.CreatePackArray(this, true))
+                        if (pack.GetRegister().MemField.IsWritable)
+                            ok &= Write(new Package[] { pack }, true);
             return ok;
         }
 

@@ -758,21 +758,23 @@ namespace ADAU1777
       // PLL group packs are built while PWRDN_CTRL reads 0. The user's value is put back before
       // the clock-control packs are built, so those packs and the register window carry the stored
       // value. The write order is PLL, clock control, delay, remaining groups, program, then
-      // parameters.
+      // parameters. A register without an address (MemoryField.Empty) is not written.
       int num = (int) group.CLK_CONTROL.GetField("PWRDN_CTRL").Data;
       group.CLK_CONTROL.GetField("PWRDN_CTRL").Data = 0;
       foreach (IRegisterGroup pllGroup in group.PLLGroup)
       {
         RegisterGroup group2 = (RegisterGroup) pllGroup;
         Package package2 = group2.CreatePack(this._name, true);
-        this.Write(package2, true);
+        if (package2.GetRegister().MemField.IsWritable)
+          this.Write(package2, true);
       }
       group.CLK_CONTROL.GetField("PWRDN_CTRL").Data = num;
       foreach (IRegisterGroup clockGroup in group.Clock_CtrlGroup)
       {
         RegisterGroup group3 = (RegisterGroup) clockGroup;
         Package package3 = group3.CreatePack(this._name, true);
-        this.Write(package3, true);
+        if (package3.GetRegister().MemField.IsWritable)
+          this.Write(package3, true);
       }
       this.wait_pack = new PackDelay(this, this, "Delay", 5);
       base.Write(this.wait_pack);
@@ -780,7 +782,8 @@ namespace ADAU1777
       {
         RegisterGroup group4 = (RegisterGroup) downloadGroup;
         Package package4 = group4.CreatePack(this._name, true);
-        this.Write(package4, true);
+        if (package4.GetRegister().MemField.IsWritable)
+          this.Write(package4, true);
       }
       // A text-based program is downloaded without parameter banks, and the method returns false
       // whatever DownloadProgram reports. Only the schematic path can return true.

@@ -43,15 +43,16 @@ namespace Sigma100_Comp
 			return inst;
 		}
 
-		/// <summary>Encodes the statements: each one is an error, as the encoding is not here.</summary>
+		/// <summary>Encodes the statements: each one is an error, as the encoding is not here. The
+		/// errors are shown through AsemWrite (written to tempforsae.err in debug mode).</summary>
 		public void Decode(Hashtable inst)
 		{
 			foreach (DictionaryEntry d in inst)
 				Errors.Add("line " + ((int)d.Key + 1) + ": no Sigma100 instruction encoding in this program: " + d.Value);
 			Err_Flag = Errors.Count > 0;
 			ValidCompileCodeLineCount = Err_Flag ? 0 : inst.Count;
-			if (debug && path != null)
-				AsemWrite(Errors, path + "tempforsae.err", debug);
+			if (Err_Flag)
+				AsemWrite(Errors, path + "tempforsae.err", debug && path != null);
 		}
 	}
 }

@@ -46,7 +46,9 @@ namespace Analog.FixInt
             : base(name, fields)
         {
             _owner = owner;
-            _memField = memField;
+            // A register its map gives no memory field has no address: MemoryField.Empty, which
+            // is neither written nor read.
+            _memField = memField ?? MemoryField.Empty;
             _index = index;
             if (owner is RegisterGroup)
                 ((RegisterGroup)owner).Add(this);

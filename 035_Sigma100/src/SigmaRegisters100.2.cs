@@ -69,7 +69,9 @@ namespace Sigma100
 			}
 
 			_interfaces = new RegisterGroup(this, "Interfaces", interfaces);
-			_hwConfiguration = new RegisterGroup(this, "HWConfiguration");
+			// The download group gathers registers that join the set themselves, so it stays
+			// out of the set (no owner) and each register is in it once.
+			_hwConfiguration = new RegisterGroup((object)null, "HWConfiguration");
 
 			// Twelve one-bit fields, Bit0 to Bit11, each named Low for 0 and High for 1.
 			BoolField[] gpioBits = new BoolField[12];
@@ -77,8 +79,9 @@ namespace Sigma100
 	       gpioBits[ndx] = new BoolField("Bit" + ndx, new NameInt("Low", 0), new NameInt("High", 1));
 	   
 	     _gpioAll = new Register(this, "GPIO_ALL", ((SpiSpecMap100)_spiMap).GpioAllReg, gpioBits);
-			 // Four signed 8-bit registers at offsets 0 to 3 of AdcRegs, named ADC0 to ADC3.
-			 _adcs =  new RegisterGroup(this, "ADCs",
+			 // Four signed 8-bit registers at offsets 0 to 3 of AdcRegs, named ADC0 to ADC3. They
+			 // join the set themselves, so their group has no owner.
+			 _adcs =  new RegisterGroup((object)null, "ADCs",
 	       new IRegister[]
 	       {
 	         new Register(this, "ADC0", ((SpiSpecMap100)_spiMap).AdcRegs, 0,

@@ -1075,12 +1075,15 @@ namespace Sigma200
                 // SetAddress treats it.
                 Paramdata.parameterName = "SAFELOAD_ADDRESS";
                 
+                // A group whose registers have no address in the map (MemoryField.Empty) is not
+                // written.
                 foreach (IRegisterGroup group in thisReg.DownLoadGroups)
                 {
                     RegisterGroup tempReg = (RegisterGroup)group;
                     const bool append = true;
                     Package tmpPacks = tempReg.CreatePack(_name, append);
-                    Write(tmpPacks, true);
+                    if (tmpPacks.GetRegister().MemField.IsWritable)
+                        Write(tmpPacks, true);
                 }
                 // Set modulo size in IC, used in Simulator to update simulators view of memory
                 FixInt32Package ModSizePack = new FixInt32Package(this, this, "SET MODULO SIZE", 28);

@@ -44,12 +44,17 @@ namespace EvviNex
         public virtual ArrayList AssignedCoeffRom { get { return null; } }
 
         /// <summary>
-        /// Has an empty body, so calling it writes nothing unless a later variant hides it with its
-        /// own version; it is not virtual, so a call through an AssemblyWrite reference still
-        /// reaches this empty one.
+        /// Shows the assembler's lines (its messages) to the user in the message box, titled with
+        /// the file's name; with debug_Flag they are also written to FILE_NAME, one a line.
         /// </summary>
         public void AsemWrite(ArrayList OpCodeList, string FILE_NAME, bool debug_Flag)
         {
+            string[] lines = new string[OpCodeList.Count];
+            for (int i = 0; i < lines.Length; i++)
+                lines[i] = System.Convert.ToString(OpCodeList[i]);
+            if (debug_Flag)
+                System.IO.File.WriteAllLines(FILE_NAME, lines);
+            Analog.Logging.SigmaMessageBox.Show(string.Join(System.Environment.NewLine, lines), System.IO.Path.GetFileName(FILE_NAME));
         }
     }
    

@@ -32,7 +32,7 @@ namespace SigmaLP3
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public ADAU4329_ROM_1()
         {
-
+            DefineRegisters();
         }
 
         /// <summary>
@@ -198,7 +198,9 @@ namespace SigmaLP3
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void DefineRegisters()
         {
-
+            SSM4329Registers regs = new SSM4329Registers(this, Name);
+            regs.CreateRegisters();
+            _registers = regs;
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

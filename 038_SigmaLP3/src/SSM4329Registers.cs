@@ -630,12 +630,12 @@ namespace SigmaLP3
         {
             // One register per property above, named as the property. The spec map gives no
             // addresses or fields (it is filled from the chip's register XML, which is not here),
-            // so each is one byte whose address is not known here.
+            // so each has no address (MemoryField.Empty) and is neither written nor read.
             if (_spiMap == null)
                 _spiMap = new SSM4329SpecMap();
             foreach (System.Reflection.PropertyInfo p in typeof(SSM4329Registers).GetProperties())
                 if (p.DeclaringType == typeof(SSM4329Registers) && p.PropertyType == typeof(Register) && GetRegister(p.Name) == null)
-                    Add(new Register(Owner, p.Name, new Analog.Data.MemoryField(8, p.Name, "SSM4329 register; address from the register XML")));
+                    Add(new Register(Owner, p.Name, Analog.Data.MemoryField.Empty));
         }
 
         static string Name([CallerMemberName] string getter = null)

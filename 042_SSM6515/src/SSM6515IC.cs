@@ -75,19 +75,20 @@ namespace SSM6515
 
 		/// <summary>
 		/// A changed register goes to the chip at once (when register communication is on), as
-		/// a package of its own: the registers have no addresses to be looked up by.
+		/// a package of its own; a register without an address (MemoryField.Empty) is neither
+		/// written nor read.
 		/// </summary>
 		protected virtual void registers_DataChanged(object sender, EventArgs e)
 		{
 			Register reg = sender as Register;
-			if (reg != null && _allowRegCommunication)
+			if (reg != null && _allowRegCommunication && reg.MemField.IsWritable)
 				Write(new Package[] { reg.CreatePack(this, true) }, true);
 		}
 
 		protected virtual void registers_ReadBack(object sender, EventArgs e)
 		{
 			Register reg = sender as Register;
-			if (reg != null && _allowRegCommunication)
+			if (reg != null && _allowRegCommunication && reg.MemField.IsReadable)
 				Read(reg.CreatePack(this, false), true);
 		}
 
@@ -172,14 +173,16 @@ namespace SSM6515
 		}
 
 		/// <summary>
-		/// Writes the download groups in order, one package per register; true when every write
-		/// was queued.
+		/// Writes the download groups in order, one package per writable register (those without
+		/// an address stay out); true when every write was queued.
 		/// </summary>
 		public override bool DownLoad()
 		{
 			bool ok = true;
 			foreach (RegisterGroup group in ((swiftRegisters)_registers).DownLoadGroups)
-				ok &= Write(group.CreatePackArray(this, true), true);
+				foreach (Package pack in group.CreatePackArray(this, true))
+					if (pack.GetRegister().MemField.IsWritable)
+						ok &= Write(new Package[] { pack }, true);
 			return ok;
 		}
 	}

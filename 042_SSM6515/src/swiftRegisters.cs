@@ -270,9 +270,9 @@ namespace SSM6515
 		public virtual void CreateRegisters()
 		{
 			// swiftSpecMap holds no addresses and the tree gives no bit fields: each register is
-			// one 8-bit field named like the register, with no memory field (so address 0).
+			// one 8-bit field named like the register, with no address (MemoryField.Empty).
 			_spiMap = new swiftSpecMap();
-			Func<string, Register> R = name => new Register(this, name, null, new IntField(name, false, 8));
+			Func<string, Register> R = name => new Register(this, name, Analog.Data.MemoryField.Empty, new IntField(name, false, 8));
 			VendorId = R(nameof(VendorId)); DeviceId1 = R(nameof(DeviceId1)); DeviceId2 = R(nameof(DeviceId2)); Revision = R(nameof(Revision));
 			PwrCtrl = R(nameof(PwrCtrl)); ClkCtrl = R(nameof(ClkCtrl)); PdmCtrl = R(nameof(PdmCtrl)); DacCtrl1 = R(nameof(DacCtrl1));
 			DacCtrl2 = R(nameof(DacCtrl2)); DacCtrl3 = R(nameof(DacCtrl3)); DacVol = R(nameof(DacVol)); DacClip = R(nameof(DacClip));
