@@ -47,8 +47,10 @@ namespace Sigma100_Comp
 		/// errors are shown through AsemWrite (written to tempforsae.err in debug mode).</summary>
 		public void Decode(Hashtable inst)
 		{
-			foreach (DictionaryEntry d in inst)
-				Errors.Add("line " + ((int)d.Key + 1) + ": no Sigma100 instruction encoding in this program: " + d.Value);
+			ArrayList lines = new ArrayList(inst.Keys);
+			lines.Sort();
+			foreach (int line in lines)
+				Errors.Add("line " + (line + 1) + ": no Sigma100 instruction encoding in this program: " + inst[line]);
 			Err_Flag = Errors.Count > 0;
 			ValidCompileCodeLineCount = Err_Flag ? 0 : inst.Count;
 			if (Err_Flag)
