@@ -44,7 +44,8 @@ namespace Sigma100_Comp
 		}
 
 		/// <summary>Encodes the statements: each one is an error, as the encoding is not here. The
-		/// errors are shown through AsemWrite (written to tempforsae.err in debug mode).</summary>
+		/// errors are shown in the editor's message box through AsemWrite (and written to
+		/// tempforsae.err in debug mode).</summary>
 		public void Decode(Hashtable inst)
 		{
 			ArrayList lines = new ArrayList(inst.Keys);
