@@ -1,3 +1,5 @@
+using System;
+using System.IO;
 using System.Linq;
 using Xunit;
 
@@ -47,6 +49,37 @@ namespace Tests
 			string[] registers = text.Split('\n').Where(l => l.StartsWith("  ")).Select(l => l.Substring(2, 26)).ToArray();
 			Assert.Equal(25, registers.Length);
 			Assert.Equal(registers.Length, registers.Distinct().Count());
+		}
+
+		[Fact]
+		public void Sigma100CompileShowsTheAssemblersReasonsOnceInLineOrder()
+		{
+			if (Environment.GetEnvironmentVariable("DISPLAY") == null)
+				return; // the chip's panel
+			string dir = Path.Combine(Path.GetTempPath(), "chiprules" + Guid.NewGuid().ToString("N")), cwd = Directory.GetCurrentDirectory();
+			TextWriter err = Console.Error;
+			StringWriter messages = new StringWriter();
+			Directory.CreateDirectory(dir);
+			int exit;
+			string text;
+			try
+			{
+				Directory.SetCurrentDirectory(dir); // the compile writes its files there
+				Console.SetError(messages); // the message box
+				text = Run.Command(out exit, "compile", "ADAU1701", "IndexSelectFiltDoubleS300Alg");
+			}
+			finally
+			{
+				Console.SetError(err);
+				Directory.SetCurrentDirectory(cwd);
+				Directory.Delete(dir, true);
+			}
+			Assert.Equal(1, exit);
+			Assert.Contains("compile DSPSigma100: failed", text);
+			string[] reasons = messages.ToString().Split('\n').Where(l => l.Contains("no Sigma100 instruction encoding in this program")).ToArray();
+			Assert.EndsWith("line 1: no Sigma100 instruction encoding in this program: MultiFilter IndexSelectFiltDoubleS300Alg1", reasons[0].TrimEnd());
+			Assert.Equal(reasons.Length, reasons.Distinct().Count());
+			Assert.StartsWith("line " + reasons.Length + ":", reasons[reasons.Length - 1]);
 		}
 	}
 }
