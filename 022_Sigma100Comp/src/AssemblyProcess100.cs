@@ -43,18 +43,19 @@ namespace Sigma100_Comp
 			return inst;
 		}
 
-		/// <summary>Encodes the statements: each one is an error, as the encoding is not here; the
-		/// errors are shown in the editor's message box.</summary>
+		/// <summary>Encodes the statements: each one is an error, as the encoding is not here. The
+		/// errors are shown in the editor's message box through AsemWrite (and written to
+		/// tempforsae.err in debug mode).</summary>
 		public void Decode(Hashtable inst)
 		{
-			foreach (DictionaryEntry d in inst)
-				Errors.Add("line " + ((int)d.Key + 1) + ": no Sigma100 instruction encoding in this program: " + d.Value);
+			ArrayList lines = new ArrayList(inst.Keys);
+			lines.Sort();
+			foreach (int line in lines)
+				Errors.Add("line " + (line + 1) + ": no Sigma100 instruction encoding in this program: " + inst[line]);
 			Err_Flag = Errors.Count > 0;
-			if (Err_Flag)
-				Analog.Logging.SigmaMessageBox.Show(string.Join(Environment.NewLine, (string[])Errors.ToArray(typeof(string))), "Sigma 100 DSP Compiler Error");
 			ValidCompileCodeLineCount = Err_Flag ? 0 : inst.Count;
-			if (debug && path != null)
-				AsemWrite(Errors, path + "tempforsae.err", debug);
+			if (Err_Flag)
+				AsemWrite(Errors, path + "tempforsae.err", debug && path != null);
 		}
 	}
 }
