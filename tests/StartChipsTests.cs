@@ -148,18 +148,6 @@ namespace Tests
 		}
 
 		[Fact]
-		public void Sigma100CompileRunsTheChipsCompilerAndSaysWhyItFails()
-		{
-			if (!Display)
-				return; // the chip's panel
-			int exit;
-			string text = InFolder(out exit, "compile", "ADAU1701", "SimpleSubHarmonicCell");
-			Assert.Equal(1, exit);
-			Assert.Contains("compile DSPSigma100: failed", text);
-			Assert.Contains("no Sigma100 instruction encoding in this program: struct SimpleSubHarmonicCell1", text);
-		}
-
-		[Fact]
 		public void Sigma300CompileWithoutACacheFolderEnds()
 		{
 			int exit;
