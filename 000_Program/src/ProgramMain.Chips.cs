@@ -231,7 +231,7 @@ public static partial class ProgramMain
 		string[] names = args.Where(a => !a.StartsWith("--", StringComparison.Ordinal)).ToArray();
 		string name = names.FirstOrDefault();
 		if (name == null)
-			throw new ArgumentException("usage: window <IC or Form> [protocol] [--close]");
+			throw new ArgumentException("usage: window <IC or Form> [protocol] [--close] | window <Cell> <IC> [Alg=name] [Name=value ...] [--close]");
 		if (names.Length > 1 && TypesDerivedFrom("BaseCell").Any(t => t.Name == name || t.FullName == name))
 			return CellWindow(args, output);
 		bool close = args.Contains("--close") || Environment.GetEnvironmentVariable("PROGRAM_WINDOW_CLOSE") != null;
