@@ -14,8 +14,8 @@ namespace Tests
 		{
 			string text = Sigma350Tests.Compile("compile", "ADAU1467", "--selfboot");
 			// The first record, PLL_CTRL1 (0xF001) = 2: command 0100, memory select 0002, address,
-			// length 1, the register record's zero word, the register's word; the next record follows.
-			Assert.Contains("device  W 0xA0 0x0000 01-00-00-02-00-00-F0-01-00-00-00-01-00-00-00-00-00-00-00-02-01-00-00-02", text);
+			// length 2 (2-byte units), the register record's zero word, the register's word; the next record follows.
+			Assert.Contains("device  W 0xA0 0x0000 01-00-00-02-00-00-F0-01-00-00-00-02-00-00-00-00-00-00-00-02-01-00-00-02", text);
 			Assert.DoesNotContain("W 0x70 0x0000", text);
 			Assert.Contains("Registers successfully written to the device", text);
 		}

@@ -13,7 +13,7 @@ namespace Sigma300
     /// last record), a 2-byte memory select (0x0002 data memory 0 and the control registers,
     /// 0x0082 data memory 1, whose address is counted from the memory's start), a 4-byte address,
     /// a 4-byte length in words, then the data. A control register run (0xF000 to 0xFBFF) counts
-    /// its registers and has a zero word before its data. ByteCount is the count of data bytes,
+    /// its data in 2-byte units and has a zero word before its data. ByteCount is the count of data bytes,
     /// Length the record's whole length; PayLoad holds the record as written.
     /// </summary>
     public class Sigma300E2PromMessage
@@ -41,7 +41,7 @@ namespace Sigma300
             PayLoad[0] = 0x01;
             PayLoad[3] = (byte)(dm1 ? 0x82 : 0x02);
             PutWord(address, 4);
-            PutWord((uint)(ByteCount / 4), 8);
+            PutWord((uint)(ByteCount / (registers ? 2 : 4)), 8);
             Buffer.BlockCopy(bytes, 0, PayLoad, 12 + zeroWord, ByteCount);
         }
 
