@@ -30,6 +30,16 @@ namespace Tests
 		}
 
 		[Fact]
+		public void ParameterWordsGoBySafeLoadOverUsbi()
+		{
+			// USBi, the ADAU1463's default: the words to the safe-load data registers, then address and count.
+			string text = Run.Command("download", "ADAU1463", "USBi", "0x0030=0x11,0x22");
+			Assert.Contains("W 0x70 0x6000 00-00-00-11-00-00-00-22", text);
+			Assert.Contains("W 0x70 0x6005 00-00-00-30-00-00-00-02", text);
+			Assert.DoesNotContain("W 0x70 0x0030", text);
+		}
+
+		[Fact]
 		public void ReadButtonOfTheRegisterWindowReadsTheDevice()
 		{
 			if (Environment.GetEnvironmentVariable("DISPLAY") == null)

@@ -186,6 +186,47 @@ namespace Analog.BaseLib.Channel
             return ok;
         }
 
+        /// <summary>
+        /// A parameter write on a running chip: page by page (as many words as there are safe-load
+        /// data registers), the words go to the data registers, then the target address and word
+        /// count to the address registers. A chip without safe-load registers is written directly.
+        /// </summary>
+        protected override bool SafeLoad(Package pack)
+        {
+            SigmaSpiSpecMap map = spiSpecMap as SigmaSpiSpecMap;
+            if (map == null || map.SafeLoadDataRegs == null || !map.SafeLoadDataRegs.IsNotEmpty || map.SafeLoadAddressRegs == null || !map.SafeLoadAddressRegs.IsNotEmpty)
+                return WriteData(pack.address, pack.RegisterByteLength, pack.values, pack.Length);
+            // A parameter word narrower than a data register is padded with leading zeros.
+            int width = map.SafeLoadDataRegs.BytesWrite, pad = spiSpecMap.ParameterRam.Contain(pack.address) ? Math.Max(0, width - spiSpecMap.ParameterRam.BytesWrite) : 0;
+            int page = (int)map.SafeLoadDataRegs.Size, words = pack.values.Length / (width - pad);
+            int pages = (words + page - 1) / page;
+            byte[] addresses = GetAddresses(pack, pages, true);
+            bool ok = true;
+            for (int p = 0; p < pages; p++)
+                ok &= WriteSafeLoad(p, Math.Min(page, words - p * page), pad, addresses, pack);
+            return ok;
+        }
+
+        /// <summary>
+        /// One safe-load page: numWordinPage words (each after zeroPading zero bytes) to the data
+        /// registers, then 00 00 aH aL 00 00 nH nL (the page's target address and word count) to
+        /// the address registers.
+        /// </summary>
+        protected override bool WriteSafeLoad(int pageNum, int numWordinPage, int zeroPading, byte[] addresses, params Package[] packs)
+        {
+            SigmaSpiSpecMap map = (SigmaSpiSpecMap)spiSpecMap;
+            int width = map.SafeLoadDataRegs.BytesWrite, word = width - zeroPading, page = (int)map.SafeLoadDataRegs.Size;
+            byte[] data = new byte[numWordinPage * width];
+            for (int k = 0; k < numWordinPage; k++)
+                if (packs.Length == 1)
+                    Array.Copy(packs[0].values, (pageNum * page + k) * word, data, k * width + zeroPading, word);
+                else
+                    Array.Copy(packs[pageNum * page + k].values, 0, data, k * width + zeroPading, word);
+            BitVector32 count = new BitVector32(numWordinPage);
+            byte[] target = { 0, 0, addresses[pageNum * 2], addresses[pageNum * 2 + 1], 0, 0, (byte)count[byte1], (byte)count[byte0] };
+            return WriteData(map.SafeLoadDataRegs.Start, 0, data, data.Length) & WriteData(map.SafeLoadAddressRegs.Start, 0, target, target.Length);
+        }
+
         protected virtual bool WriteData(uint addr, int regByteLen, byte[] data, int size)
         {
             return Device.Write(_chipAddress, _address_byte_length, CreateWriteBuffer(size, addr, data));
