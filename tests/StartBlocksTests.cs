@@ -39,16 +39,13 @@ namespace Tests
 			Assert.Contains("WavPlayerCell1.WavFile1EndAddress @0x0000: 00 00 20 C7", text);
 		}
 
-		/// <summary>The read-back block reads through its own PackDataAndSend, under alg and in its own cell.</summary>
+		/// <summary>The read-back block reads through its own PackDataAndSend under alg (in its own cell: EvviNexTests).</summary>
 		[Fact]
 		public void ReadBackBlocksReadFromTheDevice()
 		{
 			Device.Clear();
 			Device.Write(0x68, 0x0010u, new byte[] { 0x5A });
 			Assert.Contains("read    ValuesCell1               0x0010  5A", Run.Command("alg", "ReadBackAlg", "ADAU1401", "ValuesCell1=0x10"));
-			string text = Run.Command("cell", "ReadBack", "ADAU1401", "ReadBack1=0x10");
-			Assert.Contains("algorithm ReadBackAlg", text);
-			Assert.Contains("read    ReadBack1                 90  5A", text);
 		}
 
 		/// <summary>Sections of five (A1 A2 B0 B1 B2) go to ReceiveBand band by band; 8.24 coefficients are written.</summary>

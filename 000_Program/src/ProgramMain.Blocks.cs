@@ -90,6 +90,9 @@ public static partial class ProgramMain
 			return r != null;
 		}
 		bool shown = false;
+		// The values read were handed from the driver's thread to the boxes' own (this one).
+		if (BlocksOf(d).OfType<ReadBackAlgBase>().Any())
+			Application.DoEvents();
 		foreach (ReadBackAlgBase block in BlocksOf(d).OfType<ReadBackAlgBase>())
 			if (block.TextBox2.Text.Length > 0)
 			{

@@ -108,6 +108,9 @@ namespace EvviNex
 				return null;
 			}
 			this.myAlg.Initialize(this, sDspName, 0);
+			// The algorithm's boxes are made here, on the editor's thread, before a value read
+			// comes back on the driver's thread to be shown in them.
+			this.EnableAllReadBackControls();
 			return (myAlg);
 
 		}

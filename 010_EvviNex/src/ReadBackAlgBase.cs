@@ -20,9 +20,20 @@ namespace EvviNex
 		public ReadBackAlgBase(SerializationInfo info, StreamingContext context) : base(info, context) { }
 
 		/// <summary>The value read, as a number.</summary>
-		public TextBox TextBox1 { get { return _textBox1 ?? (_textBox1 = new TextBox { ReadOnly = true }); } }
+		public TextBox TextBox1 { get { return _textBox1 ?? (_textBox1 = NewBox()); } }
 		/// <summary>The value read, as the bytes received (hex).</summary>
-		public TextBox TextBox2 { get { return _textBox2 ?? (_textBox2 = new TextBox { ReadOnly = true }); } }
+		public TextBox TextBox2 { get { return _textBox2 ?? (_textBox2 = NewBox()); } }
+
+		/// <summary>
+		/// A read-only box with its handle, made on the thread of the cell that shows it, so a value
+		/// read on the driver's thread can be handed over to that thread.
+		/// </summary>
+		static TextBox NewBox()
+		{
+			TextBox box = new TextBox { ReadOnly = true };
+			box.CreateControl();
+			return box;
+		}
 
 		/// <summary>
 		/// Asks the DSP for this block's value; it comes back through DataReady/ReadCallBack.
@@ -43,6 +54,12 @@ namespace EvviNex
 		public virtual void OnReturnData(PackageReturn package)
 		{
 			if (package == null) return;
+			// The answer comes on the driver's thread: the boxes are set on their own.
+			if (TextBox2.InvokeRequired)
+			{
+				TextBox2.BeginInvoke(new Action<PackageReturn>(OnReturnData), package);
+				return;
+			}
 			byte[] bytes = package.GetBytes();
 			long value = 0;
 			foreach (byte b in bytes) value = (value << 8) | b;
