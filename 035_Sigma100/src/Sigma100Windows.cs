@@ -85,6 +85,12 @@ namespace Sigma100
 		{
 			if (packs == null)
 				return;
+			// The reply comes on the driver's thread: the box is set on the window's own.
+			if (InvokeRequired)
+			{
+				BeginInvoke(new Action<PackageReturn>(DataReady), packs);
+				return;
+			}
 			data.Text = BitConverter.ToString(packs.GetBytes()).Replace('-', ' ');
 		}
 	}
