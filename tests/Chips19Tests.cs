@@ -106,6 +106,37 @@ namespace Tests
 		}
 
 		[Fact]
+		public void SSM2529WindowShowsReadsAndWritesRegister00()
+		{
+			if (Environment.GetEnvironmentVariable("DISPLAY") == null)
+				return; // needs a display (xvfb-run)
+			// Cell 0x00 is register 0x00, not one of the registers without an address.
+			Device.Clear();
+			Device.Write(0x68, 0x0000u, new byte[] { 0x5A });
+			string shown = null;
+			bool written = false;
+			UserInWindow.Command<SSM2529.SSM2529_ReadWriteWin>(win =>
+			{
+				DataGridView grid = (DataGridView)Field(win, "grid");
+				Button[] buttons = win.Controls.OfType<FlowLayoutPanel>().Single().Controls.OfType<Button>().ToArray();
+				shown = (string)grid[0, 0].Value;
+				grid.CurrentCell = grid[0, 0];
+				// Once the value read is shown, the user writes the register back.
+				grid.CellValueChanged += delegate
+				{
+					if (!written && (string)grid[0, 0].Value == "5A")
+					{
+						written = true;
+						buttons.Single(b => b.Text == "Write").PerformClick();
+					}
+				};
+				buttons.Single(b => b.Text == "Read").PerformClick();
+			}, () => Device.Log.Skip(1).Contains("W 0x68 0x0000 5A"), "window", "SSM2529", "--close");
+			Assert.Equal("94", shown); // register 0x00's own value
+			Assert.Equal(new[] { "W 0x68 0x0000 5A" }, Device.Log.Skip(1).ToArray()); // the value read, written back
+		}
+
+		[Fact]
 		public void SSM3525MapAndWindow()
 		{
 			SSM3525.SSM3525Registers regs = new SSM3525.SSM3525Registers(null, "SSM3525", new SSM3525.SSM3525SpecMap());

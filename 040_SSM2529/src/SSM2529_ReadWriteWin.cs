@@ -63,12 +63,17 @@ namespace SSM2529
 			}
 		}
 
-		/// <summary>Shows the registers' values, each in the cell of its address.</summary>
+		/// <summary>
+		/// Shows the registers' values, each in the cell of its address; a register without an
+		/// address (MemoryField.Empty) has no cell.
+		/// </summary>
 		public void PopulateData(Register[] registers)
 		{
 			if (InvokeRequired) { BeginInvoke(new Action<Register[]>(PopulateData), new object[] { registers }); return; }
 			foreach (Register reg in registers)
 			{
+				if (!reg.MemField.IsNotEmpty)
+					continue;
 				regs[reg.Address] = reg;
 				if (reg.Address < 256)
 					grid[(int)reg.Address % 16, (int)reg.Address / 16].Value = reg.DataInt.ToString("X2");
