@@ -125,10 +125,34 @@ namespace Sigma350
 				if (e != null && e.EventHandlerType == typeof(EventHandler))
 				{
 					Delegate d = Delegate.CreateDelegate(typeof(EventHandler), form, m);
+					// A register read back changes on the queue's worker thread: its handler runs on the window's.
+					if (regs != null)
+						d = new EventHandler(new OnFormThread(form, (EventHandler)d).Raise);
 					e.RemoveEventHandler(src, d);
 					if (join)
 						e.AddEventHandler(src, d);
 				}
+			}
+		}
+
+		/// <summary>Runs a handler on the thread of its window, handing over a call from another thread.</summary>
+		sealed class OnFormThread
+		{
+			readonly Form form;
+			readonly EventHandler handler;
+
+			internal OnFormThread(Form form, EventHandler handler)
+			{
+				this.form = form;
+				this.handler = handler;
+			}
+
+			internal void Raise(object sender, EventArgs e)
+			{
+				if (form.InvokeRequired)
+					form.BeginInvoke(handler, sender, e);
+				else
+					handler(sender, e);
 			}
 		}
 

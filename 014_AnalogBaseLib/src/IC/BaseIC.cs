@@ -635,7 +635,8 @@ namespace Analog.BaseLib.IC
 
         /// <summary>
         /// Called by the queue's thread with each Package[] in turn: writes go to the driver of
-        /// the IC's channel, reads come back from it to each pack's sender (IReadCallback).
+        /// the IC's channel, reads come back from it to each pack's sender (IReadCallback), or
+        /// to the pack's register where the sender takes no callback.
         /// </summary>
         private void CallDriver(object nextPacks)
         {
@@ -651,6 +652,9 @@ namespace Analog.BaseLib.IC
                 PackageReturn ret = driver.Read(pack);
                 if (pack.sender is Analog.BaseLib.HWCommsCallback.IReadCallback)
                     ((Analog.BaseLib.HWCommsCallback.IReadCallback)pack.sender).DataReady(ret);
+                else if (pack.GetRegister() != null && ret != null && ret.GetBytes().Length > 0)
+                    // A register read back for its chip: the bytes go into the register itself.
+                    pack.GetRegister().SetBytes(ret.GetBytes());
             }
         }
 
