@@ -6,7 +6,7 @@ using Xunit;
 
 namespace Tests
 {
-	/// <summary>The Sigma350 self-boot image, safe load and window read-backs on the stand-in device.</summary>
+	/// <summary>The Sigma350 self-boot image, safe load and window reads and writes on the stand-in device.</summary>
 	public class Sigma350BootTests
 	{
 		[Fact]
@@ -45,6 +45,18 @@ namespace Tests
 			}, () => regs.PLL_LOCK.DataInt == 1, "window", "ADAU1467", "--close");
 			Assert.Contains(Device.Log, l => l.Contains("A I2C 0x70 70-41-F0-04 > 00-01"));
 			Assert.Equal(1, regs.PLL_LOCK.DataInt);
+		}
+
+		[Fact]
+		public void FieldSetInTheRegisterWindowIsWrittenToTheDevice()
+		{
+			if (Environment.GetEnvironmentVariable("DISPLAY") == null)
+				return; // a window: needs a display (xvfb-run)
+			Device.Clear();
+			// PLL_CTRL1 has an address in the chip's map (0xF001): its field set in the window goes to the chip.
+			UserInWindow.Command<WinADAU146xReg>(w => ((ADAU146xRegisters)UserInWindow.Field(w, "_regs1467")).PLL_CTRL1.GetField("PLL_CTRL1").Data = 3,
+				() => Device.Log.Any(l => l.Contains("0xF001 00-03")), "window", "ADAU1467", "--close");
+			Assert.Contains(Device.Log, l => l.Contains("W 0x70 0xF001 00-03"));
 		}
 	}
 }

@@ -254,6 +254,8 @@ public static partial class ProgramMain
 		{
 			ic = CreateIC(name);
 			JoinChannel(ic, protocol, output);
+			// The window's register edits go to the chip, as download lets them.
+			ic.AllowRegCommunication = true;
 			Form[] forms = ic.GetICForms();
 			if (forms == null || forms.Length == 0)
 			{
@@ -296,6 +298,7 @@ public static partial class ProgramMain
 	static Form RawWindowOn(BaseIC ic, Type formType, string protocol, TextWriter output)
 	{
 		JoinChannel(ic, protocol, output);
+		ic.AllowRegCommunication = true;
 		Form form = (ic.GetICForms() ?? new Form[0]).FirstOrDefault(f => f.GetType() == formType);
 		if (form == null)
 		{
