@@ -18,10 +18,13 @@ namespace Tests
 		[InlineData("TriangleWithPhase", "ADAU1452", "TriangleWithPhaseAlgS300")]
 		[InlineData("CompressorPeak", "ADAU1401", "TwoChannelSeparateDetect2prec")]
 		[InlineData("ModifiedFxLMSCell", "ADAU1452", "MFxLMSS300Alg")]
+		[InlineData("tri_look", "ADAU1401", "TriAlg")]
+		[InlineData("sweep_look", "ADAU1401", "sweep_lookup_Alg")]
 		public void CellPlacesItsAlgorithm(string cell, string ic, string algorithm)
 		{
 			string text = Run.Command("cell", cell, ic);
 			Assert.Contains("algorithm " + algorithm + " (", text);
+			Assert.Contains("\ncode of ", text);
 		}
 	}
 }

@@ -73,9 +73,9 @@ namespace EvviNex
         [MethodImpl(MethodImplOptions.NoInlining)]
         public override BaseAlgorithm AddAlgorithm(Type tAlg, string sDspName)
         {
-            // Any other interface type yields null, so callers must check the result before using
-            // it.
-            if (tAlg == typeof(ISweep_lookup))
+            // An algorithm that does not implement ISweep_lookup gives null, so callers must check
+            // the result before using it.
+            if (typeof(ISweep_lookup).IsAssignableFrom(tAlg))
             {
                 return DesignHelpers.CreateNodeAddToParent(tAlg, sDspName, this);
             }

@@ -38,6 +38,12 @@ namespace Analog.BaseLib.Algorithm
             get { return _cOutput; }
         }
 
+        /// <summary>The input count under the name other hosts' blocks use.</summary>
+        public int INPins
+        {
+            get { return InputCount; }
+        }
+
         public static PinsAttribute GetAttr(System.Type t)
         {
             return (PinsAttribute)Attribute.GetCustomAttribute(t, typeof(PinsAttribute));
@@ -144,6 +150,17 @@ namespace Analog.BaseLib.Algorithm
         public String[] OutPinNames
         {
             get { return outNames; }
+        }
+
+        /// <summary>True where the attribute names the input pin of that index.</summary>
+        public bool isValidInputPinName(int i)
+        {
+            return InPinNames != null && i < InPinNames.Length;
+        }
+
+        public String getInputPinName(int i)
+        {
+            return InPinNames[i];
         }
 
         public static PinNameAtt GetAttr(System.Type t)

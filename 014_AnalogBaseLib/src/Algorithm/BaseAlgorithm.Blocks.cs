@@ -5,7 +5,8 @@ namespace Analog.BaseLib.Algorithm
 	/// <summary>
 	/// The rest of BaseAlgorithm that the block library's algorithms call: the rule for the wires
 	/// their pins take, the document an algorithm is made from, the peak detector's times, and
-	/// the program and calculation slot the transfer function starts from.
+	/// the program and calculation slot the transfer function starts from, and the input pin
+	/// count a block makes.
 	/// </summary>
 	abstract public partial class BaseAlgorithm
 	{
@@ -23,6 +24,9 @@ namespace Analog.BaseLib.Algorithm
 
 		/// <summary>The calculation slot the transfer function starts from (CalculateTF sets it).</summary>
 		protected int StartSlotTF;
+
+		/// <summary>The number of input pins the block makes in Initialize (-1: not set, the [Pins] input count is taken).</summary>
+		protected int _cntIN = -1;
 
 		/// <summary>
 		/// An algorithm made from its document (its name and type name); otherwise as the plain

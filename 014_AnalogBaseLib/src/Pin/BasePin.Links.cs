@@ -24,5 +24,21 @@ namespace Analog.BaseLib.Pin
 		public PinList MultipleBiDirectionalPins { get { PinList l = new PinList(); foreach (IGoLink k in Links) l.Add(k.FromPort == this ? k.ToPort : k.FromPort); return l; } }
 		/// <summary>The first drawn link that leaves this pin, or null.</summary>
 		public LinkDrawing GetOutLink { get { foreach (IGoLink k in DestinationLinks) if (k is LinkDrawing) return (LinkDrawing)k; return null; } }
+		/// <summary>The pin's name set through an index, as pin.Name(alg)[0] = name sets it.</summary>
+		public class NameSetter
+		{
+			readonly BasePin _pin;
+			public NameSetter(BasePin pin) { _pin = pin; }
+			public string this[int i] { set { _pin.Name = value; } }
+		}
+	}
+
+	/// <summary>
+	/// pin.Name(alg), as blocks call it to set a pin's name: C# allows no method Name beside the pin's
+	/// Name property, so it is an extension method.
+	/// </summary>
+	public static class BasePinName
+	{
+		public static BasePin.NameSetter Name(this BasePin pin, BaseAlgorithm alg) { return new BasePin.NameSetter(pin); }
 	}
 }
