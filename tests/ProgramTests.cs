@@ -1,4 +1,6 @@
+using System;
 using System.IO;
+using System.Linq;
 using Xunit;
 
 // The commands share the program's static state (the stand-in device among it): one at a time.
@@ -42,6 +44,51 @@ namespace Tests
 			int exit;
 			Run.Command(out exit, "no-such-command");
 			Assert.NotEqual(0, exit);
+		}
+
+		[Fact]
+		public void MistakesEndInAnErrorLine()
+		{
+			if (Environment.GetEnvironmentVariable("DISPLAY") == null)
+				return; // the blocks' controls need a display (xvfb-run)
+			string dir = Path.Combine(Path.GetTempPath(), "mistakes" + Guid.NewGuid().ToString("N"));
+			Directory.CreateDirectory(dir);
+			Run.Command("save", Path.Combine(dir, "d.dsn"), "TriAlg", "ADAU1401");
+			string[][] mistakes =
+			{
+				new[] { "linkundo", "0,0", "1" },
+				new[] { "linkundo", "1e999,0", "2,2" },
+				new[] { "open", Path.Combine(dir, "d.uis") },    // the settings file save writes beside the design
+				new[] { "alg", "FractionalVoltageControlledDelayNoZip", "ADAU1401", "2.5" },
+				new[] { "compile", "ADAU1701", "AdvPitchShiftAlg" },
+			};
+			StringWriter messages = new StringWriter();
+			TextWriter err = Console.Error;
+			try
+			{
+				Console.SetError(messages);
+				foreach (string[] args in mistakes)
+				{
+					int exit;
+					Run.Command(out exit, args);
+					Assert.Equal(1, exit);
+				}
+			}
+			finally
+			{
+				Console.SetError(err);
+				Directory.Delete(dir, true);
+			}
+			string[] lines = messages.ToString().Replace("\r", "").Split(new[] { '\n' }, StringSplitOptions.RemoveEmptyEntries);
+			Assert.Equal(new[]
+			{
+				"error: not a point x,y: 1",
+				"error: not a point x,y: 1e999,0",
+				"error: " + Path.Combine(dir, "d.uis") + " is not a design file (as save writes it)",
+				"error: FractionalVoltageControlledDelayNoZip takes a whole number as value 0: 2.5",
+			}, lines.Take(4).ToArray());
+			Assert.StartsWith("error: AdvPitchShiftAlg (AdvPitchShiftAlg1) gives no code: ", lines[4]);
+			Assert.Equal(5, lines.Length);
 		}
 	}
 }

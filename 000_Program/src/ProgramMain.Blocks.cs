@@ -101,7 +101,7 @@ public static partial class ProgramMain
 
 	/// <summary>
 	/// The values as the block reads them: a whole number goes as the integer type its
-	/// ReceiveData unboxes at that place, any other stays a double.
+	/// ReceiveData unboxes at that place (another number there is refused), any other stays a double.
 	/// </summary>
 	static ArrayList AsRead(BaseCell cell, ArrayList values)
 	{
@@ -116,8 +116,12 @@ public static partial class ProgramMain
 		{
 			object v = values[i];
 			Type t;
-			if (v is double && (double)v == Math.Floor((double)v) && read.TryGetValue(i, out t) && Type.GetTypeCode(t) >= TypeCode.SByte && Type.GetTypeCode(t) <= TypeCode.UInt64)
+			if (v is double && read.TryGetValue(i, out t) && Type.GetTypeCode(t) >= TypeCode.SByte && Type.GetTypeCode(t) <= TypeCode.UInt64)
+			{
+				if ((double)v != Math.Floor((double)v))
+					throw new ArgumentException(string.Format("{0} takes a whole number as value {1}: {2}", block.GetType().Name, i, v));
 				v = Convert.ChangeType(v, t, System.Globalization.CultureInfo.InvariantCulture);
+			}
 			typed.Add(v);
 		}
 		return typed;

@@ -131,7 +131,9 @@ public static partial class ProgramMain
 			throw new ArgumentException("usage: open <file> (an existing design file)");
 		Hashtable design;
 		using (FileStream fs = File.OpenRead(args[0]))
-			design = (Hashtable)new BinaryFormatter().Deserialize(fs);
+			design = new BinaryFormatter().Deserialize(fs) as Hashtable;
+		if (design == null || !(design["IC"] is BaseIC) || !(design["Cell"] is BaseCell))
+			throw new ArgumentException(args[0] + " is not a design file (as save writes it)");
 		CellDesign d = new CellDesign();
 		d.IC = (BaseIC)design["IC"];
 		d.Document.Add(d.IC);
@@ -171,7 +173,14 @@ public static partial class ProgramMain
 		GoView view = null;
 		GoDocument doc = new GoDocument();
 		BaseLink link = new BaseLink();
-		link.SetPoints(args.Select(a => { string[] xy = a.Split(','); return new System.Drawing.PointF(float.Parse(xy[0]), float.Parse(xy[1])); }).ToArray());
+		link.SetPoints(args.Select(a =>
+		{
+			string[] xy = a.Split(',');
+			float x, y;
+			if (xy.Length != 2 || !float.TryParse(xy[0], out x) || !float.TryParse(xy[1], out y))
+				throw new ArgumentException("not a point x,y: " + a);
+			return new System.Drawing.PointF(x, y);
+		}).ToArray());
 		doc.Add(link);
 		PrintLink("link", link, null, output);
 		System.Drawing.PointF p0 = link.GetPoint(0), p1 = link.GetPoint(1);

@@ -126,8 +126,17 @@ public static partial class ProgramMain
 			foreach (BaseAlgorithm alg in d.Cell.AlgStack)
 			{
 				algorithms.Add(alg);
-				if (alg.Code != null)
-					e.Code.AddRange(alg.Code);
+				ArrayList code;
+				try
+				{
+					code = alg.Code;
+				}
+				catch (NullReferenceException ex)
+				{
+					throw new ArgumentException(alg.GetType().Name + " (" + d.Cell.Text + ") gives no code: " + ex.Message);
+				}
+				if (code != null)
+					e.Code.AddRange(code);
 			}
 			linked.Add(e);
 		}
