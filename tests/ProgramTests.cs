@@ -90,5 +90,26 @@ namespace Tests
 			Assert.StartsWith("error: AdvPitchShiftAlg (AdvPitchShiftAlg1) gives no code: ", lines[4]);
 			Assert.Equal(5, lines.Length);
 		}
+
+		[Fact]
+		public void AlgHandsTheDelayItsControlOnce()
+		{
+			if (Environment.GetEnvironmentVariable("DISPLAY") == null)
+				return; // the delay's control is a windows control
+			string file = Path.Combine(Path.GetTempPath(), "delay" + Guid.NewGuid().ToString("N") + ".dsn");
+			try
+			{
+				// save places the block as alg does and prints it before any reserve (the block reserves
+				// from a Sigma100/200 chip's memory, which the ADAU1452 is not)
+				string text = Run.Command("save", file, "DelaySigma300PMAlg", "ADAU1452", "100");
+				Assert.Contains("  control 0 DelaySelectable", text);
+				Assert.DoesNotContain("  control 1", text);
+			}
+			finally
+			{
+				File.Delete(file);
+				File.Delete(Path.ChangeExtension(file, ".uis"));
+			}
+		}
 	}
 }

@@ -129,8 +129,8 @@ public static partial class ProgramMain
 
 	/// <summary>
 	/// The control a block reads its settings from (algcontrols[0] cast to a control type in its
-	/// own code), made and handed to it as the editor's cell hosts it; null for a block that reads
-	/// none.
+	/// own code), made as the editor's cell makes it (the cell's InitAlgControl hands it to the
+	/// block); null for a block that reads none.
 	/// </summary>
 	static Control BlockControl(BaseCell cell)
 	{
@@ -144,9 +144,7 @@ public static partial class ProgramMain
 					controlType = controlType ?? item.Value;
 		if (controlType == null)
 			return null;
-		Control control = (Control)Activator.CreateInstance(controlType);
-		block.algcontrols.Add(control);
-		return control;
+		return (Control)Activator.CreateInstance(controlType);
 	}
 
 	/// <summary>

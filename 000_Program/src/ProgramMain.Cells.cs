@@ -381,6 +381,8 @@ public static partial class ProgramMain
 			output.WriteLine("algorithm {0} ({1}) FS {2}, pins {3}", alg.GetType().Name, alg.FriendlyName, alg.FS, alg.PinCount);
 			for (int i = 0; i < alg.PinCount; i++)
 				output.WriteLine("  pin {0} {1} {2} {3} {4}", i, alg.GetPin(i).Direction, alg.GetPin(i).Signal, alg.GetPin(i).Data, alg.GetPin(i).Name);
+			for (int i = 0; i < alg.algcontrols.Count; i++)
+				output.WriteLine("  control {0} {1}", i, alg.algcontrols[i].GetType().Name);
 		}
 		if (d.Cell.UIs != null)
 			foreach (DictionaryEntry e in new UICellNavigator(false, d.Cell.UIs).GetLocalUIs(PersistorContent.UISerialization).Cast<DictionaryEntry>().OrderBy(e => (string)e.Key, StringComparer.Ordinal))
