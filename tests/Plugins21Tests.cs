@@ -13,10 +13,6 @@ using Xunit;
 
 namespace Tests
 {
-	/// <summary>An AD1940 for the ZendaTix block: no IC with the IDsp1940 marker is in the program yet.</summary>
-	[ICSupport(KnownColor.Bisque, typeof(EvviNex.IDsp1940), 10, 12)]
-	public class Test1940IC : Sigma100.ADAU1401 { }
-
 	/// <summary>DralaNoAlg that keeps the list the cell sends (its own ReceiveData writes nothing).</summary>
 	[Serializable]
 	public class KeptDralaNoAlg : DralaNo.DralaNoAlg
@@ -50,31 +46,17 @@ namespace Tests
 			return a;
 		}
 
-		static string Bytes(List<Package> written, string name)
-		{
-			return BitConverter.ToString(written.Last(p => p.parameterName == name).values);
-		}
-
 		[Fact]
 		public void ZendaTixSendsTableCoefficientsAndSurround()
 		{
 			if (NoDisplay) return;
-			List<Package> written = new List<Package>();
-			Control c;
-			BaseCell cell = new ZendaTix.ZendaTix();
-			BaseAlgorithm alg = Place(cell, new Test1940IC(), typeof(ZendaTix.ZendaTixAlg1940_st), written, out c);
-			ZendaTix.ZendaTixCTRL ctrl = (ZendaTix.ZendaTixCTRL)c;
-			ctrl.ListenMode = 1;
-			ctrl.RoomSize = 1;
-			Assert.Equal("Left", ctrl.ListenModeName);
-			written.Clear();
-			cell.PackData(cell, EventArgs.Empty);
-			// 7 table values (28.0), 13 coefficients (5.23), 3 fixed gains, then 4 gains and the delay.
-			Assert.Equal(28, written.Count);
-			Assert.Equal("00-00-01-F8", Bytes(written, "ZendaTix1M1_VIR_ENAB"));   // 504 at 48 kHz
-			Assert.Equal("00-00-09-60", Bytes(written, "ZendaTix1_L13p4"));       // Left, Large: 2400 samples
-			Assert.Equal("00-5A-9D-F8", Bytes(written, "ZendaTix1_L13p0"));       // 0.7079 in 5.23
-			Assert.Equal("Program ZendaTix1", alg.Code[0]);
+			string text = Run.Command("cell", "ZendaTix", "DSPSigma200", "ListenMode=1", "RoomSize=1");
+			Assert.Contains("algorithm ZendaTixAlg1940_st (ZendaTix) FS 48000, pins 7", text);
+			Assert.Contains("value Stack-0.Repeat-0.Mode = Left", text);
+			Assert.Contains("  ZendaTix1M1_VIR_ENAB @0x0000: 00 00 01 F8", text);                    // 504 at 48 kHz
+			Assert.StartsWith("ZendaTix1_L13p4 @0x0000: 00 00 09 60", text.Substring(text.LastIndexOf("ZendaTix1_L13p4"))); // Left, Large: 2400 samples
+			Assert.Contains("  ZendaTix1_L13p0 @0x0000: 00 5A 9D F8", text);                         // 0.7079 in 5.23
+			Assert.Contains("  Program ZendaTix1", text);
 		}
 
 		[Fact]
