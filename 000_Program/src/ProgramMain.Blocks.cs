@@ -104,7 +104,7 @@ public static partial class ProgramMain
 
 	/// <summary>
 	/// The values as the block reads them: a whole number goes as the integer type its
-	/// ReceiveData unboxes at that place, any other stays a double.
+	/// ReceiveData unboxes at that place (another number there is refused), any other stays a double.
 	/// </summary>
 	static ArrayList AsRead(BaseCell cell, ArrayList values)
 	{
@@ -119,8 +119,12 @@ public static partial class ProgramMain
 		{
 			object v = values[i];
 			Type t;
-			if (v is double && (double)v == Math.Floor((double)v) && read.TryGetValue(i, out t) && Type.GetTypeCode(t) >= TypeCode.SByte && Type.GetTypeCode(t) <= TypeCode.UInt64)
+			if (v is double && read.TryGetValue(i, out t) && Type.GetTypeCode(t) >= TypeCode.SByte && Type.GetTypeCode(t) <= TypeCode.UInt64)
+			{
+				if ((double)v != Math.Floor((double)v))
+					throw new ArgumentException(string.Format("{0} takes a whole number as value {1}: {2}", block.GetType().Name, i, v));
 				v = Convert.ChangeType(v, t, System.Globalization.CultureInfo.InvariantCulture);
+			}
 			typed.Add(v);
 		}
 		return typed;
@@ -128,8 +132,8 @@ public static partial class ProgramMain
 
 	/// <summary>
 	/// The control a block reads its settings from (algcontrols[0] cast to a control type in its
-	/// own code), made and handed to it as the editor's cell hosts it; null for a block that reads
-	/// none.
+	/// own code), made as the editor's cell makes it (the cell's InitAlgControl hands it to the
+	/// block); null for a block that reads none.
 	/// </summary>
 	static Control BlockControl(BaseCell cell)
 	{
@@ -143,9 +147,7 @@ public static partial class ProgramMain
 					controlType = controlType ?? item.Value;
 		if (controlType == null)
 			return null;
-		Control control = (Control)Activator.CreateInstance(controlType);
-		block.algcontrols.Add(control);
-		return control;
+		return (Control)Activator.CreateInstance(controlType);
 	}
 
 	/// <summary>
