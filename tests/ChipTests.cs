@@ -1,12 +1,16 @@
 using System;
 using System.Linq;
+using ADAU7118;
+using Analog.ADIUSBi;
+using Analog.BaseLib;
+using Analog.FixInt;
 using Xunit;
 
 namespace Tests
 {
 	/// <summary>
 	/// The chip commands on the ADAU7118: a register change, a download to the stand-in device
-	/// and the register window.
+	/// the register window and a register read back.
 	/// </summary>
 	public class ChipTests
 	{
@@ -40,6 +44,23 @@ namespace Tests
 				return; // needs a display (xvfb-run)
 			string text = Run.Command("window", "ADAU7118IC", "--close");
 			Assert.Contains("window WinADAU7118Reg", text);
+		}
+
+		[Fact]
+		public void RegisterReadBackTakesTheValueOfTheDevice()
+		{
+			if (Environment.GetEnvironmentVariable("DISPLAY") == null)
+				return; // needs a display (xvfb-run)
+			Device.Clear();
+			Device.Write(0x28, 0x0004u, new byte[] { 0x3C });
+			// The chip reads the register for its own read-back request; the bytes come back into it.
+			Register enables = null;
+			UserInWindow.Command<WinADAU7118Reg>(w =>
+			{
+				enables = ((SigmaRegisters)UserInWindow.Field(w, "regs")).GetRegister("Enables");
+				enables.PerformReadBack();
+			}, () => enables.DataInt == 0x3C, "window", "ADAU7118IC", "--close");
+			Assert.Equal(0x3C, enables.DataInt);
 		}
 	}
 }

@@ -38,7 +38,7 @@ namespace Analog.BaseLib.Algorithm
             get { return _cOutput; }
         }
 
-        /// <summary>The input count under the name other hosts' blocks use.</summary>
+        /// <summary>The number of input pins (InputCount).</summary>
         public int INPins
         {
             get { return InputCount; }
