@@ -60,12 +60,12 @@ namespace AD71096{
             int nBytesInFullPage = nBytesDataReg * nBaseWrite;
             int nDataPageIndex = pack.values.Length / nBytesInFullPage;
 
-            // When the pack fits in one page, it is sent in a single transfer with no offset.
+            // When the pack fits in one page, it is sent in a single transfer.
             if (nDataPageIndex < 1)
             {
                 int nWordsToWrite = pack.values.Length / nBaseWrite;
                 byte[] arAddresses = GetAddresses(pack, nWordsToWrite, true);
-                return WriteSafeLoad(0, nWordsToWrite, 0, arAddresses, pack);
+                return WriteSafeLoad(0, nWordsToWrite, nOffset, arAddresses, pack);
             }
 
             int nRemains = pack.values.Length % nBytesInFullPage;
@@ -106,7 +106,7 @@ namespace AD71096{
                 {
                     // With one pack, words are read from a flat offset into its bytes. With
                     // several packs, each word comes from the start of its own pack.
-                    arData[i] = packs.Length == 1 ? packs[0].values[(pageNum * nBytesDataReg + k) * hDataFld.BytesWrite + j] : packs[pageNum * nBytesDataReg + k].values[j];
+                    arData[i] = j < zeroPading ? (byte)0 : (packs.Length == 1 ? packs[0].values[(pageNum * nBytesDataReg + k) * (hDataFld.BytesWrite - zeroPading) + j - zeroPading] : packs[pageNum * nBytesDataReg + k].values[j - zeroPading]);
                     i++;
                 }
             }
