@@ -66,7 +66,7 @@ namespace SigmaLP3{
             {
                 int nWordsToWrite = pack.values.Length / nBaseWrite;
                 byte[] arAddresses = GetAddresses(pack, nWordsToWrite, true);
-                return WriteSafeLoad(0, nWordsToWrite, 0, arAddresses, pack);
+                return WriteSafeLoad(0, nWordsToWrite, nOffset, arAddresses, pack);
             }
 
             int nRemains = pack.values.Length % nBytesInFullPage;
@@ -106,7 +106,7 @@ namespace SigmaLP3{
                 {
                     // A single pack is indexed as a flat byte array. Multiple packs supply one
                     // word each.
-                    arData[i] = packs.Length == 1 ? packs[0].values[(pageNum * nBytesDataReg + k) * hDataFld.BytesWrite + j] : packs[pageNum * nBytesDataReg + k].values[j];
+                    arData[i] = j < zeroPading ? (byte)0 : (packs.Length == 1 ? packs[0].values[(pageNum * nBytesDataReg + k) * (hDataFld.BytesWrite - zeroPading) + j - zeroPading] : packs[pageNum * nBytesDataReg + k].values[j - zeroPading]);
                     i++;
                 }
             }
