@@ -65,7 +65,7 @@ namespace SigmaLp1{
             {
                 int nWordsToWrite = pack.values.Length / nBaseWrite;
                 byte[] arAddresses = GetAddresses(pack, nWordsToWrite, true);
-                return WriteSafeLoad(0, nWordsToWrite, 0, arAddresses, pack);
+                return WriteSafeLoad(0, nWordsToWrite, nOffset, arAddresses, pack);
             }
 
             int nRemains = pack.values.Length % nBytesInFullPage;
@@ -106,7 +106,7 @@ namespace SigmaLp1{
                 {
                     // With one pack, bytes come from a flat offset. With several packs, each
                     // contributes its own first word.
-                    arData[i] = packs.Length == 1 ? packs[0].values[(pageNum * nBytesDataReg + k) * hDataFld.BytesWrite + j] : packs[pageNum * nBytesDataReg + k].values[j];
+                    arData[i] = j < zeroPading ? (byte)0 : (packs.Length == 1 ? packs[0].values[(pageNum * nBytesDataReg + k) * (hDataFld.BytesWrite - zeroPading) + j - zeroPading] : packs[pageNum * nBytesDataReg + k].values[j - zeroPading]);
                     i++;
                 }
             }
