@@ -66,7 +66,7 @@ namespace SigmaLp2
             {
                 var nWord = pack.values.Length / bytesPerWord;
                 addresses = this.GetAddresses(pack, nWord, true);
-                return this.WriteSafeLoad(0, nWord, 0, addresses, new Package[] { pack });
+                return this.WriteSafeLoad(0, nWord, zeroPadding, addresses, new Package[] { pack });
             }
 
             var remainder = pack.values.Length % nPage;
@@ -113,7 +113,7 @@ namespace SigmaLp2
                 {
                     // A single package is read as one flat byte array offset by page. With several
                     // packages, each one supplies one word.
-                    burstData[burstDataIdx] = packs.Length == 1 ? packs[0].values[(pageNum * wordLen + k) * dataReg.BytesWrite + m] : packs[pageNum * wordLen + k].values[m];
+                    burstData[burstDataIdx] = m < zeroPading ? (byte)0 : (packs.Length == 1 ? packs[0].values[((pageNum * wordLen + k) * (dataReg.BytesWrite - zeroPading)) + m - zeroPading] : packs[pageNum * wordLen + k].values[m - zeroPading]);
                     burstDataIdx++;
                 }
             }
