@@ -1420,9 +1420,8 @@ namespace ADAU1372
 			PLLRegs = new IRegisterGroup[] {PLL_GROUP, PLL_CATEGORY, PLL_Category, PLL_Cat, PLL_category, Clock_Control_Grp};
 			ClockCtrlRegs = new IRegisterGroup[] {Clock_Control_Group};
 			// The remaining groups are listed in the same order their registers were built, from
-			// CLKOUT_SEL through PAD_CONTROL5. Serial_Output_Port_Registers_B, the group holding
-			// ADC_fix, is in none of the three arrays, so ADC_fix is not reached through any of
-			// them.
+			// CLKOUT_SEL through ADC_fix. Serial_Output_Port_Registers_B, the group holding
+			// ADC_fix, comes last in the download list.
 			_downLoadGroups = new IRegisterGroup[] {Clkout_Control_Group, Clkout_Control_Categoty, clkout_control, Regulator_Registers_Grp, Source_Select_Group, Source_Grp,
 				Serial_Input_Control_Group, Serial_Input_Control_Grp, Serial_Input_Control_Grp_A, Serial_Input_Control_Grp_B, Serial_Input_Control_Grp_C, Serial_Input_Control_Grp_4,
 				ASRC_Input_Source_Select_Grp, ASRC_Input_Source_Select_Grp_3, ASRC_Input_Source_Select_Grp_5, ASRC_mode_group, ADC_Configuration_Register_0_group, ADC_Configuration_Register_1_group,
@@ -1432,7 +1431,7 @@ namespace ADAU1372
 				Serial_Output_Format_Control_0_group, Multifunction_Pin_0_Register_grp, Multifunction_Pin_1_Register_grp, Multifunction_Pin_4_Register_grp, Multifunction_Pin_5_Register_grp, Multifunction_Pin_6_Register_grp,
 				PGA_Step_Control_Register_group, PGA_10_dB_Boost_Register_group, Popup_Suppression_Register_Grp, Talkthru_Register_group, Talkthru_Gain_0_Register_group, Talkthru_Gain_1_Register_group,
 				Microphone_Bias_Register_Grp, DAC_Control_Register_0_group, DAC_0_Volume_Control_Register_group, DAC_1_Volume_Control_Register_group, Output_Stage_Mutes_Control_group, Output_Stage_Mutes_Control_Group,
-				Serial_Output_Port_Registers_Grp, Serial_Output_Port_Registers_A};
+				Serial_Output_Port_Registers_Grp, Serial_Output_Port_Registers_A, Serial_Output_Port_Registers_B};
 		}
 	}
 }
