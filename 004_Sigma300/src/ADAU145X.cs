@@ -76,8 +76,8 @@ namespace Sigma300
     #endregion 
 
     /// <summary>
-    /// The SerializationInfo constructor restores no state, so a deserialized chip keeps its
-    /// defaults.
+    /// The SerializationInfo constructor builds the chip as the plain one does, then restores the
+    /// framework settings it saved (loadFrameWork), so a deserialized chip keeps them.
     /// </summary>
     [Serializable]
     [PartNumber("ADAU1451")]
