@@ -1065,12 +1065,12 @@ public partial class S300_S300Ctrl_Inst_G1 : global::Sigma300.SigmaParser
             	                           // A DO must therefore be parsed before a condition that
             	                           // depends on it, and its value carries over to later
             	                           // instructions.
-            	                           aluAccumType = 1;
+            	                           aluAccumType = 2;
             	                       }
             	                       else
             	                       {
             	                           retval.internalCode = 0x404000 | (tTarObj.targetMemAddr & 0x000FFF);
-            	                           aluAccumType = 0;
+            	                           aluAccumType = 1;
             	                       }
             	                   }
             	                   else
@@ -1303,9 +1303,10 @@ public partial class S300_S300Ctrl_Inst_G1 : global::Sigma300.SigmaParser
             				// and 0x1200 gives 18.
             				int tCondReg = ((condition_regs7.internalCode&0x00FFFF)>>8);
             				
-            			                // Type 1, set by DO … ACCUMB, maps registers 0–9 to field
-            			                // 4 at bit 16. Any other register leaves internalCode at
-            			                // 0.
+            			                // Type 1, set by a DO whose accumulator list lacks ACCUMB (DO …
+            			                // ACCUMA), maps registers 0–9 to field 4 at bit 16; type 2, set
+            			                // by DO … ACCUMB, maps them to field 5 and registers 10–16 to
+            			                // field 6. Any other register leaves internalCode at 0.
             			                if (aluAccumType.Equals(1))
             			                {
             			                    if (tCondReg.Equals(0) || tCondReg.Equals(5))
