@@ -75,7 +75,7 @@ namespace ADAU1777
             {
                 int numWordinPack = pack.values.Length / nBytesInFragment;
                 byte[] addresses = GetAddresses(pack, numWordinPack, true);
-                return this.WriteSafeLoad(0, numWordinPack, 0, addresses, pack);
+                return this.WriteSafeLoad(0, numWordinPack, zeroPadding, addresses, pack);
             }
 
             int numWordinLastPage = pack.values.Length % bytesInPage;
@@ -123,12 +123,14 @@ namespace ADAU1777
             {
                 for (int byteIndex = 0; byteIndex < safeLoadDataRegs.BytesWrite; byteIndex++)
                 {
-                    // A single pack is sliced at (pageNum*wordsPerPage + word)*BytesWrite; e.g.
-                    // page 1, word 2, 5 words per page, 4 bytes gives 28. Multiple packs each give
-                    // one word.
-                    dataBytes[byteCount] = packs.Length == 1
-                        ? packs[0].values[(pageNum * wordsPerPage + word) * safeLoadDataRegs.BytesWrite + byteIndex]
-                        : packs[pageNum * wordsPerPage + word].values[byteIndex];
+                    // A single pack is sliced at (pageNum*wordsPerPage + word) times the source word
+                    // width (BytesWrite less padding); e.g. page 1, word 2, 5 words per page, 4 bytes
+                    // gives 28. Multiple packs each give one word. Leading padding bytes are zero.
+                    dataBytes[byteCount] = byteIndex < zeroPading
+                        ? (byte)0
+                        : packs.Length == 1
+                        ? packs[0].values[(pageNum * wordsPerPage + word) * (safeLoadDataRegs.BytesWrite - zeroPading) + byteIndex - zeroPading]
+                        : packs[pageNum * wordsPerPage + word].values[byteIndex - zeroPading];
                     byteCount++;
                 }
             }
