@@ -430,8 +430,8 @@ namespace ADAV4xxx
 			// One result slot per pair of packages: package i lands in slot i / 2, so for 6
 			// packages slots 0, 0, 1, 1, 2, 2 are written and the later package of each pair
 			// overwrites the earlier.
-			res.ReturnData = new double[packs.Length / size];
-			res.ReturnBytes = new object[packs.Length / size];
+			res.ReturnData = new double[(packs.Length + size - 1) / size];
+			res.ReturnBytes = new object[(packs.Length + size - 1) / size];
 			res.Name = packs[0].parameterName;
 			byte[] data = new byte[rx];
 			int pcount = 0;
@@ -442,7 +442,11 @@ namespace ADAV4xxx
 				{
 					if (packs[i].read)
 					{
-						((FixInt32Package)packs[i]).Values = MakeSubArray(data, pcount, pcount + packs[i].values.Length);
+						byte[] sub = MakeSubArray(data, pcount, pcount + packs[i].values.Length);
+						if (packs[i].GetType() == typeof(FixInt32Package))
+							((FixInt32Package)packs[i]).Values = sub;
+						else
+							packs[i].values = sub;
 						pcount += packs[i].values.Length;
 					}
 					if (packs[i].GetType() == typeof(FixInt32Package))
@@ -517,24 +521,26 @@ namespace ADAV4xxx
 					blocks++;
 				}
 				byte[] address_bytes = GetAddresses(pack, blocks);
+				byte[] padded = new byte[blocks * regInc];
+				Array.Copy(pack.values, padded, pack.values.Length);
 				for (int block = 0; block < blocks; block++)
 				{
 					byte[] data = new byte[5];
 					if (pack.address >= shiftRam & pack.address <= 1023 + shiftRam)
 					{
 						data[0] = 0x00;
-						data[1] = pack.values[block * regInc];
-						data[2] = pack.values[block * regInc + 1];
-						data[3] = pack.values[block * regInc + 2];
-						data[4] = pack.values[block * regInc + 3];
+						data[1] = padded[block * regInc];
+						data[2] = padded[block * regInc + 1];
+						data[3] = padded[block * regInc + 2];
+						data[4] = padded[block * regInc + 3];
 					}
 					else if (pack.address >= (4096 + shiftRam) & pack.address <= (4159 + shiftRam))
 					{
-						data[0] = pack.values[block * regInc];
-						data[1] = pack.values[block * regInc + 1];
-						data[2] = pack.values[block * regInc + 2];
-						data[3] = pack.values[block * regInc + 3];
-						data[4] = pack.values[block * regInc + 4];
+						data[0] = padded[block * regInc];
+						data[1] = padded[block * regInc + 1];
+						data[2] = padded[block * regInc + 2];
+						data[3] = padded[block * regInc + 3];
+						data[4] = padded[block * regInc + 4];
 					}
 					WriteData((ushort)(4160  + shiftRam + block), data, 5);
 				}
