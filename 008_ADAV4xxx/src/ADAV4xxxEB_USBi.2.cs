@@ -362,6 +362,8 @@ namespace ADAV4xxx
                 int packets = pack.values.Length / prefix;
                 if (pack.values.Length % prefix != 0)
                     packets++;
+                byte[] padded = pack.values;
+                System.Array.Resize(ref padded, packets * prefix);
 
                 // The addresses are consecutive starting at the package address, one word per
                 // two-byte address.
@@ -376,18 +378,18 @@ namespace ADAV4xxx
                     if (pack.address >= shiftRam && pack.address <= (0x3FF + shiftRam))
                     {
                         b[0] = 0;
-                        b[1] = pack.values[i*prefix];
-                        b[2] = pack.values[i*prefix + 1];
-                        b[3] = pack.values[i*prefix + 2];
-                        b[4] = pack.values[i*prefix + 3];
+                        b[1] = padded[i*prefix];
+                        b[2] = padded[i*prefix + 1];
+                        b[3] = padded[i*prefix + 2];
+                        b[4] = padded[i*prefix + 3];
                     }
                     else if (pack.address >= (0x1000 + shiftRam) && pack.address <= (0x103F + shiftRam))
                     {
-                        b[0] = pack.values[i*prefix + 0];
-                        b[1] = pack.values[i*prefix + 1];
-                        b[2] = pack.values[i*prefix + 2];
-                        b[3] = pack.values[i*prefix + 3];
-                        b[4] = pack.values[i*prefix + 4];
+                        b[0] = padded[i*prefix + 0];
+                        b[1] = padded[i*prefix + 1];
+                        b[2] = padded[i*prefix + 2];
+                        b[3] = padded[i*prefix + 3];
+                        b[4] = padded[i*prefix + 4];
                     }
                     //write dspdata
                     this.WriteData((uint)((ushort)(0x1040 + shiftRam + i)), 0, b, 5);
