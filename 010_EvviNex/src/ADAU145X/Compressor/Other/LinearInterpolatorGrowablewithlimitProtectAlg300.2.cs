@@ -167,6 +167,8 @@ namespace EvviNex.ADAU145X.Compressor.Other {
 				codeLines.Add("step 08.24;");
 				codeLines.Add("pointleft 08.24;");
 				codeLines.Add("pointright 08.24;");
+				codeLines.Add("xl 08.24;");
+				codeLines.Add("yl 08.24;");
 				index = 0;
 				foreach (string input in FeedInputArrayList) {
 					codeLines.Add((("temp = " + input) 
@@ -197,6 +199,7 @@ namespace EvviNex.ADAU145X.Compressor.Other {
 				codeLines.Add("note \"Use in Advance linear interpolation Algorithm\";");
 				codeLines.Add("    xl = table_standard[result_m];");
 				codeLines.Add("note \"[n+1]\";");
+				codeLines.Add("    yl = table_standard[result_m + 1];");
 				codeLines.Add("#------------------");
 				codeLines.Add("done:");
 				index = 0;
