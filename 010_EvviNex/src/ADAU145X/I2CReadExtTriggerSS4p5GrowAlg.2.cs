@@ -221,7 +221,7 @@ namespace EvviNex.ADAU145X
                 code.Add(@"    ay0 = dm(RepeatCount);");
                 // Indexing [0] requires at least one input pin to have been seen in the loop
                 // above.
-                code.Add(@"    ax1 = dm(" + Text + "_trigger_" + hostToDeviceWriteBufs[0] + ");");
+                code.Add(@"    ax1 = dm(" + Text + "_trigger);");
                 code.Add(@"    dm(" + hostToDeviceWriteBufs[0] + ") = ax1;");
                 code.Add(@"    if eq rts;");
                 code.Add(@"#pragma retain_name");
@@ -255,7 +255,6 @@ namespace EvviNex.ADAU145X
                 code.Add(@"    ar = dm(RepeatCount);");
                 code.Add(@"    ax0 = dm(PMMSSCDIV);");
                 code.Add(@"    dm(PMMSSCDIV) = ax0;");
-                code.Add(@"    rts;");
                 code.Add(@"#pragma retain_name");
                 code.Add(@"    i2 = " + Text + "_outPtr;");
 
@@ -267,14 +266,15 @@ namespace EvviNex.ADAU145X
                 for (int offset = 0; offset < (_cell as I2CReadCell)._masterPortProps.initial_output.Length; offset += 4)
                 {
                     int count = Math.Min(4, (_cell as I2CReadCell)._masterPortProps.initial_output.Length - offset);
-                    code.Add(@"    ax0 = dm(DeviceToHostI2CDataRead + " + offset + "];");
                     for (int k = 0; k < count; k++)
                     {
-                        code.Add(@"    dm(" + hostToDeviceReadBufs[offset + k] + ") = ax" + k + ";");
+                        code.Add(@"    ax0 = dm(DeviceToHostI2CDataRead + " + (offset + k) + ");");
+                        code.Add(@"    dm(" + hostToDeviceReadBufs[offset + k] + ") = ax0;");
                     }
                 }
                 #endregion
 
+                code.Add(@"    rts;");
                 code.Add("");
                 return code;
             }
