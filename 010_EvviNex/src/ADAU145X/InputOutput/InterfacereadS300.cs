@@ -22,6 +22,7 @@ namespace EvviNex.ADAU145X.InputOutput
         }
 
         public InterfaceReadS300(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context)
+            : base(info, context)
         {
         }
 
