@@ -33,6 +33,7 @@ namespace EvviNex.ADAU145X.NonLinear
         /// <param name="info">Serializationinfo</param>
         /// <param name="context">Serializationcontext</param>
         public AsymmSoftClipCubicAlg(SerializationInfo info, StreamingContext context)
+            : base(info, context)
         {
         }
         #endregion
