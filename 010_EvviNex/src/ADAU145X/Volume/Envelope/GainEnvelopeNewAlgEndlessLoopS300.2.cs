@@ -196,7 +196,7 @@ namespace EvviNex.ADAU145X.Volume.Envelope
                 Code.Add("r1 = M[" + EXT_REG_NAME_TXT + "];");
                 Code.Add("r0 = r1 - 1;               {checks the degree of completion of a ramp}");
                 Code.Add("r4 = r0 & r0;");
-                Code.Add("if NE jump " + _GenInitVal + _InitBypass + _Keeper);
+                Code.Add("if NE jump " + _GenInitVal);
                 Code.Add("r2 = M[" + SAMPLE_COUNTER_TXT + "];");
                 Code.Add("r4 = r2 - r0;              {checks if the parameter has elapsed}");
                 Code.Add("r5 = r4 & r4;");
