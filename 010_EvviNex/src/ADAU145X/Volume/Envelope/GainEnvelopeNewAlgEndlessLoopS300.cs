@@ -27,8 +27,9 @@ namespace EvviNex.ADAU145X.Volume.Envelope
         {
         }
 
-        // Deserialization constructor. It reads nothing from info, so no state is restored here.
+        // Deserialization constructor. Saved base state is restored by the base constructor.
         public GainEnvelopeNewAlgEndlessLoopS300(SerializationInfo info, StreamingContext context)
+            : base(info, context)
         {
         }
 
