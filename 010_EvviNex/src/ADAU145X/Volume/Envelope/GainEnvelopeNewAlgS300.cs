@@ -209,7 +209,7 @@ namespace EvviNex.ADAU145X.Volume.Envelope
 
                 // Doubled braces escape String.Format; the concatenated lines below use single
                 // braces.
-                sl.Add(String.Format(@".VAR/DM1/ABS {{nowrite}} Gain_Table_DM_Start[{0}]=0, Temp_DM_Dummy =0;", Text));
+                sl.Add(String.Format(@".VAR/DM1/ABS {{nowrite}} Gain_Table_DM_Start[{0}]=0, Temp_DM_Dummy =0;", GainPoints));
 
                 sl.Add(@".VAR/DM1/ABS {nowrite} DT_Dummy = 6;");
 
