@@ -52,14 +52,16 @@ namespace EvviNex.ADAU145X
 
         #region Serialization
 
-        // Hidden from the property grid. Adds no entries to info.
+        // Hidden from the property grid. Adds only the base cell entries to info.
         [Browsable(false)]
         public override void GetObjectData(SerializationInfo info, StreamingContext context)
         {
+            base.GetObjectData(info, context);
         }
 
         public override void FinishDeserialize()
         {
+            base.FinishDeserialize();
         }
 
         #endregion
