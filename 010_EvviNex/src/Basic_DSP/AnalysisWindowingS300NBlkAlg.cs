@@ -180,7 +180,7 @@ namespace EvviNex.Basic_DSP
                 code.Add("_start:");
                 if (BufferMemory == BlockBufferMemory.DM1)
                 {
-                    code.Add(String.Format("        ax1 = dm{0}(i{0}Buf), ax0 = dm{1}(i{1}Coeff);", yRamType, xRamType));
+                    code.Add(String.Format("        ax1 = dm{1}(i{1}Buf), ax0 = dm{0}(i{0}Coeff);", yRamType, xRamType));
                     if (BlockSize / 8 > 255)
                         code.Add("    opt_lshift_imm = opt_lshift_imm - 24;");
                     else
