@@ -364,7 +364,7 @@ namespace EvviNex
                     else if (this.Pins[i].Direction == Analog.BaseLib.Pin.BasePin.PinDirection.Output)
                     {
                         string variable = this.Pins[i].Name + "_output";
-                        arr.Add("input " + variable + ";");
+                        arr.Add("output " + variable + ";");
                         outs.Add(variable);
                     }
                 }
