@@ -304,7 +304,7 @@ namespace EvviNex
                 retCode.Add("MEM\tDATA\tOUTPUT_IDX;\t!OUTPUT IDS(36 BIT ADDER)");
                 retCode.Add("MEM\tDATA\tDBLI;");
                 retCode.Add("#BIQUADS\t" + NumFilters + ",ADDRESS AND COEFFICIENTS OF ALL BIQUADS\t840 36 BIT WORDS");
-                retCode.Add("#FILTER_NUMBER\t" + NumOutputs + ",NUMBER OF ACTIVE FILTERS IN A BANK\t1 36 BIT WORD");
+                retCode.Add("#FILTER_NUMBER\t" + NumActiveFilters + ",NUMBER OF ACTIVE FILTERS IN A BANK\t1 36 BIT WORD");
                 retCode.Add("MEM\tDATA\tBIQUADS;\tCONNECTION TABLE IN PROGRAM MEMORY");
                 retCode.Add("");
                 retCode.Add("");
