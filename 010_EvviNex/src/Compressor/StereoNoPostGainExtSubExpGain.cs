@@ -32,11 +32,11 @@ namespace EvviNex.Compressor
         {
         }
 
-        // Deserialization constructor: reads nothing from the SerializationInfo, so a restored
-        // block carries no per-instance state and ends up the same as one built with the
-        // parameterless constructor.
+        // Deserialization constructor: passes the SerializationInfo to the base class, which
+        // restores the base algorithm state; this class adds no per-instance state of its own.
         [MethodImpl(MethodImplOptions.NoInlining)]
         public StereoNoPostGainExtSubExpGain(SerializationInfo info, StreamingContext context)
+            : base(info, context)
         {
         }
 
