@@ -563,13 +563,13 @@ namespace EvviNex.Filters.Holters
             return null; 
         }
 
-        // Reports zero input pins even though the Pins attribute declares two inputs ("In" and
-        // "Ext Gain In"); code that sizes inputs from this property will see none.
+        // Reports two input pins, matching the two inputs the Pins attribute declares ("In" and
+        // "Ext Gain In").
         public override long InputPinCount
         {
             get
             {
-                return 0;
+                return 2;
             }
         }
         #endregion
