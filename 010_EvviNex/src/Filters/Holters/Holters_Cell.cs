@@ -57,6 +57,7 @@ namespace EvviNex.Filters.Holters
         [MethodImpl(MethodImplOptions.NoInlining)]
         public override void GetObjectData(SerializationInfo info, StreamingContext context)
         {
+            base.GetObjectData(info, context);
         }
 
         /// <summary>
