@@ -120,7 +120,7 @@ namespace EvviNex.Filters
         private void AlgorithmTypeSet(object sender, EventArgs eve)
         {
 
-            _algorithmtype = !_algorithmtype;
+            _algorithmtype = ((MenuItem)sender).Text == "Numeric";
             Cell.DisableCommunication();
             if (_cell != null)
             {
