@@ -1320,7 +1320,7 @@ namespace EvviNex.Filters
                     for (int i = 0; i < temparraydim; i++) temparr[i] = this._tabValues[i];
 
                     this._tabValues = new double[arraydim];
-                    for (int i = 0; i < temppack; i++) this._tabValues[i * 5] = 1.0;
+                    for (int i = 0; i < 2 * temppack; i++) this._tabValues[i * 5] = 1.0;
 
                     int minarray;
 
@@ -1363,6 +1363,7 @@ namespace EvviNex.Filters
             // Values go back in the same per-pass B0, B1, B2, A1, A2 layout they were read in.
             for (int i = 0; i < temppack; i++)
             {
+                appliedRepv = UIsGetRep(i);
                 string GrpName = BlendEQ_NAME.FILTERPASS1GRP;
                 IUIGroup appliedvariablesGrp = (IUIGroup)appliedRepv[GrpName + "AppliedGrp"];
 
@@ -1382,8 +1383,8 @@ namespace EvviNex.Filters
                 ((IDataSource)(IUIData)appliedvariablesGrp[GrpName + FixInt_NAME.A2]).Data = _tabValues[10 * i + 9];
             }
 
-            // Packing runs once after the whole write-back, with control 0 as the sender.
-            this.PackData(this.controlarr[0], e);
+            // Packing runs after the whole write-back, once for each control as the sender.
+            for (int i = 0; i < temppack; i++) this.PackData(this.controlarr[i], e);
         }
 
         #endregion
