@@ -1344,10 +1344,10 @@ namespace EvviNex.Filters
         private void IIREditorFormClosed(object sender, FormClosedEventArgs e)
         {
             int count = controlarr.Count;
-            IUIGroup group = this.UIsGetRep(0);
             // Values are written back using the same slot layout OnLoadIIRCoeff used to read them.
             for (int i = 0; i < count; i++)
             {
+                IUIGroup group = this.UIsGetRep(i);
                 string filtGrp = "Filters";
                 IUIGroup ui = (IUIGroup)group[filtGrp + "OptionalDataDisplay"];
                 (ui[filtGrp + "Filter1"] as IUIData).Data = _tabValues[(10 * i)];
