@@ -32,6 +32,7 @@ namespace EvviNex
 
         }
         public HifiGeneric11x(SerializationInfo info, StreamingContext context)
+            : base(info, context)
         {
 
         }
