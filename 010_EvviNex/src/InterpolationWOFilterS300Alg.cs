@@ -22,6 +22,7 @@ namespace EvviNex
         }
 
         public InterpolationWOFilterS300Alg(SerializationInfo info, StreamingContext context)
+            : base(info, context)
         {
         }
 
