@@ -24,10 +24,10 @@ namespace EvviNex
     [TreeToolBoxAtt("Arithmetic Operations.Log")]
     public class Log2Alg : BaseAlgorithm,ILog2,IDspSigma100, IDspSigma200, IDspSigmaLP1, IDspSigmaLP2
     {
-        // The document is created with the Log10Alg name and type string, so this algorithm is
-        // described as Log10Alg, not Log2.
+        // The document is created with the Log2Alg name and type string, so this algorithm is
+        // described as Log2Alg.
         public Log2Alg()
-            : base(new RALDARENAlgDocument("Log10Alg", "Analog.BaseLib.BaseAlg.Log10Alg"))
+            : base(new RALDARENAlgDocument("Log2Alg", "Analog.BaseLib.BaseAlg.Log2Alg"))
         {
 
         }
@@ -97,7 +97,7 @@ namespace EvviNex
 
         #region Constructors and deserialization
         public Log2AccurateAlg()
-            : base(new RALDARENAlgDocument("Log10Alg", "Analog.BaseLib.BaseAlg.Log10Alg"))
+            : base(new RALDARENAlgDocument("Log2AccurateAlg", "Analog.BaseLib.BaseAlg.Log2AccurateAlg"))
         {
 
         }
