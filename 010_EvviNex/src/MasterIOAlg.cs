@@ -144,6 +144,7 @@ namespace EvviNex
         /// <param name="context"></param>
         [MethodImpl(MethodImplOptions.NoInlining)]
         public MasterIOMultiSlaveAlg(SerializationInfo info, StreamingContext context)
+            : base(info, context)
         {
 
         }
@@ -265,6 +266,7 @@ namespace EvviNex
         /// <param name="context"></param>
         [MethodImpl(MethodImplOptions.NoInlining)]
         public MasterIOMultiSlaveNewAlg(SerializationInfo info, StreamingContext context)
+            : base(info, context)
         {
 
         }
