@@ -32,6 +32,7 @@ namespace EvviNex
         }
 
         public MinOrMaxCell(SerializationInfo info, StreamingContext context)
+            : base(info, context)
         {
         }
 
@@ -41,7 +42,7 @@ namespace EvviNex
         public override void GetObjectData(SerializationInfo info, StreamingContext context)
         {
             // Nothing beyond the base cell's data is saved, and the deserialization constructor
-            // reads nothing back.
+            // reads back only that base data.
             base.GetObjectData(info, context);
         }
 
