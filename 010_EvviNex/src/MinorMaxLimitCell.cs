@@ -34,6 +34,7 @@ namespace EvviNex
 
         }
         public MinOrMaxLimitCell(SerializationInfo info, StreamingContext context)
+            : base(info, context)
         {
         }
 
