@@ -34,22 +34,22 @@ namespace EvviNex
         }
 
         public MultipleControlLinGain(SerializationInfo info, StreamingContext context)
-
+            : base(info, context)
         {
         }
 
         /// <summary>
-        /// Does not call base.GetObjectData, so nothing from LinGain or BaseCell is written when
-        /// this cell is serialized.
+        /// Writes only what LinGain and BaseCell write; this cell adds nothing of its own.
         /// </summary>
         [System.Security.Permissions.SecurityPermission(System.Security.Permissions.SecurityAction.Demand, SerializationFormatter = true)]
         public override void GetObjectData(SerializationInfo info, StreamingContext context)
         {
+            base.GetObjectData(info, context);
         }
 
         /// <summary>
-        /// Deserialization leaves everything at defaults because the serialization constructor
-        /// reads nothing.
+        /// Deserialization state is restored by the base serialization constructor; nothing extra
+        /// is done here.
         /// </summary>
         public override void FinishDeserialize()
         {
