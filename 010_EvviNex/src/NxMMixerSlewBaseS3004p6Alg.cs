@@ -66,6 +66,7 @@ namespace EvviNex
         /// <param name="context"></param>
         [MethodImplAttribute(MethodImplOptions.NoInlining)]
         public NxMMixerSlewBaseS3004p6Alg(SerializationInfo info, StreamingContext context)
+            : base(info, context)
         {
             // Deserialization does not run the default constructor, so the same one-time debug
             // file check is repeated here.
@@ -101,6 +102,7 @@ namespace EvviNex
         [MethodImplAttribute(MethodImplOptions.NoInlining)]
         public override void GetObjectData(SerializationInfo info, StreamingContext context)
         {
+            base.GetObjectData(info, context);
         }
 
         /// <summary>
