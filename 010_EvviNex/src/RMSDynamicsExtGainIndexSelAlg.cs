@@ -200,8 +200,8 @@ namespace EvviNex
                 s.Add("ALG_SSL_CONNECT " + (Pins[6] as BasePin).Name + ", outputB_1.Output");
                 s.Add("ALG_SSL_CONNECT " + (Pins[7] as BasePin).Name + ", outputB_1.Output");
 
-                s.Add("CREATE inputB_" + "_" + "1.SSL.Input, DATA_OUTPUT_0");
-                s.Add("CREATE outputB_" + "_" + "1.Output, DATA_INPUT_0");
+                s.Add("CREATE inputB_" + "1.SSL.Input, DATA_OUTPUT_0");
+                s.Add("CREATE outputB_" + "1.Output, DATA_INPUT_0");
 
                 // One set of meter and address parameters is emitted per repetition, suffixed by
                 // the row number to keep them distinct.
