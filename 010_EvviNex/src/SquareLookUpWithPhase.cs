@@ -45,6 +45,7 @@ namespace EvviNex
 
         public override void FinishDeserialize()
         {
+            base.FinishDeserialize();
         }
 
         #region Cell
