@@ -29,6 +29,7 @@ namespace EvviNex
         // Deserialization constructor. Keep this signature so the runtime can restore the cell
         // from a saved design.
         public StateVarQVarF(SerializationInfo info, StreamingContext context)
+            : base(info, context)
         {
         }
         public override void FinishDeserialize()
