@@ -30,7 +30,7 @@ namespace EvviNex
 		{
 		}
 
-		public UPDOWNvolAlgS300_mute(SerializationInfo info, StreamingContext context)
+		public UPDOWNvolAlgS300_mute(SerializationInfo info, StreamingContext context) : base(info, context)
 		{
 		}
 
