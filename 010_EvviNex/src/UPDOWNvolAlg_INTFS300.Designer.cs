@@ -29,7 +29,7 @@ namespace EvviNex
 		{
 		}
 
-		public UPDOWNvolAlg_INTFS300(SerializationInfo info, StreamingContext context)
+		public UPDOWNvolAlg_INTFS300(SerializationInfo info, StreamingContext context) : base(info, context)
 		{
 		}
 
