@@ -168,9 +168,9 @@ namespace EvviNex
                 // generate output pin -> program ram bank pairs
                 for (int i = 0; i < (RepCount); i++)
                 {
-                    // Index {0} is the channel number and {1} is the channel's input pin name,
-                    // found at 2i+1.
-                    ret.Add(string.Format("\t{1}Input = 0;∂{1}Output = 0;  //Inst {0}", i, (this.Pins[(i * 2) + 1] as BasePin).Name));
+                    // Index {0} is the channel number, {1} is the channel's input pin name, found
+                    // at 2i+1, and {2} its output pin name, found at 2i+2.
+                    ret.Add(string.Format("\t{1}Input = 0;∂{2}Output = 0;  //Inst {0}", i, (this.Pins[(i * 2) + 1] as BasePin).Name, (this.Pins[(i * 2) + 2] as BasePin).Name));
                 }
 
                 // add delay value definition at the end since label size is increased
