@@ -136,9 +136,9 @@ namespace EvviNex
 
         public void StopPlayback()
         {
-            // This returns while WAVPLAY_STATUS is set, which is exactly when ReceiveData acts.
-            // The writes below happen only with the flag clear.
-            if (DspControlFlags.IsBitSet(ControlFlg.WAVPLAY_STATUS))
+            // This returns while WAVPLAY_STATUS is clear, matching ReceiveData.
+            // The writes below happen only with the flag set.
+            if (!DspControlFlags.IsBitSet(ControlFlg.WAVPLAY_STATUS))
             {
                 return;
             }
