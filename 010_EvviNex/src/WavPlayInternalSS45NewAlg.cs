@@ -275,7 +275,7 @@ namespace EvviNex
                 {
                     arrayList.Add("");
                     for (int index = 0; index < this._fileData.Count; ++index)
-                        arrayList.Add(string.Format("" + index + " ;"));
+                        arrayList.Add(string.Format("" + this._fileData[index] + " ;"));
                     arrayList.Add("");
                     // This converts the sample count to a word count using integer division. For
                     // example, 100 samples at 16 bits give 100 * (32 / 16) = 200, while 24 bits
