@@ -206,6 +206,7 @@ namespace EvviNex
                 // Uses the same four-words-per-channel scaling as the current delay, so any delay
                 // up to MaxDelay fits. For example RepCount 2 and MaxDelay 1000 give 8000 words.
                 int delaysize = 4 * (int)RepCount * (int)(algcontrols[0] as ExternalDelaySelectable).MaxDelay;
+                codeAL.Add(string.Format("#ifndef {0}_DELAY_SIZE", Text));
                 codeAL.Add(string.Format("#define {0}_DELAY_SIZE", Text));
                 codeAL.Add("/*delay line in external SPI RAM*/");
                 codeAL.Add("/*delay size in words*/");
