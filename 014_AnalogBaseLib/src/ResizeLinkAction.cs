@@ -6,7 +6,7 @@ using Northwoods.Go;
 namespace Analog.BaseLib
 {
     /// <summary>
-    /// Undoable line resize. Both snapshots are taken in the constructor and Do never retakes the
+    /// Undoable line resize. The original snapshot is taken in the constructor and Do retakes the
     /// new one.
     /// </summary>
     internal class ResizeLinkAction : IUndoAction
@@ -32,8 +32,9 @@ namespace Analog.BaseLib
 
 		public bool Do()
 		{
-			// Do only sets the name, so Redo restores whatever the link held when this action was
-			// constructed.
+			// Do retakes the new snapshot, so Redo restores whatever the link held when this action
+			// was done.
+			_linkDataNew = new UndoLinkData(_link);
 			Name = "ResizeLinkAction";
 			_bIsDone = true;
 			return true;
