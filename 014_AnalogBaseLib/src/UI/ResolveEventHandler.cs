@@ -113,8 +113,8 @@ namespace Analog.BaseLib.UI
                                     string tempPath = Path.Combine(Path.GetTempPath(), toSearch);
                                     string tempName = Path.Combine(tempPath, normalizedAssemblyName + ".dll");
 
-                                    // A file already at that path is reused rather than rewritten.
-                                    if (!File.Exists(tempName))
+                                    // A file already at that path is reused only when it holds the same bytes.
+                                    if (!File.Exists(tempName) || !SameBytes(File.ReadAllBytes(tempName), assemblyData))
                                     {
                                         Directory.CreateDirectory(Path.GetDirectoryName(tempName));
 
@@ -158,6 +158,18 @@ namespace Analog.BaseLib.UI
             if (index >= 0)
                 normalizedAssemblyName = normalizedAssemblyName.Substring(0, index);
             return normalizedAssemblyName;
+        }
+
+        private static bool SameBytes(byte[] a, byte[] b)
+        {
+            if (a.Length != b.Length)
+                return false;
+            for (int i = 0; i < a.Length; i++)
+            {
+                if (a[i] != b[i])
+                    return false;
+            }
+            return true;
         }
     }
 }
