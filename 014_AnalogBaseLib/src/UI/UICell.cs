@@ -380,7 +380,7 @@ namespace Analog.BaseLib.UI
             }
             
             // if rep or stack are outside the limits, don't do anything.
-            if ((repNum >= this.RepeatLength(stackNum)) || (stackNum >= this.StackLength))
+            if ((stackNum >= this.StackLength) || (repNum >= this.RepeatLength(stackNum)))
             {
                 return null;
             }
