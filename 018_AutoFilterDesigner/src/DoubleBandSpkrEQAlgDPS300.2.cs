@@ -202,7 +202,7 @@ namespace AutoFilterDesigner
             // the outputs are left unchanged.
             data[0] = Pins[0].TFarr;
             data[1] = Pins[0].TFarr;
-            if (data[0] != null)
+            if (data[0] != null && gendataarr != null)
             {
                 // The z^-1 and z^-2 arrays depend on the input's frequency grid, so they are built
                 // once and cached. SetFS clears them so they are rebuilt.
@@ -216,9 +216,9 @@ namespace AutoFilterDesigner
                 // inversion. All of these are multiplications, so only the final product matters.
                 for (int i = 0; i < 2; i++)
                 {
-                    foreach (FilterCoefficients fctmp in gendataarr.Filters[i])
+                    foreach (FilterCoefficients fctmp in gendataarr.Filters[i] ?? new List<FilterCoefficients>())
                         data[i] *= result.Polinomial(fctmp.A1, fctmp.A2, fctmp.B0, fctmp.B1, fctmp.B2, zminusone, zminustwo);
-                    foreach (FilterCoefficients fctmp in gendataarr.PhaseFilters[i])
+                    foreach (FilterCoefficients fctmp in gendataarr.PhaseFilters[i] ?? new List<FilterCoefficients>())
                         data[i] *= result.Polinomial(fctmp.A1, fctmp.A2, fctmp.B0, fctmp.B1, fctmp.B2, zminusone, zminustwo);
                     if (delay[i] != 0)
                         data[i] *= new ComplexArr(data[i].WArr, -1 * delay[i]);
