@@ -220,7 +220,7 @@ namespace AutoFilterDesigner
                 code.Add("+" + this.Text);
                 code.Add("|I" + ((BasePin)this.Pins[0]).Name + "|O");
                 code.Add("|I" + ((BasePin)this.Pins[1]).Name + "|O__");
-                code.Add(string.Format("&\r\n.PARAM/MACRO=MOD_AUTOPEQ_M03_ALG0('ALG','WORD_SIZE','RDRSEL','SAMP_SEL','w01'){0}_FILTER_TYPE,8,28{2}", this.Text));
+                code.Add(string.Format("&\r\n.PARAM/MACRO=MOD_AUTOPEQ_M03_ALG0('ALG','WORD_SIZE','RDRSEL','SAMP_SEL','w01'){0}_FILTER_TYPE,8,28", this.Text));
                 int current = 0;
                 int phasecurrent = 0;
                 // Both lists are read straight from the store, so the store must not be null when
