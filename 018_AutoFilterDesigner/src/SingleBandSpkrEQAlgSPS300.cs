@@ -328,12 +328,12 @@ namespace AutoFilterDesigner
                     }
                     else
                     {
-                        returnstring.Add("Skip_B2:");
+                        returnstring.Add("Skip_B2" + (nf == 0 ? "" : "_" + nf.ToString()) + ":");
                         returnstring.Add("F12 = R1 * R0 (RND);");
                         returnstring.Add("F3 = F12; R8=-R8;");
                         returnstring.Add("F7 = 0x00000000;");
                         returnstring.Add("R7 = R7 + R12, DM(M9, I9) = F6;");
-                        returnstring.Add("NextCoeffStep:");
+                        returnstring.Add("NextCoeffStep" + (nf == 0 ? "" : "_" + nf.ToString()) + ":");
                     }
                 }
 
