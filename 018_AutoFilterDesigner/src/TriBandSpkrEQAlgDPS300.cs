@@ -188,8 +188,9 @@ namespace AutoFilterDesigner
 				// biquad of its band, then by z^-delay, then by its ±1 phase.
 				for (int i = 0; i < 3; i++)
 				{
-					// Requires all three band lists to be non-null. This means ReceiveBand has run
-					// for each band.
+					// A band whose list is still null has not been received yet and contributes
+					// no filters.
+					if (gendataarr.Filters[i] != null)
 					foreach (FilterCoefficients coeff in gendataarr.Filters[i])
 					{
 						data[i] = data[i] * result.Polinomial(coeff.A1, coeff.A2, coeff.B0, coeff.B1, coeff.B2, zminusone, zminustwo);
