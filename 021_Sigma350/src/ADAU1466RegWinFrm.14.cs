@@ -481,8 +481,8 @@ namespace Sigma350
         }
 
         /// <summary>
-        /// Refreshes the whole converter section. The RAMPMAX entries here call PerformChange
-        /// rather than PerformReadBack, so they act differently from the single ASRCnRampMax
+        /// Refreshes the whole converter section. The RAMPMAX entries here call PerformReadBack,
+        /// so they act the same as the single ASRCnRampMax
         /// buttons, which read back.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -492,14 +492,14 @@ namespace Sigma350
             // same order the single buttons expose them.
             _regs1466.ASRC_LOCK.PerformReadBack();
             _regs1466.ASRC_MUTE.PerformReadBack();
-            _regs1466.ASRC0_RAMPMAX.PerformChange();
-            _regs1466.ASRC1_RAMPMAX.PerformChange();
-            _regs1466.ASRC2_RAMPMAX.PerformChange();
-            _regs1466.ASRC3_RAMPMAX.PerformChange();
-            _regs1466.ASRC4_RAMPMAX.PerformChange();
-            _regs1466.ASRC5_RAMPMAX.PerformChange();
-            _regs1466.ASRC6_RAMPMAX.PerformChange();
-            _regs1466.ASRC7_RAMPMAX.PerformChange();
+            _regs1466.ASRC0_RAMPMAX.PerformReadBack();
+            _regs1466.ASRC1_RAMPMAX.PerformReadBack();
+            _regs1466.ASRC2_RAMPMAX.PerformReadBack();
+            _regs1466.ASRC3_RAMPMAX.PerformReadBack();
+            _regs1466.ASRC4_RAMPMAX.PerformReadBack();
+            _regs1466.ASRC5_RAMPMAX.PerformReadBack();
+            _regs1466.ASRC6_RAMPMAX.PerformReadBack();
+            _regs1466.ASRC7_RAMPMAX.PerformReadBack();
             _regs1466.ASRC0_RATIO.PerformReadBack();
             _regs1466.ASRC1_RATIO.PerformReadBack();
             _regs1466.ASRC2_RATIO.PerformReadBack();
