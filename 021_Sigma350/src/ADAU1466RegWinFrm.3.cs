@@ -17,7 +17,7 @@ namespace Sigma350
             // match how it should appear in 16-bit I2S mode
             //
 
-            if (ChipTypeChk("ADAU1466", false))
+            if (!ChipTypeChk("ADAU1466", false))
                 return;
 
             // Resources are looked up in the assembly that contains this form, so the port
