@@ -58,7 +58,7 @@ namespace Sigma350 {
             baseCode.Add("ax0 = " + defaultAddr + "(sfladdr + 1);");
             baseCode.Add("dm(sfladdr + 1) = mx0;");
             baseCode.Add(string.Format("mx1 = " + defaultAddr + "({0} + 2);", _addressMapName));
-            baseCode.Add("dm(sfladdr + 2) = mx0;");
+            baseCode.Add("dm(sfladdr + 2) = mx1;");
             baseCode.Add("mx0 = SFLDATA;");
             baseCode.Add(CodeSectionString.HDR_SAFELOAD_PM);
             baseCode.Add(CodeSectionString.HDR_SAFELOAD_FIXED);
