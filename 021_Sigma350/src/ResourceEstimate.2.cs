@@ -27,8 +27,7 @@ namespace Sigma350
         Sigma350IC _dsp;
         /// <summary>
         /// The ref parameters are only read, so the caller's variables are never reassigned. fs and
-        /// blockSize set the single-rate report's rate and block size, and _blockSize is also used
-        /// in the multi-rate per-sample figures.
+        /// blockSize set the single-rate report's rate and block size.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         public ResourceEstimate(ref Dictionary<string, long> moduleMipsEstimate,
@@ -1401,10 +1400,10 @@ namespace Sigma350
                     outputdata.Add("--------------------------------------------------------------");
                     outputdata.Add("CYCLE USAGE:".PadRight(30, ' ') + (PPercentMips + "%").PadRight(10, ' ') + (PMPPercent + "%").PadRight(10, ' ') + (DM0PPercent + "%").PadRight(8, ' ') + (DM1PPercent + "%").PadRight(8, ' ')
                     + (DynPPercent).ToString() + "%");
-                    // Divides by the _blockSize given to the constructor, not by this section's
-                    // item.Key.Value. The percentage is taken against the full per-sample budget
-                    // MaxCycleNum, not against what the module sections left unused.
-                    int CyclesPerSample = (int)Math.Max((((float)totalMIPS / (float)_blockSize) + .5f), 1f);
+                    // Divides by this section's block size, item.Key.Value. The percentage is taken
+                    // against the full per-sample budget MaxCycleNum, not against what the module
+                    // sections left unused.
+                    int CyclesPerSample = (int)Math.Max((((float)totalMIPS / (float)item.Key.Value) + .5f), 1f);
                     int RemainingAvailableMips = (int)Math.Round(100 * (float)CyclesPerSample / (MaxCycleNum));
                     string RemainingMipsString = RemainingAvailableMips <= 0 ? "( <1 )" : RemainingAvailableMips.ToString();
                     outputdata.Add(string.Format("INSTRUCTIONS/CYCLE USED:{0} ({1}%) ", CyclesPerSample, RemainingMipsString));
