@@ -24,6 +24,8 @@ namespace Sigma350
 
             int ptr = 0;
 
+            S350MessageList.Clear();
+
             for (int i = 0; i < _messageList.Count; i++)
             {
                 Sigma350E2PromMessage message = new Sigma350E2PromMessage(values);
