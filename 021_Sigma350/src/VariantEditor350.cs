@@ -73,7 +73,7 @@ namespace Sigma350
 				}
 				if ((this.GPIO_Selection_gpbx.Controls[index2] as CheckBox).Checked)
 				{
-					string s = (this.GPIO_Selection_gpbx.Controls[index2] as CheckBox).Text.Substring(4);
+					string s = (this.GPIO_Selection_gpbx.Controls[index2] as CheckBox).Text;
 					string str = s.Replace("GPIO_", "");
 					list1.Add(int.Parse(str));
 					++index1;
@@ -220,10 +220,11 @@ namespace Sigma350
 					this.protocolSPI.Checked = false;
 				this._Variant.SPI_Read_Command = this.VariantEditorCtrl.xmlEEPROM_Var_image._Variant.SPI_Read_Command;
 				this._Variant.SPI_Mode = this.VariantEditorCtrl.xmlEEPROM_Var_image._Variant.SPI_Mode;
-				if (this._Variant.SPI_Mode == 1)
+				if (this._Variant.SPI_Mode == 0)
 					this.spiMode0.Checked = true;
 				else
 					this.spiMode0.Checked = false;
+				this._Variant.Uses_Variant = this.VariantEditorCtrl.xmlEEPROM_Var_image._Variant.Uses_Variant;
 				this.Uses_Variant_Code_ckbx.Checked = this._Variant.Uses_Variant;
 				this._Variant.GPIO = this.VariantEditorCtrl.xmlEEPROM_Var_image._Variant.GPIO;
 				// GPIOs is rebuilt from the restored checkbox states, skipping duplicate pin
@@ -253,7 +254,7 @@ namespace Sigma350
 					this.protocolSPI.Checked = true;
 				else
 					this.protocolSPI.Checked = false;
-				if (this._Variant.SPI_Mode == 1)
+				if (this._Variant.SPI_Mode == 0)
 					this.spiMode0.Checked = true;
 				else
 					this.spiMode0.Checked = false;
