@@ -1006,7 +1006,7 @@ namespace Sigma350 {
             // 2629..2633 for the same register number.
             WriteData = new Package(this,null,(uint)(2624 + _safeReg.Value));
             WriteData.mode = 0;
-            byte[] a = new  byte[8];
+            byte[] a = new  byte[5];
             // The entry boxes are copied only when the byte count is 5. Otherwise a warning is
             // shown and a keeps its all-zero contents.
             if((int)_writeNumberBytesBox.Value == 5) 
