@@ -31,6 +31,7 @@ namespace Sigma350
                 this.SInPort3_IO2_ln.Visible = false;
                 this.SInPort3_IO3_ln.Visible = false;
 
+                this.SInPort3_IN0_ln.Visible = true;
                 this.SInPort3_IN1_ln.Visible = true;
                 this.SInPort3_IN2_ln.Visible = true;
                 this.SInPort3_IN3_ln.Visible = true;
@@ -44,6 +45,7 @@ namespace Sigma350
                 this.SInPort3_IO2_arrw.Visible = false;
                 this.SInPort3_IO3_arrw.Visible = false;
 
+                this.SInPort3_IN0_arrw.Visible = true;
                 this.SInPort3_IN1_arrw.Visible = true;
                 this.SInPort3_IN2_arrw.Visible = true;
                 this.SInPort3_IN3_arrw.Visible = true;
