@@ -29,19 +29,19 @@ namespace Sigma350
 				return;
 			}
 
-			// Lock and mute status are read first. The eight RAMPMAX registers then go through
-			// PerformChange rather than PerformReadBack, and the eight ratios and the ramp
+			// Lock and mute status are read first. The eight RAMPMAX registers are then read
+			// back, and the eight ratios and the ramp
 			// override are read back last.
 			_regs1467.ASRC_LOCK.PerformReadBack();
 			_regs1467.ASRC_MUTE.PerformReadBack();
-			_regs1467.ASRC0_RAMPMAX.PerformChange();
-			_regs1467.ASRC1_RAMPMAX.PerformChange();
-			_regs1467.ASRC2_RAMPMAX.PerformChange();
-			_regs1467.ASRC3_RAMPMAX.PerformChange();
-			_regs1467.ASRC4_RAMPMAX.PerformChange();
-			_regs1467.ASRC5_RAMPMAX.PerformChange();
-			_regs1467.ASRC6_RAMPMAX.PerformChange();
-			_regs1467.ASRC7_RAMPMAX.PerformChange();
+			_regs1467.ASRC0_RAMPMAX.PerformReadBack();
+			_regs1467.ASRC1_RAMPMAX.PerformReadBack();
+			_regs1467.ASRC2_RAMPMAX.PerformReadBack();
+			_regs1467.ASRC3_RAMPMAX.PerformReadBack();
+			_regs1467.ASRC4_RAMPMAX.PerformReadBack();
+			_regs1467.ASRC5_RAMPMAX.PerformReadBack();
+			_regs1467.ASRC6_RAMPMAX.PerformReadBack();
+			_regs1467.ASRC7_RAMPMAX.PerformReadBack();
 			_regs1467.ASRC0_RATIO.PerformReadBack();
 			_regs1467.ASRC1_RATIO.PerformReadBack();
 			_regs1467.ASRC2_RATIO.PerformReadBack();
