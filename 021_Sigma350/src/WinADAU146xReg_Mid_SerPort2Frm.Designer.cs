@@ -193,7 +193,7 @@ namespace Sigma350
             SInPort2_IN7_arrw.Visible = true;
 
 
-            var str = _assembly.GetManifestResourceStream(_port2InPath + "/share/experts/devices/ad1937/output/insert/img/DigPortIn_2Ch2ndArr5Pin_32FS16F_16slot_red_first.bmp");
+            var str = _assembly.GetManifestResourceStream(_port2InPath + "DigPortIn_2Ch2ndArr5Pin_32FS16F_16slot_red_first.bmp");
             In_Port2_pic.Image = new Bitmap(str);
 
             SInPort2_IN4_ln.Location = new Point(70, 86);
