@@ -188,6 +188,10 @@ namespace ADAU1772
                         {
                             strippedVal = strippedVal.PadLeft(8, '0');
                         }
+                        if (strippedVal.Length % 2 != 0)
+                        {
+                            strippedVal = "0" + strippedVal;
+                        }
                         for (int i = 0; i < strippedVal.Length; i += 2)
                         {
                             string tempvar = (strippedVal[i]).ToString() + strippedVal[i + 1].ToString();
@@ -226,7 +230,7 @@ namespace ADAU1772
                             // In decimal mode a line starting with 0X is written in the format
                             // chosen by address: 2, 23 for the ranges in isAddress2dot23Val,
                             // otherwise 25, 0. Lines without the prefix use 5, 27.
-                            testVal = testVal.Remove(0, 5);
+                            testVal = testVal.Remove(0, 2);
                             if (isAddress2dot23Val(add))
                             {
                                 try
@@ -629,7 +633,7 @@ namespace ADAU1772
                 string writehexval = "";
                 foreach (string sufields in fields)
                 {
-                    writehexval += sufields;
+                    writehexval += sufields.Replace("0x", "0");
                 }
                 startingaddress = startingaddress + " " + writehexval;
                 lines.Add(startingaddress);
@@ -677,7 +681,7 @@ namespace ADAU1772
 
             foreach (string line in tweakerArray)
             {
-                string writedecval = line.Trim();
+                string writedecval = line.Trim().Replace("0x", "0");
 
                 if (cols.Value > 1)
                 {
@@ -689,8 +693,8 @@ namespace ADAU1772
                         if (writedecval.Length > (k - 1))
                         { writedecval = writedecval.Remove(k - 1, 1); }
                     }
-                    // With base 16, Convert.ToInt32 accepts a leading "0x", so single-digit bytes
-                    // shown as "0x5" also parse.
+                    // Single-digit bytes shown as "0x5" became "05" at the top of the loop, so
+                    // each byte has two digits and the separators removed above are the right ones.
                     int decval = Convert.ToInt32(writedecval, 16);
                     lines.Add(decval.ToString());
                 }
