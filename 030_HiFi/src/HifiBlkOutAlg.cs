@@ -109,9 +109,9 @@ namespace HiFi
 					{
 						outputData = new Signal(0, 2, 1);
 						outputData.ResetSample();
-						// The loop bound is the new signal's own Length, not the input's, and
+						// The loop bound is the input signal's Length, and
 						// every sample gets the same channel value.
-						for(int i = 0; i < outputData.Length; i++)
+						for(int i = 0; i < dataInput1.Signal.Length; i++)
 						{
 							outputData.Insert(i, (double)((IList)this.dataArrLst[this.SelectedChannel])[globalRepetitionCounter]);
 						}
