@@ -18,7 +18,7 @@ namespace HiFi
 	[Serializable]
 	[TreeToolBoxAtt("Arithmetic Operations")]
 	[AlgFriendlyName("Signal Subtract")]
-	[PinsAttribute(1, 1)]
+	[PinsAttribute(2, 1)]
 	[PinNameAtt(new String[] { "Input", "Input" }, new String[] { "Subtraction Result" })]
     public class SigSubHiFiAlg : BaseHiFiAlgorithm, ISubAlg, IADAU1472
 	{
