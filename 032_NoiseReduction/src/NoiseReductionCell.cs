@@ -71,12 +71,15 @@ namespace NoiseReduction
         public override void GetObjectData(SerializationInfo info, StreamingContext context)
         {
             base.GetObjectData(info, context);
-            // Detach the three change handlers after the base data is written, so this save leaves
-            // no handlers on the properties; FinishDeserialize attaches them again, and calling
-            // this twice in a row is harmless because removing an absent handler does nothing.
+            // Detach and reattach the three change handlers after the base data is written, so this
+            // save leaves exactly one of each handler on the properties, and calling this twice in
+            // a row is harmless because removing an absent handler does nothing.
             Algs[0].Properties.GetObjProperty("DelayTimeControl").PropertyChanged -= new EventHandler(t_DelayChanged);
             Algs[0].Properties.GetObjProperty("NoiseMarginControl").PropertyChanged -= new EventHandler(t_NoiseMarginChanged);
             Algs[0].Properties.GetObjProperty("LoNoiseONOFF").PropertyChanged -= new EventHandler(t_LoNoiseONOFFChanged);
+            Algs[0].Properties.GetObjProperty("DelayTimeControl").PropertyChanged += new EventHandler(t_DelayChanged);
+            Algs[0].Properties.GetObjProperty("NoiseMarginControl").PropertyChanged += new EventHandler(t_NoiseMarginChanged);
+            Algs[0].Properties.GetObjProperty("LoNoiseONOFF").PropertyChanged += new EventHandler(t_LoNoiseONOFFChanged);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
