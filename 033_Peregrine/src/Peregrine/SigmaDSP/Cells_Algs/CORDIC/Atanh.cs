@@ -23,10 +23,12 @@ namespace Peregrine.SigmaDSP.Cells_Algs.CORDIC{
         public AtanhCell() {}
         // Serialization constructor that goes with the GetObjectData override. Any field written
         // in GetObjectData must be read back here under the same key, or it is lost on load.
-        public AtanhCell(SerializationInfo info, StreamingContext context) {}
+        public AtanhCell(SerializationInfo info, StreamingContext context) : base(info, context) {}
         #endregion
         #region (De)Serialization
-        public override void GetObjectData(SerializationInfo info, StreamingContext context) {}
+        public override void GetObjectData(SerializationInfo info, StreamingContext context) {
+            base.GetObjectData(info, context);
+        }
         #endregion
         #region Other Overloads
         public override void FinishDeserialize() {}
