@@ -23,10 +23,12 @@ namespace Peregrine.SigmaDSP.Cells_Algs.CORDIC{
         public CoshSinhCell() { }
         // Serialization constructor that goes with the GetObjectData override below. Keys written
         // there must be read back here under the same names.
-        public CoshSinhCell(SerializationInfo info, StreamingContext context) { }
+        public CoshSinhCell(SerializationInfo info, StreamingContext context) : base(info, context) { }
         #endregion
         #region (De)Serialization
-        public override void GetObjectData(SerializationInfo info, StreamingContext context) { }
+        public override void GetObjectData(SerializationInfo info, StreamingContext context) {
+            base.GetObjectData(info, context);
+        }
         #endregion
         #region Other Overloads
         public override void FinishDeserialize() { }
