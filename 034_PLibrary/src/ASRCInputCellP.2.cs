@@ -147,12 +147,12 @@ namespace PLibrary
 			if (!(sender as InputCtrl).Checked)
 			{
 				((_arAlgStack[0] as BaseAlgorithm).Pins[i] as BasePin).Active=false;
-				if (((_arAlgStack[0] as BaseAlgorithm).Pins[i] as BasePin).LinksCount>0)
+				while (((_arAlgStack[0] as BaseAlgorithm).Pins[i] as BasePin).LinksCount>0)
 				{
 					Northwoods.Go.GoPortLinkEnumerator
 						gpIterator=((_arAlgStack[0] as BaseAlgorithm).Pins[i] as BasePin).Links;
-					// MoveNext must run before Current is read. Only the link the enumerator
-					// yields first is removed here.
+					// MoveNext must run before Current is read. Each pass removes the link the
+					// enumerator yields first, until none remain.
 					gpIterator.MoveNext();
 					Northwoods.Go.IGoLink check=(Northwoods.Go.IGoLink)gpIterator.Current;
 					Document.Remove(check as Northwoods.Go.GoObject);
@@ -232,9 +232,9 @@ namespace PLibrary
 
                     string strOldPartName = "" + cellNew.PartID + ":" + algNew.CellIndex.ToString();
 
-                    // Adds as many pins as the source's output-pin count. Each name uses the count
+                    // Adds pins until the new algorithm reaches the source's output-pin count. Each name uses the count
                     // after the add, e.g. PartID 5, CellIndex 0, count 3 gives "5:0Pout3".
-                    for (int i2 = 0; i2 < iOutputPinAlgNew; i2++)
+                    for (int i2 = algNew.GetCurrentOutputPins; i2 < iOutputPinAlgNew; i2++)
                     {
                         BasePin pin = algNew.MakePin(dir, BasePin.PinSignal.Dependent, BasePin.PinData.Float32);
                         algNew.AddPin(pin);
@@ -276,6 +276,12 @@ namespace PLibrary
                 // applied later.
                 ArrayList selected = new ArrayList();
                 (cellNew as ASRCInputCellP).selectedin = selected;
+                if ((AlgStack[0] as BaseAlgorithm).Dsp == null)
+                {
+                    if (selectedin != null)
+                        selected.AddRange(selectedin);
+                }
+                else
                 for (int cnt = ((AlgStack[0] as BaseAlgorithm).Dsp as IFastDSP).ASRCInput().Length, i = 0; i < cnt; i++)
                 {
                     if ((controlarr[i] as InputCtrl).Checked)
