@@ -51,6 +51,7 @@ namespace PLibrary
         // Restores no fields. pack, uisRep and the rest stay null or zero until
         // AlgorithmImplementationFinished rebuilds uisRep.
         public BitShiftPerAlg(SerializationInfo info, StreamingContext context)
+            : base(info, context)
             {
                 Util.Assert(GetType() == typeof(BitShiftPerAlg));
             }
