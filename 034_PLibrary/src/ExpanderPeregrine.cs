@@ -44,10 +44,11 @@ namespace PLibrary
 		}
 
 		/// <summary>
-		/// base.GetObjectData is not called, so this override adds nothing to info.
+		/// Only base.GetObjectData is called, so this override adds nothing beyond the base state.
 		/// </summary>
 		public override void GetObjectData(SerializationInfo info, System.Runtime.Serialization.StreamingContext context)
 		{
+			base.GetObjectData(info, context);
 		}
 
         ///Recieve data from upstream
@@ -121,6 +122,7 @@ namespace PLibrary
 
         public override void GetObjectData(SerializationInfo info, System.Runtime.Serialization.StreamingContext context)
         {
+            base.GetObjectData(info, context);
         }
 
         /// <summary>
