@@ -97,7 +97,7 @@ namespace PLibrary
             {
                 // A source without a control has only the threshold it read at deserialization, so
                 // that stored value is copied instead.
-                if (cell.clipperCtrl != null)
+                if (cell.clipperCtrl != null && ControlValues.Count > 0)
                 {
                     ((NumericUpDown)cell.clipperCtrl.ClipValueTxt).Value = (decimal)ControlValues[0];
                 }
