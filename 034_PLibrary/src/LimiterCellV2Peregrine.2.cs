@@ -419,7 +419,7 @@ namespace PLibrary
                 if (isDecay)
                     decayval = " ms from 0dBFS to RST dBFS";
                 else
-                    decayval = "s to RST dBFS traveled";
+                    decayval = " ms to 0dBFS";
             }
             return samples.ToString() + decayval;
         }
