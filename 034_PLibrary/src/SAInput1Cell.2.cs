@@ -141,12 +141,14 @@ namespace PLibrary
 
                 if (((AlgStack[0] as BaseAlgorithm).Pins[castedpin] as BasePin).LinksCount > 0)
                 {
-                    // Removes the first link on the pin, so the switched-off input does not stay
+                    // Removes every link on the pin, so the switched-off input does not stay
                     // wired.
                     GoPortLinkEnumerator iter = ((AlgStack[0] as BaseAlgorithm).Pins[castedpin] as BasePin).Links;
-                    iter.MoveNext();
-                    IGoLink link = iter.Current;
-                    this.Document.Remove(link as GoObject);
+                    ArrayList links = new ArrayList();
+                    while (iter.MoveNext())
+                        links.Add(iter.Current);
+                    foreach (IGoLink link in links)
+                        this.Document.Remove(link as GoObject);
 
                 }
             }
@@ -249,6 +251,12 @@ namespace PLibrary
                 // FinishDeserialize can restore them.
                 ArrayList selectedarr = new ArrayList();
                 (cellNew as SAInput1Cell).selectedin = selectedarr;
+                if ((AlgStack[0] as BaseAlgorithm).Dsp == null)
+                {
+                    if (selectedin != null)
+                        selectedarr.AddRange(selectedin);
+                    return true;
+                }
                 int totin = ((AlgStack[0] as BaseAlgorithm).Dsp as IFastDSP).SAInput1().Length;
                 for (int i = 0; i < totin; i++)
                 {
