@@ -216,7 +216,7 @@ namespace PLibrary
 				{
 					BasePin.PinDirection dirNew = BasePin.PinDirection.Output;
 					string sPinMsg = "Cell " + cellNew.PartID + ": " + algNew.CellIndex.ToString();
-					for (int ndxPin = 0;  ndxPin < outpins ; ndxPin++)
+					for (int ndxPin = algNew.GetCurrentOutputPins;  ndxPin < outpins ; ndxPin++)
 					{
 						BasePin newPin = algNew.MakePin(dirNew, BasePin.PinSignal.Analog, BasePin.PinData.Real);
 						algNew.AddPin(newPin);
@@ -257,7 +257,10 @@ namespace PLibrary
 				ArrayList selectedin = new ArrayList();
 				((SlowtoFastInterpolatorInputCell)cellNew).selectedin = selectedin;
 
-				int num=(((BaseAlgorithm)(AlgStack[0])).Dsp as IFastDSP).SlowtoFastInterpolator().Length;
+				IFastDSP fastDsp = ((BaseAlgorithm)(AlgStack[0])).Dsp as IFastDSP;
+				int num = fastDsp != null ? fastDsp.SlowtoFastInterpolator().Length : 0;
+				if (fastDsp == null && this.selectedin != null)
+					selectedin.AddRange(this.selectedin);
 
 				for (int i = 0; i < num; i++)
 				{
