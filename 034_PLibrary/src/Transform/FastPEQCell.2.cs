@@ -152,9 +152,9 @@ namespace PLibrary.Transform
                     DefineUInoBinding(repcount, PFiles.BW + i + j, 1.41);
                     DefineUInoBinding(repcount, PFiles.Boost + i + j, 0.0);
                     // Default frequencies are spaced an octave apart: 62.5 for filter 0, 1000 for
-                    // filter 4, 16000 for filter 8. SetUIDefaults uses the same defaults; keep the
-                    // two in step.
-                    DefineUInoBinding(repcount, PFiles.Frequency + i + j, 62.5 * Math.Pow(2, j));
+                    // filter 4, 16000 for filter 8; later filters keep 16000. SetUIDefaults uses
+                    // the same defaults; keep the two in step.
+                    DefineUInoBinding(repcount, PFiles.Frequency + i + j, 62.5 * Math.Pow(2, Math.Min(j, 8)));
                     DefineUInoBinding(repcount, PFiles.Frequency2 + i + j, 1000.0);
                     DefineUInoBinding(repcount, PFiles.Ripple + i + j, 0.1);
                     DefineUInoBinding(repcount, PFiles.FT + i + j, 0.0);
@@ -212,7 +212,7 @@ namespace PLibrary.Transform
             {
                 case "Add":
                     {
-                        for (int i = mainCtrl.CurrentIndex; i < paramTables[(int)CurrentDisplayedBank].filtertypearr.Count; i++)
+                        for (int i = mainCtrl.CurrentIndex; i < mainCtrl.tableLayout1.filtertypearr.Count; i++)
                         {
                             BindPEQControls(i, CurrentDisplayedBank);
                         }
@@ -238,15 +238,15 @@ namespace PLibrary.Transform
                     {
                         // Controls from CurrentIndex to the end are unbound before the values
                         // move. Add rebinds the same range.
-                        for (int i = mainCtrl.CurrentIndex; i < paramTables[(int)CurrentDisplayedBank].filtertypearr.Count; i++)
+                        for (int i = mainCtrl.CurrentIndex; i < mainCtrl.tableLayout1.filtertypearr.Count; i++)
                         {
                             UnBindPEQControls(i, CurrentDisplayedBank);
                         }
-                        for (int i = mainCtrl.CurrentIndex; i < paramTables[(int)CurrentDisplayedBank].filtertypearr.Count - 1; i++)
+                        for (int i = mainCtrl.CurrentIndex; i < mainCtrl.tableLayout1.filtertypearr.Count - 1; i++)
 						{
                             SweepUIValues(i, CurrentDisplayedBank);
                         }
-                        SetUIDefaults(paramTables[(int)CurrentDisplayedBank].filtertypearr.Count - 1, CurrentDisplayedBank);
+                        SetUIDefaults(mainCtrl.tableLayout1.filtertypearr.Count - 1, CurrentDisplayedBank);
                         DisableCommunication();
                         (AlgStack[0] as BaseAlgorithm).Dsp.AllowCommunication = false;
                     }
@@ -493,7 +493,7 @@ namespace PLibrary.Transform
             if (mainCtrl != null)
             {
                 int currentBank = (int)bank;
-                (uisRep[PFiles.Frequency + currentBank.ToString() + filterIndex.ToString()] as IUIData).Data = 62.5 * Math.Pow(2, filterIndex);
+                (uisRep[PFiles.Frequency + currentBank.ToString() + filterIndex.ToString()] as IUIData).Data = 62.5 * Math.Pow(2, Math.Min(filterIndex, 8));
                 (uisRep[PFiles.Frequency2 + currentBank.ToString() + filterIndex.ToString()] as IUIData).Data = 1000.0;
                 (uisRep[PFiles.BW + currentBank.ToString() + filterIndex.ToString()] as IUIData).Data = 1.41;
                 (uisRep[PFiles.Ripple + currentBank.ToString() + filterIndex.ToString()] as IUIData).Data = 0.1;
@@ -1130,13 +1130,13 @@ namespace PLibrary.Transform
                 if (mainCtrl != null)
                 {
                     int bank = (int)CurrentDisplayedBank;
-                    this.mainCtrl.TestCombo.SelectedIndexChanged -= new EventHandler((this.uisRep[PFiles.NumberOfFilters + bank.ToString()] as IUIBindable).Bind(this.mainCtrl.TestCombo, "SelectedIndex"));
+                    (this.uisRep[PFiles.NumberOfFilters + bank.ToString()] as IUIBindable).Unbind(this.mainCtrl.TestCombo);
                     IUIGroup yAxisGroup = (this.uisRep[PFiles.Ymin] as IUIGroup);
                     IUIGroup xAxisGroup = (this.uisRep[PFiles.Xmin] as IUIGroup);
-                    this.mainCtrl.Ymincontrol.ValueChanged -= new EventHandler((yAxisGroup[PFiles.Ymin + bank.ToString()] as IUIBindable).Bind(this.mainCtrl.Ymincontrol, "Value"));
-                    this.mainCtrl.Ymaxcontrol.ValueChanged -= new EventHandler((yAxisGroup[PFiles.Ymax + bank.ToString()] as IUIBindable).Bind(this.mainCtrl.Ymaxcontrol, "Value"));
-                    this.mainCtrl.Xmincontrol.ValueChanged -= new EventHandler((xAxisGroup[PFiles.Xmin + bank.ToString()] as IUIBindable).Bind(this.mainCtrl.Xmincontrol, "Value"));
-                    this.mainCtrl.Xmaxcontrol.ValueChanged -= new EventHandler((xAxisGroup[PFiles.Xmax + bank.ToString()] as IUIBindable).Bind(this.mainCtrl.Xmaxcontrol, "Value"));
+                    (yAxisGroup[PFiles.Ymin + bank.ToString()] as IUIBindable).Unbind(this.mainCtrl.Ymincontrol);
+                    (yAxisGroup[PFiles.Ymax + bank.ToString()] as IUIBindable).Unbind(this.mainCtrl.Ymaxcontrol);
+                    (xAxisGroup[PFiles.Xmin + bank.ToString()] as IUIBindable).Unbind(this.mainCtrl.Xmincontrol);
+                    (xAxisGroup[PFiles.Xmax + bank.ToString()] as IUIBindable).Unbind(this.mainCtrl.Xmaxcontrol);
                 }
                 peqWindowsForm.Dispose();
                 peqWindowsForm = null;
