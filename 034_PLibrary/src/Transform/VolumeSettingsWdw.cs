@@ -68,6 +68,12 @@ namespace PLibrary.Transform
         /// <param name="disposing"></param>
         protected override void Dispose(bool disposing)
         {
+            if (disposing && components != null)
+            {
+                components.Dispose();
+            }
+
+            base.Dispose(disposing);
         }
 
         #endregion
