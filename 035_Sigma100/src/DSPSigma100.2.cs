@@ -41,7 +41,7 @@ namespace Sigma100
 		/// </summary>
 		protected int validprogramopcodes;
 		/// <summary>
-		/// Count of parameter words the last compile used. The self-boot image copies only this
+		/// Count of parameter words the last successful compile used. The self-boot image copies only this
 		/// many parameter words.
 		/// </summary>
 		protected int validparametermemory;
@@ -146,8 +146,11 @@ namespace Sigma100
 				
 					Hashtable preToDecode= AsmProcDSP.DetermineValidCodeLine_opt(AsmArray);
 					AsmProcDSP.Decode(preToDecode);
-					validprogramopcodes = AsmProcDSP.ValidCompileCodeLineCount;
-					validparametermemory =AsmProcDSP.ParameterMemoryUsed;
+					if (!AsmProcDSP.Err_Flag)
+					{
+						validprogramopcodes = AsmProcDSP.ValidCompileCodeLineCount;
+						validparametermemory =AsmProcDSP.ParameterMemoryUsed;
+					}
 				err=AsmProcDSP.Err_Flag;
 
 				// Compiler output replaces the stored code, RAM assignments and program bytes only
