@@ -32,11 +32,13 @@ namespace Sigma100
         /// Serialization stores and restores no state of its own.
         /// </summary>
         public DSPSigma100(SerializationInfo info, StreamingContext context)
+            : base(info, context)
         {
         }
 
         public override void GetObjectData(SerializationInfo info, StreamingContext context)
         {
+            base.GetObjectData(info, context);
         }
 
         public override void Init()
