@@ -54,6 +54,7 @@ namespace Sigma100
         /// <param name="context"></param>
         public override void GetObjectData(SerializationInfo info, StreamingContext context)
         {
+            base.GetObjectData(info, context);
         }
 
         /// <summary>
