@@ -137,6 +137,9 @@ namespace Sigma100
                                         cpwdi_Write.param.SpiParams = iopamarsWrite.SpiParams;
                                     }
                                     cpwdi_Write.param.ICRegAddress = packs[i].Address;
+                                    MainMessageQueue.ProcessBlock block_write = MainMessageQueue.GetProcessBlock.ProducerEnqueue(cpwdi_Write);
+                                    block_write.sampleStart = 0.0;
+                                    block_write.numSamples = 1;
                                 }
                             }
                         }
@@ -191,7 +194,7 @@ namespace Sigma100
             if (addr == 0)
                 packRet.Value.Address = SigmaRegisters.addr_safeload_data_0(Registers.name, bus);
             else
-                packRet.Value.Address = (uint)(SigmaRegisters.addr_safeload_data_0(Registers.name, bus) + (addr - SigmaRegisters.addr_memoryAccessAddr(Registers.name, bus)) >> 1);
+                packRet.Value.Address = (uint)(SigmaRegisters.addr_safeload_data_0(Registers.name, bus) + ((addr - SigmaRegisters.addr_memoryAccessAddr(Registers.name, bus)) >> 1));
 
             // The queued action only prints the first three value bytes, so it needs at least
             // three bytes, then cancels the message.
