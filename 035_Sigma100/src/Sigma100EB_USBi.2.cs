@@ -126,6 +126,10 @@ namespace Sigma100
                 if (pack.values.Length%registerSize > 0)
                     pages++;
                 byte[] addresses = GetAddresses(pack, pages, true);
+                // The values are copied into a zero-filled buffer covering every page, so a
+                // partial last word is padded with zeros.
+                byte[] padded = new byte[pages*registerSize + 1];
+                System.Array.Copy(pack.values, padded, pack.values.Length);
                 for (int page = 0; page < pages; page++)
                 {
                     byte[] vals = new byte[5];
@@ -135,18 +139,18 @@ namespace Sigma100
                         // register is five bytes wide. The leading byte is zero-padded so the word
                         // sits in the low four bytes.
                         vals[0] = 0;
-                        vals[1] = pack.values[page*registerSize];
-                        vals[2] = pack.values[page*registerSize + 1];
-                        vals[3] = pack.values[page*registerSize + 2];
-                        vals[4] = pack.values[page*registerSize + 3];
+                        vals[1] = padded[page*registerSize];
+                        vals[2] = padded[page*registerSize + 1];
+                        vals[3] = padded[page*registerSize + 2];
+                        vals[4] = padded[page*registerSize + 3];
                     }
                     else if (((SpiSpecMap1940) base.spiSpecMap).TargetRam.Contain((int) pack.address))
                     {
-                        vals[0] = pack.values[page*registerSize];
-                        vals[1] = pack.values[page*registerSize + 1];
-                        vals[2] = pack.values[page*registerSize + 2];
-                        vals[3] = pack.values[page*registerSize + 3];
-                        vals[4] = pack.values[page*registerSize + 4];
+                        vals[0] = padded[page*registerSize];
+                        vals[1] = padded[page*registerSize + 1];
+                        vals[2] = padded[page*registerSize + 2];
+                        vals[3] = padded[page*registerSize + 3];
+                        vals[4] = padded[page*registerSize + 4];
                     }
                     // Write data
                     WriteData(dataField[page], 0, vals, dataField.BytesWrite);
