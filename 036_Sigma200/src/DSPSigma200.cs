@@ -2066,7 +2066,7 @@ namespace Sigma200
             }
             // Trailing empty rows are removed from the end, but never below 5 rows. Read indices
             // that point at a removed row are dropped too.
-            for (int i = FixedAddressTableLength - 1; i >= 5; i--)
+            for (int i = FixedAddressTableLength - 1; i >= 5 && FixedAddressTableSelectedParams[i] == null; i--)
             {
                 
                 if (FixedAddressTableSelectedParams[i] == null)
@@ -2195,9 +2195,9 @@ namespace Sigma200
             this.frameWork.SetToDefaultCode(editor.ModuleName);
             frameWork.Clean();
             frameWork.Build();
-            // Clearing frameWareModules means the next Compile or save uses module data fetched
+            // Refreshing frameWareModules means the next Compile or save uses module data fetched
             // again from the framework.
-            frameWareModules = null;
+            frameWareModules = this.frameWork.GetFrameWareModules();
             string code = frameWork.GetText(editor.ModuleName);
             editor.Code = code;
         }
