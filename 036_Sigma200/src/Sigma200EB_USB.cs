@@ -176,7 +176,8 @@ namespace Sigma200
                 // Only the last package gets ModuleEnd 1; it replaces the entry in the caller's
                 // array.
                 packs[(packs.Length - 1)] = SetBasicPackage(packs[(packs.Length - 1)], allData);
-                return Write(packs[(packs.Length - 1)]);
+                SafeLoad(packs[(packs.Length - 1)]);
+                return true;
             }
             return true;
         }
