@@ -129,16 +129,19 @@ namespace Sigma200
             int count0 = 0;
 
 
+            int entryBytes = mfLarge.BytesWrite - zeroPading;
             for (int i = 0; i < numWordinPage; i++)
             {
                 for (int j = 0; j < mfLarge.BytesWrite; j++)
                 {
                     // With one package, page words are read consecutively from its values; with
                     // several, each package supplies one word.
-                    if(packs.Length==1)
-                        commandHeader[count0] = packs[0].values[(pageNum * intLarge + i) * mfLarge.BytesWrite + j];
+                    if (j < zeroPading)
+                        commandHeader[count0] = 0x00;
+                    else if(packs.Length==1)
+                        commandHeader[count0] = packs[0].values[(pageNum * intLarge + i) * entryBytes + j - zeroPading];
                     else
-                        commandHeader[count0] = packs[pageNum * intLarge + i].values[j];
+                        commandHeader[count0] = packs[pageNum * intLarge + i].values[j - zeroPading];
 
                     count0++;
                 }
