@@ -104,13 +104,12 @@ namespace Sigma200
             NameValueCollection allBits = new NameValueCollection();
             allBits.Add("Line_Outputs_mute_zerocross", "1");
             allBits.Add("Global_Ramp_Mutes", "0");
-            // The flags are inverted: true clears that mute, false keeps it on. DMIC_Mutes_1_2
-            // stays set in this overload.
+            // The flags are inverted: true clears that mute, false keeps it on.
             allBits.Add("Interp_Mutes_3_4", dac ? "0" : "1");
             allBits.Add("Interp_Mutes_1_2", dac ? "0" : "1");
             allBits.Add("Hold_Dacs", "0");
             allBits.Add("DMIC_Mutes_3_4", "0");
-            allBits.Add("DMIC_Mutes_1_2", "1");
+            allBits.Add("DMIC_Mutes_1_2", "0");
             allBits.Add("ADC_Mutes_3_4", adc ? "0" : "1");
             allBits.Add("ADC_Mutes_1_2", adc ? "0" : "1");
             allBits.Add("Force_SPI", "0");
