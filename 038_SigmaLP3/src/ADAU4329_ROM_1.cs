@@ -36,11 +36,12 @@ namespace SigmaLP3
         }
 
         /// <summary>
-        /// This deserialization constructor does not chain to the base one, so nothing read from
-        /// info reaches the base fields here.
+        /// This deserialization constructor chains to the base one, so the base fields are read
+        /// from info there.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public ADAU4329_ROM_1(SerializationInfo info, StreamingContext context)
+            : base(info, context)
         {
 
         }
