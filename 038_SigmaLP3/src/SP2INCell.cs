@@ -33,10 +33,11 @@ namespace SigmaLP3
 
 		}
 
-		// Serialization constructor. Nothing is read from info, so a restored cell holds only what
-		// base construction and field defaults give it.
+		// Serialization constructor. The base constructor reads back the base state from info,
+		// since this cell adds no fields of its own.
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public SP2INCell(SerializationInfo info, StreamingContext context)
+			: base(info, context)
 		{
 		}
 
