@@ -34,10 +34,11 @@ namespace SigmaLP3
 		{
 		}
 
-		// Serialization constructor. Nothing is read from info, so a restored cell holds only what
-		// base construction and field defaults give it.
+		// Serialization constructor. Base state is restored from info by the base constructor,
+		// since this cell adds no fields of its own.
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public SRCOUTINCell(SerializationInfo info, StreamingContext context)
+			: base(info, context)
 		{
 		}
 
