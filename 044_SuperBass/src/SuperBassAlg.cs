@@ -175,17 +175,17 @@ namespace SuperBass
         }
 
         /// <summary>
-        /// Bypass drives the reserved bypass volume slew. on = true writes 0 and on = false writes
-        /// 1, so this slew gates the path it scales rather than passing the bypass signal.
+        /// Bypass drives the reserved bypass volume slew. on = true writes 1 and on = false writes
+        /// 0, so this slew passes the bypass signal when bypass is enabled.
         /// </summary>
         public void SetBypass(bool on)
         {
             double vol;
 
             if(on == true)
-                vol = 0;
-            else
                 vol = 1;
+            else
+                vol = 0;
 
             ((IHWVolsIC)this.Dsp).WriteToTarget(this, vol, SlewType.Linear, 8, Text + ((int)(selectedbypass-1)).ToString() + "_Chd_Volume");
         }
@@ -451,7 +451,7 @@ namespace SuperBass
                 code.Add("   mr=rx1*ry1(uus);");
                 code.Add("   a0 = 1;");
                 code.Add("   i5 = 43;");
-                code.Add("   rx1=pm(" + this.Text + (selecteddist - 1).ToString() + ");");
+                code.Add("   rx1=pm(" + this.Text + (selecteddist - 1).ToString() + "_Chd_Volume);");
                 code.Add("   ry1=pm(dummy1);");
                 code.Add("   ry1=pm(D" + Text + "_frontend_C2f);");
                 code.Add("   rx1=pm(" + this.Text + ".mrnpos);");
