@@ -186,9 +186,9 @@ namespace SuperBass {
         /// </summary>
         public void SetXOver(double freq)
         {
-            // A crossover change is only written for SigmaDSP targets. On other targets this call
-            // sends nothing.
-            if (IsSigmaDSP)
+            // A crossover change is only written for targets that are not SigmaDSP. On SigmaDSP
+            // targets this call sends nothing.
+            if (!IsSigmaDSP)
             {
                 FixInt32ArrayPackage fp_f6 = new FixInt32ArrayPackage(this, null, this.Text + "_FB_COEFF1", 5, 23, 9);
                 // The high-pass, low-pass and first-order terms below all use the same freq and
