@@ -152,9 +152,9 @@ namespace SuperBass
 			// Send ramp coefficients
 			double tau = 0.05;
 
-			// This package is built with Dsp while the others pass null. Its name "_VOLS_P2_P3"
-			// differs from "_VOLS", which the program text in Code references.
-			FixInt32ArrayPackage S2 = new FixInt32ArrayPackage( this, Dsp, Text + "_VOLS_P2_P3", 5, 23, 2 ); 
+			// This package is built with Dsp while the others pass null. Its name "_VOLS"
+			// matches the symbol the program text in Code references.
+			FixInt32ArrayPackage S2 = new FixInt32ArrayPackage( this, Dsp, Text + "_VOLS", 5, 23, 2 ); 
 
 			ArrayList Coef = new ArrayList();
 			// One-pole smoothing with a 50 ms time constant. At FS = 48000, tau * FS = 2400, so b0
