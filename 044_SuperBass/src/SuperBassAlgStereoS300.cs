@@ -312,7 +312,7 @@ namespace SuperBass
           "\t" + (this.Pins[1] as BasePin).Name + "->output >> input;",
           "\t" + (this.Pins[2] as BasePin).Name + "->output >> input_dc;",
           "\t" + (this.Pins[3] as BasePin).Name + "->output >> input_dc;",
-          string.Format("\tsigma_dk1xx_dynamic_bass_track_stereo *{0} = new sigma_dk1xx_dynamic_bass_track_stereo(\"{0}\");", this.Text),
+          string.Format("\t//  sigma_dk1xx_dynamic_bass_track_stereo *{0} = new sigma_dk1xx_dynamic_bass_track_stereo(\"{0}\");", this.Text),
           "\tsigma_start *_start = new sigma_start(\"_DC_IIRMVG_gvw\", 4);",
           "\tsigma_start *_start_offset = new sigma_start(\"_DCI_OFFSET\", 4);",
           "\t//  sigma_start *_start_dcixlimitcalc = new sigma_start(\"_DCI_EXISTING\", 4);",
