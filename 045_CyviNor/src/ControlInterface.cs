@@ -271,6 +271,10 @@ namespace CyviNor
                 settingOption = (_doc as IDesignDoc).UIsSettingsFileOptions;
             }
 
+            // Without a permitted UI a fresh block has no helpers, so it gets no Settings menu.
+            if (_uisSettingsCopyPaste == null || _uisSettingsFiles == null)
+                return null;
+
             Analog.Data.NavigatorBase navigator = new UIDataNavigator(false, this);
             MenuItem settingSM = _uisSettingsCopyPaste.SettingsSubMenus(new MenuItem("Settings"), navigator, settingOption);
 
