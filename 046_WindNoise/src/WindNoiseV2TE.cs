@@ -424,11 +424,11 @@ namespace WindNoise
 
             FilterCoefficients coef = new FilterCoefficients();
             FilterCoefficients coefHighPass = new FilterCoefficients();
-            // Both stages are passed as HighPass here, the first with corner1 and gain1, the
-            // second with corner2 and gain2.
+            // The first stage is passed as HighPass with corner1 and gain1, the second as
+            // LowPass with corner2 and gain2.
             coef = FilterMath.FirstOrderFiltersObsolete(
                 corner1, FirstOrderType.HighPass,
-                corner2, FirstOrderType.HighPass,
+                corner2, FirstOrderType.LowPass,
                 gain1, gain2, true, true,
                 ((BaseAlgorithm)AlgStack[0]).FS);
 
@@ -510,6 +510,9 @@ namespace WindNoise
                     break;
                 case "ReleaseTime":
                     IndividualCoeff.Add(((IUIData)UIs["ReleaseTime"]).Data);
+                    break;
+                case "HPGainTime":
+                    IndividualCoeff.Add(((IUIData)UIs["HPGainTime"]).Data);
                     break;
             }
 
