@@ -76,7 +76,7 @@ namespace ADAU1777
             {
                 int numWordinPack =  pack.values.Length / nBytesInFragment;
                 byte[] addresses = GetAddresses(pack, numWordinPack,true);
-                return this.WriteSafeLoad(0, numWordinPack, 0, addresses, pack);
+                return this.WriteSafeLoad(0, numWordinPack, zeroPadding, addresses, pack);
             }
 
             int numWordinLastPage = pack.values.Length % bytesInPage;
@@ -125,11 +125,14 @@ namespace ADAU1777
                 for (int byteIndex = 0; byteIndex < safeLoadDataRegs.BytesWrite; byteIndex++)
                 {
                     // With one pack, each word is taken from its values at offset
-                    // (pageNum*wordsPerPage + word)*BytesWrite, so page 1, word 2 at 5 words and 4
-                    // bytes starts at 28. With several packs, each pack supplies one whole word.
-                    dataBytes[byteCount] = packs.Length == 1
-                        ? packs[0].values[(pageNum * wordsPerPage + word) * safeLoadDataRegs.BytesWrite + byteIndex]
-                        : packs[pageNum * wordsPerPage + word].values[byteIndex];
+                    // (pageNum*wordsPerPage + word) times the source word width (BytesWrite less
+                    // padding), so page 1, word 2 at 5 words and 4 bytes starts at 28. With several
+                    // packs, each pack supplies one whole word. Leading padding bytes are zero.
+                    dataBytes[byteCount] = byteIndex < zeroPading
+                        ? (byte)0
+                        : packs.Length == 1
+                        ? packs[0].values[(pageNum * wordsPerPage + word) * (safeLoadDataRegs.BytesWrite - zeroPading) + byteIndex - zeroPading]
+                        : packs[pageNum * wordsPerPage + word].values[byteIndex - zeroPading];
                     byteCount++;
                 }
             }
