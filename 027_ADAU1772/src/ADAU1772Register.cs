@@ -88,7 +88,7 @@ namespace ADAU1772
 
                 addresses = GetAddresses(pack, lessLoadBytes, true);
 
-                return WriteSafeLoad(0, lessLoadBytes, 0, addresses, pack);
+                return WriteSafeLoad(0, lessLoadBytes, paddingBytes, addresses, pack);
             }
 
             #endregion
@@ -158,10 +158,12 @@ namespace ADAU1772
                 for (int byteIndex = 0; byteIndex < mfDataMem.BytesWrite; byteIndex++)
                 {
                     // A single package is read as one contiguous byte array, at offset (pageNum *
-                    // pageWords + wordNum) * width + byteIndex. For example, page 1, word 2, 5
+                    // pageWords + wordNum) * width + byteIndex - zeroPading, where width is the
+                    // source word (BytesWrite less zeroPading). For example, page 1, word 2, 5
                     // words per page and a 4-byte width give offset 28. With several packages,
-                    // each word comes from its own package, starting at byte 0.
-                    workingBuff[index] = packs.Length == 1 ? packs[0].values[(pageNum * pageWords + wordNum) * mfDataMem.BytesWrite + byteIndex] : packs[pageNum * pageWords + wordNum].values[byteIndex];
+                    // each word comes from its own package, starting at byte 0. The first
+                    // zeroPading bytes of each register are zero.
+                    workingBuff[index] = byteIndex < zeroPading ? (byte)0 : (packs.Length == 1 ? packs[0].values[(pageNum * pageWords + wordNum) * (mfDataMem.BytesWrite - zeroPading) + byteIndex - zeroPading] : packs[pageNum * pageWords + wordNum].values[byteIndex - zeroPading]);
                     index++;
                 }
             }
@@ -272,7 +274,7 @@ namespace ADAU1772
 
                 addresses = GetAddresses(pack, lessLoadBytes, true);
 
-                return WriteSafeLoad(0, lessLoadBytes, 0, addresses, pack);
+                return WriteSafeLoad(0, lessLoadBytes, paddingBytes, addresses, pack);
             }
 
             #endregion
@@ -329,7 +331,7 @@ namespace ADAU1772
                 {
                     // Same byte layout as the USBi driver: contiguous offsets for one package, one
                     // word per package otherwise.
-                    workingBuff[index] = packs.Length == 1 ? packs[0].values[(pageNum * pageWords + wordNum) * mfDataMem.BytesWrite + byteIndex] : packs[pageNum * pageWords + wordNum].values[byteIndex];
+                    workingBuff[index] = byteIndex < zeroPading ? (byte)0 : (packs.Length == 1 ? packs[0].values[(pageNum * pageWords + wordNum) * (mfDataMem.BytesWrite - zeroPading) + byteIndex - zeroPading] : packs[pageNum * pageWords + wordNum].values[byteIndex - zeroPading]);
                     index++;
                 }
             }
