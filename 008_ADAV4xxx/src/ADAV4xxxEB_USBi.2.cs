@@ -310,16 +310,20 @@ namespace ADAV4xxx
 
                 PackageReturn packRet = new PackageReturn();
                 // One result per group of three packages, with package i stored at index i / 3;
-                // for example, six packages give two entries.
-                packRet.ReturnData = new double[packs.Length/3];
-                packRet.ReturnBytes = new object[packs.Length/3];
+                // for example, six packages give two entries and seven give three.
+                packRet.ReturnData = new double[(packs.Length + 2)/3];
+                packRet.ReturnBytes = new object[(packs.Length + 2)/3];
                 packRet.Name = packs[0].parameterName;
                 int bytesCount = 0;
                 for (int i = 0; i < packs.Length; i++)
                 {
                     if (packs[i].read)
                     {
-                        ((FixInt32Package)packs[i]).Values = MakeSubArray(readBytes, bytesCount, bytesCount + packs[i].values.Length);
+                        byte[] sub = MakeSubArray(readBytes, bytesCount, bytesCount + packs[i].values.Length);
+                        if (packs[i].GetType() == typeof(FixInt32Package))
+                            ((FixInt32Package)packs[i]).Values = sub;
+                        else
+                            packs[i].values = sub;
                         bytesCount += packs[i].values.Length;
                     }
                     if (packs[i].GetType() == typeof(FixInt32Package))
