@@ -21,6 +21,8 @@ namespace Tests
 			Assert.Equal(64, Regex.Matches(text, @"^  \w+ +0x00  0x", RegexOptions.Multiline).Count);
 			Assert.Matches(@"CLK_CONTROL\s+0x00\s+0xC0", text);
 			Assert.Matches(@"download CLKOUT_SEL\s+0x00\s+E0", text);
+			// ADC_fix is downloaded too, last, with its default.
+			Assert.Matches(@"download ADC_fix\s+0x00\s+A0", text);
 		}
 
 		[Fact]
