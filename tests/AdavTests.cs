@@ -89,6 +89,25 @@ namespace Tests
 		}
 
 		[Fact]
+		public void SafeLoadOfAPartialWordFillsItWithZeros()
+		{
+			ADAV4xxxEB_USBi driver = Usbi();
+			// Ten bytes in 4-byte words: two words and a third of two bytes.
+			Assert.True(driver.Write(Pack(0x1100, 10, Package.PackageMode.StandardSafeLoad)));
+			Assert.Equal(new[] { "W 0x34 0x2040 00-80-81-82-83", "W 0x34 0x2041 00-84-85-86-87", "W 0x34 0x2042 00-88-89-00-00", "W 0x34 0x2045 11-00-11-01-11-02", "W 0x34 0x0200 02-10" }, Device.Log.ToArray());
+		}
+
+		[Fact]
+		public void ReadWriteOfOnePlainReadPackageGivesItsBytes()
+		{
+			ADAV4xxxEB_USBi driver = Usbi();
+			driver.Write(Pack(0x1400, 4));
+			Package read = new Package(null, null, 0x1400u, 4) { read = true };
+			Assert.NotNull(driver.ReadWrite(new[] { read }));
+			Assert.Equal(new byte[] { 0x80, 0x81, 0x82, 0x83 }, read.values);
+		}
+
+		[Fact]
 		public void ReadOfSeveralPackagesGivesEachOnesBytes()
 		{
 			ADAV4xxxEB_USBi driver = Usbi();
