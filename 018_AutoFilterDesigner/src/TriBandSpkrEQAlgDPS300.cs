@@ -174,7 +174,7 @@ namespace AutoFilterDesigner
 			data[0] = base.Pins[0].TFarr;
 			data[1] = base.Pins[0].TFarr;
 			data[2] = base.Pins[0].TFarr;
-			if ((data[0] != null))
+			if ((data[0] != null) && (gendataarr != null))
 			{
                 // The z^-1 and z^-2 arrays are cached and built on the first call only. SetFS
                 // clears them so that the next call rebuilds them for the new grid.
