@@ -90,8 +90,8 @@ namespace AutoFilterDesigner
         [MethodImpl(MethodImplOptions.NoInlining)]
         public override void ReturnResources()
         {
-            // After this, ReceiveBand fails silently inside its catch, and CalculateTF and Code
-            // throw until ReserveResources runs again.
+            // After this, ReceiveBand fails silently inside its catch, CalculateTF leaves the
+            // outputs unchanged, and Code throws until ReserveResources runs again.
             gendataarr = null; 
         }
 
@@ -254,8 +254,8 @@ namespace AutoFilterDesigner
             data[0] = ((BasePin)this.Pins[0]).TFarr;
             data[1] = ((BasePin)this.Pins[0]).TFarr;  
 
-            // With no input response yet, the outputs are left unchanged.
-            if (data[0] != null)
+            // With no input response or no filter store yet, the outputs are left unchanged.
+            if (data[0] != null && gendataarr != null)
             {
                 // The z^-1 and z^-2 arrays are built once from the input's frequency grid and
                 // reused until SetFS clears them. A grid change without SetFS would mismatch them.
@@ -267,18 +267,18 @@ namespace AutoFilterDesigner
                 }
 
 
-                // Both bands' Filters and PhaseFilters lists must be set by ReceiveBand first; a
-                // null list throws in the foreach.
+                // A band whose Filters or PhaseFilters list ReceiveBand has not set yet adds no
+                // sections.
                 for (int j = 0; j < 2; j++)
                 {
-                    foreach (FilterCoefficients bink in gendataarr.Filters[j])
+                    foreach (FilterCoefficients bink in gendataarr.Filters[j] ?? new List<FilterCoefficients>())
                     {
                         // Each section multiplies into the running response. The arguments go in
                         // the order A1, A2, B0, B1, B2.
                         data[j] = data[j] * result.Polinomial(bink.A1, bink.A2, bink.B0, bink.B1, bink.B2, zminusone, zminustwo);
                     }
 
-                    foreach (FilterCoefficients bink in gendataarr.PhaseFilters[j])
+                    foreach (FilterCoefficients bink in gendataarr.PhaseFilters[j] ?? new List<FilterCoefficients>())
                     {
                         data[j] = data[j] * result.Polinomial(bink.A1, bink.A2, bink.B0, bink.B1, bink.B2, zminusone, zminustwo);
                     }
