@@ -60,8 +60,8 @@ namespace AutoFilterDesigner
 
 		public override void ReturnResources()
 		{
-			// After this, CalculateTF and Code throw if they are called before ReserveResources
-			// runs again.
+			// After this, CalculateTF leaves the outputs unchanged and Code throws if they are
+			// called before ReserveResources runs again.
 			this.gendataarr = null;
 		}
 
@@ -190,7 +190,7 @@ namespace AutoFilterDesigner
 			data[1] = ((BasePin) this.Pins[0]).TFarr;
 			data[2] = ((BasePin) this.Pins[0]).TFarr;
 
-			if (data[0] != null)
+			if (data[0] != null && this.gendataarr != null)
 			{
 				// The z^-1 and z^-2 arrays depend on the frequency grid, so they are built once
 				// and reused. SetFS clears them so they are rebuilt for a new sample rate.
@@ -203,8 +203,8 @@ namespace AutoFilterDesigner
 
 				for(int j = 0;j < 3;j++)
 				{
-					// The list for every band must be non-null here. Unlike ReceiveBand, this
-					// method has no catch.
+					// A band whose list ReceiveBand has not filled yet adds no sections.
+					if (this.gendataarr.Filters[j] != null)
 					foreach (CustomADIControls.FilterCoefficients z in this.gendataarr.Filters[j])
 					{
 						data[j] = data[j] * result.Polinomial(z.A1, z.A2, z.B0, z.B1, z.B2, zminusone, zminustwo);
