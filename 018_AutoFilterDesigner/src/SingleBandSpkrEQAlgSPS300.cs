@@ -81,8 +81,8 @@ namespace AutoFilterDesigner
         /// </summary>
         public override void ReturnResources()
         {
-            // Until ReserveResources runs again, gendataarr is null, so CalculateTF with input
-            // data and Code will throw.
+            // Until ReserveResources runs again, gendataarr is null, so CalculateTF leaves the
+            // output unchanged and Code will throw.
             gendataarr = null;
         }
         #endregion
@@ -158,10 +158,10 @@ namespace AutoFilterDesigner
         #region --- Public Properties and Functions ---
         public override void CalculateTF()
         {
-            // Without an input transfer function nothing is computed and the output pin is left
-            // unchanged.
+            // Without an input transfer function or a coefficient store nothing is computed and
+            // the output pin is left unchanged.
             data = ((BasePin)Pins[0]).TFarr;
-            if (data != null)
+            if (data != null && gendataarr != null)
             {
 
                 // The z^-1 and z^-2 arrays are built once from the input's frequency grid and then
