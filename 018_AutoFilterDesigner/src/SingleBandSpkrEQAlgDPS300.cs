@@ -150,9 +150,9 @@ namespace AutoFilterDesigner
     public override void CalculateTF()
     {
       this.data = ((BasePin) this.Pins[0]).TFarr;
-      // With no response on the input pin, the output pin is left untouched and nothing is sent
-      // on.
-      if ((object) this.data == null)
+      // With no response on the input pin or no filter store, the output pin is left untouched
+      // and nothing is sent on.
+      if ((object) this.data == null || this.gendataarr == null)
         return;
       // The three helpers are built together and cleared together in SetFS, so if any one is null,
       // all three are rebuilt.
