@@ -65,8 +65,8 @@ namespace AutoFilterDesigner
 
         public override void ReturnResources()
         {
-            // CalculateTF and Code both dereference the store, so ReserveResources must run again
-            // before either is used.
+            // Code dereferences the store, so ReserveResources must run again before it is used;
+            // CalculateTF leaves the output unchanged until then.
             gendataarr = null;
         }
 
@@ -159,10 +159,10 @@ namespace AutoFilterDesigner
 
         public override void CalculateTF()
         {
-            // The input pin's transfer function is the starting product. When it is null nothing
-            // is computed, and the output pin keeps its previous value.
+            // The input pin's transfer function is the starting product. When it or the store is
+            // null nothing is computed, and the output pin keeps its previous value.
             data = ((BasePin)Pins[0]).TFarr;
-            if (data != null)
+            if (data != null && gendataarr != null)
             {
                 // The z^-1 and z^-2 arrays are built from the first input grid and reused on every
                 // later call. They are rebuilt only after SetFS nulls them, so they assume WArr
