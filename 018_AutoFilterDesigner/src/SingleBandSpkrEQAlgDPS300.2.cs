@@ -80,8 +80,8 @@ namespace AutoFilterDesigner
         /// </summary>
         public override void ReturnResources()
         {
-            // After this, ReserveResources must run again before ReceiveBand or CalculateTF, which
-            // both read gendataarr.
+            // After this, ReserveResources must run again before ReceiveBand, which reads
+            // gendataarr; CalculateTF leaves the output unchanged until then.
             gendataarr = null;
         }
         #endregion
@@ -162,8 +162,9 @@ namespace AutoFilterDesigner
         public override void CalculateTF()
         {
             data = ((BasePin)Pins[0]).TFarr;
-            // With no input response, the output pin keeps whatever it was last sent.
-            if (data == null)
+            // With no input response or no filter store, the output pin keeps whatever it was
+            // last sent.
+            if (data == null || gendataarr == null)
                 return;
 
             // The delay terms are built once from the input's frequency grid and reused on later
