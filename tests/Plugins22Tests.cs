@@ -57,6 +57,26 @@ namespace Tests
 			Assert.Equal(0.5, tf.Re[0], 3);
 			Assert.Equal(0.0, tf.Re[tf.Re.Length - 1], 9);
 			Assert.Contains("Jump Done, EVSB3(M9, M8);", alg.Code.Cast<string>());
+			// Two-way: the low band inverted before any band arrived gives -1 on the low output.
+			ProgramMain.ValuesCell twoWayCell = new ProgramMain.ValuesCell();
+			twoWayCell.Text = "EQ2";
+			doc.Add(twoWayCell);
+			AutoFilterDesigner.DoubleBandSpkrEQAlgDPS300 twoWay = (AutoFilterDesigner.DoubleBandSpkrEQAlgDPS300)twoWayCell.AddAlgorithm(typeof(AutoFilterDesigner.DoubleBandSpkrEQAlgDPS300), ic.Name ?? "ADAU1452");
+			twoWay.ReserveResources(0);
+			((BasePin)twoWay.Pins[0]).TFarr = new ComplexArr();
+			twoWay.ReceiveLoInvert(true);
+			Assert.Equal(-1.0, ((BasePin)twoWay.Pins[1]).TFarr.Re[0], 3);
+			Assert.Equal(1.0, ((BasePin)twoWay.Pins[2]).TFarr.Re[0], 3);
+			// Three-way: the first band alone cascades into its output; the bands not yet sent pass the input.
+			ProgramMain.ValuesCell threeWayCell = new ProgramMain.ValuesCell();
+			threeWayCell.Text = "EQ3";
+			doc.Add(threeWayCell);
+			AutoFilterDesigner.TriBandSpkrEQAlgDPS300 threeWay = (AutoFilterDesigner.TriBandSpkrEQAlgDPS300)threeWayCell.AddAlgorithm(typeof(AutoFilterDesigner.TriBandSpkrEQAlgDPS300), ic.Name ?? "ADAU1452");
+			threeWay.ReserveResources(0);
+			((BasePin)threeWay.Pins[0]).TFarr = new ComplexArr();
+			threeWay.ReceiveBand(new List<FilterCoefficients> { half }, new List<FilterCoefficients>(), 0);
+			Assert.Equal(0.5, ((BasePin)threeWay.Pins[1]).TFarr.Re[0], 3);
+			Assert.Equal(1.0, ((BasePin)threeWay.Pins[3]).TFarr.Re[0], 3);
 		}
 
 		[Fact]
