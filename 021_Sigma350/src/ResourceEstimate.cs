@@ -1600,9 +1600,8 @@ namespace Sigma350
                     lines.Add((Strings.PERCENT_OF_BLOCK_SIZE).PadRight(30, ' ') + (subFsUtil + Strings.PERCENT).PadRight(10, ' ') +
                     (subProcessUtil + Strings.PERCENT).PadRight(10, ' ') + (subDm0Util + Strings.PERCENT).PadRight(8, ' ') + (subDm1Util + Strings.PERCENT).PadRight(8, ' ') + subUnknownUtil + Strings.PERCENT);
 
-                    // The sample count divides by the constructor's _blockSize, not by this
-                    // region's block size.
-                    int samples = (int)Math.Max((float)subTotalMips / (float)_blockSize + 0.5f, 1f);
+                    // The sample count divides by this region's block size.
+                    int samples = (int)Math.Max((float)subTotalMips / (float)results.Key.Value + 0.5f, 1f);
                     // Same rounding as the single-rate report, but the divisor is the region's
                     // full dspMaxFs with no sample-rate total subtracted.
                     int per = 100 * (int)Math.Round((float)samples / dspMaxFs);
