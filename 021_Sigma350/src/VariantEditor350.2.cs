@@ -220,7 +220,7 @@ namespace Sigma350
 
         _Variant.SPI_Read_Command = this.VariantEditorCtrl.xmlEEPROM_Var_image._Variant.SPI_Read_Command;
         _Variant.SPI_Mode = this.VariantEditorCtrl.xmlEEPROM_Var_image._Variant.SPI_Mode;
-        if (_Variant.SPI_Mode == 1)
+        if (_Variant.SPI_Mode == 0)
         {
           this.spiMode0.Checked = true;
         }
@@ -229,8 +229,7 @@ namespace Sigma350
           this.spiMode0.Checked = false;
         }
 
-        // Uses_Variant is not read from the image. The checkbox takes the current value, which is
-        // written back further down.
+        _Variant.Uses_Variant = this.VariantEditorCtrl.xmlEEPROM_Var_image._Variant.Uses_Variant;
         Uses_Variant_Code_ckbx.Checked = _Variant.Uses_Variant;
         _Variant.GPIO = this.VariantEditorCtrl.xmlEEPROM_Var_image._Variant.GPIO;
 
@@ -274,7 +273,7 @@ namespace Sigma350
           protocolSPI.Checked = false;
         }
 
-        if (_Variant.SPI_Mode == 1)
+        if (_Variant.SPI_Mode == 0)
         {
           this.spiMode0.Checked = true;
         }
