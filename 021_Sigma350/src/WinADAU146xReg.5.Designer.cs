@@ -240,7 +240,7 @@ namespace Sigma350
             SOutPort1_IO5_arrw.ForeColor = SOutPort1_OUT0_arrw.ForeColor;
             SOutPort1_IO6_arrw.ForeColor = SOutPort1_OUT0_arrw.ForeColor;
             SOutPort1_IO7_arrw.ForeColor = SOutPort1_OUT0_arrw.ForeColor;
-            SetPort1OutInvalidPics();
+            SetPort1OutPics();
             SOutPort1_OUT0_ln.Location = new System.Drawing.Point(53, 29);
             SOutPort1_OUT1_ln.Location = new System.Drawing.Point(53, 66);
             SOutPort1_OUT2_ln.Location = new System.Drawing.Point(53, 103);
