@@ -129,5 +129,40 @@ namespace Tests
 			Assert.Contains(Device.Log, l => l.Contains("0x0A41 AB-CD"));
 			File.Delete(xml);
 		}
+
+		[Fact]
+		public void LoadSafeWritesFiveDataBytesThenTheAddress()
+		{
+			if (!Display)
+				return;
+			Device.Clear();
+			UserInWindow.Command<WinADAU146XReadWrite>(win =>
+			{
+				((NumericUpDown)Field(win, "_writeNumberBytesBox")).Value = 5;
+				string[] boxes = { "_byte1Box", "_byte2Box", "_byte3Box", "_byte4Box", "_byte5Box", "_byte6Box", "_byte7Box", "_byte8Box" };
+				for (int i = 0; i < boxes.Length; i++)
+					((NumericUpDown)Field(win, boxes[i])).Value = 0x11 * (i + 1);
+				((NumericUpDown)Field(win, "_writeAddressBox")).Value = 0x1234;
+				Call(win, "LoadSafeRegClick", EventArgs.Empty);
+			}, () => Device.Log.Any(l => l.Contains("0x0A45 12-34")), "window", "WinADAU146XReadWrite", "--close");
+			// The five-byte safe-load data register takes the first five boxes only.
+			Assert.Contains(Device.Log, l => l.EndsWith("0x0A40 11-22-33-44-55"));
+			Assert.DoesNotContain(Device.Log, l => l.Contains("11-22-33-44-55-66"));
+			Assert.Contains(Device.Log, l => l.Contains("0x0A45 12-34"));
+		}
+
+		[Fact]
+		public void Adau1466WindowLaysOutTwoChannel16BitInput()
+		{
+			if (!Display)
+				return;
+			ADAU1466RegWinFrm win = new ADAU1466RegWinFrm(new ADAU1466Registers(null, "ADAU1466"));
+			PictureBox pic = (PictureBox)Field(win, "In_Port0_pic");
+			pic.Image = null;
+			win.GetType().GetMethod("Port02ChannIn16BitMode", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(win, null);
+			// The ADAU1466's own window applies the layout and sets the port picture.
+			Assert.Equal(16, pic.Image.Width);
+			win.Dispose();
+		}
 	}
 }
