@@ -90,5 +90,24 @@ namespace Tests
 			Assert.Equal(new[] { "Mode0" }, variant.Variant_Names);
 			editor.Dispose();
 		}
+
+		[Fact]
+		public void VariantEditorRestoresTheSavedSpiModeAndVariantCode()
+		{
+			if (Environment.GetEnvironmentVariable("DISPLAY") == null)
+				return; // a window: needs a display (xvfb-run)
+			// A saved variant in SPI mode 0 that uses the variant code, restored into a fresh editor.
+			Variant saved = new Variant { SPI_Mode = 0, Uses_Variant = true };
+			for (int i = 0; i < 26; i++)
+				saved.GPIO.Add("gpio_" + i, false);
+			VariantEditor350 editor = new VariantEditor350(new ADAU1467(), new Variant());
+			editor.VariantEditorCtrl.xmlEEPROM_Var_image = new EEPROM_VAR_INFO { _Variant = saved };
+			editor.DeserializeWindow();
+			RadioButton spiMode0 = (RadioButton)typeof(VariantEditor).GetField("spiMode0", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(editor);
+			Assert.True(spiMode0.Checked);
+			Assert.Equal(0, editor._Variant.SPI_Mode);
+			Assert.True(editor._Variant.Uses_Variant);
+			editor.Dispose();
+		}
 	}
 }
