@@ -18,7 +18,7 @@ namespace HiFi
 	[Serializable]
 	[TreeToolBoxAtt("Arithmetic Operations")]
 	[AlgFriendlyName("Signal Adder")]
-	[PinsAttribute(1, 1)]
+	[PinsAttribute(2, 1)]
 	[PinNameAtt(new String[] { "Input", "Input" }, new String[] { "Addition Result" })]
     public class SigAdderHiFiAlg : BaseHiFiAlgorithm, IAdderAlg, IADAU1472
 	{
