@@ -107,9 +107,9 @@ namespace HiFi
 					{
 						outputData = new Signal(0, 2, 1);
 						outputData.ResetSample();
-						// The loop runs to the new signal's Length, and every sample is filled
+						// The loop runs to the input signal's Length, and every sample is filled
 						// with the same channel value.
-						for(int i = 0; i < outputData.Length; i++)
+						for(int i = 0; i < dataInput1.Signal.Length; i++)
 						{
 							outputData.Insert(i, (double)((IList)this.dataArrLst[this.SelectedChannel])[globalRepetitionCounter]);
 						}
