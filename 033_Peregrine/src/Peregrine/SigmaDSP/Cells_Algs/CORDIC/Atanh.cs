@@ -62,7 +62,7 @@ namespace Peregrine.SigmaDSP.Cells_Algs.CORDIC{
         public AtanhAlg() {
         }
         #region (De)Serialization
-        public AtanhAlg(SerializationInfo info, StreamingContext context) {
+        public AtanhAlg(SerializationInfo info, StreamingContext context) : base(info, context) {
         }
         #endregion
         #region Some minor functions
@@ -97,7 +97,7 @@ namespace Peregrine.SigmaDSP.Cells_Algs.CORDIC{
         public AtanhAlgImOut() {
         }
         #region (De)Serialization
-        public AtanhAlgImOut(SerializationInfo info, StreamingContext context) {
+        public AtanhAlgImOut(SerializationInfo info, StreamingContext context) : base(info, context) {
         }
         #endregion
         #region Some minor functions
