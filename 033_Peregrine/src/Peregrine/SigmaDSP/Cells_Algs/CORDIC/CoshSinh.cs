@@ -61,7 +61,7 @@ namespace Peregrine.SigmaDSP.Cells_Algs.CORDIC{
     public class CoshSinhAlg : BaseAlgorithm, IADAU1787S, ICoshSinh {
         public CoshSinhAlg() {    }
         #region (De)Serialization
-        public CoshSinhAlg(SerializationInfo info, StreamingContext context) {    }
+        public CoshSinhAlg(SerializationInfo info, StreamingContext context) : base(info, context) {    }
         #endregion
         #region Some minor functions
         public override bool ReserveResources(int a) {
