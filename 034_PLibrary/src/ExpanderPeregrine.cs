@@ -211,6 +211,7 @@ namespace PLibrary
 
         public override void GetObjectData(SerializationInfo info, System.Runtime.Serialization.StreamingContext context)
         {
+            base.GetObjectData(info, context);
         }
 
         ///Recieve data from upstream
@@ -283,6 +284,7 @@ namespace PLibrary
 
         public override void GetObjectData(SerializationInfo info, System.Runtime.Serialization.StreamingContext context)
         {
+            base.GetObjectData(info, context);
         }
 
         /// <summary>
