@@ -132,10 +132,10 @@ namespace PLibrary
             if ((sender as InputCtrl).Checked == false)
             {
                 ((AlgStack[0] as BaseAlgorithm).Pins[in_index] as BasePin).Active = false;
-                if (((AlgStack[0] as BaseAlgorithm).Pins[in_index] as BasePin).LinksCount > 0)
+                while (((AlgStack[0] as BaseAlgorithm).Pins[in_index] as BasePin).LinksCount > 0)
                 {
-                    // Only the first link the enumerator yields is removed from the document,
-                    // after the pin has been made inactive.
+                    // Each pass removes the first link the enumerator yields from the document,
+                    // after the pin has been made inactive, until the pin has no link left.
                     GoPortLinkEnumerator link = ((AlgStack[0] as BaseAlgorithm).Pins[in_index] as BasePin).Links;
                     link.MoveNext();
                     IGoLink goLink = link.Current;
