@@ -152,9 +152,9 @@ namespace PLibrary
 			{
 				((BasePin)((BaseAlgorithm)AlgStack[0]).Pins[buddyindex]).Active = false;
 
-				// Disabling a pin also deletes the first link its enumerator yields from the
-				// document.
-				if(((BasePin)((BaseAlgorithm)AlgStack[0]).Pins[buddyindex]).LinksCount > 0)
+				// Disabling a pin also deletes its links from the document, each pass the first
+				// one its enumerator yields.
+				while(((BasePin)((BaseAlgorithm)AlgStack[0]).Pins[buddyindex]).LinksCount > 0)
 				{
 					GoPortLinkEnumerator links = ((BasePin)((BaseAlgorithm)AlgStack[0]).Pins[buddyindex]).Links;
 					links.MoveNext();
