@@ -207,15 +207,15 @@ namespace PLibrary
                 BaseAlgorithm origAmm = AlgStack[a] as BaseAlgorithm;
                 BaseAlgorithm newAmm = cellNew.AlgStack[a] as BaseAlgorithm;
                 int outPinCount = origAmm.GetCurrentOutputPins;
-                // Pins are only generated when counts differ, and outPinCount new pins are then
-                // added. For example, PartID 7, CellIndex 0 and PinCount 3 give the name
-                // "Cell_7_0_pin3".
+                // Pins are only generated when counts differ, and are then added until the new
+                // algorithm has outPinCount. For example, PartID 7, CellIndex 0 and PinCount 3
+                // give the name "Cell_7_0_pin3".
                 if (newAmm.GetCurrentOutputPins != outPinCount)
                 {
                     // Generate output pins
                     BasePin.PinDirection pinDir = BasePin.PinDirection.Output;
                     string basePortName = "Cell_" + cellNew.PartID + "_";
-                    for (int p = 0; p < outPinCount; p++)
+                    for (int p = newAmm.GetCurrentOutputPins; p < outPinCount; p++)
                     {
                         BasePin pin = newAmm.MakePin(pinDir, BasePin.PinSignal.Digital, BasePin.PinData.Int32);
                         newAmm.AddPin(pin);
@@ -254,6 +254,12 @@ namespace PLibrary
                 // for the paste branch to apply later.
                 ArrayList selectedinL = new ArrayList();
                 (cellNew as ADCInputCell).selectedin = selectedinL;
+                if ((AlgStack[0] as BaseAlgorithm).Dsp == null)
+                {
+                    if (selectedin != null)
+                        selectedinL.AddRange(selectedin);
+                    return true;
+                }
                 for (int i = 0; i < ((AlgStack[0] as BaseAlgorithm).Dsp as IFastDSP).ADCS().Length; i++)
                 {
                     if ((controlarr[i] as InputCtrl).Checked)
