@@ -227,7 +227,7 @@ namespace PLibrary
 
                 //copy all the Pins
                 int n = calg.GetCurrentOutputPins;
-                // Output pins are added only when the counts differ, and then n of them are made.
+                // Output pins are added only when the counts differ, and then until nalg has n.
                 // Names take the form "pdt_<PartID>.Alg<CellIndex>.Pin<count>", where count is
                 // PinCount read after AddPin; for example, "pdt_7.Alg0.Pin3".
                 if (nalg.GetCurrentOutputPins != n)
@@ -236,7 +236,7 @@ namespace PLibrary
                     BasePin.PinDirection nald = BasePin.PinDirection.Output;
                     String Pinname = "pdt_" + cellNew.PartID + ".Alg" + nalg.CellIndex.ToString(); ;
 
-                    for (int j = 0; j < n; j++)
+                    for (int j = nalg.GetCurrentOutputPins; j < n; j++)
                     {
                         // create the pin
                         np = nalg.MakePin(nald, BasePin.PinSignal.Digital, BasePin.PinData.Real);
@@ -272,6 +272,12 @@ namespace PLibrary
             // A copy that is not a paste hands the new cell the checked channels.
             ArrayList alInputChecked = new ArrayList();
             (cellNew as ADCSigmaCell).selectedin = alInputChecked;
+            if (((BaseAlgorithm)base.AlgStack[0]).Dsp == null)
+            {
+                if (selectedin != null)
+                    alInputChecked.AddRange(selectedin);
+                return true;
+            }
             int NumberOfInputs = (int)(((BaseAlgorithm)base.AlgStack[0]).Dsp.MaxNumberOfInputPins);
             for (int i = 0; i < NumberOfInputs && i < controlarr.Count; i++)
                 if ((controlarr[i] as InputCtrl).Checked)
