@@ -173,7 +173,7 @@ namespace PLibrary
 					{
 						pindirection = Analog.BaseLib.Pin.BasePin.PinDirection.Output;
 						s = cellNew.PartID + "_" + algNew.CellIndex.ToString();
-						for(k=0; k < nums; k++)
+						for(k=algNew.GetCurrentOutputPins; k < nums; k++)
 						{
 							pin = algNew.MakePin(pindirection, Analog.BaseLib.Pin.BasePin.PinSignal.Analog, Analog.BaseLib.Pin.BasePin.PinData.Audio);
 							algNew.AddPin(pin);
@@ -216,6 +216,12 @@ namespace PLibrary
 				// checked inputs.
 				ArrayList selectedin = new ArrayList();;
 				(cellNew as SigmaInputCell).selectedin = selectedin;
+				if((this.AlgStack[0] as BaseAlgorithm).Dsp == null)
+				{
+					if(this.selectedin != null)
+						selectedin.AddRange(this.selectedin);
+					return true;
+				}
 
 				int nADC = (((this.AlgStack[0] as BaseAlgorithm).Dsp  as IFastDSP).SigmaDSPCore()).Length;
 				for(int i=0; i<nADC; i++)
