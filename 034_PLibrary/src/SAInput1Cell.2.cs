@@ -208,7 +208,7 @@ namespace PLibrary
 					// Pin names come out as "I2S in <PartID> pin #<CellIndex> pin: <PinCount>".
 					name = "I2S in " + cellNew.PartID + " pin #" 
 						+ alg2.CellIndex.ToString();
-					for ( pin_i = 0; pin_i < pin_c; pin_i++ )
+					for ( pin_i = alg2.GetCurrentOutputPins; pin_i < pin_c; pin_i++ )
 					{
 						pin = alg2.MakePin( dir, BasePin.PinSignal.Digital, BasePin.PinData.Fract28 );
 						alg2.AddPin( pin );
