@@ -124,6 +124,12 @@ namespace Tests
 			((TextBox)Field(win, "coeffValueBox")).Text = "0x00 0x80 0x00 0x00\r\n1A2B";
 			Call(win, "writeCoeffButton_Click", null, EventArgs.Empty);
 			Assert.Contains(written, p => p.address == 0xE1 && BitConverter.ToString(p.values) == "00-00-1A-2B");
+			// A decimal line with the 0X prefix outside the 2.23 ranges is a whole number (25.0).
+			Call(win, "Val_DEC_rbt2_CheckedChanged", null, EventArgs.Empty);
+			((NumericUpDown)Field(win, "baseAddNumtxt")).Value = 0x120;
+			((TextBox)Field(win, "coeffValueBox")).Text = "0X1000";
+			Call(win, "writeCoeffButton_Click", null, EventArgs.Empty);
+			Assert.Contains(written, p => p.address == 0x120 && BitConverter.ToString(p.values) == "00-00-03-E8");
 			// Raw write and read through a driver, as the chip does with the window's events.
 			BaseHWdriver driver = (BaseHWdriver)Activator.CreateInstance(typeof(ProgramMain).Assembly.GetType("ADAU1777.ADAU1777EB_USBi"), true);
 			driver.InitChannel(0, 0, driver.GetPartAddress(0), "I2C");
