@@ -1,3 +1,5 @@
+using System;
+using System.IO;
 using System.Windows.Forms;
 using Analog.BaseLib.Algorithm;
 using Analog.BaseLib.Cell;
@@ -46,6 +48,54 @@ namespace Tests
 			adc.ReturnResources();
 			Assert.False(lp3.ADC()[0].used);
 			Assert.Contains("algorithm SAInput0ADAU1787Alg (ADAU1787 SAInputs0 0-15) FS 48000, pins 1", Run.Command("cell", "SAInput0Cell", "ADAU1787FastIC"));
+		}
+
+		[Fact]
+		public void UntickedAdcChannelLosesEveryLink()
+		{
+			GoDocument doc = new GoDocument();
+			doc.Add(new Peregrine.ADAU1787FastIC());
+			PLibrary.ADCInputCell cell = new PLibrary.ADCInputCell();
+			doc.Add(cell);
+			BaseAlgorithm alg = cell.AddAlgorithm(typeof(PLibrary.PeregrineADCInput), "ADAU1787FastIC");
+			CustomADIControls.InputCtrl box = (CustomADIControls.InputCtrl)cell.CreateAlgCtrl(0);
+			cell.InitAlgControl(box);
+			box.Checked = true;
+			// The channel feeds two clippers.
+			for (int i = 0; i < 2; i++)
+			{
+				PLibrary.HClipperFast clipper = new PLibrary.HClipperFast();
+				doc.Add(clipper);
+				BaseAlgorithm clip = clipper.AddAlgorithm(typeof(PLibrary.HardClipAlgFast), "ADAU1787FastIC");
+				new Analog.BaseLib.Pin.LinkDrawing(alg.GetPin(0), clip.GetPin(0));
+			}
+			Assert.Equal(2, alg.GetPin(0).LinksCount);
+			box.Checked = false;
+			Assert.Equal(0, alg.GetPin(0).LinksCount);
+		}
+
+		[Theory]
+		[InlineData("AtanhCell", "ADAU1787SigmaIC", "AtanhAlg")]
+		[InlineData("CoshSinhCell", "ADAU1787SigmaIC", "CoshSinhAlg")]
+		[InlineData("ExpanderCellPeregrine", "ADAU1787FastIC", "ExpanderPeregrine")]
+		[InlineData("ExpanderCellPeregrine", "ADAU1787FastIC", "ExpanderPeregrineExtHWTrig")]
+		public void SavedCellOpensWithItsAlgorithm(string cell, string ic, string alg)
+		{
+			if (NoDisplay) return;
+			string dir = Path.Combine(Path.GetTempPath(), "peregrinetests-" + Guid.NewGuid().ToString("N"));
+			Directory.CreateDirectory(dir);
+			string file = Path.Combine(dir, "design.bin");
+			try
+			{
+				Run.Command("save", file, cell, ic, "Alg=" + alg);
+				string opened = Run.Command("open", file);
+				Assert.Contains("cell " + cell + "1 (" + cell + ") on " + ic, opened);
+				Assert.Contains("algorithm " + alg + " (", opened);
+			}
+			finally
+			{
+				Directory.Delete(dir, true);
+			}
 		}
 
 		[Fact]
@@ -127,6 +177,9 @@ namespace Tests
 			((Analog.Data.UIData)rep["NumberOfFilters1"]).Data = 2; // bank B: three filters
 			((Analog.Data.UIData)rep["Bypass12"]).Data = true;
 			((Analog.Data.UIData)rep["DisplayPrecision12"]).Data = 3;
+			// Defaults rise an octave a filter up to 16 kHz, which the last filters keep.
+			Assert.Equal(16000.0, ((Analog.Data.UIData)rep["Frequency08"]).Data);
+			Assert.Equal(16000.0, ((Analog.Data.UIData)rep["Frequency014"]).Data);
 			cell.PackData(ctrl, System.EventArgs.Empty);
 			// Bank B, filter 2: type code 0, boost, frequency, BW, gain, six zeros, bypass, precision.
 			Assert.Equal(new object[] { 0, 0.0, 250.0, 1.41, 0.0, 0, 0, 0, 0, 0, 0, true, 3 }, alg.Records[1][2].ToArray());
