@@ -34,10 +34,10 @@ namespace SigmaLP3
 		{
 		}
 
-		// Serialization constructor. Nothing is read from info, so a restored cell holds only what
-		// base construction and field defaults give it.
+		// Serialization constructor. Base state is restored from info by the base constructor.
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public V_SenseINCell(SerializationInfo info, StreamingContext context)
+			: base(info, context)
 		{
 		}
 
