@@ -26,19 +26,21 @@ namespace SigmaLP3
         {
         }
 
-        // Reads nothing from info, so a saved SP1 OUT cell carries no state of its own. Any field
-        // added here must also be written in GetObjectData under the same name.
+        // The base constructor reads the base state back from info. Any field added here must also
+        // be written in GetObjectData under the same name.
         public SP1OUTCell(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context)
+            : base(info, context)
         {
         }
 
-        // Writes nothing. Keep this in step with the serialization constructor, or saved designs
-        // will not load back the same.
+        // Writes only the base state. Keep this in step with the serialization constructor, or
+        // saved designs will not load back the same.
         public override void GetObjectData(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context)
         {
+            base.GetObjectData(info, context);
         }
 
-        // There is nothing to rebuild after load, because the constructor restored no fields.
+        // There is nothing to rebuild after load, because the cell has no fields of its own.
         public override void FinishDeserialize()
         {
         }
@@ -100,13 +102,15 @@ namespace SigmaLP3
         {
         }
 
-        // Restores no state, to match GetObjectData, which saves none.
+        // Restores the base state, which GetObjectData saves.
         public SP2OUTCell(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context)
+            : base(info, context)
         {
         }
 
         public override void GetObjectData(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context)
         {
+            base.GetObjectData(info, context);
         }
 
         public override void FinishDeserialize()
@@ -164,13 +168,15 @@ namespace SigmaLP3
         {
         }
 
-        // Restores no state, to match GetObjectData, which saves none.
+        // Restores the base state, which GetObjectData saves.
         public SRCIN_OUTCell(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context)
+            : base(info, context)
         {
         }
 
         public override void GetObjectData(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context)
         {
+            base.GetObjectData(info, context);
         }
 
         public override void FinishDeserialize()
@@ -222,18 +228,20 @@ namespace SigmaLP3
     [DisplayName("SRC OUT Output")]
     public class SRCOUT_OUTCell : Analog.BaseLib.Cell.BaseCell
     {
-        // Accepts only algorithms that implement ISRCOUT_OUT. Nothing is saved or copied here, and
-        // both factory methods return null, as in SP1OUTCell.
+        // Accepts only algorithms that implement ISRCOUT_OUT. Only base state is saved and nothing is
+        // copied here, and both factory methods return null, as in SP1OUTCell.
         public SRCOUT_OUTCell()
         {
         }
 
         public SRCOUT_OUTCell(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context)
+            : base(info, context)
         {
         }
 
         public override void GetObjectData(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context)
         {
+            base.GetObjectData(info, context);
         }
 
         public override void FinishDeserialize()
@@ -285,16 +293,18 @@ namespace SigmaLP3
     [DisplayName("Digital to Analog Converter Output")]
     public class DAC_OUTCell : Analog.BaseLib.Cell.BaseCell
     {
-        // Accepts only algorithms that implement IDACOUT. Nothing is saved or copied here, and
-        // both factory methods return null, as in SP1OUTCell.
+        // Accepts only algorithms that implement IDACOUT. Only base state is saved and nothing is
+        // copied here, and both factory methods return null, as in SP1OUTCell.
         public DAC_OUTCell()
         {
         }
         public DAC_OUTCell(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context)
+            : base(info, context)
         {
         }
         public override void GetObjectData(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context)
         {
+            base.GetObjectData(info, context);
         }
         public override void FinishDeserialize()
         {
@@ -339,16 +349,18 @@ namespace SigmaLP3
     [DisplayName("Interpolator Output")]
     public class Interpolator_OUTCell : Analog.BaseLib.Cell.BaseCell
     {
-        // Accepts only algorithms that implement IInterpolator. Nothing is saved or copied here,
-        // and both factory methods return null, as in SP1OUTCell.
+        // Accepts only algorithms that implement IInterpolator. Only base state is saved and nothing is
+        // copied here, and both factory methods return null, as in SP1OUTCell.
         public Interpolator_OUTCell()
         {
         }
         public Interpolator_OUTCell(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context)
+            : base(info, context)
         {
         }
         public override void GetObjectData(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context)
         {
+            base.GetObjectData(info, context);
         }
         public override void FinishDeserialize()
         {
