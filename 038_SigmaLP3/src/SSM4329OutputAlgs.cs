@@ -24,14 +24,16 @@ namespace SigmaLP3
         }
 
         /// <summary>
-        /// Restores nothing, to match GetObjectData, which writes nothing.
+        /// Restores the base state, which GetObjectData writes.
         /// </summary>
         public SSM4329SP1Out(SerializationInfo info, StreamingContext context)
+            : base(info, context)
         {
         }
 
         public override void GetObjectData(SerializationInfo info, StreamingContext context)
         {
+            base.GetObjectData(info, context);
         }
 
         /// <summary>
@@ -94,11 +96,13 @@ namespace SigmaLP3
         }
 
         public SSM4329SP2Out(SerializationInfo info, StreamingContext context)
+            : base(info, context)
         {
         }
 
         public override void GetObjectData(SerializationInfo info, StreamingContext context)
         {
+            base.GetObjectData(info, context);
         }
 
         public override void ReceiveData(ArrayList arr, int repcount)
@@ -150,11 +154,13 @@ namespace SigmaLP3
         }
 
         public SSM4329SRCIN_Out(SerializationInfo info, StreamingContext context)
+            : base(info, context)
         {
         }
 
         public override void GetObjectData(SerializationInfo info, StreamingContext context)
         {
+            base.GetObjectData(info, context);
         }
 
         public override void ReceiveData(ArrayList arr, int repcount)
