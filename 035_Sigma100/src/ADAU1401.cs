@@ -24,14 +24,16 @@ namespace Sigma100
         }
 
         /// <summary>
-        /// The deserialization constructor restores no fields, and GetObjectData writes none.
+        /// The deserialization constructor restores the base fields, and GetObjectData writes them.
         /// </summary>
         public ADAU1401(SerializationInfo info, StreamingContext context)
+            : base(info, context)
         {
         }
 
         public override void GetObjectData(SerializationInfo info, StreamingContext context)
         {
+            base.GetObjectData(info, context);
         }
 
         /// <summary>
