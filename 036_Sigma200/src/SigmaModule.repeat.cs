@@ -345,6 +345,7 @@ namespace Sigma200
 		/// <param name="info"></param>
 		/// <param name="context"></param>
 		public DSPSigma200(SerializationInfo info, StreamingContext context)
+			: base(info, context)
 		{
 		}
 
@@ -356,7 +357,7 @@ namespace Sigma200
 		public override void GetObjectData(SerializationInfo info,
 				  StreamingContext context)
 		{
-	
+			base.GetObjectData(info, context);
 		}
 
 		public override int InitialProgramAddress
@@ -970,6 +971,7 @@ namespace Sigma200
 		/// <param name="info"></param>
 		/// <param name="context"></param>
 		public EvalBoard200(SerializationInfo info, StreamingContext context)
+			: base(info, context)
 		{
 		}
 
@@ -981,6 +983,7 @@ namespace Sigma200
 		public override void GetObjectData(SerializationInfo info,
 								  StreamingContext context)
 		{
+			base.GetObjectData(info, context);
 		}
 
 		public override void FinishDeserialization()
