@@ -33,6 +33,43 @@ namespace Tests
 		}
 
 		[Fact]
+		public void SavedCellsOpenWithTheirNameAndAlgorithm()
+		{
+			if (Environment.GetEnvironmentVariable("DISPLAY") == null)
+				return; // save builds the IC's panel, which needs a display (xvfb-run)
+			// Each cell, saved on the SSM4329 and opened again, comes back with its name and the
+			// algorithm it held.
+			string dir = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "lp3tests-" + Guid.NewGuid().ToString("N"));
+			System.IO.Directory.CreateDirectory(dir);
+			try
+			{
+				string[][] cells =
+				{
+					new[] { "SP2INCell", "SSM4329SInP2" },
+					new[] { "SRCININCell", "SSM4329SRCIN_IN" },
+					new[] { "SRCOUTINCell", "SSM4329SRCOUT_IN" },
+					new[] { "ADCINCell", "SSM4329ADCIN" },
+					new[] { "AECDECINCell", "SSM4329AECDEC_IN" },
+					new[] { "V_SenseINCell", "SSM4329V_Sense_IN" },
+					new[] { "SP1OUTCell", "SSM4329SP1Out" },
+					new[] { "DAC_OUTCell", "SSM4329DAC_Out" },
+				};
+				foreach (string[] cell in cells)
+				{
+					string file = System.IO.Path.Combine(dir, cell[0] + ".bin");
+					Run.Command("save", file, cell[0], "ADAU4329_ROM");
+					string opened = Run.Command("open", file);
+					Assert.Contains("cell " + cell[0] + "1 (" + cell[0] + ") on ADAU4329_ROM", opened);
+					Assert.Contains("algorithm " + cell[1] + " (", opened);
+				}
+			}
+			finally
+			{
+				System.IO.Directory.Delete(dir, true);
+			}
+		}
+
+		[Fact]
 		public void ReadWriteWindowWritesAndReadsTheDevice()
 		{
 			if (Environment.GetEnvironmentVariable("DISPLAY") == null)
