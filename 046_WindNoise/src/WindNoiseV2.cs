@@ -417,8 +417,8 @@ namespace WindNoise
 
 			Control c1 = UIsGetCtrl(sender);
 			IUIGroup aRep = UIsGetRep(c1);
-			// Keys only the six detection values below. For any other name the list stays empty
-			// but is still sent to ReceiveIndividualCoeff together with that name.
+			// Keys the six detection values and the HP gain below. For any other name the list
+			// stays empty but is still sent to ReceiveIndividualCoeff together with that name.
 			string cVariableName = ((IDataSource)(sender as IUIData)).Name;
 
 			switch (cVariableName)
@@ -440,6 +440,9 @@ namespace WindNoise
 					break;
 				case "Release Delay(ms)":
 					IndividualCoeff.Add(((IDataSource)(aRep["Release Delay(ms)"] as IUIData)).Data);
+					break;
+				case "HP Gain(-.3x-.6x)":
+					IndividualCoeff.Add(((IDataSource)(aRep["HP Gain(-.3x-.6x)"] as IUIData)).Data);
 					break;
 			};
 			((IWindNoiseV2)AlgStack[0]).ReceiveIndividualCoeff(IndividualCoeff, cVariableName);
