@@ -46,6 +46,7 @@ namespace Tests
 			string s300 = Run.Command("cell", "SubHarmonicCell", "ADAU1452", "mySpinText1.Value=80");
 			Assert.Contains("  SubHarmonicCell1.1.3414.B0 @0x0000: 00 00 AA 65", s300);  // alpha 0.0026 in 8.24
 			Assert.Contains("  SubHarmonicCell1.1.3426.B0 @0x0000: 00 FF 55 9B", s300);  // 1 - alpha
+			Assert.Contains("      GUITreeFile = .tree" + Environment.NewLine, s300);   // the pins' tree files, one line each
 		}
 
 		[Fact]
@@ -57,6 +58,24 @@ namespace Tests
 			Assert.Contains("value Stack-0.Repeat-0.onoff = False", text);
 			Assert.Contains("  SuperBassCell1.D_LTFc @0x0000: 00 40 00 00", text);      // distortion 0.5
 			Assert.Contains("  SuperBassCell1.slewPostG @0x0000: 00 20 00 00", text);   // post gain 0.25
+		}
+
+		[Fact]
+		public void SuperBassStereoS300DeclaresItsBlockOnce()
+		{
+			if (NoDisplay) return;
+			string text = Run.Command("cell", "SuperBassCell", "ADAU1452", "Alg=SuperBassAlgStereoS300", "XOver=100");
+			string decl = "\tsigma_dk1xx_dynamic_bass_track_stereo *SuperBassCell1 = ";
+			Assert.Equal(text.IndexOf(decl), text.LastIndexOf(decl));
+		}
+
+		[Fact]
+		public void SuperBassMonoOptimizedWritesTheRampTheCodeReads()
+		{
+			if (NoDisplay) return;
+			string text = Run.Command("cell", "SuperBassCell", "DSPSigma200", "Alg=SuperBassAlgSWSlewMonoOptimized", "XOver=100");
+			Assert.Contains("BQ1N5 = XOverXram.SuperBassCell1_VOLS);", text);
+			Assert.Contains("  SuperBassCell1_VOLS @0x0000: ", text);
 		}
 
 		[Fact]
@@ -94,6 +113,32 @@ namespace Tests
 			Assert.Single(alg.DetectionFilter);
 			ctrl.CorrelationSptxt.Value = "50";
 			Assert.Equal(new object[] { 50.0 }, ((ArrayList)alg.Values["Correlation Threshold(%/100)"]).ToArray());
+			ctrl.HPGainSptx.Value = "6";
+			Assert.Equal(new object[] { 6.0 }, ((ArrayList)alg.Values["HP Gain(-.3x-.6x)"]).ToArray());
+		}
+
+		[Fact]
+		public void WindNoiseV2TESendsLowPassStageAndHPGain()
+		{
+			if (NoDisplay) return;
+			Control c;
+			BaseCell cell = new WindNoise.WindNoiseV2TE();
+			WindNoise.WindNoiseAlg alg = (WindNoise.WindNoiseAlg)Place(cell, new Sigma200.DSPSigma200(), typeof(WindNoise.WindNoiseAlg), out c);
+			WindNoise.WindNoiseCtrlV2T ctrl = (WindNoise.WindNoiseCtrlV2T)c;
+			cell.PackData(ctrl.CorrelationSptxt, EventArgs.Empty);
+			// The high-pass corner (800 Hz) and the low-pass corner (100 Hz).
+			FilterCoefficients expect = FilterMath.FirstOrderFiltersObsolete(800, FirstOrderType.HighPass, 100, FirstOrderType.LowPass, 0, 0, true, true, 48000);
+			Assert.Equal(expect.B0, alg.OptionalFilter[0].B0);
+			Assert.Equal(expect.A1, alg.OptionalFilter[0].A1);
+			ctrl.HPGainSptx.Value = "6";
+			Assert.Equal(new object[] { 6.0 }, ((ArrayList)alg.Values["HPGainTime"]).ToArray());
+		}
+
+		[Fact]
+		public void ControlInterfaceGivesNoSettingsMenuWithoutPermission()
+		{
+			if (NoDisplay) return;
+			Assert.Null(new CyviNor.ControlInterface().AddSettingsMenus(null));
 		}
 
 		[Fact]
