@@ -1300,12 +1300,13 @@ namespace EvviNex.Filters
                     }
 
                     // On later opens the table is resized to the current control count, and the
-                    // overlapping prefix is copied back. Slots 5*i for i < count are first preset
-                    // to 1.0, then overwritten wherever the old table reaches. For example, going
-                    // from 2 controls (20 slots) to 5 (50 slots) leaves slot 20 at 1.0 and slots
-                    // 21–49 at 0, while shrinking simply drops the tail.
+                    // overlapping prefix is copied back. The B0 slot of every group (slot 5*i for
+                    // i < 2 * count) is first preset to 1.0, then overwritten wherever the old
+                    // table reaches. For example, going from 2 controls (20 slots) to 5 (50 slots)
+                    // leaves slots 20, 25, ... 45 at 1.0 and the others from 20 on at 0, while
+                    // shrinking simply drops the tail.
                     _tabValues = new double[maxTabVals];
-                    for (int i = 0; i < count; i++)
+                    for (int i = 0; i < 2 * count; i++)
                     {
                         _tabValues[i * 5] = 1.0;
                     }
