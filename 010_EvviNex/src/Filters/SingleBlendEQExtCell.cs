@@ -1365,7 +1365,10 @@ namespace EvviNex.Filters
                 (ui[filtGrp + "Filter5"] as IUIData).Data = _tabValues[(10 * i) + 9];
 
             }
-            this.PackData(this.controlarr[0], e);
+            for (int i = 0; i < count; i++)
+            {
+                this.PackData(this.controlarr[i], e);
+            }
 
         }
     }
