@@ -35,12 +35,11 @@ namespace EvviNex
             : base(info, context)
         { }
 
-        // Writes nothing to the serialization info, so saving this cell adds no state of its own,
-        // and the base data is skipped too because base.GetObjectData is not called.
+        // Writes only the base data to the serialization info; this cell adds no state of its own.
         public override void GetObjectData(SerializationInfo info,
             StreamingContext context)
         {
-            return;
+            base.GetObjectData(info, context);
         }
 
         public override void FinishDeserialize()
