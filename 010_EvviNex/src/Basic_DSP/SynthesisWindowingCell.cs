@@ -60,6 +60,7 @@ namespace EvviNex.Basic_DSP
         [MethodImpl(MethodImplOptions.NoInlining)]
         public override void GetObjectData(SerializationInfo info, StreamingContext context)
         {
+            base.GetObjectData(info, context);
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public override void FinishDeserialize()
