@@ -33,9 +33,10 @@ namespace EvviNex.ADAU145X
         {
         }
 
-        // Adds nothing to info and does not call the base override.
+        // Adds only the base algorithm's entries to info.
         public override void GetObjectData(SerializationInfo info, StreamingContext context)
         {
+            base.GetObjectData(info, context);
         }
 
         #region BaseAlgorithm Overrriden Members
