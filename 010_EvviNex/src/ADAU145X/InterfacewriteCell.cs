@@ -38,10 +38,11 @@ namespace EvviNex.ADAU145X
             : base(info, context)
         { }
 
-        // Adds no entries to info and does not call the base implementation.
+        // Adds only the base cell entries to info.
         [Browsable(false)]
         public override void GetObjectData(SerializationInfo info, StreamingContext context)
         {
+            base.GetObjectData(info, context);
         }
 
         public override void FinishDeserialize()
