@@ -20,12 +20,13 @@ namespace EvviNex
 		}
 			
 		public ICOutADAU145X(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context)
+            : base(info, context)
         {
         }
         public override void GetObjectData(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context)
 
         {
-
+            base.GetObjectData(info, context);
         }
 		#region IInput Members
         public override void ReceiveData(System.Collections.ArrayList arr, int repcount)
@@ -124,6 +125,7 @@ namespace EvviNex
            
         }
         public sin_lookupAlg145X(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context)
+            : base(info, context)
         {
             
         }
@@ -203,6 +205,7 @@ namespace EvviNex
            
         }
         public sin_lookupModAlg145X(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context)
+            : base(info, context)
         {
            
         }
@@ -299,6 +302,7 @@ namespace EvviNex
 			
 		}
 		public SinePhaseGainAlgS300(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context)
+			: base(info, context)
 		{
 		
 		}
@@ -387,12 +391,13 @@ namespace EvviNex
            
         }
         public MuteNoSlewADAU145XAlg(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context)
+            : base(info, context)
         {
           
         }
         public override void GetObjectData(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context)
         {
-
+            base.GetObjectData(info, context);
         }
         #region IInput Members
 
@@ -445,6 +450,7 @@ namespace EvviNex
             
         }
         public MuteHWSlewAlgADAU145X(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context)
+            : base(info, context)
         {
           
         }
@@ -481,12 +487,13 @@ namespace EvviNex
            
         }
         public MuteSWSlewOptAlgADAU145X(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context)
+            : base(info, context)
         {
 
         }
         public override void GetObjectData(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context)
         {
-
+            base.GetObjectData(info, context);
         }
 
         #region IInput Members
@@ -536,6 +543,7 @@ namespace EvviNex
 
         }
         public MuteSWSlewAlgADAU145X(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context)
+            : base(info, context)
         {
            
         }
@@ -543,7 +551,7 @@ namespace EvviNex
 
         public override void GetObjectData(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context)
         {
-
+            base.GetObjectData(info, context);
         }
 
         #region IInput Members
@@ -601,6 +609,7 @@ namespace EvviNex
             
         }
         public muteswlinslewalgSigma300(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context)
+            : base(info, context)
         {
           
         }
@@ -608,7 +617,7 @@ namespace EvviNex
 
         public override void GetObjectData(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context)
         {
-
+            base.GetObjectData(info, context);
         }
 
         #region IInput Members
@@ -667,6 +676,7 @@ namespace EvviNex
 		   
 		}
 		public HWGainADAU145XAlg(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context)
+			: base(info, context)
 		{
 		   
 		}
