@@ -21,9 +21,9 @@ namespace EvviNex.ADAU145X.Basic_DSP
     {
         public ParamExtOutS300() : base() { }
 
-        // Deserialization constructor reads nothing from info, so no state survives a save and
-        // load.
-        public ParamExtOutS300(SerializationInfo info, StreamingContext context) { }
+        // Deserialization constructor: the base restores its saved state; this class reads nothing
+        // of its own from info.
+        public ParamExtOutS300(SerializationInfo info, StreamingContext context) : base(info, context) { }
 
         public int NumInputs
         {
