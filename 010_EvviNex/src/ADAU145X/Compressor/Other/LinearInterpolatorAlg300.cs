@@ -26,6 +26,7 @@ namespace EvviNex.ADAU145X.Compressor.Other
         }
 
         public LinearInterpolatorAlg300(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context)
+            : base(info, context)
         {
         }
         #endregion
