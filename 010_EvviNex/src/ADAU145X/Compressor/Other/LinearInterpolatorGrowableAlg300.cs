@@ -24,6 +24,7 @@ namespace EvviNex.ADAU145X.Compressor.Other
         {
         }
         public LinearInterpolatorGrowableAlg300(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context)
+            : base(info, context)
         {
 
         }
