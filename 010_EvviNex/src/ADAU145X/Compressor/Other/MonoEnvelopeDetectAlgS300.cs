@@ -22,6 +22,7 @@ namespace EvviNex.ADAU145X.Compressor.Other
         {
         }
         public MonoEnvelopeDetectAlgS300(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context)
+            : base(info, context)
         {
         }
 
