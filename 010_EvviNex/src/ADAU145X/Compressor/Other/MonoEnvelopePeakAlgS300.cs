@@ -23,6 +23,7 @@ namespace EvviNex.ADAU145X.Compressor.Other
         {
         }
         public MonoEnvelopePeakAlgS300(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context)
+            : base(info, context)
         {
         }
 
