@@ -21,6 +21,7 @@ namespace EvviNex.ADAU145X.Compressor.Other
         }
 
         public MonoEnvelopePeakExtDecayAlgS300(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context)
+            : base(info, context)
         {
         }
 
