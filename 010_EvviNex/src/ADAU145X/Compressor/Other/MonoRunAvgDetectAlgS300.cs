@@ -23,6 +23,7 @@ namespace EvviNex.ADAU145X.Compressor.Other
         {
         }
         public MonoRunAvgDetectAlgS300(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context)
+            : base(info, context)
         {
         }
         public override void ReceiveData(ArrayList arr, int repcount)
