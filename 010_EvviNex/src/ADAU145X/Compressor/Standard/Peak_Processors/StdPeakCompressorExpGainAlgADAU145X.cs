@@ -35,6 +35,7 @@ namespace EvviNex.ADAU145X.Compressor.Standard.Peak_Processors
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public StdPeakCompressorExpGainAlgADAU145X(SerializationInfo info, StreamingContext context)
+			: base(info, context)
 		{
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
