@@ -36,6 +36,7 @@ namespace EvviNex.ADAU145X.Compressor.Standard.Peak_Processors
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public StdPeakCompressorwithExtDetectAlgADAU145X(SerializationInfo info, StreamingContext context)
+			: base(info, context)
 		{
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
