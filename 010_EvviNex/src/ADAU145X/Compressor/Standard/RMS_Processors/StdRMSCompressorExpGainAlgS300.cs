@@ -51,9 +51,9 @@ namespace EvviNex.ADAU145X.Compressor.Standard.RMS_Processors {
 
         public StdRMSCompressorExpGainAlgS300() {
         }
-        // Deserialization constructor for the Serializable class; it reads nothing from info, so
-        // no state is restored.
-        public StdRMSCompressorExpGainAlgS300(SerializationInfo info, StreamingContext context) {
+        // Deserialization constructor for the Serializable class; the base restores its saved state,
+        // and this class reads nothing of its own from info.
+        public StdRMSCompressorExpGainAlgS300(SerializationInfo info, StreamingContext context) : base(info, context) {
         }
     }
 }
