@@ -34,6 +34,7 @@ namespace EvviNex.ADAU145X.Compressor.Standard.RMS_Processors
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public StdRMSCompressorExtDetS300Alg(SerializationInfo info, StreamingContext context)
+			: base(info, context)
 		{
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
