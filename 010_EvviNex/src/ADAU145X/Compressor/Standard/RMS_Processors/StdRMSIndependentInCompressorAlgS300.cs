@@ -33,6 +33,7 @@ namespace EvviNex.ADAU145X.Compressor.Standard.RMS_Processors
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public StdRMSIndependentInCompressorAlgS300(SerializationInfo info, StreamingContext context)
+			: base(info, context)
 		{
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
