@@ -35,6 +35,7 @@ namespace EvviNex.ADAU145X.Compressor.Standard.RMS_Processors
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public StdRMSIndependentInCompressorExpGainAlgS300(SerializationInfo info, StreamingContext context)
+			: base(info, context)
 		{
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
