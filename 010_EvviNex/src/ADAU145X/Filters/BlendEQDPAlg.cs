@@ -33,6 +33,6 @@ namespace EvviNex.ADAU145X.Filters
 		// Deserialization constructor; this class adds no fields, so there is nothing of its own
 		// to restore.
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public BlendEQDPAlg( SerializationInfo info, StreamingContext context ) { }
+		public BlendEQDPAlg( SerializationInfo info, StreamingContext context ) : base(info, context) { }
 	}
 }
