@@ -32,6 +32,6 @@ namespace EvviNex.ADAU145X.Filters
 
 		// Deserialization constructor; restores no fields of its own.
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public BlendEQExtSPAlg( SerializationInfo info, StreamingContext context ) { }
+		public BlendEQExtSPAlg( SerializationInfo info, StreamingContext context ) : base(info, context) { }
 	}
 }
