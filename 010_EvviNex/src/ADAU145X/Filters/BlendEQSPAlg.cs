@@ -32,6 +32,6 @@ namespace EvviNex.ADAU145X.Filters
 		// Deserialization constructor required by the Serializable attribute; it restores no
 		// fields of its own.
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public BlendEQSPAlg( SerializationInfo info, StreamingContext context ) { }		
+		public BlendEQSPAlg( SerializationInfo info, StreamingContext context ) : base(info, context) { }		
 	}
 }
