@@ -34,10 +34,11 @@ namespace EvviNex.ADAU145X.Filters
         [MethodImpl(MethodImplOptions.NoInlining)]
         public CrossoverFilter2WayAlgDPS300()
         { }
-        // Deserialization constructor; it reads nothing from info, so no band, inversion or
-        // coefficient state survives a save and reload.
+        // Deserialization constructor; it reads only the base state from info, so no band,
+        // inversion or coefficient state survives a save and reload.
         [MethodImpl(MethodImplOptions.NoInlining)]
         public CrossoverFilter2WayAlgDPS300(SerializationInfo info, StreamingContext context)
+            : base(info, context)
         { }
         #endregion
         #region Local Objects
@@ -147,9 +148,10 @@ namespace EvviNex.ADAU145X.Filters
         [MethodImpl(MethodImplOptions.NoInlining)]
         public CrossoverFilter3WayDPS300Alg()
         { }
-        // Restores no state from info, so a reloaded block comes back with defaults.
+        // Restores only the base state from info, so the block's own settings come back as defaults.
         [MethodImpl(MethodImplOptions.NoInlining)]
         public CrossoverFilter3WayDPS300Alg(SerializationInfo info, StreamingContext context)
+            : base(info, context)
         {
         }
         #endregion
