@@ -32,7 +32,7 @@ namespace EvviNex.ADAU145X.Filters
 
 		// Deserialization constructor; this class adds no serialized fields.
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public SingleBlendEQDPAlg( SerializationInfo info, StreamingContext context ) { }
+		public SingleBlendEQDPAlg( SerializationInfo info, StreamingContext context ) : base(info, context) { }
 
 		// Overrides the base handler with an empty body, so data passed here is ignored by this
 		// block whatever the array or repeat count holds.
