@@ -24,11 +24,13 @@ namespace EvviNex.ADAU145X.InputOutput
         }
 
         public InterfacereadCell(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context)
+            : base(info, context)
         {
         }
 
         public override void GetObjectData(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context)
         {
+            base.GetObjectData(info, context);
         }
 
         public override void FinishDeserialize()
