@@ -35,6 +35,7 @@ namespace EvviNex.ADAU145X.NonLinear
         /// <param name="info">Serializationinfo</param>
         /// <param name="context">Serializationcontext</param>
         public AsymmSoftClipTanHAlg(SerializationInfo info, StreamingContext context)
+            : base(info, context)
         {
         }
         #endregion
