@@ -24,6 +24,7 @@ namespace EvviNex.ADAU145X.Sources
         }
 
         public ChimeS300(SerializationInfo info, StreamingContext context)
+            : base(info, context)
         {
         }
 
