@@ -28,6 +28,7 @@ namespace EvviNex.ADAU145X.Sources
         }
 
         public SawtoothWithPhaseAlgS300(SerializationInfo info, StreamingContext context)
+            : base(info, context)
         {
         }
 
