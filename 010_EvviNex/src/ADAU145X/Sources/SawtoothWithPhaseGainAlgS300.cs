@@ -26,6 +26,7 @@ namespace EvviNex.ADAU145X.Sources
         }
 
         public SawtoothWithPhaseGainAlgS300(SerializationInfo info, StreamingContext context)
+            : base(info, context)
         {
         }
 
