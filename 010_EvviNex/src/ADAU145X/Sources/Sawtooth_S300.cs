@@ -27,6 +27,7 @@ namespace EvviNex.ADAU145X.Sources
         }
 
         public Sawtooth_S300(SerializationInfo info, StreamingContext context)
+            : base(info, context)
         {
         }
 
