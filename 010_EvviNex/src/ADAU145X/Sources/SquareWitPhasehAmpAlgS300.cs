@@ -30,6 +30,7 @@ namespace EvviNex.ADAU145X.Sources
         /// <param name="info">Serializationinfo</param>
         /// <param name="context">Serializationcontext</param>
         public SquareWithPhaseAmpAlgS300(SerializationInfo info, StreamingContext context)
+            : base(info, context)
         {
         }
         #endregion
@@ -157,6 +158,7 @@ namespace EvviNex.ADAU145X.Sources
         /// <param name="info">Serializationinfo</param>
         /// <param name="context">Serializationcontext</param>
         public SquareWithPhaseAlgS300(SerializationInfo info, StreamingContext context)
+            : base(info, context)
         {
         }
 
