@@ -30,6 +30,7 @@ namespace EvviNex.ADAU145X.Sources
         /// <param name="info">Serializationinfo</param>
         /// <param name="context">Serializationcontext</param>
         public VCO300Alg(SerializationInfo info, StreamingContext context)
+            : base(info, context)
         {
         }
         #endregion
@@ -107,6 +108,7 @@ namespace EvviNex.ADAU145X.Sources
         /// <param name="info">Serializationinfo</param>
         /// <param name="context">Serializationcontext</param>
         public VCOAlgResetS300(SerializationInfo info, StreamingContext context)
+            : base(info, context)
         {
         }
         #endregion
