@@ -26,6 +26,7 @@ namespace EvviNex.ADAU145X.Sources
         }
 
         public Square_S300(SerializationInfo info, StreamingContext context)
+            : base(info, context)
         {
         }
 
