@@ -31,6 +31,7 @@ namespace EvviNex.ADAU145X.Sources
         /// <param name="info">Serializationinfo</param>
         /// <param name="context">Serializationcontext</param>
         public Triangle_S300(SerializationInfo info, StreamingContext context)
+            : base(info, context)
         {
         }
 
@@ -127,6 +128,7 @@ namespace EvviNex.ADAU145X.Sources
         /// <param name="info">Serializationinfo</param>
         /// <param name="context">Serializationcontext</param>
         public TriangleWithPhaseAlgS300(SerializationInfo info, StreamingContext context)
+            : base(info, context)
         {
         }
 
