@@ -30,6 +30,7 @@ namespace EvviNex.ADAU145X.Sources
         /// <param name="info">Serializationinfo</param>
         /// <param name="context">Serializationcontext</param>
         public TriangleWithPhaseGainAlgS300(SerializationInfo info, StreamingContext context)
+            : base(info, context)
         {
         }
         #endregion
