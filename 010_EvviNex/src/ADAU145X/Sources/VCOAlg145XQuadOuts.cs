@@ -33,6 +33,7 @@ namespace EvviNex.ADAU145X.Sources
         /// <param name="info">Serializationinfo</param>
         /// <param name="context">Serializationcontext</param>
         public VCOAlg145XQuadOuts(SerializationInfo info, StreamingContext context)
+            : base(info, context)
         {
         }
         #endregion
