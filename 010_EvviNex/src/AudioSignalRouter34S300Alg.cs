@@ -48,6 +48,7 @@ namespace EvviNex
         ComplexArr data;
 
         public AudioSignalRouter34S300Alg(SerializationInfo info, StreamingContext context)
+            : base(info, context)
         {
         }
 
