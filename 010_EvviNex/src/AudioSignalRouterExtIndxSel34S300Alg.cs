@@ -55,6 +55,7 @@ namespace EvviNex
         }
 
         public AudioSignalRouterExtIndxSel34S300Alg(SerializationInfo info, StreamingContext context)
+            : base(info, context)
         {
         }
 
