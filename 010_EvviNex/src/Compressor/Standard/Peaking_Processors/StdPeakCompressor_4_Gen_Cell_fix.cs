@@ -41,6 +41,7 @@ namespace EvviNex.Compressor.Standard.Peaking_Processors
         // be read back here under the same name and type, or loading a saved design throws.
         [MethodImpl(MethodImplOptions.NoInlining)]
         public StdPeakCompressor_4_Gen_Cell_fix(SerializationInfo info, StreamingContext context)
+            : base(info, context)
         {
         }
 
@@ -88,6 +89,7 @@ namespace EvviNex.Compressor.Standard.Peaking_Processors
         [MethodImpl(MethodImplOptions.NoInlining)]
         public override void GetObjectData(SerializationInfo info, StreamingContext context)
         {
+            base.GetObjectData(info, context);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
