@@ -24,6 +24,7 @@ namespace EvviNex.Compressor.Standard.Peaking_Processors
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public StdPeakingCompressorAlg(SerializationInfo info, StreamingContext context)
+            : base(info, context)
         {
         }
 
