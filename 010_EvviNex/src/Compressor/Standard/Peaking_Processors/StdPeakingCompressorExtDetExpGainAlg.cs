@@ -26,6 +26,7 @@ namespace EvviNex.Compressor.Standard.Peaking_Processors
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public StdPeakingCompressorExtDetExpGainAlg(SerializationInfo info, StreamingContext context)
+            : base(info, context)
         {
         }
 
