@@ -16,9 +16,10 @@ namespace EvviNex.Compressor.Standard.RMS_Processors
     public class StdRMSCompressorAlg : BaseAlgorithm, IStdCompressor, IIndividualStdCompressorPack, EvviNex.IDspSigma200, EvviNex.IDspSigmaLP1, EvviNex.IDspSigmaLP2, EvviNex.IDspSigmaLP3, EvviNex.IADAU1787S
     {
         public StdRMSCompressorAlg() { }
-        // This constructor reads nothing from info, so a deserialized block starts with default
-        // state. It is needed so that the Serializable type can be rebuilt by a formatter.
-        public StdRMSCompressorAlg(SerializationInfo info, StreamingContext context) { }
+        // This constructor reads only the base state from info, so a deserialized block's own
+        // settings start as defaults. It is needed so that the Serializable type can be rebuilt by a
+        // formatter.
+        public StdRMSCompressorAlg(SerializationInfo info, StreamingContext context) : base(info, context) { }
 
         // Code always returns null here. Callers that enumerate it must handle a null list rather
         // than an empty one.
@@ -40,7 +41,7 @@ namespace EvviNex.Compressor.Standard.RMS_Processors
     public class StdRMSCompressorAlg_2ndGen : BaseAlgorithm, IStdCompressor, IIndividualStdCompressorPack, EvviNex.IDsp1940, EvviNex.IDspSigma100
     {
         public StdRMSCompressorAlg_2ndGen() { }
-        public StdRMSCompressorAlg_2ndGen(SerializationInfo info, StreamingContext context) { }
+        public StdRMSCompressorAlg_2ndGen(SerializationInfo info, StreamingContext context) : base(info, context) { }
 
         public override ArrayList Code { get { return null; } }
 
@@ -58,7 +59,7 @@ namespace EvviNex.Compressor.Standard.RMS_Processors
     public class StdRMSCompressorExtDetAlg : BaseAlgorithm, IStdCompressor, IIndividualStdCompressorPack, EvviNex.IDspSigma200, EvviNex.IDspSigmaLP1, EvviNex.IDspSigmaLP2, EvviNex.IDspSigmaLP3, EvviNex.IADAU1787S
     {
         public StdRMSCompressorExtDetAlg() { }
-        public StdRMSCompressorExtDetAlg(SerializationInfo info, StreamingContext context) { }
+        public StdRMSCompressorExtDetAlg(SerializationInfo info, StreamingContext context) : base(info, context) { }
 
         public override ArrayList Code { get { return null; } }
 
@@ -79,7 +80,7 @@ namespace EvviNex.Compressor.Standard.RMS_Processors
     public class StdRMSCompressorExtDetAlg_SecondGen : BaseAlgorithm, IStdCompressor, IIndividualStdCompressorPack, EvviNex.IDspSigma100, EvviNex.IDsp1940
     {
         public StdRMSCompressorExtDetAlg_SecondGen() { }
-        public StdRMSCompressorExtDetAlg_SecondGen(SerializationInfo info, StreamingContext context) { }
+        public StdRMSCompressorExtDetAlg_SecondGen(SerializationInfo info, StreamingContext context) : base(info, context) { }
 
         public override ArrayList Code { get { return null; } }
 
@@ -99,7 +100,7 @@ namespace EvviNex.Compressor.Standard.RMS_Processors
     public class StdRMSCompressorAlgIndp : BaseAlgorithm, IIndependentStdCompressor, IIndividualStdCompressorPack, EvviNex.IDspSigma200, EvviNex.IDspSigmaLP1, EvviNex.IDspSigmaLP2, EvviNex.IDspSigmaLP3, EvviNex.IADAU1787S
     {
         public StdRMSCompressorAlgIndp() { }
-        public StdRMSCompressorAlgIndp(SerializationInfo info, StreamingContext context) { }
+        public StdRMSCompressorAlgIndp(SerializationInfo info, StreamingContext context) : base(info, context) { }
 
         public override ArrayList Code { get { return null; } }
 
@@ -113,7 +114,7 @@ namespace EvviNex.Compressor.Standard.RMS_Processors
     public class StdRMSCompressorAlgIndp_SecondGen : BaseAlgorithm, IIndependentStdCompressor, IIndividualStdCompressorPack, EvviNex.IDsp1940, EvviNex.IDspSigma100
     {
         public StdRMSCompressorAlgIndp_SecondGen() { }
-        public StdRMSCompressorAlgIndp_SecondGen(SerializationInfo info, StreamingContext context) { }
+        public StdRMSCompressorAlgIndp_SecondGen(SerializationInfo info, StreamingContext context) : base(info, context) { }
 
         public override ArrayList Code { get { return null; } }
 
@@ -132,7 +133,7 @@ namespace EvviNex.Compressor.Standard.RMS_Processors
     public class StdRMSCompressorExtDetExpGainAlg : BaseAlgorithm, IStdCompressor, IIndividualStdCompressorPack, EvviNex.IDspSigma200, EvviNex.IDspSigmaLP1, EvviNex.IDspSigmaLP2, EvviNex.IDspSigmaLP3, EvviNex.IADAU1787S
     {
         public StdRMSCompressorExtDetExpGainAlg() { }
-        public StdRMSCompressorExtDetExpGainAlg(SerializationInfo info, StreamingContext context) { }
+        public StdRMSCompressorExtDetExpGainAlg(SerializationInfo info, StreamingContext context) : base(info, context) { }
 
         public override ArrayList Code { get { return null; } }
 
@@ -153,7 +154,7 @@ namespace EvviNex.Compressor.Standard.RMS_Processors
     public class StdRMSCompressorExpGainAlgIndp : BaseAlgorithm, IIndependentStdCompressor, IIndividualStdCompressorPack, EvviNex.IDspSigma200, EvviNex.IDspSigmaLP1, EvviNex.IDspSigmaLP2, EvviNex.IDspSigmaLP3, EvviNex.IADAU1787S
     {
         public StdRMSCompressorExpGainAlgIndp() { }
-        public StdRMSCompressorExpGainAlgIndp(SerializationInfo info, StreamingContext context) { }
+        public StdRMSCompressorExpGainAlgIndp(SerializationInfo info, StreamingContext context) : base(info, context) { }
 
         public override ArrayList Code { get { return null; } }
 
