@@ -23,6 +23,7 @@ namespace EvviNex
         }
 
         public CrossFadeS300Alg(SerializationInfo info, StreamingContext context)
+            : base(info, context)
         {
         }
 
