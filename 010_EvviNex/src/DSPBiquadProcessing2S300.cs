@@ -34,6 +34,7 @@ public class DSPBiquadProcessing2S300:DSPCalcBiquadBaseS300, IFilterCoeffCalcula
     
 //#region Initialization.
     public DSPBiquadProcessing2S300(SerializationInfo info, StreamingContext context)
+        : base(info, context)
     {
     }
     // Holds one second-order section: feedback terms a1 and a2, feedforward terms b0 to b2.
