@@ -24,10 +24,11 @@ namespace EvviNex
         #region Construction
         public DecimationWOFilterS300Alg() { }
 
-        // Restores no state on deserialization, so an instance read back always matches a freshly
-        // constructed one.
+        // Restores only the base state on deserialization; the rest of an instance read back matches
+        // a freshly constructed one.
         public DecimationWOFilterS300Alg(System.Runtime.Serialization.SerializationInfo info,
             System.Runtime.Serialization.StreamingContext context)
+            : base(info, context)
         { }
         #endregion
 
