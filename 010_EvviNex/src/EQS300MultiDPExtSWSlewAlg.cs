@@ -67,9 +67,10 @@ namespace EvviNex
             : base()
         {
         }
-        // No value is taken from info, so after deserialization every field holds its default and
-        // every array is null.
+        // No value of this class is taken from info, so after deserialization every field holds its
+        // default and every array is null.
         public EQS300MultiDPExtSWSlewAlg(SerializationInfo info, StreamingContext context)
+            : base(info, context)
         {
         }
         #endregion
