@@ -67,9 +67,10 @@ namespace EvviNex
             : base()
         {
         }
-        // Nothing is read from info, so a deserialized instance keeps default values and null
-        // arrays in every field.
+        // This class reads nothing of its own from info, so a deserialized instance keeps default
+        // values and null arrays in every field.
         public EQS300MultiSPExtSWSlewAlg(SerializationInfo info, StreamingContext context)
+            : base(info, context)
         {
         }
         #endregion
