@@ -56,16 +56,18 @@ namespace EvviNex
             : base()
         {
         }
-        // Reads nothing from info, so fields stay at defaults after deserialization.
+        // Reads only the base state from info, so this class's fields stay at defaults after
+        // deserialization.
         public EQS300MultiSpHWSlewAlg(SerializationInfo info, StreamingContext context)
+            : base(info, context)
         {
         }
         #endregion Construction
         #region Serialization
-        // Writes nothing to info and does not call the base method. A serialized instance
-        // therefore carries no state from either class.
+        // Writes only the base state to info; this class adds none of its own.
         public override void GetObjectData(SerializationInfo info, StreamingContext context)
         {
+            base.GetObjectData(info, context);
         }
         #endregion
         #region MemRsrcs
