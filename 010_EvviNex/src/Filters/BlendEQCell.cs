@@ -22,6 +22,7 @@ namespace EvviNex.Filters
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public BlendEQCell(SerializationInfo info, StreamingContext context)
+            : base(info, context)
         {
         }
 
@@ -33,6 +34,7 @@ namespace EvviNex.Filters
         [MethodImpl(MethodImplOptions.NoInlining)]
         public override void GetObjectData(SerializationInfo info, StreamingContext context)
         {
+            base.GetObjectData(info, context);
         }
 
         // It returns no control for any repeat count, so callers get null here.
