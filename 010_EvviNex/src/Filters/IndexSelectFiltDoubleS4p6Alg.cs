@@ -34,6 +34,7 @@ namespace EvviNex.Filters
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         public IndexSelectFiltDoubleS4p6Alg(SerializationInfo info, StreamingContext context)
+            : base(info, context)
         {
 
         }
