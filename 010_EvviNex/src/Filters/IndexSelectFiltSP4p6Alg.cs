@@ -36,6 +36,7 @@ namespace EvviNex.Filters
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         public IndexSelectFiltSP4p6Alg(SerializationInfo info, StreamingContext context)
+            : base(info, context)
         {
 
         }
