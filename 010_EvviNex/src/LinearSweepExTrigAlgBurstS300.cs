@@ -42,10 +42,10 @@ namespace EvviNex
 		 public LinearSweepExTrigAlgBurstS300(){//empty constructor needed for serialization
 		 }
 
-		// Serialization constructor reads nothing from info, so a restored block carries no saved
-		// settings.
+		// Serialization constructor reads only the base state from info, so a restored block carries
+		// no saved settings of its own.
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public LinearSweepExTrigAlgBurstS300(SerializationInfo info,StreamingContext context){}
+		public LinearSweepExTrigAlgBurstS300(SerializationInfo info,StreamingContext context) : base(info, context){}
 		 
 
 	#endregion
