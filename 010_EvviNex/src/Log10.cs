@@ -32,9 +32,11 @@ namespace EvviNex
         }
 
         /// <summary>
-        /// Restores no state, so a reloaded Log10 cell starts from constructor defaults.
+        /// Restores only the base cell state, so the rest of a reloaded Log10 cell starts from
+        /// constructor defaults.
         /// </summary>
         public Log10(SerializationInfo info, StreamingContext context)
+            : base(info, context)
         {
         }
 
