@@ -30,9 +30,10 @@ namespace EvviNex
 
 		}
 
-		// Reads nothing from info, so loading a project restores no table settings.
+		// Reads only the base state from info, so loading a project restores no table settings.
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public LogLookupTableAlgS300(SerializationInfo info, StreamingContext context)
+			: base(info, context)
 		{
 
 		}
