@@ -41,9 +41,9 @@ namespace EvviNex
 		 public LogSweepAlgBurstS300(){//empty constructor needed for serialization
 		 }
 
-		// Serialization constructor restores nothing from info.
+		// Serialization constructor restores only the base state from info.
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		 public LogSweepAlgBurstS300(SerializationInfo info,StreamingContext context) { }
+		 public LogSweepAlgBurstS300(SerializationInfo info,StreamingContext context) : base(info, context) { }
 	 #endregion
 
 	 #region Cell Stuff
