@@ -41,9 +41,11 @@ namespace EvviNex
 		 public LogSweepAlgS300(){//empty constructor needed for serialization
 		 }
 
-		// Serialization constructor ignores info and context, so no saved settings are restored.
+		// Serialization constructor passes info and context to the base only, so no saved settings of
+		// its own are restored.
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		 public LogSweepAlgS300(SerializationInfo info,StreamingContext context) 
+			: base(info, context)
 		{ 
 		 }
 	#endregion
