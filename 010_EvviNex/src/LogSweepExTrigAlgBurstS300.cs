@@ -42,9 +42,10 @@ namespace EvviNex
 		 public LogSweepExTrigAlgBurstS300(){//empty constructor needed for serialization
 		 }
 
-		// Serialization constructor ignores info and context, so no settings come back on load.
+		// Serialization constructor passes info and context to the base only, so no settings of its
+		// own come back on load.
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		 public LogSweepExTrigAlgBurstS300(SerializationInfo info,StreamingContext context){}
+		 public LogSweepExTrigAlgBurstS300(SerializationInfo info,StreamingContext context) : base(info, context){}
 
 	#endregion
 
