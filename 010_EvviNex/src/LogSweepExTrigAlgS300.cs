@@ -42,9 +42,10 @@ namespace EvviNex
 		 public LogSweepExTrigAlgS300(){//empty constructor needed for serialization
 		 }
 
-		// Serialization constructor reads nothing, so a reloaded block has default state.
+		// Serialization constructor reads only the base state, so a reloaded block's own settings are
+		// defaults.
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		 public LogSweepExTrigAlgS300(SerializationInfo info,StreamingContext context){}
+		 public LogSweepExTrigAlgS300(SerializationInfo info,StreamingContext context) : base(info, context){}
 
 	#endregion
 
