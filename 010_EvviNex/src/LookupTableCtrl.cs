@@ -32,10 +32,11 @@ namespace EvviNex
 
 		}
 
-		// Deserialization constructor. It reads nothing from info, so no field values written to a
-		// project file are restored through it.
+		// Deserialization constructor. It passes info to the base only, so no field values of this
+		// class written to a project file are restored through it.
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public LookupTable2DAlgS300(SerializationInfo info, StreamingContext context)
+			: base(info, context)
 		{
 			
 		}
@@ -107,9 +108,11 @@ namespace EvviNex
 
 		}
 
-		// Reads nothing from info, so no saved state is restored when a project is loaded.
+		// Reads only the base state from info, so no saved state of this class is restored when a
+		// project is loaded.
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public LookupTable2DAlgNoLimitS300(SerializationInfo info, StreamingContext context)
+			: base(info, context)
 		{
 
 		}
