@@ -47,12 +47,14 @@ namespace EvviNex
         /// <param name="context"></param>
         [MethodImpl(MethodImplOptions.NoInlining)]
         public MasterIOBootTimeCell(SerializationInfo info, StreamingContext context)
+            : base(info, context)
         {
 
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public override void GetObjectData(SerializationInfo info, StreamingContext context)
         {
+            base.GetObjectData(info, context);
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         private static string GetRelativePath(string fromPath, string toPath)
