@@ -40,12 +40,14 @@ namespace EvviNex
         ///
         [MethodImpl(MethodImplOptions.NoInlining)]
         public MasterIOTriggerCell(SerializationInfo info, StreamingContext context)
+            : base(info, context)
         {
           
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public override void GetObjectData(SerializationInfo info, StreamingContext context)
         {
+            base.GetObjectData(info, context);
         }
         /// <summary>
         /// Returns toPath relative to the directory fromPath. Both arguments must be non-empty, and
