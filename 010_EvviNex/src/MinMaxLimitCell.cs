@@ -35,6 +35,7 @@ namespace EvviNex
 
         }
         public MinMaxLimitCell(SerializationInfo info, StreamingContext context)
+            : base(info, context)
         {
 
         }
