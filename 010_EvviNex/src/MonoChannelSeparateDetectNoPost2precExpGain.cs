@@ -30,6 +30,7 @@ namespace EvviNex
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public MonoChannelSeparateDetectNoPost2precExpGain(SerializationInfo info, StreamingContext context)
+            : base(info, context)
         {
         }
 
