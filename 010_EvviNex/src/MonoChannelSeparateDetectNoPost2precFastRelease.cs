@@ -27,6 +27,7 @@ namespace EvviNex
         { }
 
         public MonoChannelSeparateDetectNoPost2precFastRelease(SerializationInfo info, StreamingContext context)
+            : base(info, context)
         { }
         #endregion
 
