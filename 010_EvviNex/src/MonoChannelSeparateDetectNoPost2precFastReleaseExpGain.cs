@@ -30,6 +30,7 @@ namespace EvviNex
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public MonoChannelSeparateDetectNoPost2precFastReleaseExpGain(SerializationInfo info, StreamingContext context)
+            : base(info, context)
         {
         }
 
