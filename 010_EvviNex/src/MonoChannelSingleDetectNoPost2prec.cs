@@ -26,6 +26,7 @@ namespace EvviNex
         { }
 
         public MonoChannelSingleDetectNoPost2prec(SerializationInfo info, StreamingContext context)
+            : base(info, context)
         { }
         #endregion
 
