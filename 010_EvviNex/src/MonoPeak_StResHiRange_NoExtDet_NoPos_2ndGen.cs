@@ -26,6 +26,7 @@ namespace EvviNex
         { }
 
         public MonoPeak_StResHiRange_NoExtDet_NoPos_2ndGen(SerializationInfo info, StreamingContext context)
+            : base(info, context)
         { }
         #endregion
 
