@@ -29,6 +29,7 @@ namespace EvviNex
         { }
 
         public MonoPeak_StResHiRange_NoExtDet_NoPos_2ndGenExpGain(SerializationInfo info, StreamingContext context)
+            : base(info, context)
         { }
         #endregion
 
