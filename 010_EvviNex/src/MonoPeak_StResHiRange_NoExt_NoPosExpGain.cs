@@ -25,6 +25,7 @@ namespace EvviNex
         { }
 
         public MonoPeak_StResHiRange_NoExt_NoPosExpGain(SerializationInfo info, StreamingContext context)
+            : base(info, context)
         { }
         #endregion
 
