@@ -27,6 +27,7 @@ namespace EvviNex
         { }
 
         public MonoPeak_StResHiRange_NoExt_NoPos_2ndGen(SerializationInfo info, StreamingContext context)
+            : base(info, context)
         { }
         #endregion
 
