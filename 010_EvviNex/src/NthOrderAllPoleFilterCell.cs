@@ -31,10 +31,12 @@ namespace EvviNex
         // Deserialization constructor paired with GetObjectData below. Any value written there has
         // to be read back here under the same name.
         public NthOrderAllPoleFilterCell(SerializationInfo info, StreamingContext context)
+            : base(info, context)
         {
         }
         public override void GetObjectData(SerializationInfo info, StreamingContext context)
         {
+            base.GetObjectData(info, context);
         }
         // Runs after deserialization has finished. Work that needs the whole restored object
         // belongs here, not in the constructor.
