@@ -33,6 +33,7 @@ namespace EvviNex
         // Deserialization constructor. The runtime requires this signature to restore the object
         // from a saved design.
         public NthOrderDouble(SerializationInfo info, StreamingContext context)
+            : base(info, context)
         {
         }
 
@@ -93,6 +94,7 @@ namespace EvviNex
         // Deserialization constructor, required by the runtime to restore a saved two-channel
         // instance.
         public NthOrderDouble2(SerializationInfo info, StreamingContext context)
+            : base(info, context)
         {
         }
 
@@ -153,6 +155,7 @@ namespace EvviNex
         // Deserialization constructor, required by the runtime to restore a saved three-channel
         // instance.
         public NthOrderDouble3(SerializationInfo info, StreamingContext context)
+            : base(info, context)
         {
         }
 
