@@ -44,9 +44,10 @@ namespace EvviNex
         {
         }
 
-        // Serialization constructor; it restores no state, so a deserialized block matches a new
-        // one.
+        // Serialization constructor; it restores only the base state, so the rest of a deserialized
+        // block matches a new one.
         public NthOrderDouble6(SerializationInfo info, StreamingContext context)
+            : base(info, context)
         {
 
         }
