@@ -27,10 +27,10 @@ namespace EvviNex
 		 public PulseAlgS300(){}
 		#endregion
 		#region Serialization Stuff
-		 // Serialization constructor ignores info and context, so no pulse settings come back on
-		 // load.
+		 // Serialization constructor passes info and context to the base only, so no pulse settings
+		 // come back on load.
 		 [MethodImpl(MethodImplOptions.NoInlining)]
-		 public PulseAlgS300(SerializationInfo info,StreamingContext context) { }
+		 public PulseAlgS300(SerializationInfo info,StreamingContext context) : base(info, context) { }
 		#endregion
 
 		#region Cell Stuff
