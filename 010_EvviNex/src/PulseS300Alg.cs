@@ -26,9 +26,9 @@ namespace EvviNex
 		 public PulseS300Alg(){}
 		#endregion
 		#region Serialization Stuff
-		 // Serialization constructor restores nothing from info or context.
+		 // Serialization constructor restores only the base state from info.
 		 [MethodImpl(MethodImplOptions.NoInlining)]
-		 public PulseS300Alg(SerializationInfo info,StreamingContext context) { }
+		 public PulseS300Alg(SerializationInfo info,StreamingContext context) : base(info, context) { }
 		#endregion
 
 		#region Cell Stuff
