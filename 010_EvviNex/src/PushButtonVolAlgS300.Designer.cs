@@ -31,6 +31,7 @@ namespace EvviNex
 		}
 
 		public PushButtonVolAlgS300(SerializationInfo info, StreamingContext context)
+			: base(info, context)
 		{
 		}
 
