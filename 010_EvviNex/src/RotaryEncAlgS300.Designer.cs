@@ -29,6 +29,7 @@ namespace EvviNex
 		}
 
 		public RotaryEncAlgS300(SerializationInfo info, StreamingContext context)
+			: base(info, context)
 		{
 		}
 
