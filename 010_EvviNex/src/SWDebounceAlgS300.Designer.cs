@@ -27,6 +27,7 @@ namespace EvviNex
 		}
 
 		public SWDebounceAlgS300(SerializationInfo info, StreamingContext context)
+			: base(info, context)
 		{
 		}
 
