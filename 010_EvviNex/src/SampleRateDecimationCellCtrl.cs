@@ -33,10 +33,11 @@ namespace EvviNex
 		{		
 		}
 		
-		// Reads nothing from info, and GetObjectData writes nothing. A saved cell therefore
-		// round-trips with no decimation settings.
+		// Reads only the base cell state from info, which is all GetObjectData writes. A saved cell
+		// therefore round-trips with no decimation settings.
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public SampleRateDecimation(SerializationInfo info, StreamingContext context)
+			: base(info, context)
 		{
 
 		}
@@ -44,11 +45,12 @@ namespace EvviNex
 
 		#region ISerializable Members
 
-		// Writes no values, so nothing from this cell is stored in the project file.
+		// Writes only the base cell values, so nothing of this cell's own is stored in the project
+		// file.
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public override void GetObjectData(SerializationInfo info, StreamingContext context)
 		{
-			
+			base.GetObjectData(info, context);
 		}
 
 		// Has no post-load work, so no state is rebuilt after deserialization.
@@ -149,9 +151,10 @@ namespace EvviNex
 		
 		}
 
-		// Reads nothing from info.
+		// Reads only the base state from info.
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public DownSamplerS300(SerializationInfo info, StreamingContext context)
+			: base(info, context)
 		{
 
 		}
@@ -231,9 +234,10 @@ namespace EvviNex
 
 		}
 
-		// Reads nothing from info when loading.
+		// Reads only the base state from info when loading.
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public DecimationS300Alg(SerializationInfo info, StreamingContext context)
+			: base(info, context)
 		{
 
 		}
