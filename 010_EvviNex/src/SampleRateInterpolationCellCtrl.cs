@@ -40,10 +40,11 @@ namespace EvviNex
             
 		}
 		
-		// Reads nothing from info. Together with the empty GetObjectData, the cell saves and
-		// restores no settings.
+		// Reads only the base cell state from info, which is all GetObjectData writes, so the cell
+		// saves and restores no settings of its own.
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public SampleRateInterpolation(SerializationInfo info, StreamingContext context)
+			: base(info, context)
 		{
 			
 		}
@@ -52,7 +53,7 @@ namespace EvviNex
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public override void GetObjectData(SerializationInfo info, StreamingContext context)
 		{
-
+			base.GetObjectData(info, context);
 		}
 		
 		// Has no post-load step.
@@ -161,6 +162,7 @@ namespace EvviNex
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public UpSamplerS300(SerializationInfo info, StreamingContext context)
+			: base(info, context)
 		{
 		
 		}
