@@ -27,10 +27,11 @@ namespace EvviNex
 		 public SwitchAlg145X(){}
 
 		/// <summary>
-		/// Serialization constructor reads nothing, so the on/off state is not restored on load.
+		/// Serialization constructor reads only the base state, so the on/off state is not restored on
+		/// load.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		 public SwitchAlg145X(SerializationInfo info,StreamingContext context){}
+		 public SwitchAlg145X(SerializationInfo info,StreamingContext context) : base(info, context){}
 	
 		/// <summary>
 		/// The onoff flag passed here is not forwarded or stored.
@@ -120,7 +121,7 @@ namespace EvviNex
 		/// Serialization constructor restores no on/off state.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		 public SwitchAlg32(SerializationInfo info,StreamingContext context){}
+		 public SwitchAlg32(SerializationInfo info,StreamingContext context) : base(info, context){}
 	
 		/// <summary>
 		/// The onoff flag is neither forwarded nor stored.
