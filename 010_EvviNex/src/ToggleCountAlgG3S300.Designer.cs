@@ -29,6 +29,7 @@ namespace EvviNex
 		}
 
 		public ToggleCountAlgG3S300(SerializationInfo info, StreamingContext context)
+			: base(info, context)
 		{
 		}
 
