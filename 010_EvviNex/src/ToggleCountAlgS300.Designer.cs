@@ -29,6 +29,7 @@ namespace EvviNex
 		}
 
 		public ToggleCountAlgS300(SerializationInfo info, StreamingContext context)
+			: base(info, context)
 		{
 		}
 
