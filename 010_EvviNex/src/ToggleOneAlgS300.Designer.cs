@@ -29,6 +29,7 @@ namespace EvviNex
 		}
 
 		public ToggleOneAlgS300(SerializationInfo info, StreamingContext context)
+			: base(info, context)
 		{
 		}
 
