@@ -14,7 +14,7 @@ namespace EvviNex.Transforms
     public class HilbertAlgS300 : BaseAlgorithm, IHilbert, EvviNex.IDspSigma300
     {
         public HilbertAlgS300() { }
-        public HilbertAlgS300(SerializationInfo info, StreamingContext context) { }
+        public HilbertAlgS300(SerializationInfo info, StreamingContext context) : base(info, context) { }
 
         public override void Initialize(BaseCell cell, string sDspName, int iAlgCellIdx) { }
         public override void ReceiveData(ArrayList arr, int repcount) { }
