@@ -28,10 +28,11 @@ public class VCOAlgReset : BaseAlgorithm, IVCO, IDsp1940, IDspSigma100, IDspSigm
     {
     }
     /// <summary>
-    /// This constructor reads nothing from info, so a deserialized instance starts with the same
-    /// state as one built by the parameterless constructor.
+    /// This constructor reads only the base state from info, so the rest of a deserialized
+    /// instance starts as one built by the parameterless constructor.
     /// </summary>
     public VCOAlgReset(SerializationInfo info, StreamingContext context)
+        : base(info, context)
     {
     }
     /// <summary>
@@ -102,6 +103,7 @@ public class WhiteN : BaseCell
     {
     }
     public WhiteN(SerializationInfo info, StreamingContext context)
+        : base(info, context)
     {
     }
     /// <summary>
@@ -143,6 +145,7 @@ public class WhiteNAlg : BaseAlgorithm, IInput, IWhiteN, IDsp1940, IDspSigma100,
     {
     }
     public WhiteNAlg(SerializationInfo info, StreamingContext context)
+        : base(info, context)
     {
     }
     public override ArrayList Code
@@ -205,6 +208,7 @@ public class WhiteNNew : BaseCell
     {
     }
     public WhiteNNew(SerializationInfo info, StreamingContext context)
+        : base(info, context)
     {
     }
     public void PackDataOnOff(object sender, EventArgs evt)
@@ -239,6 +243,7 @@ public class WhiteNAlgNew : BaseAlgorithm, IInput, IWhiteNNew, IDsp1940, IDspSig
     {
     }
     public WhiteNAlgNew(SerializationInfo info, StreamingContext context)
+        : base(info, context)
     {
     }
     public override ArrayList Code
@@ -288,6 +293,7 @@ public class WhiteNAlgNew2 : BaseAlgorithm, IInput, IWhiteNNew, IDsp1940, IDspSi
     {
     }
     public WhiteNAlgNew2(SerializationInfo info, StreamingContext context)
+        : base(info, context)
     {
     }
     public override ArrayList Code
@@ -337,6 +343,7 @@ public class WhiteNAlgNewFix : BaseAlgorithm, IInput, IWhiteNNew, IDsp1940, IDsp
     {
     }
     public WhiteNAlgNewFix(SerializationInfo info, StreamingContext context)
+        : base(info, context)
     {
     }
     public override ArrayList Code
@@ -385,6 +392,7 @@ public class WhiteNAlgNew2Fix : BaseAlgorithm, IInput, IWhiteNNew, IDsp1940, IDs
     {
     }
     public WhiteNAlgNew2Fix(SerializationInfo info, StreamingContext context)
+        : base(info, context)
     {
     }
     public override ArrayList Code
@@ -437,6 +445,7 @@ public class FeedBack : BaseCell
     {
     }
     public FeedBack(SerializationInfo info, StreamingContext context)
+        : base(info, context)
     {
     }
     public override void FinishDeserialize()
@@ -487,6 +496,7 @@ public class FeedbackAlg : BaseAlgorithm, IFeedback, IGeneralFeedback, IDsp1940,
     {
     }
     public FeedbackAlg(SerializationInfo info, StreamingContext context)
+        : base(info, context)
     {
     }
     public override ArrayList Code
@@ -537,6 +547,7 @@ public class FeedbackAlg53 : BaseAlgorithm, IFeedback, IDsp1953, IGeneralFeedbac
     {
     }
     public FeedbackAlg53(SerializationInfo info, StreamingContext context)
+        : base(info, context)
     {
     }
     public override ArrayList Code
