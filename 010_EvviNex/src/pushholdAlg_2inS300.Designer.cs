@@ -29,6 +29,7 @@ namespace EvviNex
 		}
 
 		public pushholdAlg_2inS300(SerializationInfo info, StreamingContext context)
+			: base(info, context)
 		{
 		}
 
