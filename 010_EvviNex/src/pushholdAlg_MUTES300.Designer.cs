@@ -30,6 +30,7 @@ namespace EvviNex
 		}
 
 		public pushholdAlg_MUTES300(SerializationInfo info, StreamingContext context)
+			: base(info, context)
 		{
 		}
 
