@@ -15,6 +15,7 @@ namespace Tests
 			Assert.Contains("ValuesCell1sample_time_2 @0x0000: 00 00 00 04", text);
 			Assert.DoesNotContain("Gain Table_2", text);
 			Assert.Contains(".MODULE/ABS/CT/RAM/SIZE=16 ValuesCell1", text);
+			Assert.Contains("Gain_Table_DM_Start[0]=0", text);
 		}
 
 		/// <summary>12.3: the blend EQ cell takes the ADAU145x blend block (eight filters in, eight out).</summary>
