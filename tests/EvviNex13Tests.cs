@@ -33,6 +33,7 @@ namespace Tests
 			text = Run.Command(Args("MultFiltSelectSPAlgS300", "ADAU1452", rec));
 			Assert.Contains("ValuesCell1.Coefficients @0x0000: " + biquad, text);
 			Assert.Contains("# Algorithm Code (Top_Level, Fixed Point)", text);
+			Assert.Contains("DM1 ValuesCell1.tempinput1[25];", text);
 			text = Run.Command(Args("IndexSelectFiltDoubleS300Alg", "ADAU1401", rec));
 			Assert.Contains("ValuesCell1_Coefs @0x0000: ", text);
 			Assert.Contains("Param,ValuesCell1_Coef_AXX_0_b0", text);
@@ -96,6 +97,7 @@ namespace Tests
 			Assert.Contains("algorithm BiquadPoolD300Alg", text);
 			Assert.Contains("BiquadPoolCell1.filtCoeff @0x0000: ", text);
 			Assert.Contains("mutive_reg fpool_ctrl, 5;", text);
+			Assert.Contains("output _output;", text);
 		}
 	}
 }
