@@ -18,6 +18,7 @@ namespace Tests
 			string text = Run.Command("cell", "I2CReadCell", "ADAU1452", "Alg=I2CReadExtTriggerSS4p5GrowAlg");
 			Assert.Contains("algorithm I2CReadExtTriggerSS4p5GrowAlg (I2C Read with external trigger)", text);
 			Assert.Contains(".var/dm/sw I2CReadCell1_trigger[2] = {0x00,0x00};", text);
+			Assert.Contains("ax1 = dm(I2CReadCell1_trigger);", text);
 		}
 
 		/// <summary>The delay count goes as the Int32 the block unboxes; each delay reads the control alg hosts for it.</summary>
