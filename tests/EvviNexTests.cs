@@ -62,6 +62,31 @@ namespace Tests
 			Assert.Contains("call S300_Master_Cntrl_Read;", text);
 		}
 
+		/// <summary>A saved cell opens again with its name and its algorithm: each of these cells writes the base
+		/// entries its deserialization constructor reads, and reads the ones it writes.</summary>
+		[Fact]
+		public void SavedCellsOpenWithTheirNameAndAlgorithm()
+		{
+			string dir = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "evvinextests-" + Guid.NewGuid().ToString("N"));
+			System.IO.Directory.CreateDirectory(dir);
+			try
+			{
+				foreach (string cell in new[] { "WavPlayerInternalCell", "Holters_Cell", "InterfacereadCell", "InterfacewriteCell", "SynthesisWindowingCell", "ComplexDCCell", "BlendEQCell" })
+				{
+					string file = System.IO.Path.Combine(dir, cell + ".bin");
+					string saved = Run.Command("save", file, cell, "ADAU1452");
+					string algorithm = saved.Split('\n').First(l => l.StartsWith("algorithm "));
+					string opened = Run.Command("open", file);
+					Assert.Contains("cell " + cell + "1 (" + cell + ") on ADAU1452", opened);
+					Assert.Contains(algorithm, opened);
+				}
+			}
+			finally
+			{
+				System.IO.Directory.Delete(dir, true);
+			}
+		}
+
 		/// <summary>14.1: the no-gain compressor cell takes an algorithm of its interface; the standard RMS and peak
 		/// compressors are placed on Sigma200 (their code and gains are empty in the first commit).</summary>
 		[Fact]
