@@ -24,8 +24,7 @@ namespace EvviNex
         #region Construction
         public DecimationWOFilterS300Alg() { }
 
-        // Restores only the base state on deserialization; the rest of an instance read back matches
-        // a freshly constructed one.
+        // Deserialization restores only the base state; this class keeps none of its own.
         public DecimationWOFilterS300Alg(System.Runtime.Serialization.SerializationInfo info,
             System.Runtime.Serialization.StreamingContext context)
             : base(info, context)
