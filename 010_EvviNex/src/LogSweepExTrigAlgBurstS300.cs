@@ -42,8 +42,7 @@ namespace EvviNex
 		 public LogSweepExTrigAlgBurstS300(){//empty constructor needed for serialization
 		 }
 
-		// Serialization constructor passes info and context to the base only, so no settings of its
-		// own come back on load.
+		// Serialization constructor; only the base state is restored from info.
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		 public LogSweepExTrigAlgBurstS300(SerializationInfo info,StreamingContext context) : base(info, context){}
 
