@@ -41,6 +41,7 @@ namespace EvviNex
         /// <param name="context"></param>
         [MethodImpl(MethodImplOptions.NoInlining)]
         public MasterControlPortMultiSlaveAlg(SerializationInfo info, StreamingContext context)
+            : base(info, context)
         {
             
         }
@@ -388,6 +389,7 @@ namespace EvviNex
         /// <param name="context"></param>
         [MethodImpl(MethodImplOptions.NoInlining)]
         public MasterControlPortRuntimeAlg(SerializationInfo info, StreamingContext context)
+            : base(info, context)
         {
 
         }
@@ -500,6 +502,7 @@ namespace EvviNex
         /// <param name="context"></param>
         [MethodImpl(MethodImplOptions.NoInlining)]
         public MasterControlPortTriggereAlg(SerializationInfo info, StreamingContext context)
+            : base(info, context)
         {
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
