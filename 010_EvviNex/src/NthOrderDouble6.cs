@@ -44,8 +44,7 @@ namespace EvviNex
         {
         }
 
-        // Serialization constructor; it restores only the base state, so the rest of a deserialized
-        // block matches a new one.
+        // Serialization constructor; it restores only the base state.
         public NthOrderDouble6(SerializationInfo info, StreamingContext context)
             : base(info, context)
         {
