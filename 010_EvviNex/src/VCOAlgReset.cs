@@ -28,8 +28,7 @@ public class VCOAlgReset : BaseAlgorithm, IVCO, IDsp1940, IDspSigma100, IDspSigm
     {
     }
     /// <summary>
-    /// This constructor reads only the base state from info, so the rest of a deserialized
-    /// instance starts as one built by the parameterless constructor.
+    /// This constructor has the base class read the saved state back from info.
     /// </summary>
     public VCOAlgReset(SerializationInfo info, StreamingContext context)
         : base(info, context)
