@@ -132,7 +132,7 @@ namespace EvviNex
         #region IAlgorithm
         public override void Initialize(BaseCell cell, string sDspName, int iAlgCellIdx)
         {
-           
+            base.Initialize(cell, sDspName, iAlgCellIdx);
         }
         #endregion
         #region IInput
@@ -212,7 +212,7 @@ namespace EvviNex
         #region IAlgorithm
         public override void Initialize(BaseCell cell, string sDspName, int iAlgCellIdx)
         {
-           
+            base.Initialize(cell, sDspName, iAlgCellIdx);
         }
 
 
@@ -309,6 +309,7 @@ namespace EvviNex
 		#region IAlgorithm
 		public override void Initialize(BaseCell cell, string sDspName, int iAlgCellIdx)
 		{
+			base.Initialize(cell, sDspName, iAlgCellIdx);
 		}
 
 
