@@ -42,9 +42,10 @@ namespace EvviNex.ADAU145X.Mixer_Splitter
             
         }
 
-        // Ignores the cell, DSP name and cell index it is given, and does not call the base.
+        // Hands the cell, DSP name and cell index to the base.
         public override void Initialize(BaseCell cell, string sDspName, int iAlgCellIdx)
         {
+            base.Initialize(cell, sDspName, iAlgCellIdx);
         }
 
         // Computes nothing, so Input1 and Input2 are not filled here.
