@@ -32,7 +32,7 @@ namespace EvviNex.ADAU145X.Sources
 
         public override void Initialize(BaseCell cell, string sDspName, int iAlgCellIdx)
         {
-
+            base.Initialize(cell, sDspName, iAlgCellIdx);
         }
 
         public override ArrayList Code
