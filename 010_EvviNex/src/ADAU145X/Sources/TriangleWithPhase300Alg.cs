@@ -44,6 +44,7 @@ namespace EvviNex.ADAU145X.Sources
         /// <param name="sDspName">The name of the selected dsp</param>
         public override void Initialize(BaseCell cell, string sDspName, Int32 iAlgCellIdx)
         {
+            base.Initialize(cell, sDspName, iAlgCellIdx);
         }
 
         // Intentionally empty: with no input pins declared, nothing reaches this method from a
@@ -141,6 +142,7 @@ namespace EvviNex.ADAU145X.Sources
         /// <param name="sDspName">The name of the selected dsp</param>
         public override void Initialize(BaseCell cell, string sDspName, Int32 iAlgCellIdx)
         {
+            base.Initialize(cell, sDspName, iAlgCellIdx);
         }
 
         // Intentionally empty: there are no input pins to supply data.
