@@ -42,6 +42,7 @@ namespace EvviNex.ADAU145X.Sources
         /// <param name="sDspName">The name of the selected dsp</param>
         public override void Initialize(BaseCell cell, string sDspName, Int32 iAlgCellIdx)
         {
+            base.Initialize(cell, sDspName, iAlgCellIdx);
         }
 
         /// <summary>Nothing.</summary>
