@@ -61,6 +61,7 @@ namespace EvviNex
 
         public override void Initialize(BaseCell cell, string sDspName, int iAlgCellIdx)
         {
+            base.Initialize(cell, sDspName, iAlgCellIdx);
         }
 
         public override BasePin MakePin(BasePin.PinDirection dir, BasePin.PinSignal signal, BasePin.PinData data)
