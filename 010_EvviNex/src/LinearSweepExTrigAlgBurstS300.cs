@@ -51,11 +51,11 @@ namespace EvviNex
 
 	#region Cell Stuff
 
-		// Initialize keeps nothing from the cell, DSP name or cell index.
+		// Initialize hands the cell, DSP name and cell index to the base.
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public override void Initialize(BaseCell cell, String sDspName, int iAlgCellIdx)
 		{
-			
+			base.Initialize(cell, sDspName, iAlgCellIdx);
 		}
 	#endregion
 
