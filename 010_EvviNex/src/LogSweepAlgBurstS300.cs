@@ -47,11 +47,11 @@ namespace EvviNex
 	 #endregion
 
 	 #region Cell Stuff
-		// None of the Initialize arguments are kept.
+		// The Initialize arguments are handed to the base.
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public override void Initialize(BaseCell cell, String sDspName, int iAlgCellIdx)
 		{
-			
+			base.Initialize(cell, sDspName, iAlgCellIdx);
 		}
 	#endregion
 		
