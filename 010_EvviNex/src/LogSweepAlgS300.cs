@@ -50,11 +50,11 @@ namespace EvviNex
 	#endregion
 
 	#region Cell Stuff
-		// Cell, DSP name and index passed to Initialize are not kept.
+		// Cell, DSP name and index passed to Initialize are handed to the base.
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public override void Initialize(BaseCell cell, String sDspName, int iAlgCellIdx)
 		{
-			
+			base.Initialize(cell, sDspName, iAlgCellIdx);
 		}
 	#endregion
 
