@@ -49,11 +49,11 @@ namespace EvviNex
 	#endregion
 
 	#region Cell Stuff
-		// Initialize does not keep the cell, name or index.
+		// Initialize hands the cell, name and index to the base.
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public override void Initialize(BaseCell cell, String sDspName, int iAlgCellIdx)
 		{
-			
+			base.Initialize(cell, sDspName, iAlgCellIdx);
 		}
 	#endregion
 
