@@ -32,11 +32,11 @@ namespace EvviNex
 		#endregion
 
 		#region Cell Stuff
-		// Initialize keeps none of its arguments.
+		// Initialize hands its arguments to the base.
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public override void Initialize(BaseCell cell, String sDspName, int iAlgCellIdx)
 		{
-			
+			base.Initialize(cell, sDspName, iAlgCellIdx);
 		}
 		#endregion
 
