@@ -40,12 +40,12 @@ namespace EvviNex
 		 public void CallReceiveData(bool onoff){}
 	 
 		/// <summary>
-		/// Initialize keeps none of its arguments.
+		/// Initialize hands its arguments to the base.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public override void Initialize(BaseCell cell, String sDspName, int iAlgCellIdx)
 		{
-			
+			base.Initialize(cell, sDspName, iAlgCellIdx);
 		}
 
 		/// <summary>
@@ -130,12 +130,12 @@ namespace EvviNex
 		 public void CallReceiveData(bool onoff){}
 	 
 		/// <summary>
-		/// Initialize keeps none of its arguments.
+		/// Initialize hands its arguments to the base.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public override void Initialize(BaseCell cell, String sDspName, int iAlgCellIdx)
 		{
-			
+			base.Initialize(cell, sDspName, iAlgCellIdx);
 		}
 
 		/// <summary>
