@@ -16,7 +16,7 @@ namespace EvviNex.Transforms
         public HilbertAlgS300() { }
         public HilbertAlgS300(SerializationInfo info, StreamingContext context) : base(info, context) { }
 
-        public override void Initialize(BaseCell cell, string sDspName, int iAlgCellIdx) { }
+        public override void Initialize(BaseCell cell, string sDspName, int iAlgCellIdx) { base.Initialize(cell, sDspName, iAlgCellIdx); }
         public override void ReceiveData(ArrayList arr, int repcount) { }
         // Resource reservation always reports success. ReturnResources does nothing, so there is
         // nothing to release.
