@@ -175,6 +175,7 @@ public class WhiteNAlg : BaseAlgorithm, IInput, IWhiteN, IDsp1940, IDspSigma100,
     }
     public override void Initialize(BaseCell cell, string sDspName, int iAlgCellIdx)
     {
+        base.Initialize(cell, sDspName, iAlgCellIdx);
         return;
     }
     public void SetInitialSamplingRate(int samplingrate)
