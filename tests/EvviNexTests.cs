@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Linq;
 using System.Threading;
 using Analog.ADIUSBi;
@@ -95,6 +96,38 @@ namespace Tests
 			Assert.Contains("algorithm MonoAlgDetectInNoPost", Run.Command("cell", "GeneralCompressorNoGain", "ADAU1401"));
 			foreach (string alg in new[] { "StdRMSCompressorAlg", "StdPeakingCompressorAlg" })
 				Assert.Contains("code of ValuesCell1: 0 lines", Run.Command("alg", alg, "DSPSigma200"));
+			Assert.Contains("CREATE inputB_1.SSL.Input, DATA_OUTPUT_0", Run.Command("alg", "RMSDynamicsExtGainIndexSelAlg", "DSPSigma200"));
+		}
+
+		/// <summary>The NxM mixer block takes its pins from its [Pins] when placed.</summary>
+		[Fact]
+		public void MixerIsPlacedWithItsPins()
+		{
+			Assert.Contains("algorithm NxNMixS3004p6Alg (NxM Mixer) FS 48000, pins 2", Run.Command("alg", "NxNMixS3004p6Alg", "ADAU1452"));
+		}
+
+		/// <summary>A saved cell opens again with the algorithm it was saved with.</summary>
+		[Fact]
+		public void CellsOpenWithTheirAlgorithm()
+		{
+			string dir = Path.Combine(Path.GetTempPath(), "evvinextests-" + Guid.NewGuid().ToString("N"));
+			Directory.CreateDirectory(dir);
+			try
+			{
+				string file = Path.Combine(dir, "gain.bin");
+				Run.Command("save", file, "MultipleControlLinGain", "ADAU1452");
+				Assert.Contains("algorithm MultipleControlGainHWSelwAlg (Gain (HW slew)) FS 48000, pins 2", Run.Command("open", file));
+				file = Path.Combine(dir, "rms.bin");
+				Run.Command("save", file, "IndexSRMSDynamicsPCell", "DSPSigma200");
+				Assert.Contains("algorithm RMSDynamicsExtGainIndexSelAlg", Run.Command("open", file));
+				file = Path.Combine(dir, "filter.bin");
+				Run.Command("save", file, "StateVarQVarF", "ADAU1401");
+				Assert.Contains("algorithm StateVarQVarFAlg", Run.Command("open", file));
+			}
+			finally
+			{
+				Directory.Delete(dir, true);
+			}
 		}
 	}
 }
