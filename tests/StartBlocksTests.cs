@@ -29,6 +29,7 @@ namespace Tests
 			Assert.Contains("ValuesCell1_IQ @0x0000: 00 00 00 40", text);
 			Assert.Contains("HOLD: dm(io(8) +", text);
 			Assert.Contains("ExtRAM DMValuesCell1[];", Run.Command("alg", "VolCtrlExtSPIDelayAlg", "ADAU1452"));
+			Assert.Contains("#ifndef ValuesCell1_DELAY_SIZE", Run.Command("alg", "ExtSPIRamDelayAlgTrail", "ADAU1452", "100"));
 		}
 
 		/// <summary>A public list field of the cell's settings takes its items separated by commas.</summary>
