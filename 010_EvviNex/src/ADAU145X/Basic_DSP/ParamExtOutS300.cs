@@ -21,7 +21,8 @@ namespace EvviNex.ADAU145X.Basic_DSP
     {
         public ParamExtOutS300() : base() { }
 
-        // Deserialization constructor; the base class reads the saved state back from info.
+        // Deserialization constructor: the base restores its saved state; this class reads nothing
+        // of its own from info.
         public ParamExtOutS300(SerializationInfo info, StreamingContext context) : base(info, context) { }
 
         public int NumInputs
