@@ -51,8 +51,8 @@ namespace EvviNex.ADAU145X.Compressor.Standard.RMS_Processors {
 
         public StdRMSCompressorExpGainAlgS300() {
         }
-        // Deserialization constructor for the Serializable class; the base class reads the saved
-        // state back from info.
+        // Deserialization constructor for the Serializable class; the base restores its saved state,
+        // and this class reads nothing of its own from info.
         public StdRMSCompressorExpGainAlgS300(SerializationInfo info, StreamingContext context) : base(info, context) {
         }
     }
