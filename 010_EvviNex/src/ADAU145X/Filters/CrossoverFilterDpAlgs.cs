@@ -34,7 +34,7 @@ namespace EvviNex.ADAU145X.Filters
         [MethodImpl(MethodImplOptions.NoInlining)]
         public CrossoverFilter2WayAlgDPS300()
         { }
-        // Deserialization constructor; only the base state is read back from info, so no band,
+        // Deserialization constructor; it reads only the base state from info, so no band,
         // inversion or coefficient state survives a save and reload.
         [MethodImpl(MethodImplOptions.NoInlining)]
         public CrossoverFilter2WayAlgDPS300(SerializationInfo info, StreamingContext context)
@@ -148,7 +148,7 @@ namespace EvviNex.ADAU145X.Filters
         [MethodImpl(MethodImplOptions.NoInlining)]
         public CrossoverFilter3WayDPS300Alg()
         { }
-        // Restores only the base state from info; the block's own settings come back with defaults.
+        // Restores only the base state from info, so the block's own settings come back as defaults.
         [MethodImpl(MethodImplOptions.NoInlining)]
         public CrossoverFilter3WayDPS300Alg(SerializationInfo info, StreamingContext context)
             : base(info, context)
