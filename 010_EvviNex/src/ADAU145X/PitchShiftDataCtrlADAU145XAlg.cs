@@ -33,7 +33,7 @@ namespace EvviNex.ADAU145X
         {
         }
 
-        // Adds only the base entries to info.
+        // Adds only the base algorithm's entries to info.
         public override void GetObjectData(SerializationInfo info, StreamingContext context)
         {
             base.GetObjectData(info, context);
