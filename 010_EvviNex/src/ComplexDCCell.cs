@@ -35,8 +35,7 @@ namespace EvviNex
             : base(info, context)
         { }
 
-        // Writes only the base cell data to the serialization info; this cell adds no state of its
-        // own.
+        // Writes only the base data to the serialization info; this cell adds no state of its own.
         public override void GetObjectData(SerializationInfo info,
             StreamingContext context)
         {
