@@ -16,8 +16,9 @@ namespace EvviNex.Compressor.Standard.RMS_Processors
     public class StdRMSCompressorAlg : BaseAlgorithm, IStdCompressor, IIndividualStdCompressorPack, EvviNex.IDspSigma200, EvviNex.IDspSigmaLP1, EvviNex.IDspSigmaLP2, EvviNex.IDspSigmaLP3, EvviNex.IADAU1787S
     {
         public StdRMSCompressorAlg() { }
-        // The base class reads the saved state back from info. This constructor is needed so that
-        // the Serializable type can be rebuilt by a formatter.
+        // This constructor reads only the base state from info, so a deserialized block's own
+        // settings start as defaults. It is needed so that the Serializable type can be rebuilt by a
+        // formatter.
         public StdRMSCompressorAlg(SerializationInfo info, StreamingContext context) : base(info, context) { }
 
         // Code always returns null here. Callers that enumerate it must handle a null list rather
