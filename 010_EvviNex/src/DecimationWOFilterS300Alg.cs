@@ -24,7 +24,8 @@ namespace EvviNex
         #region Construction
         public DecimationWOFilterS300Alg() { }
 
-        // Deserialization restores only the base state; this class keeps none of its own.
+        // Restores only the base state on deserialization; the rest of an instance read back matches
+        // a freshly constructed one.
         public DecimationWOFilterS300Alg(System.Runtime.Serialization.SerializationInfo info,
             System.Runtime.Serialization.StreamingContext context)
             : base(info, context)
