@@ -67,8 +67,8 @@ namespace EvviNex
             : base()
         {
         }
-        // Only the base state is taken from info, so after deserialization every field of this
-        // class holds its default and every array is null.
+        // No value of this class is taken from info, so after deserialization every field holds its
+        // default and every array is null.
         public EQS300MultiDPExtSWSlewAlg(SerializationInfo info, StreamingContext context)
             : base(info, context)
         {
