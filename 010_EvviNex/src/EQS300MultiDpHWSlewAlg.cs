@@ -60,8 +60,7 @@ namespace EvviNex
             : base()
         {
         }
-        // Only the base state is restored from info; every field of this class keeps its default
-        // value.
+        // Only the base state is restored from info; every field of this class keeps its default value.
         public EQS300MultiDpHWSlewAlg(SerializationInfo info, StreamingContext context)
             : base(info, context)
         {
