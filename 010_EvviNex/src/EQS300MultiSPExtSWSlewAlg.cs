@@ -67,8 +67,8 @@ namespace EvviNex
             : base()
         {
         }
-        // Only the base state is read from info, so a deserialized instance keeps default values
-        // and null arrays in every field of this class.
+        // This class reads nothing of its own from info, so a deserialized instance keeps default
+        // values and null arrays in every field.
         public EQS300MultiSPExtSWSlewAlg(SerializationInfo info, StreamingContext context)
             : base(info, context)
         {
