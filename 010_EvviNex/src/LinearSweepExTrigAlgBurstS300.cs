@@ -42,7 +42,8 @@ namespace EvviNex
 		 public LinearSweepExTrigAlgBurstS300(){//empty constructor needed for serialization
 		 }
 
-		// Serialization constructor; the base class reads the saved state back from info.
+		// Serialization constructor reads only the base state from info, so a restored block carries
+		// no saved settings of its own.
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public LinearSweepExTrigAlgBurstS300(SerializationInfo info,StreamingContext context) : base(info, context){}
 		 
