@@ -32,7 +32,8 @@ namespace EvviNex
         }
 
         /// <summary>
-        /// Restores only the base cell state; the rest starts from constructor defaults.
+        /// Restores only the base cell state, so the rest of a reloaded Log10 cell starts from
+        /// constructor defaults.
         /// </summary>
         public Log10(SerializationInfo info, StreamingContext context)
             : base(info, context)
