@@ -41,7 +41,7 @@ namespace EvviNex
 		 public LogSweepAlgBurstS300(){//empty constructor needed for serialization
 		 }
 
-		// Serialization constructor; only the base state is restored from info.
+		// Serialization constructor restores only the base state from info.
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		 public LogSweepAlgBurstS300(SerializationInfo info,StreamingContext context) : base(info, context) { }
 	 #endregion
