@@ -41,7 +41,8 @@ namespace EvviNex
 		 public LogSweepAlgS300(){//empty constructor needed for serialization
 		 }
 
-		// Serialization constructor; only the base state is restored from info.
+		// Serialization constructor passes info and context to the base only, so no saved settings of
+		// its own are restored.
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		 public LogSweepAlgS300(SerializationInfo info,StreamingContext context) 
 			: base(info, context)
