@@ -42,7 +42,8 @@ namespace EvviNex
 		 public LogSweepExTrigAlgBurstS300(){//empty constructor needed for serialization
 		 }
 
-		// Serialization constructor; only the base state is restored from info.
+		// Serialization constructor passes info and context to the base only, so no settings of its
+		// own come back on load.
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		 public LogSweepExTrigAlgBurstS300(SerializationInfo info,StreamingContext context) : base(info, context){}
 
