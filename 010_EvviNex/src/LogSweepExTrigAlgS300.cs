@@ -42,7 +42,8 @@ namespace EvviNex
 		 public LogSweepExTrigAlgS300(){//empty constructor needed for serialization
 		 }
 
-		// Serialization constructor; only the base state is restored from info.
+		// Serialization constructor reads only the base state, so a reloaded block's own settings are
+		// defaults.
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		 public LogSweepExTrigAlgS300(SerializationInfo info,StreamingContext context) : base(info, context){}
 
