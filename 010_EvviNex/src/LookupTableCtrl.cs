@@ -32,8 +32,8 @@ namespace EvviNex
 
 		}
 
-		// Deserialization constructor. Only the base state written to a project file is restored
-		// through it.
+		// Deserialization constructor. It passes info to the base only, so no field values of this
+		// class written to a project file are restored through it.
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public LookupTable2DAlgS300(SerializationInfo info, StreamingContext context)
 			: base(info, context)
@@ -108,7 +108,8 @@ namespace EvviNex
 
 		}
 
-		// Only the base state is read back from info when a project is loaded.
+		// Reads only the base state from info, so no saved state of this class is restored when a
+		// project is loaded.
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public LookupTable2DAlgNoLimitS300(SerializationInfo info, StreamingContext context)
 			: base(info, context)
