@@ -44,7 +44,8 @@ namespace EvviNex
         {
         }
 
-        // Serialization constructor; it restores only the base state.
+        // Serialization constructor; it restores only the base state, so the rest of a deserialized
+        // block matches a new one.
         public NthOrderDouble6(SerializationInfo info, StreamingContext context)
             : base(info, context)
         {
