@@ -27,7 +27,8 @@ namespace EvviNex
 		 public PulseAlgS300(){}
 		#endregion
 		#region Serialization Stuff
-		 // Serialization constructor; only the base state is restored from info.
+		 // Serialization constructor passes info and context to the base only, so no pulse settings
+		 // come back on load.
 		 [MethodImpl(MethodImplOptions.NoInlining)]
 		 public PulseAlgS300(SerializationInfo info,StreamingContext context) : base(info, context) { }
 		#endregion
