@@ -26,7 +26,7 @@ namespace EvviNex
 		 public PulseS300Alg(){}
 		#endregion
 		#region Serialization Stuff
-		 // Serialization constructor; only the base state is restored from info.
+		 // Serialization constructor restores only the base state from info.
 		 [MethodImpl(MethodImplOptions.NoInlining)]
 		 public PulseS300Alg(SerializationInfo info,StreamingContext context) : base(info, context) { }
 		#endregion
