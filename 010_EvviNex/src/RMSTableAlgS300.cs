@@ -28,7 +28,7 @@ namespace EvviNex
 
 		}
 
-		// Only the base state is read from info when a project is loaded.
+		// Reads only the base state from info when a project is loaded.
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public RMSTableAlgS300(SerializationInfo info, StreamingContext context)
 			: base(info, context)
