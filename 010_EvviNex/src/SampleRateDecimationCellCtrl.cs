@@ -45,7 +45,8 @@ namespace EvviNex
 
 		#region ISerializable Members
 
-		// Writes only the base cell values; nothing of this cell's own is stored in the project file.
+		// Writes only the base cell values, so nothing of this cell's own is stored in the project
+		// file.
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public override void GetObjectData(SerializationInfo info, StreamingContext context)
 		{
@@ -233,7 +234,7 @@ namespace EvviNex
 
 		}
 
-		// Only the base state is read from info when loading.
+		// Reads only the base state from info when loading.
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public DecimationS300Alg(SerializationInfo info, StreamingContext context)
 			: base(info, context)
