@@ -40,7 +40,7 @@ namespace EvviNex
             
 		}
 		
-		// Reads only the base cell state from info, which is all GetObjectData writes; the cell
+		// Reads only the base cell state from info, which is all GetObjectData writes, so the cell
 		// saves and restores no settings of its own.
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public SampleRateInterpolation(SerializationInfo info, StreamingContext context)
