@@ -27,8 +27,8 @@ namespace EvviNex
 		 public SwitchAlg145X(){}
 
 		/// <summary>
-		/// Serialization constructor reads only the base state, so the on/off state is not restored
-		/// on load.
+		/// Serialization constructor reads only the base state, so the on/off state is not restored on
+		/// load.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		 public SwitchAlg145X(SerializationInfo info,StreamingContext context) : base(info, context){}
@@ -118,7 +118,7 @@ namespace EvviNex
 		 public SwitchAlg32(){}
 
 		/// <summary>
-		/// Serialization constructor restores the base state but no on/off state.
+		/// Serialization constructor restores no on/off state.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		 public SwitchAlg32(SerializationInfo info,StreamingContext context) : base(info, context){}
