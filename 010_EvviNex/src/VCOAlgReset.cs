@@ -28,7 +28,8 @@ public class VCOAlgReset : BaseAlgorithm, IVCO, IDsp1940, IDspSigma100, IDspSigm
     {
     }
     /// <summary>
-    /// This constructor has the base class read the saved state back from info.
+    /// This constructor reads only the base state from info, so the rest of a deserialized
+    /// instance starts as one built by the parameterless constructor.
     /// </summary>
     public VCOAlgReset(SerializationInfo info, StreamingContext context)
         : base(info, context)
