@@ -8,7 +8,7 @@ using Xunit;
 
 namespace Tests
 {
-	/// <summary>The jobs of part 021 (issue 7): ADAU146x registers, download, compile, self-boot image, variant editor.</summary>
+	/// <summary>The jobs of part 021: ADAU146x registers, download, compile, self-boot image, variant editor.</summary>
 	public class Sigma350Tests
 	{
 		/// <summary>Runs a compile in a fresh folder (the cache folder goes there); gives output and messages.</summary>

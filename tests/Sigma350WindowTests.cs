@@ -12,7 +12,7 @@ using Xunit;
 
 namespace Tests
 {
-	/// <summary>The jobs of the 021 register windows (issue 8); they need a display (xvfb-run).</summary>
+	/// <summary>The jobs of the 021 register windows; they need a display (xvfb-run).</summary>
 	public class Sigma350WindowTests
 	{
 		static bool Display { get { return Environment.GetEnvironmentVariable("DISPLAY") != null; } }

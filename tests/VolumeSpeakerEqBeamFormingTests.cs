@@ -14,7 +14,7 @@ namespace Tests
 	/// Parts 013, 018 and 020: the automatic volume control, the automatic speaker EQ bands and
 	/// beam forming. Cells with windows controls are skipped without a display.
 	/// </summary>
-	public class Plugins22Tests
+	public class VolumeSpeakerEqBeamFormingTests
 	{
 		static bool NoDisplay { get { return Environment.GetEnvironmentVariable("DISPLAY") == null; } }
 

@@ -15,8 +15,8 @@ using Xunit;
 
 namespace Tests
 {
-	/// <summary>The other jobs of part 010 (issue 14): master port, windowing, delays, HiFi cells, USB board, sources.</summary>
-	public class EvviNex14Tests
+	/// <summary>The other jobs of part 010: master port, windowing, delays, HiFi cells, USB board, sources.</summary>
+	public class EvviNexOtherFolderTests
 	{
 #pragma warning disable 612, 618
 		class TriggerAlg : MasterControlPortTriggereAlg { public List<SequenceInfo.CommandInfo> Program { get { return _downloadData; } } }

@@ -2,8 +2,8 @@ using Xunit;
 
 namespace Tests
 {
-	/// <summary>Part 010, folder ADAU145X (issue 12), jobs 2 to 5, each from the start on ADAU1452/ADAU1467.</summary>
-	public class EvviNex12Tests
+	/// <summary>Part 010, folder ADAU145X: the blocks, each from the start on ADAU1452/ADAU1467.</summary>
+	public class EvviNexAdau145xTests
 	{
 		/// <summary>12.2: the gain envelope writes its increment and sample time and gives its module; with no chime
 		/// cell's gain points (the chime cell reports none) no gain table is written.</summary>

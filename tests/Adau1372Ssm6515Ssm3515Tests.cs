@@ -11,7 +11,7 @@ namespace Tests
 	/// Their maps hold no register addresses, so no register has one (shown as 0x00).
 	/// </summary>
 	[Collection("Device")]
-	public class Chips18Tests
+	public class Adau1372Ssm6515Ssm3515Tests
 	{
 		[Fact]
 		public void Adau1372PrintsItsRegistersWithDefaults()

@@ -17,7 +17,7 @@ namespace Tests
 	/// interface's table editor and wind noise. Their controls are windows controls: without a
 	/// display they are skipped.
 	/// </summary>
-	public class Plugins23Tests
+	public class NoiseBassWindControlInterfaceTests
 	{
 		static bool NoDisplay { get { return Environment.GetEnvironmentVariable("DISPLAY") == null; } }
 

@@ -25,7 +25,7 @@ namespace Tests
 	/// Parts 011, 012, 016, 029, 031: the surround, surround expander, compressor, HDSX trial and
 	/// pitch shifter blocks. Their controls are windows controls: without a display they are skipped.
 	/// </summary>
-	public class Plugins21Tests
+	public class SurroundCompressorTrialPitchTests
 	{
 		static bool NoDisplay { get { return Environment.GetEnvironmentVariable("DISPLAY") == null; } }
 

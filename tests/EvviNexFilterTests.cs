@@ -3,8 +3,8 @@ using Xunit;
 
 namespace Tests
 {
-	/// <summary>The jobs of part 010's Filters folder (issue 13), run from the start command.</summary>
-	public class EvviNex13Tests
+	/// <summary>The jobs of part 010's Filters folder, run from the start command.</summary>
+	public class EvviNexFilterTests
 	{
 		static bool Display { get { return Environment.GetEnvironmentVariable("DISPLAY") != null; } }
 

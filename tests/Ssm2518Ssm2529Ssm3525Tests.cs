@@ -16,7 +16,7 @@ namespace Tests
 	/// The amplifier chips SSM2518, SSM2529 and SSM3525: register maps, downloads through their
 	/// USBi drivers to the stand-in device, and their windows.
 	/// </summary>
-	public class Chips19Tests
+	public class Ssm2518Ssm2529Ssm3525Tests
 	{
 		[Fact]
 		public void SSM2518PrintsItsNineteenRegisters()
