@@ -140,7 +140,7 @@ namespace Sigma350
 			public static System.Drawing.Image FromStream(Stream s) { return RegWinLayout.Picture(s); }
 		}
 
-		// Moved in from the left-out copies ADAU1466RegWinFrm.6.cs and .18.cs.
+		// Moved in from the left-out copies ADAU1466RegWinFrm.Port1In32Bit16ChAndIn16Bit2Ch.cs and .SerialOutSources1To8.cs.
         /// <summary>
         /// Draws port 1 in 8-channel 32-bit mode: IN1–IN7 lines and arrows are shown, IO0–IO7 are
         /// hidden and coloured red, and the 8-channel picture is loaded. IN0 is not touched here.
