@@ -95,7 +95,7 @@ namespace Sigma350
 				pics[i].Image = new Bitmap(Assembly.GetExecutingAssembly().GetManifestResourceStream(_port3OutPath + FeatureFlags.FeatureGate.GetString(id + i * step)));
 		}
 
-		/// <summary>Output port 3 with 4 channels of 16 bits: OUT0 and OUT1 shown (as WinADAU146xReg.2.2.Designer.cs).</summary>
+		/// <summary>Output port 3 with 4 channels of 16 bits: OUT0 and OUT1 shown (as WinADAU146xReg.Port3Out8To16Chan32BitAnd16BitAndIOOut2To4Chan32Bit.Designer.cs).</summary>
 		private void Port34ChannOut16BitMode()
 		{
 			SDATAIO_3_OUT_lbl.Visible = false;
