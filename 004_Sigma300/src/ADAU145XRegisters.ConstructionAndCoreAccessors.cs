@@ -10,7 +10,7 @@ namespace Sigma300
 	/// <summary>
 	/// Construction of the ADAU145x register set: one register per entry of ADAU145XSpecMap,
 	/// then Initialize records the defaults and sets the download groups. Also the accessors
-	/// that .2 does not hold (ASRC_LOCK to BCLK_IN2, SPDIF_TX to SOFT_RESET).
+	/// that the PinAndPortAccessors piece does not hold (ASRC_LOCK to BCLK_IN2, SPDIF_TX to SOFT_RESET).
 	/// </summary>
 	public partial class ADAU145XRegisters : SigmaRegisters
 	{
