@@ -8,8 +8,8 @@ namespace Sigma350
 {
     /// <summary>
     /// The labels of the resource report. Their resource file is not in the program: the texts
-    /// are those the other copy of the report (ResourceEstimate.2.cs) writes, else plain labels
-    /// from their names.
+    /// are those the other copy of the report (ResourceEstimate.PlainLabels.cs) writes, else
+    /// plain labels from their names.
     /// </summary>
     public static class Strings
     {
