@@ -1,4 +1,4 @@
-// Moved out of WavPlayer45Alg.cs: a stub repeat of WavPlayer45Alg, whose real copy is WavPlayer45Alg.2.cs. Left out of the build (README).
+// Moved out of WavPlayer45Alg.cs: a stub repeat of WavPlayer45Alg, whose real copy is WavPlayer45Alg.WithBodies.cs. Left out of the build (README).
 using System;
 using System.IO;
 using System.Collections;
