@@ -1,6 +1,6 @@
 namespace EvviNex.Filters
 {
-	// Keys of the single blend EQ cell's UI values (SingleBlendEQCell.2.cs). Each key is its own
+	// Keys of the single blend EQ cell's UI values (SingleBlendEQCell.WithBodies.cs). Each key is its own
 	// member name: the cell writes and reads its values under them, nothing else names them.
 	internal static class BlendEQ_NAME
 	{
