@@ -10,7 +10,7 @@ namespace ADAU1772
     {
         #region "Delegates & Virtual Functions"
         //creates delegates for handling cross-thread calls to the interface thread
-        // DataReadyDelegate (for cross-thread calls to the interface thread) is declared in Win1772Reg.2.cs.
+        // DataReadyDelegate (for cross-thread calls to the interface thread) is declared in Win1772Reg.ReadWriteHandlers.cs.
         #endregion
     }
 }
