@@ -12,7 +12,8 @@ namespace Sigma350
     /// this group (as 004's ADAU145XRegisters does). The program states no bit layout of these
     /// registers. Only the register windows' slider handlers name the one field of a register
     /// whose whole value they read and write (ASRC_RAMPMAX_OVR, ADC_READn); that field takes
-    /// their name (WinADAU146xReg.31.2.cs here, ADAU1466RegWinFrm.SpdifSlidersClockPanicHandlers.cs for the ADAU1466).
+    /// their name (WinADAU146xReg.SpdifReadsAndSliders.cs here, ADAU1466RegWinFrm.SpdifSlidersClockPanicHandlers.cs for the
+    /// ADAU1466).
     /// </summary>
     public partial class ADAU146xRegisters
     {
