@@ -85,7 +85,9 @@ namespace Sigma350
 			SERIAL_BYTE_7_0_TDM_MODE_cmbx_SelectedIndexChanged(new object(), new EventArgs());
 		}
 
-		/// <summary>Output port 3's pictures (as WinADAU146xReg.Port3IOOutCoreAndByte0To2ClockIcons.cs loads them, by hidden names).</summary>
+		/// <summary>Output port 3's pictures (as
+		/// WinADAU146xReg.Port3IOOut8To16Chan32BitAnd16BitAndCoreAndByte0To2ClockIcons.cs loads
+		/// them, by hidden names).</summary>
 		private void SetPort3OutPics() { SetPort3Pics(226328, 36); }
 		private void SetPort3OutInvalidPics() { SetPort3Pics(226616, 60); }
 		private void SetPort3Pics(int id, int step)
