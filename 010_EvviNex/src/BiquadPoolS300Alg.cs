@@ -281,7 +281,7 @@ namespace EvviNex
             get
             {
                 ArrayList retCode = new ArrayList();
-                retCode.Add(String.Format("MULTIREPEATER;\t!<{0}>\t{1},For MultiRepeater", ((Analog.BaseLib.Cell.BaseCell)_cell).Label.Text, Text));
+                retCode.Add(String.Format("MULTIREPEATER;\t!<{0}>\t{1},For MultiRepeater", _cell.Label.Text, Text));
                 List<String> inputPins = new List<string>();
                 List<String> outputPins = new List<string>();
                 for (int i = 0; i < PinCount; i++)

@@ -170,7 +170,7 @@ namespace EvviNex
                 {
                     // Index {0} is the channel number, {1} is the channel's input pin name, found
                     // at 2i+1, and {2} its output pin name, found at 2i+2.
-                    ret.Add(string.Format("\t{1}Input = 0;∂{2}Output = 0;  //Inst {0}", i, (this.Pins[(i * 2) + 1] as BasePin).Name, (this.Pins[(i * 2) + 2] as BasePin).Name));
+                    ret.Add(string.Format("\t{1}Input = 0;∂{2}Output = 0;  //Inst {0}", i, this.Pins[(i * 2) + 1].Name, this.Pins[(i * 2) + 2].Name));
                 }
 
                 // add delay value definition at the end since label size is increased

@@ -123,7 +123,7 @@ namespace EvviNex.ADAU145X
             UIControl = new I2CReadAUI();
             // This subscription is what routes later edits in the control to UIControlUpdate.
             UIControl.UIDataUpdated += new EventHandler(UIControlUpdate);
-            ((I2CReadAUI)UIControl).Timing = GetSamplingRate();
+            UIControl.Timing = GetSamplingRate();
             propDlg.Controls.Add(UIControl);
             propDlg.Text = Text + " - " + ((BaseAlgorithm)Alg).FriendlyName;
         }
@@ -191,7 +191,7 @@ namespace EvviNex.ADAU145X
 
                 // Both values are read into the packet before either one is applied, so the packet
                 // holds one consistent pair.
-                I2CReadAUI I2CReadPacket = (I2CReadAUI)UIControl;
+                I2CReadAUI I2CReadPacket = UIControl;
                 Debug.Write(I2CReadPacket.ToString());
                 // The algorithm takes enable, event mask, clone enable, clone count and period (ms).
                 SendData(UIControl, new System.Collections.ArrayList { I2CReadPacket.Enable, new int[] { I2CReadPacket.EventMask },

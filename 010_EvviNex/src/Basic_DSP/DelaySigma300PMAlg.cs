@@ -257,7 +257,7 @@ namespace EvviNex.Basic_DSP
 					if ((Pins[k].TFarr != null) && (zminusx[0] != null))
 					{
 						data = data * zminusx[0];
-						Pins[k+1].TFarr = ((Analog.ComplexN.ComplexArr)(data));
+						Pins[k+1].TFarr = data;
 						Pins[k+1].SendToOpposedPin();
 					}
 				}

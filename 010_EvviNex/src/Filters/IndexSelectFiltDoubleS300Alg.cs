@@ -538,13 +538,13 @@ namespace EvviNex.Filters
                     list.Add(":ParamSection");
                     list.Add("Param," + Text + "_Index,39");
                     // Pin 0, the select index, is declared before any channel pins.
-                    list.Add("Var," + (Pins[0] as BasePin).Name + ",Out");
+                    list.Add("Var," + Pins[0].Name + ",Out");
                     // First bank of state variables, one set per channel, named Text plus j for j
                     // below RepCount.
                     for (int j = 0; j < RepCount; j++)
                     {
-                        list.Add("Var," + (Pins[2 * j + 1] as BasePin).Name + ",Out");
-                        list.Add("Var," + (Pins[2 * j + 2] as BasePin).Name + ",In");
+                        list.Add("Var," + Pins[2 * j + 1].Name + ",Out");
+                        list.Add("Var," + Pins[2 * j + 2].Name + ",In");
                         list.Add("3");
                         list.Add("Var," + Text + j.ToString() + "_Out1,");
                         list.Add("Var," + Text + j.ToString() + "_Out2,");
@@ -600,7 +600,7 @@ namespace EvviNex.Filters
                     // program uses the knob-driven slew value and the min and max cells.
                     if (SlewVal <= 21)
                     {
-                        list.Add("Read," + (Pins[0] as BasePin).Name + ",41");
+                        list.Add("Read," + Pins[0].Name + ",41");
                         list.Add("Hold_Timeconstant_filter@Reg_Indexed_Data,");
                         list.Add("CoefRead1@File_Modulo,");
                         list.Add("Weight@Reg_StartAddr,");
@@ -638,7 +638,7 @@ namespace EvviNex.Filters
 
                         for (int j = 0; j < RepCount; j++)
                         {
-                            list.Add("Read," + (Pins[2 * j + 1] as BasePin).Name + ",41");
+                            list.Add("Read," + Pins[2 * j + 1].Name + ",41");
                             list.Add("Buf," + Text + j.ToString() + "_Out1,");
                             list.Add("Out," + Text + "_Weight," + Text + j.ToString() + "_Weight@Reg_StartAddr,");
                             list.Add("Ref," + Text + "_Slew," + Text + j.ToString() + "_Slew_Weight@Reg_ReadModInc,");
@@ -661,7 +661,7 @@ namespace EvviNex.Filters
                         {
                             // The second bank reads the same input pin as its first-bank channel:
                             // j - RepCount maps back to channel 0 and up.
-                            list.Add("Read," + (Pins[2 * (j - (int)RepCount) + 1] as BasePin).Name + ",41");
+                            list.Add("Read," + Pins[2 * (j - (int)RepCount) + 1].Name + ",41");
                             list.Add("Buf," + Text + j.ToString() + "_Out1,");
                             list.Add("Out," + Text + "_Weight," + Text + j.ToString() + "_Weight@Reg_StartAddr,");
                             list.Add("Ref," + Text + "_Slew," + Text + j.ToString() + "_Slew_Weight@Reg_ReadModInc,");
@@ -694,7 +694,7 @@ namespace EvviNex.Filters
                             list.Add("Sum," + Text + j.ToString() + "_Out,");
                             list.Add("Mac,");
                             list.Add("Acc," + Text + (j + RepCount).ToString() + "_Out,");
-                            list.Add("Buf," + (Pins[2 * j + 2] as BasePin).Name + ",Out");
+                            list.Add("Buf," + Pins[2 * j + 2].Name + ",Out");
                         }
 
                         list.Add("END,");
@@ -704,7 +704,7 @@ namespace EvviNex.Filters
                     }
                     else
                     {
-                        list.Add("Read," + (Pins[0] as BasePin).Name + ",41");
+                        list.Add("Read," + Pins[0].Name + ",41");
                         list.Add("Hold_Timeconstant_filter@Reg_Indexed_Data,");
                         list.Add("CoefRead1@File_Modulo,");
                         list.Add("Weight@Reg_StartAddr,");
@@ -745,7 +745,7 @@ namespace EvviNex.Filters
 
                         for (int j = 0; j < RepCount; j++)
                         {
-                            list.Add("Read," + (Pins[2 * j + 1] as BasePin).Name + ",41");
+                            list.Add("Read," + Pins[2 * j + 1].Name + ",41");
                             list.Add("Buf," + Text + j.ToString() + "_Out1,");
                             list.Add("Out," + Text + "_Weight," + Text + j.ToString() + "_Weight@Reg_StartAddr,");
                             list.Add("Ref," + Text + "_Slew," + Text + j.ToString() + "_Slew_Weight@Reg_ReadModInc,");
@@ -766,7 +766,7 @@ namespace EvviNex.Filters
 
                         for (int j = (int)RepCount; j < (2 * RepCount); j++)
                         {
-                            list.Add("Read," + (Pins[2 * (j - (int)RepCount) + 1] as BasePin).Name + ",41");
+                            list.Add("Read," + Pins[2 * (j - (int)RepCount) + 1].Name + ",41");
                             list.Add("Buf," + Text + j.ToString() + "_Out1,");
                             list.Add("Out," + Text + "_Weight," + Text + j.ToString() + "_Weight@Reg_StartAddr,");
                             list.Add("Ref," + Text + "_Slew," + Text + j.ToString() + "_Slew_Weight@Reg_ReadModInc,");
@@ -810,7 +810,7 @@ namespace EvviNex.Filters
                             list.Add("Mac,");
                             list.Add("Acc," + Text + (j + RepCount).ToString() + "_Out,");
                             list.Add("ls2,");
-                            list.Add("Buf," + (Pins[2 * j + 2] as BasePin).Name + ",Out");
+                            list.Add("Buf," + Pins[2 * j + 2].Name + ",Out");
                         }
 
                         list.Add("END,");

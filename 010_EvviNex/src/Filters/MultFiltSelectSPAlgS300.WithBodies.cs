@@ -376,7 +376,7 @@ namespace EvviNex.Filters
 
 				for (int i = 1; i < Pins.Count; i++)
 				{
-					if ((Pins[i] as BasePin).Direction == BasePin.PinDirection.Input)
+					if (Pins[i].Direction == BasePin.PinDirection.Input)
 					{
 						String input = (Pins[i] as BasePin).Name + "; \t\t #Data Input   (up to 8 chars)";
 						arrl.Add("");

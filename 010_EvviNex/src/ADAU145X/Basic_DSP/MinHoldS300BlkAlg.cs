@@ -87,7 +87,7 @@ namespace EvviNex.ADAU145X.Basic_DSP
                 // becomes max_value and which become min_value and min2..min7.
                 for (int i = 0; i < PinCount; i++)
                 {
-                    if (((BasePin)Pins[i]).Direction == BasePin.PinDirection.Input)
+                    if (Pins[i].Direction == BasePin.PinDirection.Input)
                     {
                         inputVal = ((BasePin)Pins[i]).Name + " (DATA)";
                         aalist.Add(inputVal);
