@@ -132,7 +132,7 @@ namespace PLibrary
             if ((sender as InputCtrl).Checked == false)
             {
                 ((AlgStack[0] as BaseAlgorithm).Pins[in_index] as BasePin).Active = false;
-                while (((AlgStack[0] as BaseAlgorithm).Pins[in_index] as BasePin).LinksCount > 0)
+                while ((AlgStack[0] as BaseAlgorithm).Pins[in_index].LinksCount > 0)
                 {
                     // Each pass removes the first link the enumerator yields from the document,
                     // after the pin has been made inactive, until the pin has no link left.

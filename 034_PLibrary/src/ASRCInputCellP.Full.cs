@@ -147,7 +147,7 @@ namespace PLibrary
 			if (!(sender as InputCtrl).Checked)
 			{
 				((_arAlgStack[0] as BaseAlgorithm).Pins[i] as BasePin).Active=false;
-				while (((_arAlgStack[0] as BaseAlgorithm).Pins[i] as BasePin).LinksCount>0)
+				while ((_arAlgStack[0] as BaseAlgorithm).Pins[i].LinksCount>0)
 				{
 					Northwoods.Go.GoPortLinkEnumerator
 						gpIterator=((_arAlgStack[0] as BaseAlgorithm).Pins[i] as BasePin).Links;

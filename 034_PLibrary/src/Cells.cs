@@ -152,7 +152,7 @@ namespace PLibrary
             ((BasePin)(base.AlgStack[0] as BaseAlgorithm).Pins[idx]).Active = false;
             // An unchecked channel keeps no wire: the first link in the port's enumeration is
             // removed from the document until none is left.
-            while( (((GoPort)(BasePin)(base.AlgStack[0] as BaseAlgorithm).Pins[idx])).LinksCount>0) {
+            while( (((GoPort)(base.AlgStack[0] as BaseAlgorithm).Pins[idx])).LinksCount>0) {
                 GoPortLinkEnumerator li = (((GoPort)(BasePin)(base.AlgStack[0] as BaseAlgorithm).Pins[idx])).Links;
                 li.MoveNext();
                 IGoLink link = li.Current;

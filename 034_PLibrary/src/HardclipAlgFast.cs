@@ -98,7 +98,7 @@ namespace PLibrary
         public override BaseCell AlgorithmImplementationFinished()
         {
             if (OutPins.Count > 0 && OutPins[0].LinkedAlg != null)
-                ((BaseAlgorithm)OutPins[0].LinkedAlg).AlgorithmImplementationFinished();
+                OutPins[0].LinkedAlg.AlgorithmImplementationFinished();
             return null;
         }
 

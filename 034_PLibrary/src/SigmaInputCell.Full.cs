@@ -119,7 +119,7 @@ namespace PLibrary
 			else
 			{
 				((BasePin)((BaseAlgorithm)AlgStack[0]).Pins[n]).Active = false;
-				while(((BasePin)((BaseAlgorithm)AlgStack[0]).Pins[n]).LinksCount > 0)
+				while(((BaseAlgorithm)AlgStack[0]).Pins[n].LinksCount > 0)
 				{
 					// The enumerator must be advanced once before Current holds the first link.
 					GoPortLinkEnumerator e = ((BasePin)((BaseAlgorithm)AlgStack[0]).Pins[n]).Links;

@@ -154,7 +154,7 @@ namespace PLibrary
 
 				// Disabling a pin also deletes its links from the document, each pass the first
 				// one its enumerator yields.
-				while(((BasePin)((BaseAlgorithm)AlgStack[0]).Pins[buddyindex]).LinksCount > 0)
+				while(((BaseAlgorithm)AlgStack[0]).Pins[buddyindex].LinksCount > 0)
 				{
 					GoPortLinkEnumerator links = ((BasePin)((BaseAlgorithm)AlgStack[0]).Pins[buddyindex]).Links;
 					links.MoveNext();
