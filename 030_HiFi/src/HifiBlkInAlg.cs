@@ -49,7 +49,7 @@ namespace HiFi
 			// Register values are written before the base data and the settings, each under its
 			// register property name; a missing key stores null.
 			for(int i = 0; i < RegisterPropertyNames.Length; ++i)
-				info.AddValue(RegisterPropertyNames[i], ((Hashtable)registerList)[RegisterPropertyNames[i]]);
+				info.AddValue(RegisterPropertyNames[i], registerList[RegisterPropertyNames[i]]);
 
 			base.GetObjectData(info, context);
 			info.AddValue("ClipMode", clipMode);

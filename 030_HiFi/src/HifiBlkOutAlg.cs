@@ -48,7 +48,7 @@ namespace HiFi
 			// Register values come first and are keyed by register property name; a missing key
 			// stores null.
 			for(int i = 0; i < RegisterPropertyNames.Length; ++i)
-				info.AddValue(RegisterPropertyNames[i], ((Hashtable)registerList)[RegisterPropertyNames[i]]);
+				info.AddValue(RegisterPropertyNames[i], registerList[RegisterPropertyNames[i]]);
 
 			base.GetObjectData(info, context);
 			info.AddValue("ClipMode", clipMode);

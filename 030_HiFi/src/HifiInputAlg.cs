@@ -50,7 +50,7 @@ namespace HiFi
 			// Register values are written before the base data, keyed by register property name; a
 			// missing key stores null.
 			for(int i = 0; i < RegisterPropertyNames.Length; ++i)
-				info.AddValue(RegisterPropertyNames[i], ((Hashtable)registerList)[RegisterPropertyNames[i]]);
+				info.AddValue(RegisterPropertyNames[i], registerList[RegisterPropertyNames[i]]);
 
 			base.GetObjectData(info, context);
 			info.AddValue("ClipMode", clipMode);
