@@ -88,7 +88,7 @@ namespace SSM3525
 					f.SetValue(this, c);
 					PageOf(f.Name).Controls[0].Controls.Add(c);
 				}
-			((NumericUpDown)TEMP_TEMP_nmtxbx).Maximum = ((NumericUpDown)VBAT_VBAT_nmtxbx).Maximum = DAC_VOL_VOL_numtx.Maximum = 255;
+			TEMP_TEMP_nmtxbx.Maximum = VBAT_VBAT_nmtxbx.Maximum = DAC_VOL_VOL_numtx.Maximum = 255;
 			btn_enterDebug.Visible = btn_exitDebug.Visible = false;
 			// A button for every click handler without a control, then each handler to its event.
 			foreach (MethodInfo m in GetType().GetMethods(all))

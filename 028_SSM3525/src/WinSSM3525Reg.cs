@@ -292,7 +292,7 @@ namespace SSM3525
             ((thisRegister as FixWord).GetField("DAC_VOL") as IntField).Data = ((int)((-24 + (double)slidersData[0].Data) / -0.375));
             // Code 255 is the bottom of the scale. The numeric box is relabelled "Mute" after the
             // field is written.
-            if (((int)((thisRegister as FixWord).GetField("DAC_VOL") as IntField).Data) == 255)
+            if (((thisRegister as FixWord).GetField("DAC_VOL") as IntField).Data == 255)
             {
                 ((Control)DAC_VOL_VOL_numtx).Text = "Mute";
             }
