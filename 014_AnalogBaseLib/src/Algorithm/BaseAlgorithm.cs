@@ -118,7 +118,7 @@ namespace Analog.BaseLib.Algorithm
             info.AddValue("cmentPins", _pins.Count);
             for (int i = 0; i < _pins.Count; i++)
             {
-                BasePin p = (BasePin)_pins[i];
+                BasePin p = _pins[i];
                 info.AddValue("bpPinDir" + i, p.Direction);
                 info.AddValue("bpPinSig" + i, p.Signal);
                 info.AddValue("strPinName" + i, p.Name ?? "");
@@ -536,7 +536,7 @@ namespace Analog.BaseLib.Algorithm
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		virtual public BasePin GetPin(int idx)
 		{
-			return idx >= 0 && idx < _pins.Count ? (BasePin)_pins[idx] : null;
+			return idx >= 0 && idx < _pins.Count ? _pins[idx] : null;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
