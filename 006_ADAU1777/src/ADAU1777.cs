@@ -699,7 +699,7 @@ namespace ADAU1777
     protected virtual void SetRegisters(ADAU1777Registers registers)
     {
       this._registers = registers;
-      ((RegisterGroup) this._registers).DataChanged += new EventHandler(this.registers_DataChanged);
+      this._registers.DataChanged += new EventHandler(this.registers_DataChanged);
       this._registers.ReadBack += new EventHandler(this.registers_ReadBack);
     }
 

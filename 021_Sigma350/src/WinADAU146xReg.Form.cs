@@ -69,7 +69,7 @@ namespace Sigma350
 		/// <summary>Route 0's channel box, as SData1RouteChanCmbxSelectedIndexChanged does for route 1.</summary>
 		private void SData0RouteChanCmbxSelectedIndexChanged(object sender, EventArgs e)
 		{
-			_currentTDM = (TDMChannel)(int)_regs1467.SDATA_0_ROUTE.GetField("SDATA_0_OUT_MUX").Data;
+			_currentTDM = (TDMChannel)_regs1467.SDATA_0_ROUTE.GetField("SDATA_0_OUT_MUX").Data;
 			SDataIO0Status();
 		}
 
