@@ -152,8 +152,8 @@ namespace BeamFormingArray
                     {
                         data *= zminusx[0];
                         // The inputs come first, then one output per repetition (Pins[2] for one).
-                        ((BasePin)this.Pins[(int)(2 * RepCount) + p / 2]).TFarr = data;
-                        ((BasePin)this.Pins[(int)(2 * RepCount) + p / 2]).SendToOpposedPin();
+                        this.Pins[(int)(2 * RepCount) + p / 2].TFarr = data;
+                        this.Pins[(int)(2 * RepCount) + p / 2].SendToOpposedPin();
                     }
                 }
             }

@@ -164,8 +164,8 @@ namespace SubHarmonic
                 code.Add(String.Format(@"GUITreeFile = $RALDAREN_DSP\Blackfin\Src\SigmaDSP\projects.tree\{0}\{1}.tree", ((GoNode)_cell).Text, Text));//create this tree structure with alg name and modules inside
                 // Pins must hold at least two entries, input first and output second, or the
                 // indexer throws.
-                string inName = ((BasePin)Pins[0]).Name;
-                string outName = ((BasePin)Pins[1]).Name;
+                string inName = Pins[0].Name;
+                string outName = Pins[1].Name;
 
                 code.Add(@"GUITreeItem = begin");
                 code.Add(@"  GUITreeItem = begin");
