@@ -532,7 +532,7 @@ namespace EvviNex
             {
                 for (int i = 0; i < 5; i++)
                 {
-                    l.Add((double)Coeffs[j, i]);
+                    l.Add(Coeffs[j, i]);
                 }
             }
 
@@ -599,7 +599,7 @@ namespace EvviNex
             {
                 for (int i = 0; i < 5; i++)
                 {
-                    l.Add((double)Coeffs[j, i]);
+                    l.Add(Coeffs[j, i]);
                 }
             }
             l.Add((double)ActiveCount[0]);

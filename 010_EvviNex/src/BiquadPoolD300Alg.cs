@@ -239,7 +239,7 @@ namespace EvviNex
                     if (ind < GetCurrentInputPins)                  //connected directly to an input pin
                     {
                         int ind2 = outpins[j];
-                        data = (Pins[inpins[ind]] as Analog.BaseLib.Pin.BasePin).TFarr;
+                        data = Pins[inpins[ind]].TFarr;
                         Pins[ind2].TFarr = data;
                         Pins[ind2].SendToOpposedPin();
                     }
@@ -252,7 +252,7 @@ namespace EvviNex
                     {
                         ind -= GetCurrentInputPins;
                         ind = GetInputFromFilter(ind);
-                        data = (Pins[inpins[ind]] as Analog.BaseLib.Pin.BasePin).TFarr;
+                        data = Pins[inpins[ind]].TFarr;
 
                         // If the chain's input pin has no response, this output pin keeps whatever
                         // TFarr it had before.

@@ -104,7 +104,7 @@ namespace EvviNex
                             // The processor table holds each index multiplied by 3, while
                             // FilterConnection keeps the plain index that CalculateTF uses; index
                             // 4 is written as 12.
-                            bufarr[i] = (double)bufarr[i] * 3;
+                            bufarr[i] = bufarr[i] * 3;
                         }
                         FixInt32ArrayPackage pkg = new
                             FixInt32ArrayPackage(this, Dsp, Text + ".INPUT_IDX", 32, 0, FilterCount);
@@ -119,7 +119,7 @@ namespace EvviNex
                         for (int i = 0; i < OutputCount; i++)
                         {
                             OutputConnection[i] = (int)bufarr[i];
-                            bufarr[i] = (double)bufarr[i] * 3;
+                            bufarr[i] = bufarr[i] * 3;
                         }
                         pkg = new FixInt32ArrayPackage(this, Dsp, Text + ".OUTPUT_IDX", 32, 0, OutputCount);
                         pkg.DoubleValues = bufarr;
@@ -174,14 +174,14 @@ namespace EvviNex
             for (int i = 0; i < NumFilters; i++)
             {
                 FilterConnection[i] = (int)bufarr[j];
-                bufarr[j] = (double)bufarr[j] * 3;
+                bufarr[j] = bufarr[j] * 3;
                 j++;
             }
 
             for (int i = 0; i < NumOutputs; i++)
             {
                 OutputConnection[i] = (int)bufarr[j];
-                bufarr[j] = (double)bufarr[j] * 3;
+                bufarr[j] = bufarr[j] * 3;
                 j++;
             }
 
@@ -440,20 +440,20 @@ namespace EvviNex
                 {
                     int selfPinIndex = outpuPins[i];
 
-                    tf = (Pins[inpuPins[pinIndex]] as BasePin).TFarr;
-                    (Pins[selfPinIndex] as BasePin).TFarr = tf;
-                    (Pins[selfPinIndex] as BasePin).SendToOpposedPin();
+                    tf = Pins[inpuPins[pinIndex]].TFarr;
+                    Pins[selfPinIndex].TFarr = tf;
+                    Pins[selfPinIndex].SendToOpposedPin();
                 }
                 else if (pinIndex >= GetCurrentInputPins + NumFilters)
                 {
                     int selfPinIndex = outpuPins[i];
-                    (Pins[selfPinIndex] as BasePin).TFarr = null;
+                    Pins[selfPinIndex].TFarr = null;
                 }
                 else
                 {
                     pinIndex = GetInputFromFilter(pinIndex - GetCurrentInputPins);
 
-                    tf = (Pins[inpuPins[pinIndex]] as BasePin).TFarr;
+                    tf = Pins[inpuPins[pinIndex]].TFarr;
                     if (tf != null)
                     {
                         // The z^-1 and z^-2 terms are built from the frequency grid of the first
@@ -472,8 +472,8 @@ namespace EvviNex
                         tf = GetTansferFunct(zminusone, zminustwo, pinIndex, tf);
 
                         int selfPinIndex = outpuPins[i];
-                        (Pins[selfPinIndex] as BasePin).TFarr = tf;
-                        (Pins[selfPinIndex] as BasePin).SendToOpposedPin();
+                        Pins[selfPinIndex].TFarr = tf;
+                        Pins[selfPinIndex].SendToOpposedPin();
                     }
 
                 }

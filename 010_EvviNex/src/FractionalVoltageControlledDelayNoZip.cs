@@ -133,13 +133,13 @@ namespace EvviNex
             {
                 ArrayList code = new ArrayList();
                 code.Add("    # Voltage Controlled Fractional Delay [ " + Text);
-                code.Add("    add_info, " + ((BasePin)Pins[0]).Name + ", 0x0, vcd__program; ");
+                code.Add("    add_info, " + Pins[0].Name + ", 0x0, vcd__program; ");
                 // Pins come in pairs at i and i+1 for i = 1, 3, 5 and so on. With RepCount 2 this
                 // uses Pins[1] to Pins[4], so Pins needs at least 2 * RepCount + 1 entries.
                 for (int i = 1; i <= RepCount * 2; i += 2)
                 {
-                    code.Add("    add_info, " + ((BasePin)Pins[i]).Name + ", 0x0, vcd__program; ");
-                    code.Add("    add_info, " + ((BasePin)Pins[(i + 1)]).Name + ", 0x0, vcd__program;");
+                    code.Add("    add_info, " + Pins[i].Name + ", 0x0, vcd__program; ");
+                    code.Add("    add_info, " + Pins[(i + 1)].Name + ", 0x0, vcd__program;");
                 }
 
                 code.Add("//Code Variables Delay Control [ " + Text + " ] ");
@@ -151,7 +151,7 @@ namespace EvviNex
                 code.Add("INCR_MODIFY: dm(io(8)) = incr;");
                 code.Add("MODIFY: dm(temp) = modify(temp, 0x0, DATASPACE_mod );");
                 code.Add("dm(io(4)) = read(DMREG__" + Text + "_mod );  ");
-                code.Add("    # input pin [ " + ((BasePin)Pins[0]).Name + " ] ");
+                code.Add("    # input pin [ " + Pins[0].Name + " ] ");
                 // On these targets the nop goes here once, and it is left out of the loop below.
                 if (Dsp is IDspSigmaCode2ndto3rd)
                 {
@@ -162,7 +162,7 @@ namespace EvviNex
                 for (int i = 1; i <= RepCount * 2; i += 2)
                 {
                     code.Add("    # Delay Control [ " + Text + " ] ");
-                    code.Add("    # Filter Parameter [ " + Text + "      " + ((BasePin)Pins[i]).Name + " ] ");
+                    code.Add("    # Filter Parameter [ " + Text + "      " + Pins[i].Name + " ] ");
                     code.Add("    skip lt (m13, m5) (ra0); ");
                     if (!(Dsp is IDspSigmaCode2ndto3rd))
                     {
@@ -176,7 +176,7 @@ namespace EvviNex
                     code.Add("    skip yes if fm(BITF3__" + Text + ",1); ");
                     code.Add("FIXEDADDS" + Text + ": r5 = r9 + r4;  ");
                     code.Add("BITF3__" + Text + ": r5 = r9 + r4;  ");
-                    code.Add("    # signal pin [ " + ((BasePin)Pins[i + 1]).Name + " ] ");
+                    code.Add("    # signal pin [ " + Pins[i + 1].Name + " ] ");
                 }
                 return code;
             }

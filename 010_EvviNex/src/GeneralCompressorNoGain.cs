@@ -92,7 +92,7 @@ namespace EvviNex
             }
             else
             {
-                GCT.FillInterface(cObj as BaseCell);
+                GCT.FillInterface(cObj);
             }
             // The graph is for viewing only; values are not committed to the DSP.
             GCT.m_bCommitToDSP = false;

@@ -279,13 +279,13 @@ namespace EvviNex
                 {
                     code.Add(string.Format("/* Start: {0} - {1} */", ((GoNode)Cell).Label.Text, Text));
 
-                    code.Add("tempinlink ref3113 = input_links " + ((BasePin)Pins[0]).Name + ";");
+                    code.Add("tempinlink ref3113 = input_links " + Pins[0].Name + ";");
                     // i runs 1, 3, … 2·RepCount-1 and reads Pins[i] and Pins[i+1], so Pins must
                     // hold at least 2·RepCount + 1 entries. With RepCount 0 the loop does not run.
                     for (int i = 1; i < ((RepCount * 2) + 1); i += 2)
                     {
-                        code.Add("tempinlink ref3113 = input_links " + ((BasePin)Pins[i]).Name + ";");
-                        code.Add("tempinlink ref3113 = input_links " + ((BasePin)Pins[(i + 1)]).Name + "b;");
+                        code.Add("tempinlink ref3113 = input_links " + Pins[i].Name + ";");
+                        code.Add("tempinlink ref3113 = input_links " + Pins[(i + 1)].Name + "b;");
                     }
                     code.Add(string.Format("/* End Input link :{0} */", Text));
                     code.Add("/*Execution sccode*/ ");
@@ -317,7 +317,7 @@ namespace EvviNex
                 // The output section is emitted on every platform, while the header and input
                 // links are emitted only off Unix.
                 code.Add("/* OUTPUT */");
-                code.Add(((BasePin)Pins[0]).Name + " = r50 ;");
+                code.Add(Pins[0].Name + " = r50 ;");
                 code.Add("u12h = 	m1	, 	m21	=	r0	or	0x0000	, 	Ri0	b0;	");
                 code.Add("m20	=	r0	or		0x0000;		Ri1 b1");
                 code.Add("m22	=	r0	or		0x0000;		Ri2 a1");
@@ -331,7 +331,7 @@ namespace EvviNex
                 for (int i = 1; i < ((RepCount * 2) + 1); i += 2)
                 {
                     code.Add("/*Algorithm: " + i + "*/");
-                    code.Add(((BasePin)Pins[i]).Name + " = r50 ;");
+                    code.Add(Pins[i].Name + " = r50 ;");
                     code.Add("r50 = 0;");
                     code.Add("r52 = 0;");
                     code.Add("r51 = 0;");
@@ -348,7 +348,7 @@ namespace EvviNex
                     code.Add("r0	=	u10l 		, 	Ry0 = m21;	");
                     code.Add("r1	=	u11l 		, 	Ry1 = m20;	");
                     code.Add("r2	=	u12l 		, 	Ry2 = m22;	");
-                    code.Add(((BasePin)Pins[(i + 1)]).Name + " = r52 ;");
+                    code.Add(Pins[(i + 1)].Name + " = r52 ;");
                 }
                 code.Add("/* End */");
                 return code;

@@ -161,7 +161,7 @@ namespace EvviNex
                 // Tag must stay a boxed int. ChangeTriggerMode unboxes it straight to the enum,
                 // which throws InvalidCastException unless the boxed type matches the enum's
                 // underlying type.
-                subitem.Tag = (int) x;
+                subitem.Tag = x;
                 subitem.Click += new EventHandler(ChangeTriggerMode);
                 subsuspendresume.MenuItems.Add(subitem);
             }

@@ -191,14 +191,14 @@ namespace EvviNex
                 s.Add("ALG_SSLX_ALG_UPDATE " + Text);
                 // Pins 0 to 4 are the inputs and 5 to 7 the outputs, so eight pins must exist
                 // before this getter runs.
-                s.Add("ALG_SSL_CONNECT " + (Pins[0] as BasePin).Name + ", inputB_1.SSL.Input");
-                s.Add("ALG_SSL_CONNECT " + (Pins[1] as BasePin).Name + ", inputB_1.SSL.Input");
-                s.Add("ALG_SSL_CONNECT " + (Pins[2] as BasePin).Name + ", inputB_1.SSL.Input");
-                s.Add("ALG_SSL_CONNECT " + (Pins[3] as BasePin).Name + ", inputB_1.SSL.Input");
-                s.Add("ALG_SSL_CONNECT " + (Pins[4] as BasePin).Name + ", inputB_1.SSL.Input");
-                s.Add("ALG_SSL_CONNECT " + (Pins[5] as BasePin).Name + ", outputB_1.Output");
-                s.Add("ALG_SSL_CONNECT " + (Pins[6] as BasePin).Name + ", outputB_1.Output");
-                s.Add("ALG_SSL_CONNECT " + (Pins[7] as BasePin).Name + ", outputB_1.Output");
+                s.Add("ALG_SSL_CONNECT " + Pins[0].Name + ", inputB_1.SSL.Input");
+                s.Add("ALG_SSL_CONNECT " + Pins[1].Name + ", inputB_1.SSL.Input");
+                s.Add("ALG_SSL_CONNECT " + Pins[2].Name + ", inputB_1.SSL.Input");
+                s.Add("ALG_SSL_CONNECT " + Pins[3].Name + ", inputB_1.SSL.Input");
+                s.Add("ALG_SSL_CONNECT " + Pins[4].Name + ", inputB_1.SSL.Input");
+                s.Add("ALG_SSL_CONNECT " + Pins[5].Name + ", outputB_1.Output");
+                s.Add("ALG_SSL_CONNECT " + Pins[6].Name + ", outputB_1.Output");
+                s.Add("ALG_SSL_CONNECT " + Pins[7].Name + ", outputB_1.Output");
 
                 s.Add("CREATE inputB_" + "1.SSL.Input, DATA_OUTPUT_0");
                 s.Add("CREATE outputB_" + "1.Output, DATA_INPUT_0");
@@ -246,10 +246,10 @@ namespace EvviNex
 
                 // These lines carry no keyword, so only their position and the blank lines between
                 // them tell them apart; their order must be kept as is.
-                s.Add("" + (Pins[3] as BasePin).Name + "");
-                s.Add("" + (Pins[4] as BasePin).Name + "");
+                s.Add("" + Pins[3].Name + "");
+                s.Add("" + Pins[4].Name + "");
                 s.Add("" + Text + "");
-                s.Add("" + (Pins[0] as BasePin).Name + "");
+                s.Add("" + Pins[0].Name + "");
                 s.Add("");
                 s.Add("");
                 s.Add("");
@@ -263,11 +263,11 @@ namespace EvviNex
                 s.Add("");
                 s.Add("");
                 s.Add("" + Text + "");
-                s.Add("" + (Pins[5] as BasePin).Name + "");
-                s.Add("" + Text + "" + (Pins[1] as BasePin).Name + "");
-                s.Add("" + (Pins[6] as BasePin).Name + "");
-                s.Add("" + Text + "" + (Pins[2] as BasePin).Name + "");
-                s.Add("" + (Pins[7] as BasePin).Name + "");
+                s.Add("" + Pins[5].Name + "");
+                s.Add("" + Text + "" + Pins[1].Name + "");
+                s.Add("" + Pins[6].Name + "");
+                s.Add("" + Text + "" + Pins[2].Name + "");
+                s.Add("" + Pins[7].Name + "");
 
                 return s;
             }

@@ -184,13 +184,13 @@ namespace EvviNex
 				}
 				ArrayList arr = new ArrayList();
 				arr.Add("//Dynamics With RMS Filter/Gate Coeff Indexselctor" + Text);
-				arr.Add("#define "+((BasePin)Pins[0]).Name+"\t 0 \"0.0\"");
-				arr.Add("#define "+((BasePin)Pins[1]).Name+"\t 0 \"0.0\"");
-				arr.Add("#define "+((BasePin)Pins[2]).Name+"\t 0 \"0.0\"");
-				arr.Add("#define "+((BasePin)Pins[3]).Name+"\t 0 \"0.0\"");
-				arr.Add("#define "+((BasePin)Pins[4]).Name+"\t 0 \"0.0\"");
-				arr.Add("#define "+((BasePin)Pins[5]).Name+"");
-				arr.Add("#define "+((BasePin)Pins[6]).Name+"");
+				arr.Add("#define "+Pins[0].Name+"\t 0 \"0.0\"");
+				arr.Add("#define "+Pins[1].Name+"\t 0 \"0.0\"");
+				arr.Add("#define "+Pins[2].Name+"\t 0 \"0.0\"");
+				arr.Add("#define "+Pins[3].Name+"\t 0 \"0.0\"");
+				arr.Add("#define "+Pins[4].Name+"\t 0 \"0.0\"");
+				arr.Add("#define "+Pins[5].Name+"");
+				arr.Add("#define "+Pins[6].Name+"");
 				arr.Add("#ifndef RMSIDX1_PkgAddresses");
 				arr.Add("");
 				// One alias block is emitted per repetition, matching the per-set names written in
@@ -234,9 +234,9 @@ namespace EvviNex
 				arr.Add("");
 				// Operand order is index, external detect right, external detect left, then
 				// config.
-				arr.Add("\t\"module(AIMACORE_RMS_FILT_IN3_OUT2,1,"+((BasePin)Pins[0]).Name+"_1"); // Index
-				arr.Add(",1,"+((BasePin)Pins[3]).Name+"_1"); // Ext Detect Right
-				arr.Add(",2,"+((BasePin)Pins[4]).Name+"_1"); // Ext Detect Left
+				arr.Add("\t\"module(AIMACORE_RMS_FILT_IN3_OUT2,1,"+Pins[0].Name+"_1"); // Index
+				arr.Add(",1,"+Pins[3].Name+"_1"); // Ext Detect Right
+				arr.Add(",2,"+Pins[4].Name+"_1"); // Ext Detect Left
 				arr.Add(",3,"+Text+"_Config*3"); // Config
 				arr.Add("" + Text + "");
 				arr.Add("" + Text + "");
@@ -247,10 +247,10 @@ namespace EvviNex
 				arr.Add("");
 				arr.Add("");
 				arr.Add("" + Text + "");
-				arr.Add("" + Text + "" + ((BasePin)Pins[1]).Name + "_1");
-				arr.Add("" + ((BasePin)Pins[5]).Name + "");
-				arr.Add("" + Text + "" + ((BasePin)Pins[2]).Name + "_1");
-				arr.Add("" + ((BasePin)Pins[6]).Name + "");
+				arr.Add("" + Text + "" + Pins[1].Name + "_1");
+				arr.Add("" + Pins[5].Name + "");
+				arr.Add("" + Text + "" + Pins[2].Name + "_1");
+				arr.Add("" + Pins[6].Name + "");
 
 
 				return arr;

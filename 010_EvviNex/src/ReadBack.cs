@@ -166,7 +166,7 @@ namespace EvviNex
 			// opens.
 			if (this.timer.Enabled)
 			{
-				((ToolStripMenuItem)item2).Checked = true;
+				item2.Checked = true;
 			}
 
 			strip.Items.Add(item2);

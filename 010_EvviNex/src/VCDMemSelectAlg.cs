@@ -260,7 +260,7 @@ namespace EvviNex
                 ArrayList unsortedCodeWorkaround = new ArrayList(); //workaround for problem with sorting of repcounts and voltagedelays
                 unsortedCodeWorkaround.Add(
                     String.Format(";{0}-{1} ***************************", _cell.Label.Text, Text));
-                String input = ((BasePin)Pins[0]).Name + ".1";
+                String input = Pins[0].Name + ".1";
                 int maxdelay = ((VoltageDelaySelectable)algcontrols[0]).MaxDelay;
                 int memorypageselector = (algcontrols[0] as VoltageDelaySelectable).Memory;
                 if (memorypageselector == 0)
@@ -290,8 +290,8 @@ namespace EvviNex
                 // entries. With RepCount 2, i takes 1 and 3 and reads pins 1 to 4.
                 for (int i = 1; i <= RepCount * 2; i = i + 2)
                 {
-                    unsortedCodeWorkaround.Add(";" + ((BasePin)Pins[i]).Name + " = ");
-                    unsortedCodeWorkaround.Add(";" + ((BasePin)Pins[i + 1]).Name + "[]");
+                    unsortedCodeWorkaround.Add(";" + Pins[i].Name + " = ");
+                    unsortedCodeWorkaround.Add(";" + Pins[i + 1].Name + "[]");
                 }
                 unsortedCodeWorkaround.Add(String.Format(";End of {0}", Text));
                 unsortedCodeWorkaround.Add(";******************");
@@ -320,7 +320,7 @@ namespace EvviNex
                 }
                 for (int i = 1; i <= RepCount * 2; i = i + 2)
                 {
-                    unsortedCodeWorkaround.Add("" + ((BasePin)Pins[i]).Name + "");
+                    unsortedCodeWorkaround.Add("" + Pins[i].Name + "");
                     unsortedCodeWorkaround.Add("");
                     unsortedCodeWorkaround.Add("");
                     unsortedCodeWorkaround.Add("");
@@ -339,7 +339,7 @@ namespace EvviNex
                             unsortedCodeWorkaround.Add("");
                             break;
                     }
-                    unsortedCodeWorkaround.Add("" + ((BasePin)Pins[i + 1]).Name + "");
+                    unsortedCodeWorkaround.Add("" + Pins[i + 1].Name + "");
                 }
                 unsortedCodeWorkaround.Add("end");
                 return unsortedCodeWorkaround;
@@ -352,7 +352,7 @@ namespace EvviNex
                 ArrayList unsortedCodeWorkaround = new ArrayList(); //workaround for problem with sorting of repcounts and voltagedelays
                 unsortedCodeWorkaround.Add(
                     String.Format(";{0}-{1} ***************************", _cell.Label.Text, Text));
-                String input = ((BasePin)Pins[0]).Name + ".1";
+                String input = Pins[0].Name + ".1";
                 int maxdelay = ((VoltageDelaySelectable)algcontrols[0]).MaxDelay;
                 int memorypageselector = (algcontrols[0] as VoltageDelaySelectable).Memory;
                 if (memorypageselector == 0)
@@ -375,8 +375,8 @@ namespace EvviNex
                 }
                 for (int i = 1; i <= RepCount * 2; i = i + 2)
                 {
-                    unsortedCodeWorkaround.Add(";" + ((BasePin)Pins[i]).Name + " = ");
-                    unsortedCodeWorkaround.Add(";" + ((BasePin)Pins[i + 1]).Name + "[]");
+                    unsortedCodeWorkaround.Add(";" + Pins[i].Name + " = ");
+                    unsortedCodeWorkaround.Add(";" + Pins[i + 1].Name + "[]");
                 }
                 unsortedCodeWorkaround.Add(String.Format(";End of {0}", Text));
                 unsortedCodeWorkaround.Add(";******************");
@@ -408,8 +408,8 @@ namespace EvviNex
                     // The subroutine name and the subroutine built in Subroutines both come from
                     // the same memory value.
                     unsortedCodeWorkaround.Add("RUN_SUB VDLS" + memorypageselector + "Sub");
-                    unsortedCodeWorkaround.Add("" + ((BasePin)Pins[i]).Name + "");
-                    unsortedCodeWorkaround.Add("" + ((BasePin)Pins[i + 1]).Name + "");
+                    unsortedCodeWorkaround.Add("" + Pins[i].Name + "");
+                    unsortedCodeWorkaround.Add("" + Pins[i + 1].Name + "");
                 }
                 unsortedCodeWorkaround.Add("end");
                 return unsortedCodeWorkaround;

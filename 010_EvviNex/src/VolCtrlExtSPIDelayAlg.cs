@@ -196,7 +196,7 @@ namespace EvviNex
                 for (int i = 0; i < (RepCount); i++)
                 {
                     // The channel's output pin is at 2i+2.
-                    ret.Add(string.Format("\t{0}Output,  //Note: {1}", (this.Pins[(i * 2) + 2] as BasePin).Name, i));
+                    ret.Add(string.Format("\t{0}Output,  //Note: {1}", this.Pins[(i * 2) + 2].Name, i));
                 }
                     ret.Add("");
 

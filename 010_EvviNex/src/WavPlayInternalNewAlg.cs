@@ -282,7 +282,7 @@ namespace EvviNex
                     // by how many samples fit in one word. For 1000 words that gives 4000 at 8
                     // bits, 2000 at 16 and 1000 at 32. The division is integer, so 24 bits gives
                     // 32 / 24 = 1, and a BitsPerSample of 0 throws DivideByZeroException.
-                    al.Add("\r.PARAM/RAM/DM1   SampleCount = " + _size * ((int)32 / _wavProps.BitsPerSample) + ";");
+                    al.Add("\r.PARAM/RAM/DM1   SampleCount = " + _size * (32 / _wavProps.BitsPerSample) + ";");
                     al.Add("\r.PARAM/RAM/DM1   IDLetter = 0;");
                     al.Add("\r.PARAM/RAM/DM1   ReadStatus = 0;");
 

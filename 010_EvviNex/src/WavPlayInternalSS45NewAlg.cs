@@ -226,7 +226,7 @@ namespace EvviNex
                 arrayList.Add(string.Format("MODULE {0}_{1} ;", ((GoNode)_cell).Label.Text, Text));
                 // This pin-derived name is used both in the EXTERNAL declaration and at the end of
                 // the player tail.
-                string prefixedPinName = ((BasePin)Pins[0]).Name + "_Assignment";
+                string prefixedPinName = Pins[0].Name + "_Assignment";
                 arrayList.Add("EXTERNAL \".data xram \" ad1x96 " + prefixedPinName + " ;");
                 // This is rebuilt on every Code read, so generating code again does not add the
                 // samples a second time. ReceiveData later sends this same padded list.

@@ -110,7 +110,7 @@ namespace EvviNex.ADAU145X
         {
             get
             {
-                string pinout = ((BasePin)Pins[0]).Name + "_out";
+                string pinout = Pins[0].Name + "_out";
                 ArrayList lst = new ArrayList();
                 // Code assumes _cell is an I2CReadCell; any other cell type throws
                 // InvalidCastException here and again at each speed check.

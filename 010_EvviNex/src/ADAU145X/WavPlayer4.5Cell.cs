@@ -89,7 +89,7 @@ namespace EvviNex.ADAU145X
             // if its pins changed. Other algorithms keep their current resources.
             foreach (BaseAlgorithm a in AlgStack)
             {
-                BaseAlgorithm b = ((BaseAlgorithm)a);
+                BaseAlgorithm b = a;
                 {
                     // Placed is cleared before resources are released and set again only after
                     // code has been processed. A failed reservation therefore leaves it unplaced.

@@ -52,10 +52,10 @@ namespace EvviNex.ADAU145X
             // in the longer list are skipped.
             for (int i = 0; i < Math.Min(props.StartAddresses.Count, props.Lengths.Count); i++)
             {
-                int add = (int)props.StartAddresses[i];
+                int add = props.StartAddresses[i];
                 // The end address is inclusive, e.g. start 4096 with length 1000 gives 4096 + 1000
                 // - 1 = 5095.
-                int length = (int)props.StartAddresses[i] + ((int)props.Lengths[i]) - 1;
+                int length = props.StartAddresses[i] + props.Lengths[i] - 1;
 
                 var addSg = new FixInt32Package(this, this.Dsp, "", 32,0) { DoubleValue = add };
                 // Names are keyed by block text and file index, so R0/R1 of file 2 become
@@ -125,26 +125,26 @@ namespace EvviNex.ADAU145X
                 string Filter2 = @"";
                 string Filter3 = @"";
                 // Pins 0 and 1 are the left and right outputs; the filter pins follow them.
-                string leftOut = ((BasePin)Pins[0]).Name + @"_Data";
-                string rightOut = ((BasePin)Pins[1]).Name + @"_Data";
+                string leftOut = Pins[0].Name + @"_Data";
+                string rightOut = Pins[1].Name + @"_Data";
                 // The filter pins shift by one when read-index increment is on, because pin 2 is
                 // then taken by Filter1.
                 if (!ReadIndexIncrementEnabled)
                 {
-                    Filter2 = ((BasePin)Pins[2]).Name + @"_Data[0]";
+                    Filter2 = Pins[2].Name + @"_Data[0]";
                     // Filter3 is only set for two channels; in mono it stays empty.
                     if (_wavProps.NumChannels == 2)
                     {
-                        Filter3 = ((BasePin)Pins[3]).Name + @"_Data[0]";
+                        Filter3 = Pins[3].Name + @"_Data[0]";
                     }
                 }
                 else
                 {
-                    Filter1 = ((BasePin)Pins[2]).Name + @"_Data";
-                    Filter2 = ((BasePin)Pins[3]).Name + @"_Data[0]";
+                    Filter1 = Pins[2].Name + @"_Data";
+                    Filter2 = Pins[3].Name + @"_Data[0]";
                     if (_wavProps.NumChannels == 2)
                     {
-                        Filter3 = ((BasePin)Pins[4]).Name + @"_Data[0]";
+                        Filter3 = Pins[4].Name + @"_Data[0]";
                     }
                 }              
 

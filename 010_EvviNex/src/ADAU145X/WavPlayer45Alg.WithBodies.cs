@@ -147,26 +147,26 @@ namespace EvviNex.ADAU145X
             // read-index increment, Pins[2] is the trigger and left/right move to Pins[3]/Pins[4];
             // otherwise they sit at Pins[2]/Pins[3]. Stereo with trigger needs five pins, and
             // fewer makes the indexing throw.
-            string fileSelectionPinName = ((BasePin)Pins[0]).Name + "_Out";
-            string leftOutPinName = ((BasePin)Pins[1]).Name + "_Out";
+            string fileSelectionPinName = Pins[0].Name + "_Out";
+            string leftOutPinName = Pins[1].Name + "_Out";
 
             // rightPinName stays empty for mono and is only emitted when NumChannels == 2.
             // triggerPinName stays empty unless read-index increment is on.
             if (!readIndexIncrement)
             {
-               leftPinName = ((BasePin)Pins[2]).Name + "_Out";
+               leftPinName = Pins[2].Name + "_Out";
                if (_wavProps.NumChannels == 2)
                {
-                  rightPinName= ((BasePin)Pins[3]).Name + "_Out";
+                  rightPinName= Pins[3].Name + "_Out";
                }
             }
             else
             {
-               triggerPinName = ((BasePin)Pins[2]).Name + "_Out";
-               leftPinName = ((BasePin)Pins[3]).Name + "_Out";
+               triggerPinName = Pins[2].Name + "_Out";
+               leftPinName = Pins[3].Name + "_Out";
                if (_wavProps.NumChannels == 2)
                {
-                  rightPinName = ((BasePin)Pins[4]).Name + "_Out";
+                  rightPinName = Pins[4].Name + "_Out";
                }
             }
 

@@ -107,11 +107,11 @@ namespace EvviNex.Basic_DSP
 
                 code.Add(String.Format("// AnalysisWindowingAlg {0}/{1}", ((GoNode)Cell).Label.Text, Text));
 
-                String mINx = ((BasePin)Pins[0]).Name + "_in";
+                String mINx = Pins[0].Name + "_in";
                 bufferInNames.Add(mINx);
                 code.Add("DM(i" + mINx + ");");
 
-                String nIN0 = ((BasePin)Pins[1]).Name + "_out";
+                String nIN0 = Pins[1].Name + "_out";
                 bufferOutNames.Add(nIN0);
                 code.Add("DM(i" + nIN0 + ");");
 

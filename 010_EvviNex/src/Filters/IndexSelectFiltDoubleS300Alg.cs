@@ -433,8 +433,8 @@ namespace EvviNex.Filters
                 // skipping the index pin 0.
                 for (int i = 1; i <= RepCount; i++)
                 {
-                    data = (Pins[2 * i - 1] as BasePin).TFarr;
-                    if ((Pins[2 * i - 1] as BasePin).TFarr != null)
+                    data = Pins[2 * i - 1].TFarr;
+                    if (Pins[2 * i - 1].TFarr != null)
                     {
                         // The delay terms come from the first non-null input grid and are reused
                         // for every later call and channel.
@@ -444,7 +444,7 @@ namespace EvviNex.Filters
                             zminustwo = new ComplexArr(data.WArr, -2);
                             result = new ComplexArr(data.WArr);
                         }
-                        if ((Pins[2 * i - 1] as BasePin).TFarr != null)
+                        if (Pins[2 * i - 1].TFarr != null)
                         {
                             // Runs once and always uses slot 0, so every channel is shaped by the
                             // same stored coefficients.
@@ -454,8 +454,8 @@ namespace EvviNex.Filters
                                     (gendataarr[j] as AlgDataStructure).b1, (gendataarr[j] as AlgDataStructure).b2, zminusone, zminustwo);
                             }
 
-                            (Pins[2 * i] as BasePin).TFarr = data;
-                            (Pins[2 * i] as BasePin).SendToOpposedPin();
+                            Pins[2 * i].TFarr = data;
+                            Pins[2 * i].SendToOpposedPin();
                         }
 
                     }

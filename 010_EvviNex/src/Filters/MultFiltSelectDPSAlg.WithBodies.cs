@@ -407,9 +407,9 @@ namespace EvviNex.Filters
 
 			for (int i = 1; i <= RepCount; i++)
 			{
-				data = ((Pins[2 * i - 1] as BasePin).TFarr as ComplexArr);
+				data = (Pins[2 * i - 1].TFarr as ComplexArr);
 
-				if (((Pins[2 * i - 1] as BasePin).TFarr as ComplexArr) != null)
+				if ((Pins[2 * i - 1].TFarr as ComplexArr) != null)
 				{
 					// The delay terms are built once from the first available frequency grid and
 					// reused on every later call.
@@ -419,7 +419,7 @@ namespace EvviNex.Filters
 						zminustwo = new ComplexArr(data.WArr, -2);
 						result = new ComplexArr(data.WArr);
 					}
-					if (((Pins[2 * i - 1] as BasePin).TFarr as ComplexArr) != null)
+					if ((Pins[2 * i - 1].TFarr as ComplexArr) != null)
 					{
 						// Only slot 0 is applied. The output response is the input response
 						// multiplied by that one filter's response.
@@ -427,8 +427,8 @@ namespace EvviNex.Filters
 						{
 							data = data * result.Polinomial((gendataarr[j] as AlgDataStructure).a1, (gendataarr[j] as AlgDataStructure).a2, (gendataarr[j] as AlgDataStructure).b0, (gendataarr[j] as AlgDataStructure).b1, (gendataarr[j] as AlgDataStructure).b2, zminusone, zminustwo);
 						}
-						(Pins[2 * i] as BasePin).TFarr = data;
-						(Pins[2 * i] as BasePin).SendToOpposedPin();
+						Pins[2 * i].TFarr = data;
+						Pins[2 * i].SendToOpposedPin();
 					}
 				}
 			}
@@ -467,7 +467,7 @@ namespace EvviNex.Filters
 				List<string> input = new List<string>();
 				// The port tag comes from pin 0, the index input, and drives the filter selection
 				// in the emitted code.
-				string tag = (Pins[0] as BasePin).Name + "_";
+				string tag = Pins[0].Name + "_";
 
 				code.Add("       .PORT " + tag + ";");
 
@@ -475,9 +475,9 @@ namespace EvviNex.Filters
 				// by position. There must be at least as many inputs as outputs.
 				for (int i = 1; i < this.Pins.Count; i++)
 				{
-					if ((Pins[i] as BasePin).Direction == BasePin.PinDirection.Output)
+					if (Pins[i].Direction == BasePin.PinDirection.Output)
 					{
-						string t = (Pins[i] as BasePin).Name + "_";
+						string t = Pins[i].Name + "_";
 						code.Add("       .KEEP_SIGNAL_NAME");
 
 						// Each output gets a 32-by-24 serial signal, and it is listed in outpins
@@ -490,7 +490,7 @@ namespace EvviNex.Filters
 					}
 					else
 					{
-						string t = (Pins[i] as BasePin).Name + "_";
+						string t = Pins[i].Name + "_";
 						input.Add(t);
 						code.Add("       .PORT " + t + ";");
 					}

@@ -300,9 +300,9 @@ namespace EvviNex.Filters
             // entry only.
             for (Int32 i = 1; i <= RepCount; i++)
             {
-                data = (Pins[2 * i - 1] as BasePin).TFarr;
+                data = Pins[2 * i - 1].TFarr;
 
-                if ((Pins[2 * i - 1] as BasePin).TFarr != null)
+                if (Pins[2 * i - 1].TFarr != null)
                 {
                     // The delay arrays are built once from the first input's frequency points and
                     // then reused. All inputs are therefore assumed to share that grid.
@@ -313,15 +313,15 @@ namespace EvviNex.Filters
                         result = new ComplexArr(data.WArr);
                     }
 
-                    if ((Pins[2 * i - 1] as BasePin).TFarr != null)
+                    if (Pins[2 * i - 1].TFarr != null)
                     {
                         for (int j = 0; j < 1; j++)
                         {
                             data *= result.Polinomial((gendataarr[j] as AlgDataStructure).a1, (gendataarr[j] as AlgDataStructure).a2, (gendataarr[j] as AlgDataStructure).b0, (gendataarr[j] as AlgDataStructure).b1, (gendataarr[j] as AlgDataStructure).b2, zminusone, zminustwo);
                         }
 
-                        (Pins[2 * i] as BasePin).TFarr = data;
-                        (Pins[2 * i] as BasePin).SendToOpposedPin();
+                        Pins[2 * i].TFarr = data;
+                        Pins[2 * i].SendToOpposedPin();
                     }
                 }
 
@@ -371,14 +371,14 @@ namespace EvviNex.Filters
 
 				// Pin 0 is always emitted as the index input. The remaining pins are emitted as
 				// data inputs or outputs below.
-				String pinMapping = (Pins[0] as BasePin).Name + "; \t\t #Filter Index Input (up to 8 chars)";
+				String pinMapping = Pins[0].Name + "; \t\t #Filter Index Input (up to 8 chars)";
 				arrl.Add("Ain " + pinMapping);
 
 				for (int i = 1; i < Pins.Count; i++)
 				{
 					if (Pins[i].Direction == BasePin.PinDirection.Input)
 					{
-						String input = (Pins[i] as BasePin).Name + "; \t\t #Data Input   (up to 8 chars)";
+						String input = Pins[i].Name + "; \t\t #Data Input   (up to 8 chars)";
 						arrl.Add("");
 
 						arrl.Add("DM1 " + this.Text + ".tempinput" + i + "[25];");
@@ -390,7 +390,7 @@ namespace EvviNex.Filters
 					}
 					else
 					{
-						String output = (Pins[i] as BasePin).Name + ";  \t #Data Output   (up to 8 chars)";
+						String output = Pins[i].Name + ";  \t #Data Output   (up to 8 chars)";
 						outputs.Add(output);
 
 						arrl.Add("Aout " + output);

@@ -37,10 +37,10 @@ namespace EvviNex.Filters
             
             try
             {
-                _indxLimitProt = (bool)info.GetBoolean("_indxLimitProt");
+                _indxLimitProt = info.GetBoolean("_indxLimitProt");
                 // True means Numeric and false means String, matching the check marks set in the
                 // menu.
-                _algorithmtype = (bool)info.GetBoolean("_algorithmtype");
+                _algorithmtype = info.GetBoolean("_algorithmtype");
             }
             catch
             { }

@@ -942,7 +942,7 @@ namespace EvviNex.Filters
             switch ((int)((IDataSource)((IUIData)uisRep[filtGrp + "Type"])).Data)
             {
                 case 6:
-                    arPackable.Add((int)8);
+                    arPackable.Add(8);
                     arPackable.Add(((IDataSource)((IUIData)uisRep[filtGrp + "EQtype"])).Data);
                     arPackable.Add(((IDataSource)((IUIData)uisRep[filtGrp + "ripple"])).Data);
                     arPackable.Add(((IDataSource)((IUIData)uisRep[filtGrp + "Pass"])).Data);
@@ -963,32 +963,32 @@ namespace EvviNex.Filters
                     arPackable.Add(((IDataSource)((IUIData)uisRep[filtGrp + "QVariable"])).Data);
                     break;
                 case 7:
-                    arPackable.Add((int)7);
+                    arPackable.Add(7);
                     arPackable.Add(((IDataSource)((IUIData)uisRep[filtGrp + "Pass"])).Data);
                     arPackable.Add(((IDataSource)((IUIData)uisRep[filtGrp + "Q"])).Data);
                     arPackable.Add(((IDataSource)((IUIData)uisRep[filtGrp + "OnOff"])).Data);
                     break;
                 case 8:
-                    arPackable.Add((int)9);
+                    arPackable.Add(9);
                     arPackable.Add(((IDataSource)((IUIData)uisRep[filtGrp + "Pass"])).Data);
                     arPackable.Add(((IDataSource)((IUIData)uisRep[filtGrp + "Q"])).Data);
                     arPackable.Add(((IDataSource)((IUIData)uisRep[filtGrp + "OnOff"])).Data);
                     break;
                 case 9:
-                    arPackable.Add((int)10);
+                    arPackable.Add(10);
                     arPackable.Add(((IDataSource)((IUIData)uisRep[filtGrp + "Pass"])).Data);
                     arPackable.Add(((IDataSource)((IUIData)uisRep[filtGrp + "Q"])).Data);
                     arPackable.Add(((IDataSource)((IUIData)uisRep[filtGrp + "OnOff"])).Data);
                     break;
                 case 10:
-                    arPackable.Add((int)11);
+                    arPackable.Add(11);
                     arPackable.Add(((IDataSource)((IUIData)uisRep[filtGrp + "AllPassCutoff"])).Data);
                     arPackable.Add(((IDataSource)((IUIData)uisRep[filtGrp + "Pass"])).Data);
                     arPackable.Add(((IDataSource)((IUIData)uisRep[filtGrp + "AllPassQ"])).Data);
                     arPackable.Add(((IDataSource)((IUIData)uisRep[filtGrp + "OnOff"])).Data);
                     break;
                 case 0:
-                    arPackable.Add((int)0);
+                    arPackable.Add(0);
                     arPackable.Add(((IDataSource)((IUIData)uisRep[filtGrp + "EQGain"])).Data);
                     arPackable.Add(((IDataSource)((IUIData)uisRep[filtGrp + "Pass"])).Data);
                     arPackable.Add(((IDataSource)((IUIData)uisRep[filtGrp + "Q"])).Data);
@@ -998,7 +998,7 @@ namespace EvviNex.Filters
                     arPackable.Add(((IDataSource)((IUIData)uisRep[filtGrp + "PhaseSkiftAngle"])).Data);
                     break;
                 case 1:
-                    arPackable.Add((int)2);
+                    arPackable.Add(2);
                     arPackable.Add(((IDataSource)((IUIData)uisRep[filtGrp + "EQShelfFreq"])).Data);
                     arPackable.Add(((IDataSource)((IUIData)uisRep[filtGrp + "EQGain"])).Data);
                     arPackable.Add(((IDataSource)((IUIData)uisRep[filtGrp + "Pass"])).Data);
@@ -1010,20 +1010,20 @@ namespace EvviNex.Filters
                     arPackable.Add(((IDataSource)((IUIData)uisRep[filtGrp + "EQShelfGain"])).Data);
                     break;
                 case 2:
-                    arPackable.Add((int)3);
+                    arPackable.Add(3);
                     arPackable.Add(((IDataSource)((IUIData)uisRep[filtGrp + "BQuadOrder"])).Data);
                     arPackable.Add(((IDataSource)((IUIData)uisRep[filtGrp + "Pass"])).Data);
                     arPackable.Add(((IDataSource)((IUIData)uisRep[filtGrp + "Q"])).Data);
                     arPackable.Add(((IDataSource)((IUIData)uisRep[filtGrp + "OnOff"])).Data);
                     break;
                 case 3:
-                    arPackable.Add((int)4);
+                    arPackable.Add(4);
                     arPackable.Add(((IDataSource)((IUIData)uisRep[filtGrp + "EQFreq"])).Data);
                     arPackable.Add(((IDataSource)((IUIData)uisRep[filtGrp + "Pass"])).Data);
                     arPackable.Add(((IDataSource)((IUIData)uisRep[filtGrp + "OnOff"])).Data);
                     break;
                 case 4:
-                    arPackable.Add((int)5);
+                    arPackable.Add(5);
                     arPackable.Add(((IDataSource)((IUIData)uisRep[filtGrp + "Pass"])).Data);
                     arPackable.Add(((IDataSource)((IUIData)uisRep[filtGrp + "Bandwidth"])).Data);
                     arPackable.Add(((IDataSource)((IUIData)uisRep[filtGrp + "EQtype"])).Data);
@@ -1036,7 +1036,7 @@ namespace EvviNex.Filters
                     arPackable.Add(((IDataSource)((IUIData)uisRep[filtGrp + "QVariable"])).Data);
                     break;
                 case 5:
-                    arPackable.Add((int)6);
+                    arPackable.Add(6);
 
                     IUIGroup tempvars = uisRep[filtGrp + "AppliedGrp"] as IUIGroup;
 

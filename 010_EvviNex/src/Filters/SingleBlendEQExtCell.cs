@@ -911,7 +911,7 @@ namespace EvviNex.Filters
                 if (!(bool)((IUIData)uisRep["Track Cursor 1"]).Data)
                 {
                     ar.Clear();
-                    IUIData[] dat = this.UIsActive(uisRep) as IUIData[];
+                    IUIData[] dat = this.UIsActive(uisRep);
                     ar.Add(6);
                     ar.Add((double)0);
                     ar.Add((double)0);
@@ -930,7 +930,7 @@ namespace EvviNex.Filters
                 if (!(bool)((IUIData)uisRep["Track Cursor 12"]).Data)
                 {
                     ar2.Clear();
-                    IUIData[] dat = this.UIsActive(uisRep) as IUIData[];
+                    IUIData[] dat = this.UIsActive(uisRep);
                     ar2.Add(6);
                     ar2.Add((double)0);
                     ar2.Add((double)0);

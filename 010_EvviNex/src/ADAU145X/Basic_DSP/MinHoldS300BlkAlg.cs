@@ -89,12 +89,12 @@ namespace EvviNex.ADAU145X.Basic_DSP
                 {
                     if (Pins[i].Direction == BasePin.PinDirection.Input)
                     {
-                        inputVal = ((BasePin)Pins[i]).Name + " (DATA)";
+                        inputVal = Pins[i].Name + " (DATA)";
                         aalist.Add(inputVal);
                         code.Add("\t.VAR/DM/RAM/SR" + inputVal + ";");
                     }
                 }
-                string outputVal = ((BasePin)Pins[0]).Name + " (DATA)";
+                string outputVal = Pins[0].Name + " (DATA)";
                 code.Add("\t.VAR/DM/RAM/SR" + outputVal + ";");
                 code.Add("\t.MODULE/ABS " + Text + ";\n");
                 code.Add("\t\t.VAR min1;");

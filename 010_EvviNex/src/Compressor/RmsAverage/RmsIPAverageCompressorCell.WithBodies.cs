@@ -104,7 +104,7 @@ namespace EvviNex.Compressor.RmsAverage {
                     // The table size comes from the stored DspPointsCount UI value, not from
                     // _controlValues, and is pushed to the control so both agree.
                     this.TableSize = (int)(_uisRep["DspPointsCount"] as UIData).Data;
-                    ((GeneralCompressor)control).DspPointsCount = (int)TableSize;
+                    ((GeneralCompressor)control).DspPointsCount = TableSize;
                 }
 
 			}
@@ -153,7 +153,7 @@ namespace EvviNex.Compressor.RmsAverage {
             _compressorControl.FromLatestVersion(latestVersion);
 				
 			//set Dsp Points Count
-			_compressorControl.DspPointsCount = (int)this.TableSize;
+			_compressorControl.DspPointsCount = this.TableSize;
 				
 			//set initial values for time constants.
 			_compressorControl.TimeConstant = 121;
@@ -289,7 +289,7 @@ namespace EvviNex.Compressor.RmsAverage {
                 // A density change resizes the table. The new length is written to the UI value,
                 // the control and TableSize so all three match.
                 this.TableSize = (int)this._compressorControl.cgraph1.CurveEditor._length;
-                (_uisRep["DspPointsCount"] as UIData).Data = (int)this.TableSize;
+                (_uisRep["DspPointsCount"] as UIData).Data = this.TableSize;
                 _compressorControl.DspPointsCount = this.TableSize;
                 (_uisRep["P_density_1440"] as UIData).Data = this._compressorControl.cgraph1.CurveEditor.P_density_1440.Checked;
                 (_uisRep["P_density_720"] as UIData).Data = this._compressorControl.cgraph1.CurveEditor.P_density_720.Checked;

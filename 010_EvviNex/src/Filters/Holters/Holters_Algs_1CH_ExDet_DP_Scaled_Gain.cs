@@ -17,7 +17,7 @@ namespace EvviNex.Filters.Holters
     [TreeToolBoxAtt(@"High Order Shelving.Optimized.Double Precision.1 Ch.Scaled Gain")]
     [PinNameAtt(new String[] { "In", "Ext Gain In" }, new String[] { "Out" })]
     [AlgFriendlyName("1 Channel - High Order Shelving External Gain Double Prec w Scaled Down Gain input at 9.19 Format")]
-    [PinsAttribute((int)2, (int)1)]
+    [PinsAttribute(2, 1)]
     public class Holters_Algs_1CH_ExDet_DP_Scaled_Gain : BaseAlgorithm, IHolters_ExtDet, ISingleHoltersPack, IDspSigma200, IDspSigmaLP1, IDspSigmaLP2, IDspSigmaLP3, IADAU1787S
     {
         public Holters_Algs_1CH_ExDet_DP_Scaled_Gain()

@@ -130,8 +130,8 @@ namespace EvviNex.ADAU145X.Compressor.Other {
 				// Pins alternate input and output per channel, so channel k uses pin 2k as input
 				// and pin 2k+1 as output.
 				for (int i = 0; (i < (2 * RepCount)); i = (i + 2)) {
-					string FeedInput = (((BasePin)Pins[i]).Name + "_sig");
-					string FeedOutput = (((BasePin)Pins[(i + 1)]).Name + "_sig");
+					string FeedInput = (Pins[i].Name + "_sig");
+					string FeedOutput = (Pins[(i + 1)].Name + "_sig");
 					codeLines.Add(("CW $" + FeedInput + ";"));
 					codeLines.Add(("CW $" + FeedOutput + ";"));
 					FeedInputArrayList.Add(FeedInput);

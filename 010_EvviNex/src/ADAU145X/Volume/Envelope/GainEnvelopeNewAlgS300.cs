@@ -197,14 +197,14 @@ namespace EvviNex.ADAU145X.Volume.Envelope
                 sl.Add(String.Format(@".MODULE/ABS/CT/RAM/SIZE=16 {0}\M{1};", (_cell as GoNode).Label.Text, Text));		// code for name and size
 
                 // Pins[0] is the reset input and sits outside the repeated pin pairs.
-                sl.Add(@".VAR/ABS {static} " + (Pins[0] as BasePin).Name + ";");
+                sl.Add(@".VAR/ABS {static} " + Pins[0].Name + ";");
 
                 // Each repetition uses an input/output pair after the reset pin: RepCount 2
                 // declares Pins[1] to Pins[4].
                 for (int i = 0; i < RepCount; i++)
                 {
-                    sl.Add(@".VAR/ABS {static} " + (Pins[2 * i + 1] as BasePin).Name + ";");
-                    sl.Add(@".VAR/ABS {static} " + (Pins[2 * i + 2] as BasePin).Name + "=0;");
+                    sl.Add(@".VAR/ABS {static} " + Pins[2 * i + 1].Name + ";");
+                    sl.Add(@".VAR/ABS {static} " + Pins[2 * i + 2].Name + "=0;");
                 }
 
                 // Doubled braces escape String.Format; the concatenated lines below use single
@@ -250,13 +250,13 @@ namespace EvviNex.ADAU145X.Volume.Envelope
                 sl.Add(@".VAR/ABS/DM1/NOWRITE GainSafeloadTarget=0;");
 
                 // Code
-                sl.Add(@"Reset_Pin_Delay = " + (Pins[0] as BasePin).Name + @";");
+                sl.Add(@"Reset_Pin_Delay = " + Pins[0].Name + @";");
 
                 for (int i = 0; i < RepCount; i++)
                 {
                     // Each input is passed to its output through GainTemp.
-                    sl.Add(@"GainTemp = " + (Pins[2 * i + 1] as BasePin).Name + @";");
-                    sl.Add((Pins[2 * i + 2] as BasePin).Name + @" = GainTemp;");
+                    sl.Add(@"GainTemp = " + Pins[2 * i + 1].Name + @";");
+                    sl.Add(Pins[2 * i + 2].Name + @" = GainTemp;");
                 }
 
                 return sl;
