@@ -88,7 +88,7 @@ namespace PLibrary
                     else
                     {
                         (controlarr[i] as InputCtrl).Checked = false;
-                        ((AlgStack[0] as BaseAlgorithm).Pins[i] as BasePin).Active = false;
+                        (AlgStack[0] as BaseAlgorithm).Pins[i].Active = false;
                     }
                 }
                 // The pending selection is applied once. Afterwards the check boxes are what
@@ -131,12 +131,12 @@ namespace PLibrary
             int in_index = Int32.Parse((sender as InputCtrl).Text);
             if ((sender as InputCtrl).Checked == false)
             {
-                ((AlgStack[0] as BaseAlgorithm).Pins[in_index] as BasePin).Active = false;
+                (AlgStack[0] as BaseAlgorithm).Pins[in_index].Active = false;
                 while ((AlgStack[0] as BaseAlgorithm).Pins[in_index].LinksCount > 0)
                 {
                     // Each pass removes the first link the enumerator yields from the document,
                     // after the pin has been made inactive, until the pin has no link left.
-                    GoPortLinkEnumerator link = ((AlgStack[0] as BaseAlgorithm).Pins[in_index] as BasePin).Links;
+                    GoPortLinkEnumerator link = (AlgStack[0] as BaseAlgorithm).Pins[in_index].Links;
                     link.MoveNext();
                     IGoLink goLink = link.Current;
                     Document.Remove(goLink as GoObject);
@@ -144,7 +144,7 @@ namespace PLibrary
             }
             else
             {
-                ((AlgStack[0] as BaseAlgorithm).Pins[in_index] as BasePin).Active = true;
+                (AlgStack[0] as BaseAlgorithm).Pins[in_index].Active = true;
             }
         }
 
@@ -238,7 +238,7 @@ namespace PLibrary
                         else
                         {
                             (cellNew.controlarr[i] as InputCtrl).Checked = false;
-                            ((cellNew.AlgStack[0] as BaseAlgorithm).Pins[i] as BasePin).Active = false;
+                            (cellNew.AlgStack[0] as BaseAlgorithm).Pins[i].Active = false;
                         }
                     }
                     (cellNew as ADCInputCell).selectedin = null;
@@ -360,7 +360,7 @@ namespace PLibrary
             for (int i = 0; i < algCalc.Pins.Count; i++)
             {
                 // Determine pin stripe from current pin's direction
-                BasePin pin = algCalc.Pins[i] as BasePin;
+                BasePin pin = algCalc.Pins[i];
                 if (pin.Direction != dirCalc) continue;
 
                 if (dirCalc == BasePin.PinDirection.Input)
@@ -398,7 +398,7 @@ namespace PLibrary
             for (int i = 0; i < algCalc.Pins.Count; i++)
             {
                 // Determine pin stripe from current pin's direction
-                BasePin pin = algCalc.Pins[i] as BasePin;
+                BasePin pin = algCalc.Pins[i];
                 if (pin.Direction != dirCalc) continue;
 
                 if (dirCalc == BasePin.PinDirection.Input)

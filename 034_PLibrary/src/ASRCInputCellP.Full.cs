@@ -97,7 +97,7 @@ namespace PLibrary
 					else
 					{
 						((InputCtrl)controlarr[i]).Checked=false;
-										((_arAlgStack[0] as BaseAlgorithm).Pins[i] as BasePin).Active=false;
+										(_arAlgStack[0] as BaseAlgorithm).Pins[i].Active=false;
 					};
 				}
 				// Cleared once applied, so later saves and copies read the checkboxes rather than
@@ -146,11 +146,11 @@ namespace PLibrary
 			int i=int.Parse(((Control)sender as InputCtrl).Text);
 			if (!(sender as InputCtrl).Checked)
 			{
-				((_arAlgStack[0] as BaseAlgorithm).Pins[i] as BasePin).Active=false;
+				(_arAlgStack[0] as BaseAlgorithm).Pins[i].Active=false;
 				while ((_arAlgStack[0] as BaseAlgorithm).Pins[i].LinksCount>0)
 				{
 					Northwoods.Go.GoPortLinkEnumerator
-						gpIterator=((_arAlgStack[0] as BaseAlgorithm).Pins[i] as BasePin).Links;
+						gpIterator=(_arAlgStack[0] as BaseAlgorithm).Pins[i].Links;
 					// MoveNext must run before Current is read. Each pass removes the link the
 					// enumerator yields first, until none remain.
 					gpIterator.MoveNext();
@@ -160,7 +160,7 @@ namespace PLibrary
 			}
 			else
 			{
-				((_arAlgStack[0] as BaseAlgorithm).Pins[i] as BasePin).Active=true;
+				(_arAlgStack[0] as BaseAlgorithm).Pins[i].Active=true;
 			}
 		}
         
@@ -260,7 +260,7 @@ namespace PLibrary
                         else
                         {
                             (cellNew.controlarr[i] as InputCtrl).Checked = false;
-                            ((cellNew.AlgStack[0] as BaseAlgorithm).Pins[i] as BasePin).Active = false;
+                            (cellNew.AlgStack[0] as BaseAlgorithm).Pins[i].Active = false;
                         }
                     (cellNew as ASRCInputCellP).selectedin = null;
                 }
@@ -384,7 +384,7 @@ namespace PLibrary
 		{
             for (int i = 0; i < algCalc.Pins.Count; i++)
             {
-                BasePin pin = algCalc.Pins[i] as BasePin;
+                BasePin pin = algCalc.Pins[i];
 
                 if (pin.Direction == dirCalc)
                 {
@@ -428,7 +428,7 @@ namespace PLibrary
             float yloc = 0;
             for (int i = 0; i < algCalc.Pins.Count; i++)
             {
-                BasePin pin = algCalc.Pins[i] as BasePin;
+                BasePin pin = algCalc.Pins[i];
 
                 if (pin.Direction == dirCalc)
                 {

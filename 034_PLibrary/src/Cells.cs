@@ -107,7 +107,7 @@ namespace PLibrary
                         else
                         { // Input Channel Not Selected
                             (controlarr[loop] as InputCtrl).Checked = false;
-                            ((BasePin)(AlgStack[0] as BaseAlgorithm).Pins[loop]).Active = false;
+                            (AlgStack[0] as BaseAlgorithm).Pins[loop].Active = false;
                         }
                     }
                     // The selection is applied once; clearing it stops a later restore from
@@ -149,11 +149,11 @@ namespace PLibrary
         if ((sender as InputCtrl).Checked == false)
         {  // deactivate the pin that is associated with the checkbox that got unchecked
 
-            ((BasePin)(base.AlgStack[0] as BaseAlgorithm).Pins[idx]).Active = false;
+            (base.AlgStack[0] as BaseAlgorithm).Pins[idx].Active = false;
             // An unchecked channel keeps no wire: the first link in the port's enumeration is
             // removed from the document until none is left.
             while( (((GoPort)(base.AlgStack[0] as BaseAlgorithm).Pins[idx])).LinksCount>0) {
-                GoPortLinkEnumerator li = (((GoPort)(BasePin)(base.AlgStack[0] as BaseAlgorithm).Pins[idx])).Links;
+                GoPortLinkEnumerator li = (((GoPort)(base.AlgStack[0] as BaseAlgorithm).Pins[idx])).Links;
                 li.MoveNext();
                 IGoLink link = li.Current;
                 Document.Remove(link as GoObject);
@@ -161,7 +161,7 @@ namespace PLibrary
         }
         else
         { // activate the pin that is associated with the checkbox that got checked
-            ((BasePin)(base.AlgStack[0] as BaseAlgorithm).Pins[idx]).Active = true;
+            (base.AlgStack[0] as BaseAlgorithm).Pins[idx].Active = true;
         }
     }
 
@@ -262,7 +262,7 @@ namespace PLibrary
                 else
                 { // Input Channel Not Selected
                     (cellNew.controlarr[loop] as InputCtrl).Checked = false;
-                    ((BasePin)(cellNew.AlgStack[0] as BaseAlgorithm).Pins[loop]).Active = false;
+                    (cellNew.AlgStack[0] as BaseAlgorithm).Pins[loop].Active = false;
                 }
             }
             (cellNew as ADCSigmaCell).selectedin = null;
@@ -380,7 +380,7 @@ namespace PLibrary
         BasePin p;
         for ( int loop = 0; loop < algCalc.Pins.Count; loop++ )
         {
-            p = algCalc.Pins[loop]  as BasePin;
+            p = algCalc.Pins[loop];
 
             // skip pins of the other direction
             if (p.Direction != dirCalc)
@@ -418,7 +418,7 @@ namespace PLibrary
         for (int loop = 0; loop < algCalc.Pins.Count; loop++)
         {
             float fSrc = 0;
-            BasePin p = algCalc.Pins[loop] as BasePin;
+            BasePin p = algCalc.Pins[loop];
 
             // skip pins of the other direction
             if (p.Direction != dirCalc)
@@ -490,7 +490,7 @@ namespace PLibrary
                         // "[ i ]" blocks that pair each index with its pin name.
                         InputCtrl bp = algcontrols[i] as InputCtrl;
                         if (bp.Checked)
-                            arStrings.Add("      " + (base.Pins[i] as BasePin).Name + ";");
+                            arStrings.Add("      " + base.Pins[i].Name + ";");
                     }
                 // Create a Program Name
                 for (int i = 0; i < base.RepCount; i++)
@@ -500,7 +500,7 @@ namespace PLibrary
                     {
                         // Create Output List
                         arStrings.Add("      [ " + i.ToString() + " ]");
-                        arStrings.Add("          " + (base.Pins[i] as BasePin).Name + " ; ");
+                        arStrings.Add("          " + base.Pins[i].Name + " ; ");
                     }
                 }
                 return arStrings;

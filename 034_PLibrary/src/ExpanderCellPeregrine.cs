@@ -413,13 +413,13 @@ namespace PLibrary
                 else
                 {
                     (uisRep[DataNames.AttackStepDb + index.ToString()] as UIData).Data =
-                        (double)(Math.Log10((double)(uisRep[DataNames.AttackStepDb + index.ToString()] as UIData).Data) * (-20));
+                        (Math.Log10((double)(uisRep[DataNames.AttackStepDb + index.ToString()] as UIData).Data) * (-20));
 
                     (uisRep[DataNames.AttackStepLinear + index.ToString()] as UIData).Data =
-                        (double)(Math.Log10((double)(uisRep[DataNames.AttackStepLinear + index.ToString()] as UIData).Data) * (-20));
+                        (Math.Log10((double)(uisRep[DataNames.AttackStepLinear + index.ToString()] as UIData).Data) * (-20));
 
                     (uisRep[DataNames.AttackTime + index.ToString()] as UIData).Data =
-                        (double)(Math.Log10((double)(uisRep[DataNames.AttackTime + index.ToString()] as UIData).Data) * (-20));
+                        (Math.Log10((double)(uisRep[DataNames.AttackTime + index.ToString()] as UIData).Data) * (-20));
                 
                 }
             }
@@ -451,13 +451,13 @@ namespace PLibrary
                 {
                     
                     (uisRep[DataNames.DecayStepDb + index.ToString()] as UIData).Data =
-                        (double)((double)Math.Log10((double)(uisRep[DataNames.DecayStepDb + index.ToString()] as UIData).Data) * 20);
+                        ((double)Math.Log10((double)(uisRep[DataNames.DecayStepDb + index.ToString()] as UIData).Data) * 20);
 
                     (uisRep[DataNames.DecayStepLinear + index.ToString()] as UIData).Data =
-                        (double)((double)Math.Log10((double)(uisRep[DataNames.DecayStepLinear + index.ToString()] as UIData).Data) * 20);
+                        ((double)Math.Log10((double)(uisRep[DataNames.DecayStepLinear + index.ToString()] as UIData).Data) * 20);
 
                     (uisRep[DataNames.DecayTime + index.ToString()] as UIData).Data =
-                        (double)((double)Math.Log10((double)(uisRep[DataNames.DecayTime + index.ToString()] as UIData).Data) * 20);
+                        ((double)Math.Log10((double)(uisRep[DataNames.DecayTime + index.ToString()] as UIData).Data) * 20);
                 }
             }
         }

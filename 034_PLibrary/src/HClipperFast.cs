@@ -55,7 +55,7 @@ namespace PLibrary
 			base.GetObjectData(info, context);
             // The saved threshold is read from the live control in controlarr, not from
             // ControlValues, so this control must exist when the design is saved.
-            info.AddValue("ControlValues", ((NumericUpDown)(controlarr[0] as ClipperCtrlFast).ClipValueTxt).Value);
+            info.AddValue("ControlValues", (controlarr[0] as ClipperCtrlFast).ClipValueTxt.Value);
 		}
 
 		public override void FinishDeserialize()
@@ -90,7 +90,7 @@ namespace PLibrary
                 //copy the control
                 if (cell.clipperCtrl != null)
                 {
-                    ((NumericUpDown)cell.clipperCtrl.ClipValueTxt).Value = ((NumericUpDown)clipperCtrl.ClipValueTxt).Value;
+                    cell.clipperCtrl.ClipValueTxt.Value = clipperCtrl.ClipValueTxt.Value;
                 }
             }
             else
@@ -99,7 +99,7 @@ namespace PLibrary
                 // that stored value is copied instead.
                 if (cell.clipperCtrl != null && ControlValues.Count > 0)
                 {
-                    ((NumericUpDown)cell.clipperCtrl.ClipValueTxt).Value = (decimal)ControlValues[0];
+                    cell.clipperCtrl.ClipValueTxt.Value = (decimal)ControlValues[0];
                 }
             }
             return true;

@@ -102,7 +102,7 @@ namespace PLibrary
 				DefineUInoBinding(algNum, "DecayStepSizedB_"+i,  0.0);
 				DefineUInoBinding(algNum, "DecayLinearEnable_"+i,  false);
 				DefineUInoBinding(algNum, "ThresholdVal_"+i,  0.0);
-				DefineUInoBinding(algNum, "ExternalTriggerMode_"+i, (int) 0);
+				DefineUInoBinding(algNum, "ExternalTriggerMode_"+i, 0);
 				DefineUInoBinding(algNum, "RMS_"+i, true);
 				DefineUInoBinding(algNum, "Peak_"+i, false);
 				DefineUInoBinding(algNum, "ZeroCross_"+i, true);
@@ -486,9 +486,9 @@ namespace PLibrary
 
             if ((bool) (sender as UIData).Data) // linear selected
             {
-                (this.uisRep[MAXSLIDERWARP + "AttackStepSizedB_" + cNum.ToString()] as UIData).Data = (double)Math.Pow(10, -(double)(this.uisRep[MAXSLIDERWARP + "AttackStepSizedB_" + cNum.ToString()] as UIData).Data / 20.0);
-                (this.uisRep[MINSLIDERLIM + "AttackStepSizedB_" + cNum.ToString()] as UIData).Data = (double)Math.Pow(10, -(double)(this.uisRep[MINSLIDERLIM + "AttackStepSizedB_" + cNum.ToString()] as UIData).Data / 20.0);
-                (this.uisRep["WarpCurve_" + cNum.ToString()] as UIData).Data = (double)Math.Pow(10, -(double)(this.uisRep["WarpCurve_" + cNum.ToString()] as UIData).Data / 20.0);
+                (this.uisRep[MAXSLIDERWARP + "AttackStepSizedB_" + cNum.ToString()] as UIData).Data = Math.Pow(10, -(double)(this.uisRep[MAXSLIDERWARP + "AttackStepSizedB_" + cNum.ToString()] as UIData).Data / 20.0);
+                (this.uisRep[MINSLIDERLIM + "AttackStepSizedB_" + cNum.ToString()] as UIData).Data = Math.Pow(10, -(double)(this.uisRep[MINSLIDERLIM + "AttackStepSizedB_" + cNum.ToString()] as UIData).Data / 20.0);
+                (this.uisRep["WarpCurve_" + cNum.ToString()] as UIData).Data = Math.Pow(10, -(double)(this.uisRep["WarpCurve_" + cNum.ToString()] as UIData).Data / 20.0);
             }
             else //Equation B
             {
@@ -515,9 +515,9 @@ namespace PLibrary
 
             if ((bool) (sender as UIData).Data) // linear selected
             {
-                (this.uisRep[MAXSLIDERWARP + "DecayStepSizedB_" + cNum.ToString()] as UIData).Data = (double)Math.Pow(10, (double)(this.uisRep[MAXSLIDERWARP + "DecayStepSizedB_" + cNum.ToString()] as UIData).Data / 20.0);
-                (this.uisRep[MINSLIDERLIM + "DecayStepSizedB_" + cNum.ToString()] as UIData).Data = (double)Math.Pow(10, (double)(this.uisRep[MINSLIDERLIM + "DecayStepSizedB_" + cNum.ToString()] as UIData).Data / 20.0);
-                (this.uisRep["DecayStepSizedB_" + cNum.ToString()] as UIData).Data = (double)Math.Pow(10, (double)(this.uisRep["DecayStepSizedB_" + cNum.ToString()] as UIData).Data / 20.0);
+                (this.uisRep[MAXSLIDERWARP + "DecayStepSizedB_" + cNum.ToString()] as UIData).Data = Math.Pow(10, (double)(this.uisRep[MAXSLIDERWARP + "DecayStepSizedB_" + cNum.ToString()] as UIData).Data / 20.0);
+                (this.uisRep[MINSLIDERLIM + "DecayStepSizedB_" + cNum.ToString()] as UIData).Data = Math.Pow(10, (double)(this.uisRep[MINSLIDERLIM + "DecayStepSizedB_" + cNum.ToString()] as UIData).Data / 20.0);
+                (this.uisRep["DecayStepSizedB_" + cNum.ToString()] as UIData).Data = Math.Pow(10, (double)(this.uisRep["DecayStepSizedB_" + cNum.ToString()] as UIData).Data / 20.0);
             }
             else //Equation B
             {
@@ -539,7 +539,7 @@ namespace PLibrary
 			if (LimFrm == null) return;
 
 			//Make sure updates sent to correct leveler
-			Control temp = this.UIsGetCtrl(sender) as Control;
+			Control temp = this.UIsGetCtrl(sender);
 			IUIGroup temp2 = this.UIsGetRep(temp);
 
 			//Break down data from string into appropriate types
@@ -621,7 +621,7 @@ namespace PLibrary
 		public override void PackData(object sender, EventArgs evt)
 		{
 			// Sends only this cell's own group as the branch.
-			Control temp = this.UIsGetCtrl(sender) as Control;
+			Control temp = this.UIsGetCtrl(sender);
 			ArrayList repsInBranch = new ArrayList();
 
 			repsInBranch.Add(this.uisRep);

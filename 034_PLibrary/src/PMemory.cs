@@ -231,7 +231,7 @@ namespace PLibrary
             info.AddValue("Cbx", ((MemWriteCtrl)controlarr[0]).StateCmbx.SelectedIndex);
             info.AddValue("NumericAddress", ((MemWriteCtrl)controlarr[0])._addressNumTxbx.Value);
             // InputValueSptx is cast to NumericUpDown to read its decimal Value.
-            info.AddValue("InputValue", ((NumericUpDown)((MemWriteCtrl)controlarr[0]).InputValueSptx).Value);
+            info.AddValue("InputValue", ((MemWriteCtrl)controlarr[0]).InputValueSptx.Value);
         }
 
 
@@ -314,7 +314,7 @@ namespace PLibrary
                 {
                     memcell.memCtrl.StateCmbx.SelectedIndex = memCtrl.StateCmbx.SelectedIndex;
                     memcell.memCtrl._addressNumTxbx.Value = memCtrl._addressNumTxbx.Value;
-                    ((NumericUpDown)memcell.memCtrl.InputValueSptx).Value = ((NumericUpDown)memCtrl.InputValueSptx).Value;
+                    memcell.memCtrl.InputValueSptx.Value = memCtrl.InputValueSptx.Value;
                 }
 
             }
@@ -326,7 +326,7 @@ namespace PLibrary
                     // deserialization constructor added them.
                     memcell.memCtrl.StateCmbx.SelectedIndex = (int)(ControlValues[0]);
                     memcell.memCtrl._addressNumTxbx.Value = (decimal)(ControlValues[1]);
-                    ((NumericUpDown)memcell.memCtrl.InputValueSptx).Value = (decimal)(ControlValues[2]);
+                    memcell.memCtrl.InputValueSptx.Value = (decimal)(ControlValues[2]);
 
                 }
 
@@ -392,7 +392,7 @@ namespace PLibrary
                     int w = (int)Math.Max(50, AlgorithmPanel.Width + 9);
                     // This is integer division, so an odd width rounds down. For example, w = 51
                     // places the left edge at label X - 26.
-                    rect_loc = new PointF(Label.Location.X - ((int)w / 2) - 1,
+                    rect_loc = new PointF(Label.Location.X - (w / 2) - 1,
                         _pnlAlg.Location.Y - 2);
                     rect_siz = new Size(w,
                         Math.Max(20, h));

@@ -93,7 +93,7 @@ namespace PLibrary
                     else
                     {
                         (controlarr[i] as InputCtrl).Checked = false;
-                        ((AlgStack[0] as BaseAlgorithm).Pins[i] as BasePin).Active = false;
+                        (AlgStack[0] as BaseAlgorithm).Pins[i].Active = false;
                     }
                 }
                 // Cleared so the saved selection is not applied again.
@@ -136,14 +136,14 @@ namespace PLibrary
             // castedpin comes from the control text set in CreateAlgCtrl, so box "3" drives pin 3.
             if (!(sender as InputCtrl).Checked)
             {
-                ((AlgStack[0] as BaseAlgorithm).Pins[castedpin] as BasePin).Active = false;
+                (AlgStack[0] as BaseAlgorithm).Pins[castedpin].Active = false;
                 /* donot allow for lines */
 
-                if (((AlgStack[0] as BaseAlgorithm).Pins[castedpin] as BasePin).LinksCount > 0)
+                if ((AlgStack[0] as BaseAlgorithm).Pins[castedpin].LinksCount > 0)
                 {
                     // Removes every link on the pin, so the switched-off input does not stay
                     // wired.
-                    GoPortLinkEnumerator iter = ((AlgStack[0] as BaseAlgorithm).Pins[castedpin] as BasePin).Links;
+                    GoPortLinkEnumerator iter = (AlgStack[0] as BaseAlgorithm).Pins[castedpin].Links;
                     ArrayList links = new ArrayList();
                     while (iter.MoveNext())
                         links.Add(iter.Current);
@@ -154,7 +154,7 @@ namespace PLibrary
             }
             else
             {
-                ((AlgStack[0] as BaseAlgorithm).Pins[castedpin] as BasePin).Active = true;
+                (AlgStack[0] as BaseAlgorithm).Pins[castedpin].Active = true;
             }
         }
 
@@ -234,7 +234,7 @@ namespace PLibrary
                     else
                     {
                         (cellNew.controlarr[i] as InputCtrl).Checked = false;
-                        ((cellNew.AlgStack[0] as BaseAlgorithm).Pins[i] as BasePin).Active = false;
+                        (cellNew.AlgStack[0] as BaseAlgorithm).Pins[i].Active = false;
                     }
                 }
                 (cellNew as SAInput1Cell).selectedin = null;
@@ -342,7 +342,7 @@ namespace PLibrary
             for (int pinn = 0; pinn < algCalc.Pins.Count; pinn++)
             {
                 // Position
-                BasePin p = algCalc.Pins[pinn] as BasePin;
+                BasePin p = algCalc.Pins[pinn];
                 if (p.Direction != dirCalc)
                     continue;
 
@@ -381,7 +381,7 @@ namespace PLibrary
             for (int pin = 0; pin < algCalc.Pins.Count; pin++)
             {
                 // Position
-                BasePin p = algCalc.Pins[pin] as BasePin;
+                BasePin p = algCalc.Pins[pin];
                 if (p.Direction != dirCalc)
                     continue;
 

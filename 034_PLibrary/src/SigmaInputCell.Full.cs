@@ -77,7 +77,7 @@ namespace PLibrary
 					else
 					{
 						((InputCtrl)controlarr[i]).Checked = false;
-						(((BaseAlgorithm)this.AlgStack[0]).Pins[i] as BasePin).Active = false;
+						((BaseAlgorithm)this.AlgStack[0]).Pins[i].Active = false;
 					}
 				}
 				// The list is cleared once applied, so later saves read the checkboxes instead.
@@ -115,14 +115,14 @@ namespace PLibrary
 			// control's index.
 			int n = int.Parse(((InputCtrl)sender).Text);
 			if(((InputCtrl)sender).Checked)
-				((BasePin)((BaseAlgorithm)AlgStack[0]).Pins[n]).Active = true;
+				((BaseAlgorithm)AlgStack[0]).Pins[n].Active = true;
 			else
 			{
-				((BasePin)((BaseAlgorithm)AlgStack[0]).Pins[n]).Active = false;
+				((BaseAlgorithm)AlgStack[0]).Pins[n].Active = false;
 				while(((BaseAlgorithm)AlgStack[0]).Pins[n].LinksCount > 0)
 				{
 					// The enumerator must be advanced once before Current holds the first link.
-					GoPortLinkEnumerator e = ((BasePin)((BaseAlgorithm)AlgStack[0]).Pins[n]).Links;
+					GoPortLinkEnumerator e = ((BaseAlgorithm)AlgStack[0]).Pins[n].Links;
 					e.MoveNext();
 					IGoLink lnk = e.Current;
 					base.Document.Remove((GoObject)lnk);
@@ -199,7 +199,7 @@ namespace PLibrary
 						else
 						{
 							((InputCtrl)cellNew.controlarr[i]).Checked = false;
-							(((BaseAlgorithm)cellNew.AlgStack[0]).Pins[i] as BasePin).Active = false;
+							((BaseAlgorithm)cellNew.AlgStack[0]).Pins[i].Active = false;
 						}
 					}
 					(cellNew as SigmaInputCell).selectedin = null;
@@ -292,7 +292,7 @@ namespace PLibrary
 		{
 			for(int i=0; i<algCalc.Pins.Count; i++)
 			{
-				BasePin pin = algCalc.Pins[i] as BasePin;
+				BasePin pin = algCalc.Pins[i];
 				if(pin.Direction != dirCalc)
 					continue;
 
@@ -323,7 +323,7 @@ namespace PLibrary
 			float fSrc = 0;
 			for(int i=0; i<algCalc.Pins.Count; i++)
 			{
-				BasePin pin = algCalc.Pins[i] as BasePin;
+				BasePin pin = algCalc.Pins[i];
 				if(pin.Direction != dirCalc)
 					continue;
 				if(dirCalc == BasePin.PinDirection.Input)

@@ -95,7 +95,7 @@ namespace PLibrary
 							((InputCtrl)controlarr[i]).Checked = true;
 						else {
 							((InputCtrl)controlarr[i]).Checked = false;
-							((BasePin)((BaseAlgorithm)AlgStack[0]).Pins[i]).Active = false;
+							((BaseAlgorithm)AlgStack[0]).Pins[i].Active = false;
 						}
 					}
 
@@ -150,20 +150,20 @@ namespace PLibrary
 			int buddyindex=int.Parse(((InputCtrl)sender).Text); 
 			if(!((InputCtrl)sender).Checked)
 			{
-				((BasePin)((BaseAlgorithm)AlgStack[0]).Pins[buddyindex]).Active = false;
+				((BaseAlgorithm)AlgStack[0]).Pins[buddyindex].Active = false;
 
 				// Disabling a pin also deletes its links from the document, each pass the first
 				// one its enumerator yields.
 				while(((BaseAlgorithm)AlgStack[0]).Pins[buddyindex].LinksCount > 0)
 				{
-					GoPortLinkEnumerator links = ((BasePin)((BaseAlgorithm)AlgStack[0]).Pins[buddyindex]).Links;
+					GoPortLinkEnumerator links = ((BaseAlgorithm)AlgStack[0]).Pins[buddyindex].Links;
 					links.MoveNext();
 					IGoLink link = links.Current;
 					Document.Remove((GoObject)link);
 				}
 			}
 			else
-				((BasePin)((BaseAlgorithm)AlgStack[0]).Pins[buddyindex]).Active = true;
+				((BaseAlgorithm)AlgStack[0]).Pins[buddyindex].Active = true;
 		}
 
 		public override BaseAlgorithm AddAlgorithm(Type tAlg, string sDspName)
@@ -239,7 +239,7 @@ namespace PLibrary
 						else
 						{
 							((InputCtrl)((SlowtoFastInterpolatorInputCell)(cellNew)).controlarr[i]).Checked = false;
-							((BasePin)((BaseAlgorithm)((SlowtoFastInterpolatorInputCell)(cellNew)).AlgStack[0]).Pins[i]).Active = false;
+							((BaseAlgorithm)((SlowtoFastInterpolatorInputCell)(cellNew)).AlgStack[0]).Pins[i].Active = false;
 						}
 					}
 
@@ -354,7 +354,7 @@ namespace PLibrary
 		{
 			for (int ndx = 0; ndx < algCalc.Pins.Count; ndx++)
 			{
-				BasePin pin = algCalc.Pins[ndx] as BasePin;
+				BasePin pin = algCalc.Pins[ndx];
 				if (pin.Direction != dirCalc)
 					continue;
 
@@ -392,7 +392,7 @@ namespace PLibrary
 				
 			for (int ndx = 0; ndx < algCalc.Pins.Count; ndx++)
 			{
-				BasePin pin = algCalc.Pins[ndx] as BasePin;
+				BasePin pin = algCalc.Pins[ndx];
 				if (pin.Direction != dirCalc)
 					continue;
 		

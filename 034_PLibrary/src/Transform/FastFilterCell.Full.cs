@@ -218,14 +218,14 @@ namespace PLibrary.Transform
             for (int i = 0; i < controlarr.Count; i++)
             {
                 _uisRep = base.UIsGetRep(i);
-                int q = Convert.ToInt32((_uisRep["cpm" + (dt as object)] as Analog.Data.IUIData).Data);
+                int q = Convert.ToInt32((_uisRep["cpm" + dt] as Analog.Data.IUIData).Data);
                 if (q == 0)
                 {
                     (controlarr[i] as CustomADIControls.PEQ.PEQCtrl).bitmapBox1.Index = 0;
                 }
                 else if (q == 1)
                 {
-                    int q1 = Convert.ToInt32((_uisRep["phs0" + (dt as object)] as Analog.Data.IUIData).Data);
+                    int q1 = Convert.ToInt32((_uisRep["phs0" + dt] as Analog.Data.IUIData).Data);
                     if (q1 == 0)
                     {
                         (controlarr[i] as CustomADIControls.PEQ.PEQCtrl).bitmapBox1.Index = 1;
@@ -237,7 +237,7 @@ namespace PLibrary.Transform
                 }
                 else if (q == 2)
                 {
-                    int q2 = Convert.ToInt32((_uisRep["mod0" + (dt as object)] as Analog.Data.IUIData).Data);
+                    int q2 = Convert.ToInt32((_uisRep["mod0" + dt] as Analog.Data.IUIData).Data);
                     if (q2 == 0)
                     {
                         (controlarr[i] as CustomADIControls.PEQ.PEQCtrl).bitmapBox1.Index = 3;
@@ -258,7 +258,7 @@ namespace PLibrary.Transform
                 else if (q == 3)
                 {
 
-                    int q3 = Convert.ToInt32((_uisRep["d030" + (dt as object)] as Analog.Data.IUIData).Data);
+                    int q3 = Convert.ToInt32((_uisRep["d030" + dt] as Analog.Data.IUIData).Data);
                     if (q3 == 0)
                     {
                         (controlarr[i] as CustomADIControls.PEQ.PEQCtrl).bitmapBox1.Index = 3;
@@ -302,7 +302,7 @@ namespace PLibrary.Transform
                 }
                 else if (q == 10)
                 {
-                    int q3 = Convert.ToInt32((_uisRep["dnd0" + (dt as object)] as Analog.Data.IUIData).Data);
+                    int q3 = Convert.ToInt32((_uisRep["dnd0" + dt] as Analog.Data.IUIData).Data);
                     if (q3 == 0)
                     {
                         (controlarr[i] as CustomADIControls.PEQ.PEQCtrl).bitmapBox1.Index = 3;

@@ -330,8 +330,8 @@ namespace PLibrary.Transform
             if (this.peqWindowsForm == null)
             {
                 this.uisRep = this.UIsGetRep(0);
-                IUIGroup xAxisGroup = (IUIGroup)this.UIsGetRep(0);
-                IUIGroup yAxisGroup = (IUIGroup)this.UIsGetRep(0);
+                IUIGroup xAxisGroup = this.UIsGetRep(0);
+                IUIGroup yAxisGroup = this.UIsGetRep(0);
                 (sender as BitmapBox).Cursor = Cursors.AppStarting;
                 string name = (sender as BitmapBox).Parent.Name;
                 string bankSuffix = "";
@@ -727,7 +727,7 @@ namespace PLibrary.Transform
                         case 0:
                             {
                                 tempArray.Add(0); // packed filter type
-                                tempArray.AddRange((object[])UIsPackableData(uisRep));    // packed algorithm data (first half)
+                                tempArray.AddRange(UIsPackableData(uisRep));    // packed algorithm data (first half)
                                 tempArray.Add(0); // packed algorithm data (second half)
                                 tempArray.Add(0); // packed algorithm data (second half)
                                 tempArray.Add(0); // packed algorithm data (second half)
@@ -748,7 +748,7 @@ namespace PLibrary.Transform
                                 {
                                     tempArray.Add(1);   // filter type specifier
                                 }
-                                tempArray.AddRange((object[])UIsPackableData(uisRep));    // packed algorithm data (first half)
+                                tempArray.AddRange(UIsPackableData(uisRep));    // packed algorithm data (first half)
                                 tempArray.Add(0); // packed algorithm data (second half)
                                 tempArray.Add(0); // packed algorithm data (second half)
                                 tempArray.Add(0); // packed algorithm data (second half)
@@ -768,7 +768,7 @@ namespace PLibrary.Transform
                                 {
                                     tempArray.Add(1);   // filter type specifier
                                 }
-                                tempArray.AddRange((object[])UIsPackableData(uisRep));    // packed algorithm data (first half)
+                                tempArray.AddRange(UIsPackableData(uisRep));    // packed algorithm data (first half)
                                 tempArray.Add(0); // packed algorithm data (second half)
                                 tempArray.Add(0); // packed algorithm data (second half)
                                 tempArray.Add(0); // packed algorithm data (second half)
@@ -789,7 +789,7 @@ namespace PLibrary.Transform
                                 {
                                     tempArray.Add(1);   // filter type specifier
                                 }
-                                tempArray.AddRange((object[])UIsPackableData(uisRep));    // packed algorithm data (first half)
+                                tempArray.AddRange(UIsPackableData(uisRep));    // packed algorithm data (first half)
                                 tempArray.Add(0); // packed algorithm data (second half)
                                 tempArray.Add(0); // packed algorithm data (second half)
                                 tempArray.Add(0); // packed algorithm data (second half)
@@ -811,7 +811,7 @@ namespace PLibrary.Transform
                                 {
                                     tempArray.Add(1);   // filter type specifier
                                 }
-                                tempArray.AddRange((object[])UIsPackableData(uisRep));    // packed algorithm data (first half)
+                                tempArray.AddRange(UIsPackableData(uisRep));    // packed algorithm data (first half)
                                 tempArray.Add(0); // packed algorithm data (second half)
                                 tempArray.Add(0); // packed algorithm data (second half)
                                 tempArray.Add(0); // packed algorithm data (second half)
@@ -833,7 +833,7 @@ namespace PLibrary.Transform
                                 {
                                     tempArray.Add(1);   // filter type specifier
                                 }
-                                tempArray.AddRange((object[])UIsPackableData(uisRep));    // packed algorithm data (first half)
+                                tempArray.AddRange(UIsPackableData(uisRep));    // packed algorithm data (first half)
                                 tempArray.Add(0); // packed algorithm data (second half)
                                 tempArray.Add(0); // packed algorithm data (second half)
                                 tempArray.Add(0); // packed algorithm data (second half)
@@ -845,14 +845,14 @@ namespace PLibrary.Transform
                         case 11:
                             {
                                 tempArray.Add(6); // packed filter type
-                                tempArray.AddRange((object[])UIsPackableData(uisRep));    // packed algorithm data (first half)
+                                tempArray.AddRange(UIsPackableData(uisRep));    // packed algorithm data (first half)
                                 tempArray.Add(0); // packed algorithm data (second half)
                             }
                             break;
                         case 12:
                             {
                                 tempArray.Add(7); // packed filter type
-                                tempArray.AddRange((object[])UIsPackableData(uisRep));    // packed algorithm data (first half)
+                                tempArray.AddRange(UIsPackableData(uisRep));    // packed algorithm data (first half)
                                 tempArray.Add(0); // packed algorithm data (second half)
                                 tempArray.Add(0); // packed algorithm data (second half)
                                 tempArray.Add(0); // packed algorithm data (second half)
