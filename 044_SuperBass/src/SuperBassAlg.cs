@@ -324,7 +324,7 @@ namespace SuperBass
                 code.Add("asm1 main = bypass;");
                 code.Add("{");
                 // Pins[0] and Pins[1] are the two inputs.
-                code.Add("   tx=FLOAT9(" + ((BasePin)Pins[0]).Name + ");");
+                code.Add("   tx=FLOAT9(" + Pins[0].Name + ");");
                 code.Add("   mr=rx1*ry1(uus);");
                 code.Add("   dm(DmCore0Lo0) = DmCore0Lo0;");
                 code.Add("   dm(DmCore0Lo1) = DmCore0Lo1;");
@@ -342,7 +342,7 @@ namespace SuperBass
                 code.Add(";");
                 code.Add("asm1 main = data1f;");
                 code.Add("{ ");
-                code.Add("   tx=FLOAT9(" + ((BasePin)Pins[1]).Name + ");");
+                code.Add("   tx=FLOAT9(" + Pins[1].Name + ");");
                 code.Add("   mr=rx1*ry1(uus);");
                 code.Add("   m4 = DmCore0Lo0;");
                 code.Add("   m5 = DmCore0Lo1;");
@@ -376,14 +376,14 @@ namespace SuperBass
                 code.Add("}  ");
                 // Pins[2] and Pins[3] are used as the outputs. They follow the two inputs, in line
                 // with PinsAttribute(2,2).
-                code.Add("   tx=FLOAT9(" + ((BasePin)Pins[2]).Name + ");   ;");
-                code.Add("   tx=FLOAT9(" + ((BasePin)Pins[3]).Name + ");   ;");
+                code.Add("   tx=FLOAT9(" + Pins[2].Name + ");   ;");
+                code.Add("   tx=FLOAT9(" + Pins[3].Name + ");   ;");
 
                 code.Add("   rx1=pm(" + this.Text + ".dist);");
                 code.Add("   pm(" + this.Text + ".dist) = rx1;");
                 code.Add("   my1=pm(" + this.Text + ".bass_out);");
                 code.Add("   pm(" + this.Text + ".bass_out) = mr1;");
-                code.Add("   pm(" + this.Text + ".in) = dm(" + ((BasePin)Pins[0]).Name + ");");
+                code.Add("   pm(" + this.Text + ".in) = dm(" + Pins[0].Name + ");");
                 code.Add("   pm(" + this.Text + ".hp1) = mr1;");
                 code.Add("   pm(" + this.Text + ".hp2) = rx1;");
                 code.Add("nop;");
@@ -399,7 +399,7 @@ namespace SuperBass
                 code.Add("   m4 = D" + Text + "_frontend_Dummy34;");
                 code.Add("   my1=pm(" + this.Text + ".Front_Gain);");
                 code.Add("   pm(" + this.Text + ".Front_Gain) = mr1;");
-                code.Add("   pm(" + this.Text + ".in) = dm(" + ((BasePin)Pins[1]).Name + ");");
+                code.Add("   pm(" + this.Text + ".in) = dm(" + Pins[1].Name + ");");
                 code.Add("   pm(" + this.Text + ".mrnpos) = my1;");
                 code.Add("   pm(" + this.Text + ".mrn) = my1;");
                 code.Add("nop;");
@@ -410,9 +410,9 @@ namespace SuperBass
                 code.Add("   pm(" + this.Text + ".bm_gain) = mr1;");
                 code.Add("   dm(" + this.Text + ".hpha_in1) = rx0;");
                 code.Add("Mod:   my1=mr1;");
-                code.Add("   rx1=dm(" + ((BasePin)Pins[0]).Name + ");");
+                code.Add("   rx1=dm(" + Pins[0].Name + ");");
                 code.Add("   mr=rx1*ry1(ssf);");
-                code.Add("   ry1=dm(" + ((BasePin)Pins[1]).Name + ");");
+                code.Add("   ry1=dm(" + Pins[1].Name + ");");
                 code.Add("   mr=mr+rx1*ry1(ssf);");
                 code.Add("   rx1=pm(" + this.Text + ".hpha1);");
                 code.Add("   pm(" + this.Text + ".hpha1) = mr1;");
@@ -572,15 +572,15 @@ namespace SuperBass
                 code.Add("   rx1=tx;");
                 // The bypass slew value scales each input sample before it is copied to its output
                 // pin. Channel 0 goes to Pins[2] and channel 1 goes to Pins[3].
-                code.Add("   rx1=pm(" + this.Text + (selectedbypass - 1).ToString() + "_Chd_Volume), ry1=dm(" + ((BasePin)Pins[0]).Name + ");");
+                code.Add("   rx1=pm(" + this.Text + (selectedbypass - 1).ToString() + "_Chd_Volume), ry1=dm(" + Pins[0].Name + ");");
                 code.Add("   mr=rx1*ry1(uuf);");
                 code.Add("   dm(" + this.Text + (selectedbypass - 1).ToString() + "_out0) = mr1;");
-                code.Add("   rx0=mr1; dm(" + ((BasePin)Pins[2]).Name + ") = rx0;");
-                code.Add("   rx1=pm(" + this.Text + (selectedbypass - 1).ToString() + "_Chd_Volume), ry1=dm(" + ((BasePin)Pins[1]).Name + ");");
+                code.Add("   rx0=mr1; dm(" + Pins[2].Name + ") = rx0;");
+                code.Add("   rx1=pm(" + this.Text + (selectedbypass - 1).ToString() + "_Chd_Volume), ry1=dm(" + Pins[1].Name + ");");
                 code.Add("   modify(i5,1);");
                 code.Add("   mr=rx1*ry1(uuf);");
                 code.Add("   dm(" + this.Text + (selectedbypass - 1).ToString() + "_out1) = mr1;");
-                code.Add("   rx0=mr1; dm(" + ((BasePin)Pins[3]).Name + ") = rx0;");
+                code.Add("   rx0=mr1; dm(" + Pins[3].Name + ") = rx0;");
                 code.Add("nop;");
                 
                 return code;

@@ -211,9 +211,9 @@ namespace SuperBass
                 new string[]{
                     string.Format("double {0}_bypass = 1;", ((GoNode)_cell).Text, Text),
                     "// Input(s)",
-                    ".input " + (Pins[0] as BasePin).Name + ";",
+                    ".input " + Pins[0].Name + ";",
                     "// Output(s)",
-                    ".output " + (Pins[1] as BasePin).Name + ";",
+                    ".output " + Pins[1].Name + ";",
                     string.Format(".module SuperBass{0};", Text),
                     "	.codeinfo internalcounter = 0,process_calls_per_sample_frame=2;",
                     "// Control: Slew Filter bypass",

@@ -270,7 +270,7 @@ namespace SuperBass
 				ret.Add("<1580>");
 				ret.Add("<1622>");
 				ret.Add("<1700>");
-				ret.Add("<1778>" + ((BasePin)Pins[0]).Name + "<1808>");
+				ret.Add("<1778>" + Pins[0].Name + "<1808>");
 				ret.Add("<1830>");
 				ret.Add("<1868>");
 				ret.Add("<1946>");
@@ -287,7 +287,7 @@ namespace SuperBass
 				ret.Add("<1580>");
 				ret.Add("<2712>");
 				ret.Add("<2790>");
-				ret.Add("<1778>" + ((BasePin)Pins[1]).Name + "<1808>");
+				ret.Add("<1778>" + Pins[1].Name + "<1808>");
 				ret.Add("<1830>");
 				ret.Add("<2868>");
 				ret.Add("<2946>");
@@ -318,13 +318,13 @@ namespace SuperBass
 				ret.Add("<1830>");
 				ret.Add("<4542>");
 				ret.Add("<4626>");
-				ret.Add("<1778>" + ((BasePin)Pins[2]).Name + "<4710>");
-				ret.Add("<1778>" + ((BasePin)Pins[3]).Name + "<4710>");
+				ret.Add("<1778>" + Pins[2].Name + "<4710>");
+				ret.Add("<1778>" + Pins[3].Name + "<4710>");
 				ret.Add("<4732>" + Text + "<4774>");
 				ret.Add("<4860>" + Text + "<4912>");
 				ret.Add("<4998>" + Text + "<5076>");
 				ret.Add("<4860>" + Text + "<5156>");
-				ret.Add("<4860>" + Text + "<5236>" + ((BasePin)Pins[0]).Name + "<5274>");
+				ret.Add("<4860>" + Text + "<5236>" + Pins[0].Name + "<5274>");
 				ret.Add("<4860>" + Text + "<5288>");
 				ret.Add("<4860>" + Text + "<5366>");
 				// On a Dsp that is not IDspSigmaCode2ndto3rd, an extra <17486> entry goes in here.
@@ -344,7 +344,7 @@ namespace SuperBass
 				ret.Add("<6304>" + Text + "<6356>");
 				ret.Add("<4998>" + Text + "<6442>");
 				ret.Add("<4860>" + Text + "<6522>");
-				ret.Add("<4860>" + Text + "<5236>" + ((BasePin)Pins[1]).Name + "<5274>");
+				ret.Add("<4860>" + Text + "<5236>" + Pins[1].Name + "<5274>");
 				ret.Add("<4860>" + Text + "<6602>");
 				ret.Add("<4860>" + Text + "<6680>");
 				if(!(Dsp is IDspSigmaCode2ndto3rd))
@@ -356,9 +356,9 @@ namespace SuperBass
 				ret.Add("<4860>" + Text + "<7102>");
 				ret.Add("<5880>" + Text + "<7182>");
 				ret.Add("<7262>");
-				ret.Add("<7322>" + ((BasePin)Pins[0]).Name + "<5274>");
+				ret.Add("<7322>" + Pins[0].Name + "<5274>");
 				ret.Add("<7394>");
-				ret.Add("<7498>" + ((BasePin)Pins[1]).Name + "<5274>");
+				ret.Add("<7498>" + Pins[1].Name + "<5274>");
 				ret.Add("<7580>");
 				ret.Add("<4732>" + Text + "<7652>");
 				ret.Add("<4860>" + Text + "<7738>");
@@ -562,15 +562,15 @@ namespace SuperBass
 				ret.Add("<19592>");
 				ret.Add("<19666>");
 				ret.Add("<16918>");
-				ret.Add("<19736>" + ((BasePin)Pins[0]).Name + "<5274>");
+				ret.Add("<19736>" + Pins[0].Name + "<5274>");
 				ret.Add("<17004>");
 				ret.Add("<19800>");
-				ret.Add("<17152>" + ((BasePin)Pins[2]).Name + "<17166>");
-				ret.Add("<19736>" + ((BasePin)Pins[1]).Name + "<5274>");
+				ret.Add("<17152>" + Pins[2].Name + "<17166>");
+				ret.Add("<19736>" + Pins[1].Name + "<5274>");
 				ret.Add("<17198>");
 				ret.Add("<17004>");
 				ret.Add("<19886>");
-				ret.Add("<17152>" + ((BasePin)Pins[3]).Name + "<17166>");
+				ret.Add("<17152>" + Pins[3].Name + "<17166>");
 				ret.Add("<5444>");
 
 				return ret;

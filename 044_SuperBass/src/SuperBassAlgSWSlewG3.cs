@@ -339,7 +339,7 @@ namespace SuperBass
 
                 // Pins[0] and Pins[1] are the two inputs and Pins[2] and Pins[3] the two outputs,
                 // following Pins(2, 2). Changing the pin count breaks these indexes.
-                code.Add(Strings.Line1778 + ((BasePin)Pins[0]).Name + Strings.Line1808);
+                code.Add(Strings.Line1778 + Pins[0].Name + Strings.Line1808);
                 code.Add(Strings.Line1830);
                 code.Add(Strings.Line1868);
                 code.Add(Strings.Line1946);
@@ -358,7 +358,7 @@ namespace SuperBass
                 code.Add(Strings.Line2790);
 
                 // This second input section mirrors the first, with Pins[1] in place of Pins[0].
-                code.Add(Strings.Line1778 + ((BasePin)Pins[1]).Name + Strings.Line1808);
+                code.Add(Strings.Line1778 + Pins[1].Name + Strings.Line1808);
                 code.Add(Strings.Line1830);
                 code.Add(Strings.Line2868);
                 code.Add(Strings.Line2946);
@@ -392,13 +392,13 @@ namespace SuperBass
 
                 // Both output pins take the same fragment here, ahead of the per-channel
                 // processing below.
-                code.Add(Strings.Line1778 + ((BasePin)Pins[2]).Name + Strings.Line4710);
-                code.Add(Strings.Line1778 + ((BasePin)Pins[3]).Name + Strings.Line4710);
+                code.Add(Strings.Line1778 + Pins[2].Name + Strings.Line4710);
+                code.Add(Strings.Line1778 + Pins[3].Name + Strings.Line4710);
                 code.Add(Strings.Line4732 + Text + Strings.Line4774);
                 code.Add(Strings.Line4860 + Text + Strings.Line4912);
                 code.Add(Strings.Line4998 + Text + Strings.Line5076);
                 code.Add(Strings.Line4860 + Text + Strings.Line5156);
-                code.Add(Strings.Line4860 + Text + Strings.Line5236 + ((BasePin)Pins[0]).Name + Strings.Line5274);
+                code.Add(Strings.Line4860 + Text + Strings.Line5236 + Pins[0].Name + Strings.Line5274);
                 code.Add(Strings.Line4860 + Text + Strings.Line5288);
                 code.Add(Strings.Line4860 + Text + Strings.Line5366);
                 code.Add(Strings.Line5456);
@@ -413,7 +413,7 @@ namespace SuperBass
                 code.Add(Strings.Line6304 + Text + Strings.Line6356);
                 code.Add(Strings.Line4998 + Text + Strings.Line6442);
                 code.Add(Strings.Line4860 + Text + Strings.Line6522);
-                code.Add(Strings.Line4860 + Text + Strings.Line5236 + ((BasePin)Pins[1]).Name + Strings.Line5274);
+                code.Add(Strings.Line4860 + Text + Strings.Line5236 + Pins[1].Name + Strings.Line5274);
                 code.Add(Strings.Line4860 + Text + Strings.Line6602);
                 code.Add(Strings.Line4860 + Text + Strings.Line6680);
                 code.Add(Strings.Line6758);
@@ -423,9 +423,9 @@ namespace SuperBass
                 code.Add(Strings.Line4860 + Text + Strings.Line7102);
                 code.Add(Strings.Line5880 + Text + Strings.Line7182);
                 code.Add(Strings.Line7262);
-                code.Add(Strings.Line7322 + ((BasePin)Pins[0]).Name + Strings.Line5274);
+                code.Add(Strings.Line7322 + Pins[0].Name + Strings.Line5274);
                 code.Add(Strings.Line7394);
-                code.Add(Strings.Line7498 + ((BasePin)Pins[1]).Name + Strings.Line5274);
+                code.Add(Strings.Line7498 + Pins[1].Name + Strings.Line5274);
                 code.Add(Strings.Line7580);
                 code.Add(Strings.Line4732 + Text + Strings.Line7652);
                 code.Add(Strings.Line4860 + Text + Strings.Line7738);
@@ -591,15 +591,15 @@ namespace SuperBass
                 // The last steps run once per channel. Input Pins[0] ends at output Pins[2] and
                 // input Pins[1] at output Pins[3], so the pairing here fixes which input feeds
                 // which output.
-                code.Add(Strings.Line4732 + Text + Strings.Line20800 + ((BasePin)Pins[0]).Name + Strings.Line5274);
+                code.Add(Strings.Line4732 + Text + Strings.Line20800 + Pins[0].Name + Strings.Line5274);
                 code.Add(Strings.Line17004);
                 code.Add(Strings.Line5880 + Text + Strings.Line20930);
-                code.Add(Strings.Line17152 + ((BasePin)Pins[2]).Name + Strings.Line17166);
-                code.Add(Strings.Line4732 + Text + Strings.Line20800 + ((BasePin)Pins[1]).Name + Strings.Line5274);
+                code.Add(Strings.Line17152 + Pins[2].Name + Strings.Line17166);
+                code.Add(Strings.Line4732 + Text + Strings.Line20800 + Pins[1].Name + Strings.Line5274);
                 code.Add(Strings.Line17198);
                 code.Add(Strings.Line17004);
                 code.Add(Strings.Line5880 + Text + Strings.Line20982);
-                code.Add(Strings.Line17152 + ((BasePin)Pins[3]).Name + Strings.Line17166);
+                code.Add(Strings.Line17152 + Pins[3].Name + Strings.Line17166);
                 code.Add(Strings.Line5444);
                 return code;
             }

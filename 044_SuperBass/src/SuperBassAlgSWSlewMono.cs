@@ -298,7 +298,7 @@ namespace SuperBass {
                     strarr.Add("\t\t\t\tBox~[[408, 212, 493, 256]]; // @[192.0, 138.0, 265.0, 224.0] label=\"FB In\", type=Annotation");
                     // The input line is bound to the name of pin 0. The listing refers to the pin
                     // name, not to this.Text.
-                    strarr.Add("\t\tInput (IN_" + ((BasePin)this.Pins[0]).Name + ") = alg0_FB_CH0, pad=32, offset=0;");
+                    strarr.Add("\t\tInput (IN_" + this.Pins[0].Name + ") = alg0_FB_CH0, pad=32, offset=0;");
                     strarr.Add("\t\t\t\t}");
                     strarr.Add("\t\t\t\tBox~[[166, 222, 251, 266]]; // @[100.0, 143.0, 173.0, 229.0] label=\"Wht_i\", type=Annotation");
                     strarr.Add("\t\t\t\tBox~[[166, 188, 251, 232]]; // @[73.0, 126.0, 189.0, 147.0] label=\"B-sig_i\", type=Annotation");
@@ -329,14 +329,14 @@ namespace SuperBass {
                     strarr.Add("\t\t\t\t}");
                     strarr.Add("\t\t\t\tBox~[[48, 61, 757, 534]]; // @[92.0, 7.0, 99.0, 37.0]");
                     strarr.Add("\t\t\t\tBox~[[33, 49, 733, 631]]; // @[760.0, 58.0, 760.0, 58.0]");
-                    strarr.Add("\t\tInput (IN_" + ((BasePin)this.Pins[1]).Name + ") = \"SigmaSW_Bypass\".Bypass_SigmaSW_CH0, pad=32;");
+                    strarr.Add("\t\tInput (IN_" + this.Pins[1].Name + ") = \"SigmaSW_Bypass\".Bypass_SigmaSW_CH0, pad=32;");
                     strarr.Add("\t\tOutput (" + this.Text + "_SLEWRAMPDOWN_CH0) = static;");
                     strarr.Add("\t\tInput (" + this.Text + "_NLFILTER_CH0) = static;");
                     strarr.Add("\t\t\t\tSignal (" + this.Text + "_Mux4_MIX1_Slew_CH0) = static;");
                     strarr.Add("\t\tInput (" + this.Text + "_Mux5_MIX1_BPR_CH0) = static;");
                     // The slew mux input is tied to the same pin 0 input name, with pad=24 here
                     // instead of pad=32.
-                    strarr.Add("\t\tInput (" + this.Text + "_Mux13_PV_Slew_CH0) = IN_" + ((BasePin)this.Pins[0]).Name + ", pad=24, offset=0;");
+                    strarr.Add("\t\tInput (" + this.Text + "_Mux13_PV_Slew_CH0) = IN_" + this.Pins[0].Name + ", pad=24, offset=0;");
                     strarr.Add("\t\tInput (" + this.Text + "_PowerSqrt_SWBt_ch0) = static;");
                     strarr.Add("\t\tInput (" + this.Text + "_LirpGain_SWBt_ch0) = static;");
                     // This line is only emitted when the Dsp does not implement
@@ -350,7 +350,7 @@ namespace SuperBass {
                     strarr.Add("\t\tInput (" + this.Text + "_Mux4_MIX1_CH0.B_sig) = alg0_I365_1_ch0.ThisNumber_o, pad=24, offset=2;");
                     strarr.Add("\tModule (" + this.Text + "_Mux21_ALC_In_1_ch0.in1) = alg0_ALC_synth_out_ch0, pad=24, offset=2;");
                     strarr.Add("\t\t\t\tBox~[[464, 544, 549, 588]]; // @[729.0, 137.0, 775.0, 177.0] label=\"Out(X)\", type=Annotation");
-                    strarr.Add("\t\tOutput (OUT_" + ((BasePin)this.Pins[0]).Name + ", pad=24, offset=0;");
+                    strarr.Add("\t\tOutput (OUT_" + this.Pins[0].Name + ", pad=24, offset=0;");
                     strarr.Add("\t\t\t\tBox~[[464, 510, 549, 554]]; // @[722.0, -3.0, 823.0, 61.0] label=\"BPR_Gain_BLENDED_ST\", type=Annotation");
                     strarr.Add("\t\tOutput (" + this.Text + "_Mux21_ALC_In_1_ch0.in2) = alg0_ALC_mask_ch0, pad=24, offset=2;");
                     strarr.Add("\t\tInput (" + this.Text + "_Mux22_ALC_In_2_ch0.in1) = alg0_Mux21_ALC_In_1_ch0.out, pad=24, offset=0;");
@@ -561,10 +561,10 @@ namespace SuperBass {
                 strarr.Add("\t\t\t\tLine~[[85, 611, 87, 611, 87, 607, -495, 607, -495, 496, -33, 496]]; // @[45.0, 624.0, 45.0, 624.0, 45.0, 616.0, -294.0, 616.0, -294.0, 454.0, -31.0, 454.0]");
                 strarr.Add("\t\t\t\tLine~[[249, 724, 274, 724, 274, 212, 456, 212]]; // @[224.0, 710.0, 224.0, 710.0, 224.0, 93.0, 355.0, 93.0]");
                 strarr.Add("\t\t\t\tLine~[[313, 757, 323, 757, 323, 220, 450, 220]]; // @[273.0, 749.0, 273.0, 749.0, 273.0, 85.0, 381.0, 85.0]");
-                strarr.Add("\t\t\t\tSignal (IN_" + ((BasePin)this.Pins[0]).Name + ", pad=24, offset=0;");
+                strarr.Add("\t\t\t\tSignal (IN_" + this.Pins[0].Name + ", pad=24, offset=0;");
                 strarr.Add("\t\t\t\tLine~[[357, 756, 390, 756, 390, 242, 456, 242]]; // @[323.0, 749.0, 323.0, 749.0, 323.0, 111.0, 355.0, 111.0]");
                 strarr.Add("\t\t\t\tLine~[[599, 233, 663, 233]]; // @[536.0, 579.0, 844.0, 579.0]");
-                strarr.Add("\t\t\t\tSignal (OUT_" + ((BasePin)this.Pins[1]).Name + ";");
+                strarr.Add("\t\t\t\tSignal (OUT_" + this.Pins[1].Name + ";");
                 strarr.Add("}");
                 return strarr;
             } 

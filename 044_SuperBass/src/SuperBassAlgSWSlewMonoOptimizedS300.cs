@@ -266,7 +266,7 @@ namespace SuperBass
 				// changes the program the chip runs.
 				return new ArrayList( new string[] {
                              string.Format(@"{1}_program: ",((GoNode)_cell).Text,Text),
-                             @".var/dm"+ (Pins[0] as BasePin).Name + 			               @"[64]   = 			 
+                             @".var/dm"+ Pins[0].Name + 			               @"[64]   = 			 
 							1,
 					
 					dev_gain_db_fc9d,
@@ -284,7 +284,7 @@ namespace SuperBass
 					1,
 					sw_sel_spare_a1,
 					sw_sel_code_s;",
-							@".var/dm"+ (Pins[1] as BasePin).Name + 			               @"[64]   = 			 
+							@".var/dm"+ Pins[1].Name + 			               @"[64]   = 			 
                             1,
 
 					dev_gain_db_fc9d,
@@ -361,7 +361,7 @@ namespace SuperBass
                             @"r14 = pass0;",
 	                        @"r2 = dm(code + 33);",
                             @"//S7.16 * S1.7",
-					@".VAR/DM/CIRCULAR "+ (Pins[0] as BasePin).Name + "_cache[22];",
+					@".VAR/DM/CIRCULAR "+ Pins[0].Name + "_cache[22];",
                             @"MR = 0, MF = r2 * r12 (SS), MX0 = r2;",
                             @"MR = MR - MF * MY1 (RND), MY1 = r14;",
                             @"MR = MR - MX0 * MY1, MF = r14 * r12;",
@@ -473,7 +473,7 @@ namespace SuperBass
 			                @"r5 = r6;",
 			                @"r14=r6,r15=mr1;",
 			                @"r5 = (r14 + r15), r1 = r15 - r14;",
-					@"i2 = "+ (Pins[0] as BasePin).Name + "_cache[22];",
+					@"i2 = "+ Pins[0].Name + "_cache[22];",
 			                @"comp(r5,r1);",
 			                @" IF GE r5 = r1;",
 			                @"comp(r15, r5);",
@@ -485,7 +485,7 @@ namespace SuperBass
 			                @"mr1 = r15 or lshift 5;",
 			                @"dm(code + 26) = mr1;",
 			                @".// use outputgain for temp storage of process output",
-					@"i4 = "+ (Pins[1] as BasePin).Name + "_cache;",
+					@"i4 = "+ Pins[1].Name + "_cache;",
 			            "//another chunk",
                             } );
 			}

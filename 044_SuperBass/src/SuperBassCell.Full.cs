@@ -41,9 +41,9 @@ namespace SuperBass
 			ControlValues = new System.Collections.ArrayList();
 			try
 			{
-				this.xover = (double)info.GetDouble("xover");
-				this.dist = (double)info.GetDouble("distortion");
-				this.pgain = (double)info.GetDouble("pgain");
+				this.xover = info.GetDouble("xover");
+				this.dist = info.GetDouble("distortion");
+				this.pgain = info.GetDouble("pgain");
 				this.onoff = info.GetBoolean("onoff");
 			}
 			catch
