@@ -295,7 +295,7 @@ namespace Sigma350
                     sigmastudiowritelist.Add(new List<Register>() { kvp.Value });
                     partaddr = kvp.Key;
                 }
-                else if (kvp.Key < (uint)partaddr + 4)
+                else if (kvp.Key < partaddr + 4)
                 {
                     sigmastudiowritelist[sigmastudiowritelist.Count - 1].Add(kvp.Value);
                     partaddr = kvp.Key;
@@ -313,7 +313,7 @@ namespace Sigma350
 
                 // Pads each run up to a multiple of 4 addresses. Example: registers 100 to 105
                 // give end 106 and length 6; 6 % 4 = 2, so the length becomes 106 + 2 - 100 = 8.
-                uint endaddr = (uint)sigmastudiowritelist[i][sigmastudiowritelist[i].Count - 1].Address + 1;
+                uint endaddr = sigmastudiowritelist[i][sigmastudiowritelist[i].Count - 1].Address + 1;
 
                 uint writelength = endaddr - startaddr;
                 if (writelength % 4 > 0)
@@ -614,7 +614,7 @@ namespace Sigma350
                     sigmastudiowritelist.Add(new List<Register>() { kvp.Value });
                     partaddr = kvp.Key;
                 }
-                else if (kvp.Key < (uint)partaddr + 4)
+                else if (kvp.Key < partaddr + 4)
                 {
                     sigmastudiowritelist[sigmastudiowritelist.Count - 1].Add(kvp.Value);
                     partaddr = kvp.Key;
@@ -630,7 +630,7 @@ namespace Sigma350
             {
                 uint startaddr = sigmastudiowritelist[i][0].Address;
 
-                uint endaddr = (uint)sigmastudiowritelist[i][sigmastudiowritelist[i].Count - 1].Address + 1;
+                uint endaddr = sigmastudiowritelist[i][sigmastudiowritelist[i].Count - 1].Address + 1;
 
                 uint writelength = endaddr - startaddr;
                 if (writelength % 4 > 0)

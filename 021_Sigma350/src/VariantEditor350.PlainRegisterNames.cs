@@ -408,7 +408,7 @@ namespace Sigma350
 
       }
 
-      this.VariantEditorCtrl.xmlEEPROM_Var_image = new EEPROM_VAR_INFO(((EEPROM_VAR_INFO)this._Variant.VARIANT_INFO).Filvals);
+      this.VariantEditorCtrl.xmlEEPROM_Var_image = new EEPROM_VAR_INFO(this._Variant.VARIANT_INFO.Filvals);
 
       // Links the info back to this Variant before it becomes the editor's image and is passed on.
       this._Variant.VARIANT_INFO._Variant = this._Variant;

@@ -520,7 +520,7 @@ namespace Sigma350
 					{
 						// SELECT_IO0 picks which of the four serial input boxes the IO0 pin is
 						// shown with.
-						switch ((int) _regs1467.SDATA_0_ROUTE.GetField("SELECT_IO0").Data)
+						switch (_regs1467.SDATA_0_ROUTE.GetField("SELECT_IO0").Data)
 						{
 							case 0:
 								_sdata_in0_gpbx = new GroupBox();
@@ -593,7 +593,7 @@ namespace Sigma350
 					{
 						// The output direction follows the input branch and picks one of the four
 						// serial output boxes with the same SELECT_IO0 value.
-						switch ((int)_regs1467.SDATA_0_ROUTE.GetField("SELECT_IO0").Data)
+						switch (_regs1467.SDATA_0_ROUTE.GetField("SELECT_IO0").Data)
 						{
 							case 0:
 								_sdata_out0_gpbx = new GroupBox();

@@ -44,7 +44,7 @@ namespace Sigma350
                 {
                     // Only idm_sel values 0 to 3 have a case. Any other value matches nothing, so
                     // after the removal above the pin's spot is left empty.
-                    switch ((int)(_regs1467.SDATA_1_ROUTE.GetField("sdata_io_1["+(int)(SERIAL_IO.SDATA_IO_1)+"]idm_sel")).Data)
+                    switch ((_regs1467.SDATA_1_ROUTE.GetField("sdata_io_1["+(int)(SERIAL_IO.SDATA_IO_1)+"]idm_sel")).Data)
                     {
                         case 0:
 
@@ -140,7 +140,7 @@ namespace Sigma350
 
                     // Same idm_sel mapping as the input branch, but to the SDATA_OUT panels. The
                     // same rule applies: values outside 0 to 3 leave the spot empty.
-                    switch ((int)(_regs1467.SDATA_1_ROUTE.GetField("sdata_io_1["+(int)(SERIAL_IO.SDATA_IO_1)+"]idm_sel")).Data)
+                    switch ((_regs1467.SDATA_1_ROUTE.GetField("sdata_io_1["+(int)(SERIAL_IO.SDATA_IO_1)+"]idm_sel")).Data)
                     {
                         case 0:
                             _sdata_out0_gpbx = new GroupBox();
@@ -247,7 +247,7 @@ namespace Sigma350
 
                 if ((((_regs1467.SDATA_2_ROUTE.GetField("sdata_io_1["+(int)(SERIAL_IO.SDATA_IO_2)+"]dasdobcm_en"))as BoolField)).DataBool == false)
                 {
-                    switch ((int)(_regs1467.SDATA_2_ROUTE.GetField("sdata_io_1["+(int)(SERIAL_IO.SDATA_IO_2)+"]idm_sel")).Data)
+                    switch ((_regs1467.SDATA_2_ROUTE.GetField("sdata_io_1["+(int)(SERIAL_IO.SDATA_IO_2)+"]idm_sel")).Data)
                     {
                         case 0:
 
@@ -332,7 +332,7 @@ namespace Sigma350
                 else
                 {
 
-                    switch ((int)(_regs1467.SDATA_2_ROUTE.GetField("sdata_io_1["+(int)(SERIAL_IO.SDATA_IO_2)+"]idm_sel")).Data)
+                    switch ((_regs1467.SDATA_2_ROUTE.GetField("sdata_io_1["+(int)(SERIAL_IO.SDATA_IO_2)+"]idm_sel")).Data)
                     {
                         case 0:
                             _sdata_out0_gpbx = new GroupBox();
@@ -438,7 +438,7 @@ namespace Sigma350
 
                 if ((((_regs1467.SDATA_3_ROUTE.GetField("sdata_io_1["+(int)(SERIAL_IO.SDATA_IO_3)+"]dasdobcm_en"))as BoolField)).DataBool == false)
                 {
-                    switch ((int)(_regs1467.SDATA_3_ROUTE.GetField("sdata_io_1["+(int)(SERIAL_IO.SDATA_IO_3)+"]idm_sel")).Data)
+                    switch ((_regs1467.SDATA_3_ROUTE.GetField("sdata_io_1["+(int)(SERIAL_IO.SDATA_IO_3)+"]idm_sel")).Data)
                     {
                         case 0:
 
@@ -523,7 +523,7 @@ namespace Sigma350
                 else
                 {
 
-                    switch ((int)(_regs1467.SDATA_3_ROUTE.GetField("sdata_io_1["+(int)(SERIAL_IO.SDATA_IO_3)+"]idm_sel")).Data)
+                    switch ((_regs1467.SDATA_3_ROUTE.GetField("sdata_io_1["+(int)(SERIAL_IO.SDATA_IO_3)+"]idm_sel")).Data)
                     {
                         case 0:
                             _sdata_out0_gpbx = new GroupBox();
@@ -629,7 +629,7 @@ namespace Sigma350
 
                 if ((((_regs1467.SDATA_4_ROUTE.GetField("sdata_io_1["+(int)(SERIAL_IO.SDATA_IO_4)+"]dasdobcm_en"))as BoolField)).DataBool == false)
                 {
-                    switch ((int)(_regs1467.SDATA_4_ROUTE.GetField("sdata_io_1["+(int)(SERIAL_IO.SDATA_IO_4)+"]idm_sel")).Data)
+                    switch ((_regs1467.SDATA_4_ROUTE.GetField("sdata_io_1["+(int)(SERIAL_IO.SDATA_IO_4)+"]idm_sel")).Data)
                     {
                         case 0:
 
@@ -714,7 +714,7 @@ namespace Sigma350
                 else
                 {
 
-                    switch ((int)(_regs1467.SDATA_4_ROUTE.GetField("sdata_io_1["+(int)(SERIAL_IO.SDATA_IO_4)+"]idm_sel")).Data)
+                    switch ((_regs1467.SDATA_4_ROUTE.GetField("sdata_io_1["+(int)(SERIAL_IO.SDATA_IO_4)+"]idm_sel")).Data)
                     {
                         case 0:
                             _sdata_out0_gpbx = new GroupBox();

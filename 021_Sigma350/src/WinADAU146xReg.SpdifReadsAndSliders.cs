@@ -281,8 +281,8 @@ namespace Sigma350
     {
       // Slider slave for ASRC_RAMPMAX_OVR register.  Converts the raw register field
       // to the slider value: -66.22 offset plus 0.03234978 per step.
-      _slidersData[((int)(0))].Data =
-        ((double)(-66.220000D + 0.032349780166096733 * (((Analog.FixInt.FixWord)(_regs as ADAU146xRegisters).ASRC_RAMPMAX_OVR).GetField("ASRC_RAMPMAX_OVRr111_0") as Analog.FixInt.IntField).Data));
+      _slidersData[0].Data =
+        (-66.220000D + 0.032349780166096733 * (((Analog.FixInt.FixWord)(_regs as ADAU146xRegisters).ASRC_RAMPMAX_OVR).GetField("ASRC_RAMPMAX_OVRr111_0") as Analog.FixInt.IntField).Data);
     }
 
     /// <summary>
@@ -296,7 +296,7 @@ namespace Sigma350
       // Slider 0 master for ASRC_RAMPMAX_OVR register.  Converts the slider value
       // back to the raw register field.
         (((Analog.FixInt.FixWord)(_regs as ADAU146xRegisters).ASRC_RAMPMAX_OVR).GetField("ASRC_RAMPMAX_OVRr111_0") as Analog.FixInt.IntField).Data =
-          (int)(((double)_slidersData[((int)(0))].Data - -66.220000D)/0.032349780166096733);
+          (int)(((double)_slidersData[0].Data - -66.220000D)/0.032349780166096733);
     }
 
     /// <summary>
@@ -306,7 +306,7 @@ namespace Sigma350
     private void ADC_READ0_DataChanged(Object sender, EventArgs e)
     {
       // Slider slave for ADC_READ0 register.  Copies the register field to slider 1.
-      _slidersData[((int)(1))].Data =
+      _slidersData[1].Data =
         ((double)(((Analog.FixInt.FixWord)(_regs as ADAU146xRegisters).ADC_READ0).GetField("ADC_READ0r63_0") as Analog.FixInt.IntField).Data);
     }
 
@@ -318,13 +318,13 @@ namespace Sigma350
     {
       // Slider 1 master for ADC_READ0 register.  Copies the slider value to the register field.
         (((Analog.FixInt.FixWord)(_regs as ADAU146xRegisters).ADC_READ0).GetField("ADC_READ0r63_0") as Analog.FixInt.IntField).Data =
-          (int)((double)_slidersData[((int)(1))].Data + 0.000000D);
+          (int)((double)_slidersData[1].Data + 0.000000D);
     }
 
     private void ADC_READ1_DataChanged(Object sender, EventArgs e)
     {
       // Slider slave for ADC_READ1 register.  Copies the register field to slider 2.
-      _slidersData[((int)(2))].Data =
+      _slidersData[2].Data =
         ((double)(((Analog.FixInt.FixWord)(_regs as ADAU146xRegisters).ADC_READ1).GetField("ADC_READ1r63_0") as Analog.FixInt.IntField).Data);
     }
 
@@ -332,13 +332,13 @@ namespace Sigma350
     {
       // Slider 2 master for ADC_READ1 register.  Copies the slider value to the register field.
         (((Analog.FixInt.FixWord)(_regs as ADAU146xRegisters).ADC_READ1).GetField("ADC_READ1r63_0") as Analog.FixInt.IntField).Data =
-          (int)((double)_slidersData[((int)(2))].Data + 0.000000D);
+          (int)((double)_slidersData[2].Data + 0.000000D);
     }
 
     private void ADC_READ2_DataChanged(Object sender, EventArgs e)
     {
       // Slider slave for ADC_READ2 register.  Copies the register field to slider 3.
-      _slidersData[((int)(3))].Data =
+      _slidersData[3].Data =
         ((double)(((Analog.FixInt.FixWord)(_regs as ADAU146xRegisters).ADC_READ2).GetField("ADC_READ2r63_0") as Analog.FixInt.IntField).Data);
     }
 
@@ -346,13 +346,13 @@ namespace Sigma350
     {
       // Slider 3 master for ADC_READ2 register.  Copies the slider value to the register field.
         (((Analog.FixInt.FixWord)(_regs as ADAU146xRegisters).ADC_READ2).GetField("ADC_READ2r63_0") as Analog.FixInt.IntField).Data =
-          (int)((double)_slidersData[((int)(3))].Data + 0.000000D);
+          (int)((double)_slidersData[3].Data + 0.000000D);
     }
 
     private void ADC_READ3_DataChanged(Object sender, EventArgs e)
     {
       // Slider slave for ADC_READ3 register.  Copies the register field to slider 4.
-      _slidersData[((int)(4))].Data =
+      _slidersData[4].Data =
         ((double)(((Analog.FixInt.FixWord)(_regs as ADAU146xRegisters).ADC_READ3).GetField("ADC_READ3r63_0") as Analog.FixInt.IntField).Data);
     }
 
@@ -360,13 +360,13 @@ namespace Sigma350
     {
       // Slider 4 master for ADC_READ3 register.  Copies the slider value to the register field.
         (((Analog.FixInt.FixWord)(_regs as ADAU146xRegisters).ADC_READ3).GetField("ADC_READ3r63_0") as Analog.FixInt.IntField).Data =
-          (int)((double)_slidersData[((int)(4))].Data + 0.000000D);
+          (int)((double)_slidersData[4].Data + 0.000000D);
     }
 
     private void ADC_READ4_DataChanged(Object sender, EventArgs e)
     {
       // Slider slave for ADC_READ4 register.  Copies the register field to slider 5.
-      _slidersData[((int)(5))].Data =
+      _slidersData[5].Data =
         ((double)(((Analog.FixInt.FixWord)(_regs as ADAU146xRegisters).ADC_READ4).GetField("ADC_READ4r63_0") as Analog.FixInt.IntField).Data);
     }
 
@@ -374,13 +374,13 @@ namespace Sigma350
     {
       // Slider 5 master for ADC_READ4 register.  Copies the slider value to the register field.
         (((Analog.FixInt.FixWord)(_regs as ADAU146xRegisters).ADC_READ4).GetField("ADC_READ4r63_0") as Analog.FixInt.IntField).Data =
-          (int)((double)_slidersData[((int)(5))].Data + 0.000000D);
+          (int)((double)_slidersData[5].Data + 0.000000D);
     }
 
     private void ADC_READ5_DataChanged(Object sender, EventArgs e)
     {
       // Slider slave for ADC_READ5 register.  Copies the register field to slider 6.
-      _slidersData[((int)(6))].Data =
+      _slidersData[6].Data =
         ((double)(((Analog.FixInt.FixWord)(_regs as ADAU146xRegisters).ADC_READ5).GetField("ADC_READ5r63_0") as Analog.FixInt.IntField).Data);
     }
 
@@ -388,13 +388,13 @@ namespace Sigma350
     {
       // Slider 6 master for ADC_READ5 register.  Copies the slider value to the register field.
         (((Analog.FixInt.FixWord)(_regs as ADAU146xRegisters).ADC_READ5).GetField("ADC_READ5r63_0") as Analog.FixInt.IntField).Data =
-          (int)((double)_slidersData[((int)(6))].Data + 0.000000D);
+          (int)((double)_slidersData[6].Data + 0.000000D);
     }
 
     private void ADC_READ6_DataChanged(Object sender, EventArgs e)
     {
       // Slider slave for ADC_READ6 register.  Copies the register field to slider 7.
-      _slidersData[((int)(7))].Data =
+      _slidersData[7].Data =
         ((double)(((Analog.FixInt.FixWord)(_regs as ADAU146xRegisters).ADC_READ6).GetField("ADC_READ6r63_0") as Analog.FixInt.IntField).Data);
     }
 
@@ -402,13 +402,13 @@ namespace Sigma350
     {
       // Slider 7 master for ADC_READ6 register.  Copies the slider value to the register field.
         (((Analog.FixInt.FixWord)(_regs as ADAU146xRegisters).ADC_READ6).GetField("ADC_READ6r63_0") as Analog.FixInt.IntField).Data =
-          (int)((double)_slidersData[((int)(7))].Data + 0.000000D);
+          (int)((double)_slidersData[7].Data + 0.000000D);
     }
 
     private void ADC_READ7_DataChanged(Object sender, EventArgs e)
     {
       // Slider slave for ADC_READ7 register.  Copies the register field to slider 8.
-      _slidersData[((int)(8))].Data =
+      _slidersData[8].Data =
         ((double)(((Analog.FixInt.FixWord)(_regs as ADAU146xRegisters).ADC_READ7).GetField("ADC_READ7r63_0") as Analog.FixInt.IntField).Data);
     }
 
@@ -416,7 +416,7 @@ namespace Sigma350
     {
       // Slider 8 master for ADC_READ7 register.  Copies the slider value to the register field.
         (((Analog.FixInt.FixWord)(_regs as ADAU146xRegisters).ADC_READ7).GetField("ADC_READ7r63_0") as Analog.FixInt.IntField).Data =
-          (int)((double)_slidersData[((int)(8))].Data + 0.000000D);
+          (int)((double)_slidersData[8].Data + 0.000000D);
     }
 
     /// <summary>

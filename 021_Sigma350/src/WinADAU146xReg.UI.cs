@@ -18,7 +18,7 @@ namespace Sigma350
             // Reads the out-mux field of SDATA_1_ROUTE rather than the combo box, so the register
             // must already hold the new selection. The values 0 to 3 map to TDM74, TDM118, TDM1512
             // and TDM158 in that order.
-            switch ((int)_regs1467.SDATA_1_ROUTE.GetField("SDATA_1_OUT_MUX").Data)
+            switch (_regs1467.SDATA_1_ROUTE.GetField("SDATA_1_OUT_MUX").Data)
             {
                 case 0:
                     _currentTDM = TDMChannel.TDM74;
@@ -45,7 +45,7 @@ namespace Sigma350
         /// </summary>
         private void SData2RouteChanCmbxSelectedIndexChanged(object sender, EventArgs e)
         {
-            switch ((int)_regs1467.SDATA_2_ROUTE.GetField("SDATA_2_OUT_MUX").Data)
+            switch (_regs1467.SDATA_2_ROUTE.GetField("SDATA_2_OUT_MUX").Data)
             {
                 case 0:
                     _currentTDM = TDMChannel.TDM74;
@@ -69,7 +69,7 @@ namespace Sigma350
         /// </summary>
         private void SData3RouteChanCmbxSelectedIndexChanged(object sender, EventArgs e)
         {
-            switch ((int)_regs1467.SDATA_3_ROUTE.GetField("SDATA_3_OUT_MUX").Data)
+            switch (_regs1467.SDATA_3_ROUTE.GetField("SDATA_3_OUT_MUX").Data)
             {
                 case 0:
                     _currentTDM = TDMChannel.TDM74;
@@ -93,7 +93,7 @@ namespace Sigma350
         /// </summary>
         private void SData4RouteChanCmbxSelectedIndexChanged(object sender, EventArgs e)
         {
-            switch ((int)_regs1467.SDATA_4_ROUTE.GetField("SDATA_4_OUT_MUX").Data)
+            switch (_regs1467.SDATA_4_ROUTE.GetField("SDATA_4_OUT_MUX").Data)
             {
                 case 0:
                     _currentTDM = TDMChannel.TDM74;
@@ -117,7 +117,7 @@ namespace Sigma350
         /// </summary>
         private void SData5RouteChanCmbxSelectedIndexChanged(object sender, EventArgs e)
         {
-            switch ((int)_regs1467.SDATA_5_ROUTE.GetField("SDATA_5_OUT_MUX").Data)
+            switch (_regs1467.SDATA_5_ROUTE.GetField("SDATA_5_OUT_MUX").Data)
             {
                 case 0:
                     _currentTDM = TDMChannel.TDM74;
@@ -141,7 +141,7 @@ namespace Sigma350
         /// </summary>
         private void SData6RouteChanCmbxSelectedIndexChanged(object sender, EventArgs e)
         {
-            switch ((int)_regs1467.SDATA_6_ROUTE.GetField("SDATA_6_OUT_MUX").Data)
+            switch (_regs1467.SDATA_6_ROUTE.GetField("SDATA_6_OUT_MUX").Data)
             {
                 case 0:
                     _currentTDM = TDMChannel.TDM74;
@@ -165,7 +165,7 @@ namespace Sigma350
         /// </summary>
         private void SData7RouteChanCmbxSelectedIndexChanged(object sender, EventArgs e)
         {
-            switch ((int)_regs1467.SDATA_7_ROUTE.GetField("SDATA_7_OUT_MUX").Data)
+            switch (_regs1467.SDATA_7_ROUTE.GetField("SDATA_7_OUT_MUX").Data)
             {
                 case 0:
                     _currentTDM = TDMChannel.TDM74;
@@ -263,7 +263,7 @@ namespace Sigma350
             // already hold the new selection when this event fires. Values 0 to 3 give 2, 4, 8 and
             // 16 channels at 32 bits. Value 4 gives 4 channels and value 5 gives 2 channels at 16
             // bits. Any other value changes no layout but still refreshes the status.
-            switch ((int)_regs1467.SERIAL_BYTE_0_0.GetField("SDATA0_TDM_MODE").Data)
+            switch (_regs1467.SERIAL_BYTE_0_0.GetField("SDATA0_TDM_MODE").Data)
             {
                 case 0:
                     // The IO layout is chosen only when an enabled entry among _sDataIO0 to
@@ -345,7 +345,7 @@ namespace Sigma350
         /// </summary>
         private void SERIAL_BYTE_1_0_TDM_MODE_cmbx_SelectedIndexChanged(object sender, EventArgs e)
         {
-            switch ((int)_regs1467.SERIAL_BYTE_1_0.GetField("SDATA1_TDM_MODE").Data)
+            switch (_regs1467.SERIAL_BYTE_1_0.GetField("SDATA1_TDM_MODE").Data)
             {
                 case 0:
                     if (IsPortEnabled(PortName.P1, PortDirection.Input))
@@ -421,7 +421,7 @@ namespace Sigma350
         /// </summary>
         private void SERIAL_BYTE_2_0_TDM_MODE_cmbx_SelectedIndexChanged(object sender, EventArgs e)
         {
-            switch ((int)_regs1467.SERIAL_BYTE_2_0.GetField("SDATA2_TDM_MODE").Data)
+            switch (_regs1467.SERIAL_BYTE_2_0.GetField("SDATA2_TDM_MODE").Data)
             {
                 case 0:
                     if (IsPortEnabled(PortName.P2, PortDirection.Input))
@@ -497,7 +497,7 @@ namespace Sigma350
         /// </summary>
         private void SERIAL_BYTE_3_0_TDM_MODE_cmbx_SelectedIndexChanged(object sender, EventArgs e)
         {
-            switch ((int)_regs1467.SERIAL_BYTE_3_0.GetField("SDATA3_TDM_MODE").Data)
+            switch (_regs1467.SERIAL_BYTE_3_0.GetField("SDATA3_TDM_MODE").Data)
             {
                 case 0:
                     if (IsPortEnabled(PortName.P3, PortDirection.Input))
@@ -575,7 +575,7 @@ namespace Sigma350
         /// </summary>
         private void SERIAL_BYTE_4_0_TDM_MODE_cmbx_SelectedIndexChanged(object sender, EventArgs e)
         {
-            switch ((int)_regs1467.SERIAL_BYTE_4_0.GetField("SDATA4_TDM_MODE").Data)
+            switch (_regs1467.SERIAL_BYTE_4_0.GetField("SDATA4_TDM_MODE").Data)
             {
                 case 0:
                     // Checks the Output direction, because this register sets the output side of
@@ -660,7 +660,7 @@ namespace Sigma350
         /// </summary>
         private void SERIAL_BYTE_5_0_TDM_MODE_cmbx_SelectedIndexChanged(object sender, EventArgs e)
         {
-            switch ((int)_regs1467.SERIAL_BYTE_5_0.GetField("SDATA5_TDM_MODE").Data)
+            switch (_regs1467.SERIAL_BYTE_5_0.GetField("SDATA5_TDM_MODE").Data)
             {
                 case 0:
                     if (IsPortEnabled(PortName.P1, PortDirection.Output))
@@ -742,7 +742,7 @@ namespace Sigma350
         /// </summary>
         private void SERIAL_BYTE_6_0_TDM_MODE_cmbx_SelectedIndexChanged(object sender, EventArgs e)
         {
-            switch ((int)_regs1467.SERIAL_BYTE_6_0.GetField("SDATA6_TDM_MODE").Data)
+            switch (_regs1467.SERIAL_BYTE_6_0.GetField("SDATA6_TDM_MODE").Data)
             {
                 case 0:
                     if (IsPortEnabled(PortName.P2, PortDirection.Output))
@@ -824,7 +824,7 @@ namespace Sigma350
         /// </summary>
         private void SERIAL_BYTE_7_0_TDM_MODE_cmbx_SelectedIndexChanged(object sender, EventArgs e)
         {
-            switch ((int)_regs1467.SERIAL_BYTE_7_0.GetField("SDATA7_TDM_MODE").Data)
+            switch (_regs1467.SERIAL_BYTE_7_0.GetField("SDATA7_TDM_MODE").Data)
             {
                 case 0:
                     if (IsPortEnabled(PortName.P3, PortDirection.Output))
