@@ -215,7 +215,7 @@ namespace Analog.BaseLib.Algorithm
             string serialcontrols = "";
             try
             {
-                serialcontrols = (string)info.GetString("algControls");
+                serialcontrols = info.GetString("algControls");
                 // The controls are saved as one string and rebuilt in pairs: the even piece is the
                 // first constructor argument and the following odd piece the second. If the split
                 // yields 5 pieces, pairs (0,1) and (2,3) are built and piece 4 is dropped.

@@ -211,7 +211,7 @@ namespace Analog.BaseLib.Algorithm
             int l = _pnl.Left;
             // Top depends only on the row index, and the panel's Top is not added: ixM 2 with
             // 20-pixel-high controls gives Top 40.
-            tp = (int)(ixM * cAdd.Height);
+            tp = (ixM * cAdd.Height);
             cAdd.Top = tp;
             int szW = 0;
             // Left is the sum of the widths of all preceding columns: widths 30 and 40 with ixN 2
@@ -260,7 +260,7 @@ namespace Analog.BaseLib.Algorithm
                     // on this path.
                     for (int i = 0; i < alg.AlgMulticontrols.Count; i++)
                     {
-                        sizeIncrease = (int)(alg.GetControlHeight(i) - 1) * (alg.GetControlHeight(i));
+                        sizeIncrease = (alg.GetControlHeight(i) - 1) * (alg.GetControlHeight(i));
                         this._pnl.Size = new Size(_pnl.Size.Width, _pnl.Size.Height + sizeIncrease);
                     }
                     this._pnl.Size = new Size(_pnl.Size.Width, _pnl.Size.Height + szCtl.Height);
@@ -269,7 +269,7 @@ namespace Analog.BaseLib.Algorithm
                 {
                     // Indices above 1 grow by their own list's height minus one, multiplied by the
                     // control height.
-                    sizeIncrease = (int)(alg.GetControlHeight(_repeatIndex - 1) - 1) * (szCtl.Height);
+                    sizeIncrease = (alg.GetControlHeight(_repeatIndex - 1) - 1) * (szCtl.Height);
                     this._pnl.Size = new Size(_pnl.Size.Width, _pnl.Size.Height + sizeIncrease);
                 }
             }
@@ -287,7 +287,7 @@ namespace Analog.BaseLib.Algorithm
                     // list, then one control width.
                     for (int i = 0; i < alg.AlgMulticontrols.Count; i++)
                     {
-                        sizeIncrease = (int)(alg.GetControlWidth(i) - 1) * (alg.GetControlWidth(i));
+                        sizeIncrease = (alg.GetControlWidth(i) - 1) * (alg.GetControlWidth(i));
                         this._pnl.Size = new Size(_pnl.Size.Width + sizeIncrease, _pnl.Size.Height);
 
                     }
@@ -295,7 +295,7 @@ namespace Analog.BaseLib.Algorithm
                 }
                 else
                 {
-                    sizeIncrease = (int)(alg.GetControlWidth(_repeatIndex - 1) - 1) * (szCtl.Width);
+                    sizeIncrease = (alg.GetControlWidth(_repeatIndex - 1) - 1) * (szCtl.Width);
                     this._pnl.Size = new Size(_pnl.Size.Width + sizeIncrease, _pnl.Size.Height);
                 }
             }

@@ -1148,14 +1148,14 @@ namespace Analog.BaseLib.IC
                 other = (GoObject)this.MemberwiseClone();
                 other.RegisterDeserialization(this);
                 Analog.BaseLib.IC.BaseIC baseicother = (Analog.BaseLib.IC.BaseIC)other;
-                baseicother.addressMap = (Hashtable)((Analog.BaseLib.IC.BaseIC)this).AddressMap.Clone();
-                baseicother.coeff2addressMap = (Hashtable)((Analog.BaseLib.IC.BaseIC)this).coeff2addressMap.Clone();
+                baseicother.addressMap = (Hashtable)this.AddressMap.Clone();
+                baseicother.coeff2addressMap = (Hashtable)this.coeff2addressMap.Clone();
 
-                baseicother.ModuloMap = (Hashtable)((Analog.BaseLib.IC.BaseIC)this).ModuloAddressMap.Clone();
-                baseicother.nonModuloMap = (Hashtable)((Analog.BaseLib.IC.BaseIC)this).NonModuloAddressMap.Clone();
-                baseicother.ModuloMap2 = (Hashtable)((Analog.BaseLib.IC.BaseIC)this).ModuloMap2.Clone();
+                baseicother.ModuloMap = (Hashtable)this.ModuloAddressMap.Clone();
+                baseicother.nonModuloMap = (Hashtable)this.NonModuloAddressMap.Clone();
+                baseicother.ModuloMap2 = (Hashtable)this.ModuloMap2.Clone();
 
-                baseicother.programMap = (Hashtable)((Analog.BaseLib.IC.BaseIC)this).ProgramMap.Clone();
+                baseicother.programMap = (Hashtable)this.ProgramMap.Clone();
                 baseicother._maxAddressMapSize = this._maxAddressMapSize;
 
                 //Save and Load UI Settings relative
