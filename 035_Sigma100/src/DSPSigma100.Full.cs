@@ -224,7 +224,7 @@ namespace Sigma100
 				
 				trap[0]=new Package( valueToRead.sender,
 					this,
-					(uint)dataNum);
+					dataNum);
                 // Throws if the trap name is missing from TrapMap. Trap numbers above 4095 do not
                 // fit the 12-bit field.
                 uint num = (uint)this.TrapMap[trapNamePCount];
@@ -238,7 +238,7 @@ namespace Sigma100
 				// The caller's package is reused and changed into the read of the capture
 				// register.
 				trap[1]=valueToRead;
-				trap[1].address=(uint)dataNum;
+				trap[1].address=dataNum;
 				trap[1].read=true;
 			return trap;
 		}																

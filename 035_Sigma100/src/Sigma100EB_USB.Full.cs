@@ -353,7 +353,7 @@ namespace Sigma100
 		// time appends a wait frame after the write.
 		protected void CoreForceSafeloadBit(byte time)
 		{
-			Analog.Data.MemoryField core = ((BaseSpiSpecMap)spiSpecMap).CoreReg;
+			Analog.Data.MemoryField core = spiSpecMap.CoreReg;
 			byte[] data = new byte[]
 			{
 		preservedRegPacks[0].values[0],

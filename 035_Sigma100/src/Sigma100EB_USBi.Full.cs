@@ -70,7 +70,7 @@ namespace Sigma100
             // AUTO_PAGE safeload. An empty array throws at packs[0].
             if (packs[0].mode == Package.PackageMode.AUTO_PAGE)
             {
-                if (!WriteSafeLoad(0, packs.Length, 0, null, (Package[]) packs))
+                if (!WriteSafeLoad(0, packs.Length, 0, null, packs))
                     ret = false;
             }
 

@@ -235,7 +235,7 @@ namespace Sigma200
             DSPinformation = new SigmaDSPInformation200("ADSP21020");
             dataRam = new MemoryField((UInt32)DSPinformation.Data_Ram_startaddress,
                 (UInt32)(DSPinformation.Data_Ram_startaddress + SigmaDSPInformation200.Data_RAM_size - SigmaDSPInformation200.Data_Ram_Default_NonModulo_size - 1), 
-                (int)6, 6, "Data memory Memory and Registers");
+                6, 6, "Data memory Memory and Registers");
             base.Init();
             // Hardware pin numbers are 1-based, and every pin starts out unused.
             for (index = 0; index < gpio.Length; index++)
@@ -818,8 +818,8 @@ namespace Sigma200
         private void SetSafeLoadAddress(int numLoad, string addressMapName, string dataMapName)
         {
             // A map name missing from the address map resolves to address 0 rather than throwing.
-            UInt32 SLAddress = (UInt32)(addressMap.Contains(addressMapName) ? (UInt32)addressMap[addressMapName] : (UInt32)0);
-            UInt32 SLData = (UInt32)(addressMap.Contains(dataMapName) ? (UInt32)addressMap[dataMapName] : (UInt32)0);
+            UInt32 SLAddress = (addressMap.Contains(addressMapName) ? (UInt32)addressMap[addressMapName] : (UInt32)0);
+            UInt32 SLData = (addressMap.Contains(dataMapName) ? (UInt32)addressMap[dataMapName] : (UInt32)0);
             ((SigmaRegisters200)_registers).SetSafeLoad(SLData, SLAddress, numLoad);
         }
         #endregion

@@ -574,7 +574,7 @@ namespace Sigma200
                 MemoryField progrField = ((SpiSpecMap1940)spiSpecMap).TargetRam;
                 if (progrField.Contain(pack.address))
                 {
-                    maxInstructionPerPage = (int)progrField.BytesWrite;
+                    maxInstructionPerPage = progrField.BytesWrite;
                     fixZeroLength = reg.BytesWrite - progrField.BytesWrite;
                 }
                 else
@@ -589,9 +589,9 @@ namespace Sigma200
 
             // This is the byte count of one full page: for example Size 5 and 4 bytes per word
             // gives 20 bytes.
-            int numberOfSafeLoadPages = (int)(blockOffset * maxInstructionPerPage);
+            int numberOfSafeLoadPages = (blockOffset * maxInstructionPerPage);
             // With 20-byte pages, a 50-byte package gives 2 full pages and mod below is 10.
-            int numberWordInPage = (int)(pack.values.Length / numberOfSafeLoadPages);
+            int numberWordInPage = (pack.values.Length / numberOfSafeLoadPages);
             if (numberWordInPage < 1)
             {
                 // A package smaller than one page is sent as a single partial page of
@@ -602,13 +602,13 @@ namespace Sigma200
             }
             else
             {
-                int mod = (int)(pack.values.Length % numberOfSafeLoadPages);
+                int mod = (pack.values.Length % numberOfSafeLoadPages);
                 // One address is built per page, including the partial last page when mod is
                 // non-zero.
                 byte[] addresses = this.GetAddresses(pack, numberWordInPage + ((mod == 0) ? 0 : 1), true);
                 for (int i = 0; i < numberWordInPage; i++)
                 {
-                    this.WriteSafeLoad(i, (int)blockOffset, fixZeroLength, addresses, pack);
+                    this.WriteSafeLoad(i, blockOffset, fixZeroLength, addresses, pack);
                 }
                 if (mod > 0)
                 {
