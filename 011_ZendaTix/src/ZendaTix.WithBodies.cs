@@ -43,8 +43,8 @@ public ZendaTix(SerializationInfo info, StreamingContext context)
             // at 0, the first combo entry.
             try
             {
-                modechoice = (int)info.GetInt32("mod");
-                sizechoice = (int)info.GetInt32("siz");
+                modechoice = info.GetInt32("mod");
+                sizechoice = info.GetInt32("siz");
 
             }
             catch { }
@@ -68,8 +68,8 @@ public override void GetObjectData(SerializationInfo info, StreamingContext cont
         /// </summary>
         public override void FinishDeserialize()
         {
-            ((ZendaTixCTRL)controlarr[0]).myComboMode.SelectedIndex = (int)modechoice;
-            ((ZendaTixCTRL)controlarr[0]).myComboSize.SelectedIndex = (int)sizechoice;
+            ((ZendaTixCTRL)controlarr[0]).myComboMode.SelectedIndex = modechoice;
+            ((ZendaTixCTRL)controlarr[0]).myComboSize.SelectedIndex = sizechoice;
 
         }
 

@@ -454,7 +454,7 @@ namespace ZendaTix
                 code.Add("" + "        empty;");
             
                 // The input node is tied to the name of pin 5. The outputs below use pins 0 and 1.
-                code.Add("Node N_INP"+ ((BasePin)this.Pins[5]).Name + @" = Nd_" + ((BasePin)this.Pins[5]).Name + ";"); 
+                code.Add("Node N_INP"+ this.Pins[5].Name + @" = Nd_" + this.Pins[5].Name + ";"); 
 
                 // The subprogram section declares 32 nodes. The x[] indices used below stay within
                 // 0 to 31.
@@ -608,8 +608,8 @@ namespace ZendaTix
                 code.Add("" + "            ");
                 code.Add("" + "                // ================== PortOut1 variable usage ================== ");
                 // Output pin 0 takes x[1] and output pin 1 takes y[28].
-                code.Add("" + "                Nd_" + ((BasePin)this.Pins[0]).Name + " = x[1]; ");
-                code.Add("" + "                Nd_" + ((BasePin)this.Pins[1]).Name + " = y[28]; ");
+                code.Add("" + "                Nd_" + this.Pins[0].Name + " = x[1]; ");
+                code.Add("" + "                Nd_" + this.Pins[1].Name + " = y[28]; ");
                 code.Add("" + "        }");
 
                 code.Add("" + "");

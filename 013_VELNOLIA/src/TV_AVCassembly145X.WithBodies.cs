@@ -346,9 +346,9 @@ namespace VELNOLIA
 				List<String> strKPins=new List<string>();  
 				
 				for(int iPin=0;iPin<Pins.Count;iPin++)
-					if((Pins[iPin] as BasePin).Direction==BasePin.PinDirection.Input)
+					if(Pins[iPin].Direction==BasePin.PinDirection.Input)
 					{
-						String strName=((this.Pins[iPin] as BasePin).Name)+"_in";
+						String strName=(this.Pins[iPin].Name)+"_in";
 						temp.Add("@"+strName);
 						temp.Add(String.Format("INTEGER {0}_del0_address = {1}*{2}",this.Text,strPins.Count,delt));
 						temp.Add(String.Format("INTEGER {0}_del0_store = {1}",this.Text,strPins.Count));
@@ -357,7 +357,7 @@ namespace VELNOLIA
 					}
 					else
 					{
-						String strName=((this.Pins[iPin] as BasePin).Name)+"_out";
+						String strName=(this.Pins[iPin].Name)+"_out";
 						temp.Add("@"+strName+"1");
 						strKPins.Add(strName);
 					}

@@ -206,9 +206,9 @@ namespace VELNOLIA
 				List<string> out_strings = new List<string>();
 				for(int myPos = 0; myPos < this.Pins.Count; myPos++)
 				{
-					if((this.Pins[myPos] as BasePin).Direction == BasePin.PinDirection.Input)
+					if(this.Pins[myPos].Direction == BasePin.PinDirection.Input)
 					{
-						string myString = ((BasePin)this.Pins[myPos]).Name  + "_";
+						string myString = this.Pins[myPos].Name  + "_";
 						myReturn.Add(String.Format("   // DYNAMIC EQUALIZER CONTROLS (Group 1 - 10 bands total)"));
 						myReturn.Add(String.Format("   // Block Object Name: {0}, Identifier: {1}, Bass Management Bank: {2}", this.Text, pot_strings.Count, myDivisor));
 						myReturn.Add(String.Format("   // PIN Name: {0} (Pin {1})", this.Text, pot_strings.Count));
@@ -217,7 +217,7 @@ namespace VELNOLIA
 					}
 					else
 					{
-						string myOutString = ((BasePin)this.Pins[myPos]).Name + "_";
+						string myOutString = this.Pins[myPos].Name + "_";
 						myReturn.Add("   //" + myOutString + ".setDisabled(TRUE);");
 						out_strings.Add(myOutString);
 					}

@@ -149,7 +149,7 @@ namespace AutoFilterDesigner
     [MethodImpl(MethodImplOptions.NoInlining)]
     public override void CalculateTF()
     {
-      this.data = ((BasePin) this.Pins[0]).TFarr;
+      this.data = this.Pins[0].TFarr;
       // With no response on the input pin or no filter store, the output pin is left untouched
       // and nothing is sent on.
       if ((object) this.data == null || this.gendataarr == null)
@@ -172,8 +172,8 @@ namespace AutoFilterDesigner
         this.data *= this.result.Polinomial(filter.A1, filter.A2, filter.B0, filter.B1, filter.B2, this.zminusone, this.zminustwo);
       foreach (CustomADIControls.FilterCoefficients phaseFilter in this.gendataarr.PhaseFilters)
         this.data *= this.result.Polinomial(phaseFilter.A1, phaseFilter.A2, phaseFilter.B0, phaseFilter.B1, phaseFilter.B2, this.zminusone, this.zminustwo);
-      ((BasePin) this.Pins[1]).TFarr = this.data;
-      ((BasePin) this.Pins[1]).SendToOpposedPin();
+      this.Pins[1].TFarr = this.data;
+      this.Pins[1].SendToOpposedPin();
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]

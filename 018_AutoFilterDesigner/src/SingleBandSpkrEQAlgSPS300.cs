@@ -160,7 +160,7 @@ namespace AutoFilterDesigner
         {
             // Without an input transfer function or a coefficient store nothing is computed and
             // the output pin is left unchanged.
-            data = ((BasePin)Pins[0]).TFarr;
+            data = Pins[0].TFarr;
             if (data != null && gendataarr != null)
             {
 
@@ -188,8 +188,8 @@ namespace AutoFilterDesigner
                                         zminusone, zminustwo);
                 }
                 // Send to pins
-                ((BasePin)Pins[1]).TFarr = data;
-                ((BasePin)Pins[1]).SendToOpposedPin();
+                Pins[1].TFarr = data;
+                Pins[1].SendToOpposedPin();
             }
         }
 
@@ -216,8 +216,8 @@ namespace AutoFilterDesigner
                 ArrayList returnstring = new ArrayList();
 
                 returnstring.Add("--------- Initiating Single Band Algorithm: " + Text);
-                returnstring.Add("SETDATA(" + ((BasePin)Pins[0]).Name + ", @SSData);");
-                returnstring.Add("SETDATA(" + ((BasePin)Pins[1]).Name + ", @SSData);");
+                returnstring.Add("SETDATA(" + Pins[0].Name + ", @SSData);");
+                returnstring.Add("SETDATA(" + Pins[1].Name + ", @SSData);");
                 // Text becomes part of the label. A Text of "EQ1" gives
                 // CALLS(0,.Single_BandEQ1_INIT);.
                 returnstring.Add(string.Format("CALLS(0,.Single_Band{0}_INIT);", Text));
@@ -312,7 +312,7 @@ namespace AutoFilterDesigner
                 returnstring.Add("!SINGLE_BAND_PROCESS"); // gotolabel
 
                 returnstring.Add("R0 = READ(" +
-                    ((BasePin)Pins[0]).Name + ");");
+                    Pins[0].Name + ");");
 
                 returnstring.Add("R4 = R0;");
 
@@ -346,7 +346,7 @@ namespace AutoFilterDesigner
                     returnstring.Add("DM(M8, I8) = F12;");
                 }
 
-                returnstring.Add("DM(" + ((BasePin)Pins[1]).Name + ")=F3;");
+                returnstring.Add("DM(" + Pins[1].Name + ")=F3;");
                 returnstring.Add("JUMP(pm(I12,M12));"); 
                 return returnstring;
             }
