@@ -103,11 +103,11 @@ namespace BeamFormingArray
                   
                    
 
-                    if (((BasePin)this.Pins[repcount]).TFarr != null)
+                    if (this.Pins[repcount].TFarr != null)
                     {
                         CheckForDelaysSize(repcount+1);
                             if (data == null)
-                                this.data = ((BasePin)this.Pins[0]).TFarr;
+                                this.data = this.Pins[0].TFarr;
                             // Models the delay as z to the power of -(percent/100), e.g. 50 gives
                             // z^-0.5.
                             zminusx[0] = new ComplexArr(data.WArr, -1 * ((double) arr[0] / 100));
@@ -136,19 +136,19 @@ namespace BeamFormingArray
             if (!base.EnableTF)
                 return;
             
-            for (int p = 0; p < 2 * (long)RepCount - 1; p += 2)
+            for (int p = 0; p < 2 * RepCount - 1; p += 2)
             {
                 CheckForDelaysSize(p / 2+1);
-                if (((BasePin)this.Pins[p]).TFarr != null && zminusx[0] == null)
+                if (this.Pins[p].TFarr != null && zminusx[0] == null)
                 {
                     if (data == null)
-                        this.data = ((BasePin)this.Pins[p]).TFarr;
+                        this.data = this.Pins[p].TFarr;
                     zminusx[0] = new ComplexArr(data.WArr,-1.0 );
                 }
                 if (zminusx != null)
                 {
-                    data = ((BasePin)this.Pins[p]).TFarr;
-                    if (((BasePin)this.Pins[p]).TFarr != null && zminusx[0]!=null)
+                    data = this.Pins[p].TFarr;
+                    if (this.Pins[p].TFarr != null && zminusx[0]!=null)
                     {
                         data *= zminusx[0];
                         // The inputs come first, then one output per repetition (Pins[2] for one).
@@ -176,14 +176,14 @@ namespace BeamFormingArray
                         sl.Add("beginmodule "+Text+"_delaydiff");
                         sl.Add("disasm");
                         sl.Add("load fractionaldelay2ch.dsp");
-                        sl.Add("AddPinDef "+((BasePin)this.Pins[0]).Name+" c=1  @Lpintext@R");
-                        sl.Add("AddPinDef "+((BasePin)this.Pins[1]).Name+" c=1  @Lpintext@R");
-                        sl.Add("AddPinDef "+((BasePin)this.Pins[2]).Name+" c=2  @Lpintext@R");
+                        sl.Add("AddPinDef "+this.Pins[0].Name+" c=1  @Lpintext@R");
+                        sl.Add("AddPinDef "+this.Pins[1].Name+" c=1  @Lpintext@R");
+                        sl.Add("AddPinDef "+this.Pins[2].Name+" c=2  @Lpintext@R");
                         sl.Add("AddPinDef "+Text+"_delaysum c=1  @Lpintext@R");
                         sl.Add("AddPinDef "+Text+"_delaydiff c=1  @Lpintext@R");
                         sl.Add("W!/*Fractional Delay for Delay Type "+(algcontrols.Count > 0 ? ((DelayFractional)this.algcontrols[0]).ComboB.SelectedItem : samplesused));
                         sl.Add("W!fract_delay_ch00.fraction = "+Text+"_delay;");
-                        sl.Add("dm "+((BasePin)this.Pins[0]).Name+" //Delay Sum");
+                        sl.Add("dm "+this.Pins[0].Name+" //Delay Sum");
                         sl.Add("enddisasm");
                         sl.Add("W!/* Other distance spin text slider "+Text+"_distance */");
                         sl.Add("W!fract_delay_ch00.distance = "+Text+"_distance/2;");
@@ -202,8 +202,8 @@ namespace BeamFormingArray
                         sl.Add("m3("+Text+"_delaydiff)");
                         sl.Add("m0("+Text+"_delaysum)");
                         sl.Add("m3("+Text+"_delaysum)");
-                        sl.Add("dm "+((BasePin)this.Pins[1]).Name+" //Delay Sum");
-                        sl.Add("enddisasm//End: "+((BasePin)this.Pins[2]).Name+" load fractionaldelay.dsp");
+                        sl.Add("dm "+this.Pins[1].Name+" //Delay Sum");
+                        sl.Add("enddisasm//End: "+this.Pins[2].Name+" load fractionaldelay.dsp");
 
 
                         return sl;

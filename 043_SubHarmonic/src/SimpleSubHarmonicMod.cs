@@ -93,8 +93,8 @@ namespace SubHarmonic {
 				// there.
 				ar.Add("float	"+this.Text+"FsFreq = .00114;");
 				ar.Add("float	"+this.Text+"BandFactor = 10;");
-				ar.Add("voltage in["+((Analog.BaseLib.Pin.BasePin)this.Pins[0]).Name+"](float);");
-				ar.Add("voltage out["+((Analog.BaseLib.Pin.BasePin)this.Pins[1]).Name+"](float);");
+				ar.Add("voltage in["+this.Pins[0].Name+"](float);");
+				ar.Add("voltage out["+this.Pins[1].Name+"](float);");
 				ar.Add("");
 				ar.Add("			.var xxx , yyy , scratch2;");
 				ar.Add("			.var  z11 , y0;");
@@ -119,7 +119,7 @@ namespace SubHarmonic {
 
 				ar.Add("Parameter "+this.Text+"BandFactor;");
 				ar.Add("");
-				ar.Add("Parameter "+this.Text+"["+((Analog.BaseLib.Pin.BasePin)this.Pins[0]).Name+"];");
+				ar.Add("Parameter "+this.Text+"["+this.Pins[0].Name+"];");
 				// The extra blank line is emitted only for processors that do not implement
 				// IDspSigmaCode2ndto3rd.
 				if ((this.Dsp is IDspSigmaCode2ndto3rd)==false) {
@@ -127,7 +127,7 @@ namespace SubHarmonic {
 				}
 				ar.Add("procedure main;");
 				ar.Add("	begin");
-				ar.Add("		x1 = "+((Analog.BaseLib.Pin.BasePin)this.Pins[0]).Name+";");
+				ar.Add("		x1 = "+this.Pins[0].Name+";");
 				ar.Add("");
 				ar.Add("		y0=fMul(x1,omegat2);");
 				ar.Add("		z1 = z11 + y0 - fMul(band,yyy);");
@@ -144,7 +144,7 @@ namespace SubHarmonic {
 				ar.Add("		y1=xxx;");
 				ar.Add("");
 				ar.Add("	end;");
-				ar.Add("		"+((Analog.BaseLib.Pin.BasePin)this.Pins[1]).Name+" = y1;");
+				ar.Add("		"+this.Pins[1].Name+" = y1;");
 
 				return ar;
 			}

@@ -133,7 +133,7 @@ namespace SubHarmonic
         code.Add("r2=0;");
         // Pins are referred to by name; Pins[0] is the input and Pins[1] the output, as declared
         // by PinsAttribute(1, 1).
-        code.Add(((BasePin)Pins[0]).Name + "=r2;");
+        code.Add(Pins[0].Name + "=r2;");
         code.Add("dm(ibufcnt)=r2;");
         code.Add("rts;");
 
@@ -142,14 +142,14 @@ namespace SubHarmonic
         code.Add("m6=1;                              //increment for buffer index");
         code.Add("r4=r4+m6;");
         code.Add("dm(ibufcnt)=r4;                    // Save index");
-        code.Add("r2=" + ((BasePin)Pins[0]).Name + ";");
+        code.Add("r2=" + Pins[0].Name + ";");
         code.Add("ax0=ibufcnt;");
         code.Add("m6=0;");
         code.Add("dm(i6+m6, m5) = r2;                // store input in i6");
         code.Add("jump(pc,1);");
         code.Add("i7=sident;                         // OutBuf[count] = Buf[Count];");
         code.Add("r2=dm(i7+m6,m5);");
-        code.Add(((BasePin)Pins[1]).Name + "=r2;       // Store output buffer");
+        code.Add(Pins[1].Name + "=r2;       // Store output buffer");
 
         code.Add("// CHECK IF DATA SHOULD BE PROCESSED OR BYPASSED");
         code.Add("r1 = Ena;");

@@ -345,7 +345,7 @@ namespace WindNoise
 			ArrayList sendData = new ArrayList();
 			Control ctrlPacked = UIsGetCtrl(sender);
 			IUIGroup aRep = UIsGetRep(ctrlPacked);
-			sendData.AddRange((object[])UIsPackableData(aRep));
+			sendData.AddRange(UIsPackableData(aRep));
 			// Once the sender's packable data has been sent, both coefficient sets are rebuilt
 			// from rep 0, whichever control changed.
 			SendData(ctrlPacked, sendData);

@@ -401,7 +401,7 @@ namespace WindNoise
 
             IUIGroup UIs = UIsGetRep(ctrl);
             //-- Add all the packable data
-            alData.AddRange((object[])UIsPackableData(UIs));
+            alData.AddRange(UIsPackableData(UIs));
             // A full pack sends all packable values and then rebuilds and downloads both filter
             // sets. The device then matches every current setting.
             SendData(ctrl, alData);
