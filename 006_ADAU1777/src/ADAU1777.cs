@@ -340,7 +340,7 @@ namespace ADAU1777
     {
       get
       {
-        this._rate = (int) (this._registers as ADAU1777Registers).CORE_CONTROL.GetField("SR").Data;
+        this._rate = (this._registers as ADAU1777Registers).CORE_CONTROL.GetField("SR").Data;
         // Maps the SR field to a biquad count: 0 gives 1, 1 gives 4, 2 gives 8. Any other value is
         // returned as read, and the result is also cached in _rate.
         switch (this._rate)
@@ -759,7 +759,7 @@ namespace ADAU1777
       // the clock-control packs are built, so those packs and the register window carry the stored
       // value. The write order is PLL, clock control, delay, remaining groups, program, then
       // parameters. A register without an address (MemoryField.Empty) is not written.
-      int num = (int) group.CLK_CONTROL.GetField("PWRDN_CTRL").Data;
+      int num = group.CLK_CONTROL.GetField("PWRDN_CTRL").Data;
       group.CLK_CONTROL.GetField("PWRDN_CTRL").Data = 0;
       foreach (IRegisterGroup pllGroup in group.PLLGroup)
       {
@@ -941,7 +941,7 @@ namespace ADAU1777
       ee.AddRegisterWrites(group.OP_STAGE_MUTES);
       // Same PWRDN_CTRL sequence as DownLoad: CLK_CONTROL with 0, then the PLL groups, then
       // CLK_CONTROL with the stored value.
-      int num = (int) group.CLK_CONTROL.GetField("PWRDN_CTRL").Data;
+      int num = group.CLK_CONTROL.GetField("PWRDN_CTRL").Data;
       group.CLK_CONTROL.GetField("PWRDN_CTRL").Data = 0;
       ee.AddRegisterWrites(group.CLK_CONTROL);
       ee.AddRegisterWrites(group.PLLGroup);

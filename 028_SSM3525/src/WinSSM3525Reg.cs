@@ -224,7 +224,7 @@ namespace SSM3525
             // The read-back must come before DataInt is used, so the box and label show the chip's
             // current value.
             regs.VBAT.PerformReadBack();
-            ((NumericUpDown)VBAT_VBAT_nmtxbx).Value = ((FixWord)regs.VBAT).DataInt;
+            VBAT_VBAT_nmtxbx.Value = ((FixWord)regs.VBAT).DataInt;
 
             //BatV = 4V + 0.0549 * Dec(VBAT)
             double input = 0.054901960784313725;
@@ -236,7 +236,7 @@ namespace SSM3525
         private void ReadTemperture()
         {
             regs.TEMP.PerformReadBack();
-            ((NumericUpDown)TEMP_TEMP_nmtxbx).Value = ((FixWord)regs.TEMP).DataInt;
+            TEMP_TEMP_nmtxbx.Value = ((FixWord)regs.TEMP).DataInt;
             // One degree per code with a -60 offset. Code 85 shows 25°C.
             lbl_Tempture.Text = (-60 + ((FixWord)regs.TEMP).DataInt).ToString() + "°C";
         }

@@ -458,11 +458,11 @@ namespace HDSX_DEMO
                 // Pins 0 and 1 are bound to this instance. Pins 2 and 3 are declared with
                 // #GLOBAL_N. This indexing relies on the 2-in, 2-out pin layout set by the class
                 // attributes.
-                source.Add("INPUT		" + (Pins[0] as BasePin).Name + ", 	#" + Text);
-                source.Add("INPUT		" + (Pins[1] as BasePin).Name + ", 	#" + Text);
+                source.Add("INPUT		" + Pins[0].Name + ", 	#" + Text);
+                source.Add("INPUT		" + Pins[1].Name + ", 	#" + Text);
 
-                source.Add("INPUT		" + (Pins[2] as BasePin).Name + ",	#GLOBAL_N");
-                source.Add("INPUT		" + (Pins[3] as BasePin).Name + ",	#GLOBAL_N");
+                source.Add("INPUT		" + Pins[2].Name + ",	#GLOBAL_N");
+                source.Add("INPUT		" + Pins[3].Name + ",	#GLOBAL_N");
 
 
                 source.Add("INPUT CLK," + Text + "CLK");
@@ -552,14 +552,14 @@ namespace HDSX_DEMO
 
                     // Re-declares pins 2 and 3 with Format=2.23, after the plain INPUT lines
                     // emitted above.
-                    source.Add("INPUT		" + (Pins[2] as BasePin).Name + ",	Format=2.23");
-                    source.Add("INPUT		" + (Pins[3] as BasePin).Name + ",	Format=2.23");
+                    source.Add("INPUT		" + Pins[2].Name + ",	Format=2.23");
+                    source.Add("INPUT		" + Pins[3].Name + ",	Format=2.23");
 
                     source.Add("/* Low Pass Original 0, 60, 180,240 */");
-                    source.Add("GENERIC	3.28,	" + Text + "/RoomGain,	" + (Pins[0] as BasePin).Name + "	" + Text + "LEFT-1");
-                    source.Add("GENERIC	3.28,	" + Text + "/CenterGain,	" + (Pins[1] as BasePin).Name + "	" + Text + "RIGHT-1");
-                    source.Add("GENERIC	3.28,	" + Text + "/SurroundBypass,	" + (Pins[2] as BasePin).Name+ "	" + Text + "SURBY");
-                    source.Add("GENERIC	3.28,	" + Text + "/SurroundGain,	" + (Pins[3] as BasePin).Name + "	" + Text + "SLEFT	" + Text + "SRIGHT");
+                    source.Add("GENERIC	3.28,	" + Text + "/RoomGain,	" + Pins[0].Name + "	" + Text + "LEFT-1");
+                    source.Add("GENERIC	3.28,	" + Text + "/CenterGain,	" + Pins[1].Name + "	" + Text + "RIGHT-1");
+                    source.Add("GENERIC	3.28,	" + Text + "/SurroundBypass,	" + Pins[2].Name+ "	" + Text + "SURBY");
+                    source.Add("GENERIC	3.28,	" + Text + "/SurroundGain,	" + Pins[3].Name + "	" + Text + "SLEFT	" + Text + "SRIGHT");
                     source.Add("GENERIC	3.28,	" + Text + "/A2 B_0,	" + Text + "SLEFT	" + Text + "SRIGHT1");
                     source.Add("GENERIC	3.28,	" + Text + "/A2 B_1,	" + Text + "SRIGHT1	" + Text + "TWEETER1");
                     source.Add("GENERIC 3.28,	" + Text + "/A2 B_2,    " + Text + "TWEETER1    " + Text + "TWEETER2");
@@ -572,7 +572,7 @@ namespace HDSX_DEMO
                     source.Add("INS           " + Text + "CT2");
                     source.Add("GENERIC	3.28,	" + Text + "/EffectMuteCounter,	" + Text + "CT2	" + Text + "MARK1");
                     source.Add("/* SX EQ */");
-                    source.Add("GENERIC 3.28,	" + Text + "/SXEQBypass,	" + (Pins[3] as BasePin).Name + "	" + Text + "SXEQBY");
+                    source.Add("GENERIC 3.28,	" + Text + "/SXEQBypass,	" + Pins[3].Name + "	" + Text + "SXEQBY");
                     source.Add("GENERIC 3.28,	" + Text + "/SXF1B0,	" + Text + "SLEFT	" + Text + "SXE1");
                     source.Add("GENERIC 3.28,	" + Text + "/SXF1B1,	" + Text + "SXF1A1	" + Text + "SXE2");
                     source.Add("GENERIC 3.28,	" + Text + "/SXF1B2,	" + Text + "SXF1A2	" + Text + "SXE3");
@@ -900,14 +900,14 @@ namespace HDSX_DEMO
                     source.Add("#define " + Text + "/PostGainMute2	0x172");
                     source.Add("#define " + Text + "/PostGainMuteCounter2	0x80000342");
 
-                    source.Add("INPUT		" + (Pins[2] as BasePin).Name + ",	#GLOBAL_N, Format=2.23");
-                    source.Add("INPUT		" + (Pins[3] as BasePin).Name + ",	#GLOBAL_N, Format=2.23");
+                    source.Add("INPUT		" + Pins[2].Name + ",	#GLOBAL_N, Format=2.23");
+                    source.Add("INPUT		" + Pins[3].Name + ",	#GLOBAL_N, Format=2.23");
 
                     source.Add("/* Low Pass Original 0, 60, 180,240 */");
-                    source.Add("GENERIC	3.28,	" + Text + "/RoomGain,	" + (Pins[0] as BasePin).Name + "	" + Text + "LEFT-1");
-                    source.Add("GENERIC	3.28,	" + Text + "/CenterGain,	" + (Pins[1] as BasePin).Name + "	" + Text + "RIGHT-1");
-                    source.Add("GENERIC	3.28,	" + Text + "/SurroundBypass,	" + (Pins[2] as BasePin).Name + "	SURBY");
-                    source.Add("GENERIC	3.28,	" + Text + "/SurroundGain,	" + (Pins[3] as BasePin).Name + "	" + Text + "LEFT	" + Text + "RIGHT");
+                    source.Add("GENERIC	3.28,	" + Text + "/RoomGain,	" + Pins[0].Name + "	" + Text + "LEFT-1");
+                    source.Add("GENERIC	3.28,	" + Text + "/CenterGain,	" + Pins[1].Name + "	" + Text + "RIGHT-1");
+                    source.Add("GENERIC	3.28,	" + Text + "/SurroundBypass,	" + Pins[2].Name + "	SURBY");
+                    source.Add("GENERIC	3.28,	" + Text + "/SurroundGain,	" + Pins[3].Name + "	" + Text + "LEFT	" + Text + "RIGHT");
                     source.Add("GENERIC	3.28,	" + Text + "/A2 B_0,	" + Text + "LEFT	" + Text + "RIGHT1");
                     source.Add("GENERIC	3.28,	" + Text + "/A2 B_1,	" + Text + "RIGHT1	" + Text + "TWEETER1");
                     source.Add("GENERIC 3.28,	" + Text + "/A2 B_2,    " + Text + "TWEETER1    " + Text + "TWEETER2");
@@ -921,7 +921,7 @@ namespace HDSX_DEMO
 
                     source.Add("GENERIC	3.28,	" + Text + "/EffectMuteCounter,	" + Text + "CT2	" + Text + "MARK1");
                     source.Add("/* SX EQ */");
-                    source.Add("GENERIC 3.28,	" + Text + "/SXEQBypass,	" + (Pins[3] as BasePin).Name + "	" + Text + "SXEQBY");
+                    source.Add("GENERIC 3.28,	" + Text + "/SXEQBypass,	" + Pins[3].Name + "	" + Text + "SXEQBY");
                     source.Add("GENERIC 3.28,	" + Text + "/SXF1B0,	" + Text + "LEFT	" + Text + "SXE1");
                     source.Add("GENERIC 3.28,	" + Text + "/SXF1B1,	" + Text + "SXF1A1	" + Text + "SXE2");
                     source.Add("GENERIC 3.28,	" + Text + "/SXF1B2,	" + Text + "SXF1A2	" + Text + "SXE3");

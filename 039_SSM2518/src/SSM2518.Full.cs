@@ -425,7 +425,7 @@ namespace SSM2518
             ArrayList writealgs = new ArrayList();
             foreach (BaseAlgorithm a in algorithmarray)
             {
-                foreach (string s in ((BaseAlgorithm)a).Code)
+                foreach (string s in a.Code)
                 {
                     writealgs.Add(s);
                 }
@@ -489,7 +489,7 @@ namespace SSM2518
                     {
                         addrsw = new StreamReader(addrfiledlg.FileName);
                         string raw;
-                        while ((raw = ((StreamReader)addrsw).ReadLine()) != null)
+                        while ((raw = addrsw.ReadLine()) != null)
                         {
                             file.Add(raw.ToString());
                         }
