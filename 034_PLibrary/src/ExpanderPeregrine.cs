@@ -136,8 +136,7 @@ namespace PLibrary
                 // The other host's ChainTypePin is this program's BasePin. Its plot model (input
                 // pins: model 0, both flags off, the Mid colour; output pins: model 2, both flags
                 // on, the DownStream colour) has no counterpart here: pins carry no plot model.
-                BasePin p = new BasePin(this, dir, signal, data);
-                return p;
+                return new BasePin(this, dir, signal, data);
             }
             else
                 return base.MakePin(dir, signal, data);
@@ -301,8 +300,7 @@ namespace PLibrary
                 // marked "Floating") or built a ChainTypePin with a plot model chosen by direction.
                 // This program keeps no pin pool and no plot models, so the pin is always a new
                 // BasePin.
-                BasePin p = new BasePin(this, dir, signal, data);
-                return p;
+                return new BasePin(this, dir, signal, data);
             }
             else
                 return base.MakePin(dir, signal, data);
