@@ -258,7 +258,7 @@ namespace ADAU1777
 
     public override void ReorderOtherPacks()
     {
-      int num7;
+      int filler;
       if (this.AlgCoeff != null)
       {
         int bankBase;
@@ -277,54 +277,54 @@ namespace ADAU1777
         // would throw.
         if (this.IsBankSwitchAuto)
         {
-          ArrayList list4 = (ArrayList) this.otherpacks.Clone();
+          ArrayList kept = (ArrayList) this.otherpacks.Clone();
           foreach (FixInt32Package pack in this.otherpacks)
           {
             if (pack.address >= 0x180)
             {
-              list4.Remove(pack);
+              kept.Remove(pack);
             }
           }
-          this.otherpacks = list4;
+          this.otherpacks = kept;
         }
         // The count is reset to the table size before FillFlatBanks, which may raise it for
         // multi-rate entries. The raised value shrinks the filler below. Example: 10 entries, one
         // expanded at SR 2, use 17 slots and leave (32-17)*5 = 75 filler packs.
         this.numCoeffs = this.AlgCoeff.Count;
         this.FillFlatBanks(bankBase);
-        int num2 = 0;
+        int fillerAddress = 0;
         // Fills the unused tail of each of the five 32-slot coefficient rows from 0xE0 with
-        // zero-valued "NxtAddr" packs. Row k (1 to 5) gets address 0xE0 + k*numCoeffs + num7,
+        // zero-valued "NxtAddr" packs. Row k (1 to 5) gets address 0xE0 + k*numCoeffs + filler,
         // which is that row's start, 0xE0 + 32*(k-1), plus slot numCoeffs onward. Example:
         // numCoeffs 30 gives 10 packs at 0xFE, 0xFF, 0x11E, 0x11F and so on. When numCoeffs is 32
         // or more the loop does not run.
-        for (num7 = 0; num7 < ((0x20 - this.numCoeffs) * 5); num7++)
+        for (filler = 0; filler < ((0x20 - this.numCoeffs) * 5); filler++)
         {
-          if (num7 < (0x20 - this.numCoeffs))
+          if (filler < (0x20 - this.numCoeffs))
           {
-            num2 = ((0xe0 + this.numCoeffs) + num7);
+            fillerAddress = ((0xe0 + this.numCoeffs) + filler);
           }
-          else if (num7 < ((0x20 - this.numCoeffs) * 2))
+          else if (filler < ((0x20 - this.numCoeffs) * 2))
           {
-            num2 = ((0xe0 + (2 * this.numCoeffs)) + num7);
+            fillerAddress = ((0xe0 + (2 * this.numCoeffs)) + filler);
           }
-          else if (num7 < ((0x20 - this.numCoeffs) * 3))
+          else if (filler < ((0x20 - this.numCoeffs) * 3))
           {
-            num2 = ((0xe0 + (3 * this.numCoeffs)) + num7);
+            fillerAddress = ((0xe0 + (3 * this.numCoeffs)) + filler);
           }
-          else if (num7 < ((0x20 - this.numCoeffs) * 4))
+          else if (filler < ((0x20 - this.numCoeffs) * 4))
           {
-            num2 = ((0xe0 + (4 * this.numCoeffs)) + num7);
+            fillerAddress = ((0xe0 + (4 * this.numCoeffs)) + filler);
           }
           else
           {
-            num2 = ((0xe0 + (5 * this.numCoeffs)) + num7);
+            fillerAddress = ((0xe0 + (5 * this.numCoeffs)) + filler);
           }
           FixInt32Package package = new FixInt32Package(this, this, "NxtAddr", 5, 0x1b);
           package.DoubleValue = 0.0;
           package.mode = 0;
           package.parameterName = "NxtAddr";
-          package.address = Convert.ToUInt32(num2);
+          package.address = Convert.ToUInt32(fillerAddress);
           this.otherpacks.Add(package);
         }
         // otherpacks is emptied after copying so the next build starts without stale packs. The
@@ -759,31 +759,31 @@ namespace ADAU1777
       // the clock-control packs are built, so those packs and the register window carry the stored
       // value. The write order is PLL, clock control, delay, remaining groups, program, then
       // parameters. A register without an address (MemoryField.Empty) is not written.
-      int num = group.CLK_CONTROL.GetField("PWRDN_CTRL").Data;
+      int pwrdnCtrl = group.CLK_CONTROL.GetField("PWRDN_CTRL").Data;
       group.CLK_CONTROL.GetField("PWRDN_CTRL").Data = 0;
       foreach (IRegisterGroup pllGroup in group.PLLGroup)
       {
-        RegisterGroup group2 = (RegisterGroup) pllGroup;
-        Package package2 = group2.CreatePack(this._name, true);
-        if (package2.GetRegister().MemField.IsWritable)
-          this.Write(package2, true);
+        RegisterGroup pllRegs = (RegisterGroup) pllGroup;
+        Package pllPack = pllRegs.CreatePack(this._name, true);
+        if (pllPack.GetRegister().MemField.IsWritable)
+          this.Write(pllPack, true);
       }
-      group.CLK_CONTROL.GetField("PWRDN_CTRL").Data = num;
+      group.CLK_CONTROL.GetField("PWRDN_CTRL").Data = pwrdnCtrl;
       foreach (IRegisterGroup clockGroup in group.Clock_CtrlGroup)
       {
-        RegisterGroup group3 = (RegisterGroup) clockGroup;
-        Package package3 = group3.CreatePack(this._name, true);
-        if (package3.GetRegister().MemField.IsWritable)
-          this.Write(package3, true);
+        RegisterGroup clockRegs = (RegisterGroup) clockGroup;
+        Package clockPack = clockRegs.CreatePack(this._name, true);
+        if (clockPack.GetRegister().MemField.IsWritable)
+          this.Write(clockPack, true);
       }
       this.wait_pack = new PackDelay(this, this, "Delay", 5);
       base.Write(this.wait_pack);
       foreach (IRegisterGroup downloadGroup in group.DownLoadGroups)
       {
-        RegisterGroup group4 = (RegisterGroup) downloadGroup;
-        Package package4 = group4.CreatePack(this._name, true);
-        if (package4.GetRegister().MemField.IsWritable)
-          this.Write(package4, true);
+        RegisterGroup downloadRegs = (RegisterGroup) downloadGroup;
+        Package downloadPack = downloadRegs.CreatePack(this._name, true);
+        if (downloadPack.GetRegister().MemField.IsWritable)
+          this.Write(downloadPack, true);
       }
       // A text-based program is downloaded without parameter banks, and the method returns false
       // whatever DownloadProgram reports. Only the schematic path can return true.
@@ -930,28 +930,28 @@ namespace ADAU1777
       // DAC volumes and output-stage mutes are overridden at the start of the image and written
       // back at its end, after program and parameters. The saved values also restore the register
       // objects.
-      int num3 = group.DAC0_VOLUME.DataInt;
+      int dac0Volume = group.DAC0_VOLUME.DataInt;
       group.DAC0_VOLUME.DataInt = 0xff;
       ee.AddRegisterWrites(group.DAC0_VOLUME);
-      int num4 = group.DAC1_VOLUME.DataInt;
+      int dac1Volume = group.DAC1_VOLUME.DataInt;
       group.DAC1_VOLUME.DataInt = 0xff;
       ee.AddRegisterWrites(group.DAC1_VOLUME);
-      int num2 = group.OP_STAGE_MUTES.DataInt;
+      int opStageMutes = group.OP_STAGE_MUTES.DataInt;
       group.OP_STAGE_MUTES.DataInt = 15;
       ee.AddRegisterWrites(group.OP_STAGE_MUTES);
       // Same PWRDN_CTRL sequence as DownLoad: CLK_CONTROL with 0, then the PLL groups, then
       // CLK_CONTROL with the stored value.
-      int num = group.CLK_CONTROL.GetField("PWRDN_CTRL").Data;
+      int pwrdnCtrl = group.CLK_CONTROL.GetField("PWRDN_CTRL").Data;
       group.CLK_CONTROL.GetField("PWRDN_CTRL").Data = 0;
       ee.AddRegisterWrites(group.CLK_CONTROL);
       ee.AddRegisterWrites(group.PLLGroup);
-      group.CLK_CONTROL.GetField("PWRDN_CTRL").Data = num;
+      group.CLK_CONTROL.GetField("PWRDN_CTRL").Data = pwrdnCtrl;
       ee.AddRegisterWrites(group.CLK_CONTROL);
-      int num5 = (base.Document as IDesignDoc).DefaultFS();
+      int sampleRate = (base.Document as IDesignDoc).DefaultFS();
       // 0x17700 is 96000. Sample rates above it select SR 2, and all others select SR 1. CLK_SRC
       // is set to 0 before SR changes and back to 1 after, each as a separate CORE_CONTROL write
       // in the image. These fields are not restored on the register objects afterwards.
-      if (num5 > 0x17700)
+      if (sampleRate > 0x17700)
       {
         group.CORE_CONTROL.GetField("CLK_SRC").Data = 0;
         ee.AddRegisterWrites(group.CORE_CONTROL);
@@ -997,11 +997,11 @@ namespace ADAU1777
           ee.AddParameterRAM(this.Bank_B_Parameters);
         }
       }
-      group.OP_STAGE_MUTES.DataInt = num2;
+      group.OP_STAGE_MUTES.DataInt = opStageMutes;
       ee.AddRegisterWrites(group.OP_STAGE_MUTES);
-      group.DAC0_VOLUME.DataInt = num3;
+      group.DAC0_VOLUME.DataInt = dac0Volume;
       ee.AddRegisterWrites(group.DAC0_VOLUME);
-      group.DAC1_VOLUME.DataInt = num4;
+      group.DAC1_VOLUME.DataInt = dac1Volume;
       ee.AddRegisterWrites(group.DAC1_VOLUME);
       this.lastWritePack = ee.CreatePackageWrite(this);
       ICrossCommChips channel = (ICrossCommChips) this._channel;
