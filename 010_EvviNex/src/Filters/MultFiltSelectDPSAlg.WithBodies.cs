@@ -152,22 +152,22 @@ namespace EvviNex.Filters
 					break;
 
 				case 6:
-					CustomADIControls.FirstOrderType a1 = CustomADIControls.FirstOrderType.LowPass;
-					CustomADIControls.FirstOrderType a2 = CustomADIControls.FirstOrderType.LowPass;
+					CustomADIControls.FirstOrderType firstStage = CustomADIControls.FirstOrderType.LowPass;
+					CustomADIControls.FirstOrderType secondStage = CustomADIControls.FirstOrderType.LowPass;
 					if (Convert.ToBoolean(arr[4]))
 					{
-						a1 = CustomADIControls.FirstOrderType.HighPass;
+						firstStage = CustomADIControls.FirstOrderType.HighPass;
 					}
 					if (Convert.ToBoolean(arr[6]))
 					{
-						a2 = CustomADIControls.FirstOrderType.HighPass;
+						secondStage = CustomADIControls.FirstOrderType.HighPass;
 					}
 
 					// Entries 4 and 6 choose high pass (true) or low pass (false) for each
 					// first-order stage.
 					C = CustomADIControls.FilterMath.FirstOrderFiltersObsolete((double)arr[3],
-						a1, (double)arr[5],
-						a2, (double)arr[7],
+						firstStage, (double)arr[5],
+						secondStage, (double)arr[7],
 						(double)arr[8],
 						Convert.ToBoolean(arr[9]), Convert.ToBoolean(arr[10]), FS);
 					break;
@@ -218,14 +218,14 @@ namespace EvviNex.Filters
 			AlgDataStructure adss = gendataarr[repcount] as AlgDataStructure;
 
 			// The buffer size comes from arra[1], which is a field of the first record. If it is
-			// smaller than the record count, a1 overflows and throws. If it is larger, the
+			// smaller than the record count, coefValues overflows and throws. If it is larger, the
 			// trailing slots stay zero.
 			FixInt32ArrayPackage p = new FixInt32ArrayPackage(this, Dsp, Text + ":BiQuads", 8, 24, 5 * Convert.ToInt32(arra[1]));
 
-			int b = 5 * Convert.ToInt32(arra[1]);
-			double[] a1 = new double[b];
+			int coefCount = 5 * Convert.ToInt32(arra[1]);
+			double[] coefValues = new double[coefCount];
 
-			int cc = 0;
+			int slot = 0;
 			// The settings arrive as 13-entry records, one per filter. Any leftover entries beyond
 			// a multiple of 13 are ignored. For example, 3 filters take 39 entries and give
 			// counter = 3.
@@ -302,20 +302,20 @@ namespace EvviNex.Filters
 						break;
 
 					case 6:
-						CustomADIControls.FirstOrderType a2 = CustomADIControls.FirstOrderType.LowPass;
-						CustomADIControls.FirstOrderType a3 = CustomADIControls.FirstOrderType.LowPass;
+						CustomADIControls.FirstOrderType firstStage = CustomADIControls.FirstOrderType.LowPass;
+						CustomADIControls.FirstOrderType secondStage = CustomADIControls.FirstOrderType.LowPass;
 						if (Convert.ToBoolean(recdata[4]))
 						{
-							a2 = CustomADIControls.FirstOrderType.HighPass;
+							firstStage = CustomADIControls.FirstOrderType.HighPass;
 						}
 						if (Convert.ToBoolean(recdata[6]))
 						{
-							a3 = CustomADIControls.FirstOrderType.HighPass;
+							secondStage = CustomADIControls.FirstOrderType.HighPass;
 						}
 
 						C = CustomADIControls.FilterMath.FirstOrderFiltersObsolete((double)recdata[3],
-							a2, (double)recdata[5],
-							a3, (double)recdata[7],
+							firstStage, (double)recdata[5],
+							secondStage, (double)recdata[7],
 							(double)recdata[8],
 							Convert.ToBoolean(recdata[9]), Convert.ToBoolean(recdata[10]), FS);
 						break;
@@ -345,15 +345,15 @@ namespace EvviNex.Filters
 
 				// Same sign and order rule as the single-filter path: B2, B1, B0, then the negated
 				// A2 and A1. Filter i occupies slots 5*i to 5*i+4.
-				a1[cc++] = C.B2;
-				a1[cc++] = C.B1;
-				a1[cc++] = C.B0;
-				a1[cc++] = -1 * C.A2;
-				a1[cc++] = -1 * C.A1;
+				coefValues[slot++] = C.B2;
+				coefValues[slot++] = C.B1;
+				coefValues[slot++] = C.B0;
+				coefValues[slot++] = -1 * C.A2;
+				coefValues[slot++] = -1 * C.A1;
 			}
 
 			p.mode = Package.PackageMode.StandardSafeLoad;
-			p.DoubleValues = a1;
+			p.DoubleValues = coefValues;
 			Dsp.Write(p);
 
 			// Fractions are dropped by the int casts below. For example, arra[2] = 5 gives q =
@@ -385,12 +385,12 @@ namespace EvviNex.Filters
 				sel = (Cell as IMultipleFilterSelectCell).SelectedFilter;
 			}
 
-			// Offset of the chosen filter's five values in a1. sel must be below the number of
+			// Offset of the chosen filter's five values in coefValues. sel must be below the number of
 			// records read, or the reads below throw.
 			int x = sel * 5;
 
 			// The feedback terms are negated back here, so the preview uses the library's sign.
-			adss.b2 = a1[x]; adss.b1 = a1[1 + x]; adss.b0 = a1[2 + x]; adss.a2 = -1 * a1[3 + x]; adss.a1 = -1 * a1[4 + x];
+			adss.b2 = coefValues[x]; adss.b1 = coefValues[1 + x]; adss.b0 = coefValues[2 + x]; adss.a2 = -1 * coefValues[3 + x]; adss.a1 = -1 * coefValues[4 + x];
 
 			CalculateTF();
 
