@@ -413,17 +413,17 @@ namespace EvviNex
             // entries can be mapped to actual pins.
             int[] outpuPins = new int[GetCurrentOutputPins];
             int[] inpuPins = new int[GetCurrentInputPins];
-            int temp1 = 0, temp2 = 0;
+            int outputCount = 0, inputCount = 0;
 
             for (int i = 0; i < PinCount; i++)
             {
                 if (Pins[i].Direction == BasePin.PinDirection.Output)
                 {
-                    outpuPins[temp1++] = i;
+                    outpuPins[outputCount++] = i;
                 }
                 else
                 {
-                    inpuPins[temp2++] = i;
+                    inpuPins[inputCount++] = i;
 
                 }
             }
