@@ -109,12 +109,12 @@ namespace Sigma350
             {
                 // This joins the indices with ", " after their count. For example, [3, 7, 9] emits
                 // "modify(I6, 3, 3, 7, 9);".
-                string num1 = FixedAddressTableReadIndices[0].ToString();
+                string indexList = FixedAddressTableReadIndices[0].ToString();
                 for (int ii = 1; ii < FixedAddressTableReadIndices.Count; ii++)
                 {
-                    num1 = num1 + ", " + FixedAddressTableReadIndices[ii].ToString();
+                    indexList = indexList + ", " + FixedAddressTableReadIndices[ii].ToString();
                 }
-                ret.Add("modify(I6, " + FixedAddressTableReadIndices.Count + ", " + num1 + ");");
+                ret.Add("modify(I6, " + FixedAddressTableReadIndices.Count + ", " + indexList + ");");
             }
             if (IPATHandleMemoryPages)
                 ret.Add("I5 = ^safeload_address_InternalSafeLoadFixedAddress" + FixedAddressTableLength + ";");

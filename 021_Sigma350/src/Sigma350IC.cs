@@ -91,7 +91,7 @@ namespace Sigma350
                     return;
                 }
 
-                string str1 = "";
+                string differences = "";
 
                 // Replies may come as a list of byte chunks. They are joined in order so Compare
                 // sees one buffer; for example, chunks of 4 and 8 bytes give 12 bytes.
@@ -105,14 +105,14 @@ namespace Sigma350
 
                 // Compare returns an empty string on a match, and otherwise text listing the
                 // differences.
-                str1 = Package.Compare(lastWritePack, packs);
-                if (str1 == string.Empty)
+                differences = Package.Compare(lastWritePack, packs);
+                if (differences == string.Empty)
                 {
                     SigmaMessageBox.Show("Registers successfully written to the device", this.Name + " lastWritePack Verification");
                 }
                 else
                 {
-                    SigmaMessageBox.Show("Register failed verification:\r\n" + str1, Name + " lastWritePack Verification", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                    SigmaMessageBox.Show("Register failed verification:\r\n" + differences, Name + " lastWritePack Verification", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 }
             }
         }
