@@ -539,8 +539,8 @@ namespace PLibrary
 			if (LimFrm == null) return;
 
 			//Make sure updates sent to correct leveler
-			Control temp = this.UIsGetCtrl(sender);
-			IUIGroup temp2 = this.UIsGetRep(temp);
+			Control ctrl = this.UIsGetCtrl(sender);
+			IUIGroup rep = this.UIsGetRep(ctrl);
 
 			//Break down data from string into appropriate types
 			string dataOwner = (sender as Analog.Data.UIData).Name.Substring(0, (sender as Analog.Data.UIData).Name.Length - 1);
@@ -605,7 +605,7 @@ namespace PLibrary
 
 				default:
 					(this.AlgStack[0] as ILimiterExpanderIndPack).ReceiveIndividualData(
-						temp2,
+						rep,
 						 dataOwner,
 						(sender as Analog.Data.UIData).Name.Substring((sender as Analog.Data.UIData).Name.Length - 1, 1));
 					break;
@@ -621,11 +621,11 @@ namespace PLibrary
 		public override void PackData(object sender, EventArgs evt)
 		{
 			// Sends only this cell's own group as the branch.
-			Control temp = this.UIsGetCtrl(sender);
+			Control ctrl = this.UIsGetCtrl(sender);
 			ArrayList repsInBranch = new ArrayList();
 
 			repsInBranch.Add(this.uisRep);
-			SendData(temp, repsInBranch);
+			SendData(ctrl, repsInBranch);
 		}
 
         #endregion
