@@ -334,15 +334,15 @@ namespace BeamFormingArray
         {
             // Pack data and send it to a user
 
-            ArrayList arr1 = new ArrayList();
+            ArrayList packed = new ArrayList();
             // ReceiveData reads this list by position: [0] the delay as a boxed double percentage,
             // [1] the sample count as an int.
-            arr1.Add((double)(((DelayFractional) sender).DelayValue)); // First element must be double. can change the
+            packed.Add((double)(((DelayFractional) sender).DelayValue)); // First element must be double. can change the
             //the UnpackData function to accpet any arraylist
-            arr1.Add((int)((DelayFractional) sender).ComboB.SelectedItem);
+            packed.Add((int)((DelayFractional) sender).ComboB.SelectedItem);
 
 
-            SendData(sender, arr1);
+            SendData(sender, packed);
         }
 		public override void CloseChildForms()
 		{
