@@ -52,14 +52,14 @@ namespace VELNOLIA
         protected FirstOrderCoefficients OnePoleOneZeroHP(double fc, double fs)
         {
             // Only meaningful for 0 < fc < fs/2; near fs/4 cos w approaches 0 and A1 blows up.
-            double num = fc / fs * 2.0 * 3.1415926535897931;
-            double num2 = (-1.0 + Math.Sin(num)) / Math.Cos(num);
+            double w = fc / fs * 2.0 * 3.1415926535897931;
+            double a1 = (-1.0 + Math.Sin(w)) / Math.Cos(w);
             FirstOrderCoefficients coefficients = new FirstOrderCoefficients {
-                B0 = 0.5 * (1.0 - num2)
+                B0 = 0.5 * (1.0 - a1)
             };
             // B1 = -B0 puts the zero at DC, so the gain at DC is exactly 0.
             coefficients.B1 = -coefficients.B0;
-            coefficients.A1 = num2;
+            coefficients.A1 = a1;
             return coefficients;
         }
 
@@ -70,14 +70,14 @@ namespace VELNOLIA
         /// </summary>
         protected FirstOrderCoefficients OnePoleOneZeroLP(double fc, double fs)
         {
-            double num = fc / fs * 2.0 * 3.1415926535897931;
-            double num2 = (-1.0 + Math.Sin(num)) / Math.Cos(num);
+            double w = fc / fs * 2.0 * 3.1415926535897931;
+            double a1 = (-1.0 + Math.Sin(w)) / Math.Cos(w);
             FirstOrderCoefficients coefficients = new FirstOrderCoefficients();
-            // num4 is the reciprocal of B0; 1.551 = 1 + 0.551 keeps B0 + B1 equal to 1 + A1.
-            double num4 = 1.5510000000000002 / (1.0 + num2);
-            coefficients.B0 = 1.0 / num4;
-            coefficients.B1 = 0.551 * (1.0 / num4);
-            coefficients.A1 = num2;
+            // invB0 is the reciprocal of B0; 1.551 = 1 + 0.551 keeps B0 + B1 equal to 1 + A1.
+            double invB0 = 1.5510000000000002 / (1.0 + a1);
+            coefficients.B0 = 1.0 / invB0;
+            coefficients.B1 = 0.551 * (1.0 / invB0);
+            coefficients.A1 = a1;
             return coefficients;
         }
 
