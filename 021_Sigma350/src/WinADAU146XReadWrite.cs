@@ -1023,16 +1023,17 @@ namespace Sigma350 {
             WriteData.values=a;
             OnWritingData();
 
-            // This splits the 16-bit write address high byte first. For example, 0x1234 gives a1 =
-            // {0x12, 0x34}. The address box is capped at 65535, so nothing is lost above bit 15.
+            // This splits the 16-bit write address high byte first. For example, 0x1234 gives
+            // addressBytes = {0x12, 0x34}. The address box is capped at 65535, so nothing is lost
+            // above bit 15.
             _bv1 = new BitVector32((int)_writeAddressBox.Value);
-            byte[] a1 = new byte[2];
-            a1[0] = (byte) _bv1[_byte1];
-            a1[1] = (byte) _bv1[_byte0];
+            byte[] addressBytes = new byte[2];
+            addressBytes[0] = (byte) _bv1[_byte1];
+            addressBytes[1] = (byte) _bv1[_byte0];
         
             WriteData = new Package(this, null, (uint)(2629 + _safeReg.Value));
             WriteData.mode = 0;
-            WriteData.values= a1;
+            WriteData.values= addressBytes;
 
             OnWritingData();
         }
