@@ -887,8 +887,7 @@ namespace ADAU1777
         item.Enabled = false;
       }
       cm.MenuItems.Add(new MenuItem("Read Sequence File and Program E2PROM", new EventHandler(this.ReadSequenceFile_ProgE2PROM)));
-      MenuItem item2 = new MenuItem("Read Dat File and Program E2PROM", new EventHandler(this.ReadDataFile_ProgE2PROM));
-      cm.MenuItems.Add(item2);
+      cm.MenuItems.Add(new MenuItem("Read Dat File and Program E2PROM", new EventHandler(this.ReadDataFile_ProgE2PROM)));
       cm.Show(view, evt.ViewPoint);
       return true;
     }
