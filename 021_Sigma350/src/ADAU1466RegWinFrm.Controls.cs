@@ -3,7 +3,7 @@ using System.Windows.Forms;
 namespace Sigma350
 {
 	// The controls that the pieces use but none declares (the designer file is not in the
-	// first commit); ADAU1466RegWinFrm.Form.cs creates them.
+	// program); ADAU1466RegWinFrm.Form.cs creates them.
 	public partial class ADAU1466RegWinFrm
 	{
 		private Button ADC_READ0_btn, ADC_READ1_btn, ADC_READ2_btn, ADC_READ3_btn, ADC_READ4_btn, ADC_READ5_btn, ASRC0_RAMPMAX_btnrd, ASRC0_Ratio_btnrd;

@@ -8,7 +8,7 @@ using System.Windows.Forms;
 namespace Sigma350
 {
 	/// <summary>
-	/// What the designer code of the two register windows did (it is not in the first commit):
+	/// What the designer code of the two register windows did (it is not in the program):
 	/// creates the controls the pieces declare, puts them on the window's tab control and joins each
 	/// handler named after its source (control_Event, Register_DataChanged, sliderN_DataChanged).
 	/// </summary>

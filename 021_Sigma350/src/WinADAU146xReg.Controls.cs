@@ -3,7 +3,7 @@ using System.Windows.Forms;
 namespace Sigma350
 {
 	// The controls that the pieces use but none declares (the designer file is not in the
-	// first commit); WinADAU146xReg.Form.cs creates them.
+	// program); WinADAU146xReg.Form.cs creates them.
 	public partial class WinADAU146xReg
 	{
 		private Button ADC_READ0_btn, ADC_READ1_btn, ADC_READ2_btn, ADC_READ3_btn, ADC_READ4_btn, ADC_READ5_btn, ADC_READ6_btn, ADC_READ7_btn;

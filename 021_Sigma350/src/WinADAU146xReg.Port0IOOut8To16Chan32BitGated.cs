@@ -297,7 +297,7 @@ namespace Sigma350
                 SOutPort0_OUT7_arrw.Visible = true;
 
 
-                //Reset IO color from red - Task#5883
+                //Reset IO color from red
                 SOutPort0_IO0_ln.ForeColor = SOutPort0_OUT0_arrw.ForeColor;
                 SOutPort0_IO1_ln.ForeColor = SOutPort0_OUT0_arrw.ForeColor;
                 SOutPort0_IO2_ln.ForeColor = SOutPort0_OUT0_arrw.ForeColor;

@@ -3,7 +3,7 @@ namespace Sigma350.Properties
 	using System.Drawing;
 
 	/// <summary>
-	/// The register windows' resources. The images and texts of the first commit are not in it: each
+	/// The register windows' resources. The original images and texts are not in the program: each
 	/// image is a blank placeholder bitmap, each text empty.
 	/// </summary>
 	internal static class Resources
