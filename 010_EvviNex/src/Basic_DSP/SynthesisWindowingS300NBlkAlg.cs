@@ -116,7 +116,7 @@ namespace EvviNex.Basic_DSP
             }
         }
 
-        // The block's hidden feature gate and names (DESIGN.md: a gate gives false, a hidden
+        // The block's hidden feature gate and names (the gate gives false, each hidden
         // string ""), so ReceiveData writes nothing and Code gives an empty list.
         static class Constants
         {
