@@ -212,15 +212,15 @@ namespace Sigma350
                     // value shows a warning and keeps the earlier size.
                     if (assemblr.Configurations.ContainsKey(Assembler.ConfigBlocksize))
                     {
-                        string num = assemblr.Configurations[Assembler.ConfigBlocksize];
+                        string blocksizeText = assemblr.Configurations[Assembler.ConfigBlocksize];
                         int value = 0;
-                        if (num.StartsWith("0x"))
+                        if (blocksizeText.StartsWith("0x"))
                         {
-                            value = Convert.ToInt32(num.Replace("0x", ""), 16);
+                            value = Convert.ToInt32(blocksizeText.Replace("0x", ""), 16);
                         }
                         else
                         {
-                            value = Int32.Parse(num);
+                            value = Int32.Parse(blocksizeText);
                         }
 
                         if (value >= 0)
