@@ -1063,8 +1063,8 @@ namespace EvviNex.Filters
         {
             IUIData[] retval = null;
 
-            IUIData[] b0 = null;
-            IUIData[] b1 = null;
+            IUIData[] pass1Items = null;
+            IUIData[] pass2Items = null;
             foreach (IUIData uiItem in uisRep.GetFlatList()) 
                 uiItem.Active = false;
                
@@ -1089,10 +1089,10 @@ namespace EvviNex.Filters
 
                 // Each pass contributes the items its Type uses. The result lists pass 1's items
                 // followed by pass 2's.
-                b0 = GetFilterUIActive(uisRep, "Filterpass1grp");
-                b1 = GetFilterUIActive(uisRep, "Filterpass2grp");
+                pass1Items = GetFilterUIActive(uisRep, "Filterpass1grp");
+                pass2Items = GetFilterUIActive(uisRep, "Filterpass2grp");
 
-                retval = b0.Concat<IUIData>(b1).ToArray<IUIData>();
+                retval = pass1Items.Concat<IUIData>(pass2Items).ToArray<IUIData>();
             }
 
 
