@@ -233,7 +233,7 @@ namespace Sigma200
             {
                 // RAM writes go direct for modes 0 and 3 and through safe-load pages for mode 1;
                 // any other mode on RAM queues nothing and still returns true.
-                if (pack.mode == 0 || pack.mode == Package.PackageMode.Block)
+                if (pack.mode == Package.PackageMode.Write || pack.mode == Package.PackageMode.Block)
                 {
                     this.WriteData(pack.address, pack.values, pack.values.Length);
                     this.Flush();
@@ -635,7 +635,7 @@ namespace Sigma200
             // Write(Package) and paging is skipped.
             foreach (Package p in packs)
             {
-                if (p.mode == 0 || p.mode == Package.PackageMode.Block)
+                if (p.mode == Package.PackageMode.Write || p.mode == Package.PackageMode.Block)
                 {
                     foreach (Package pack in packs)
                     {
