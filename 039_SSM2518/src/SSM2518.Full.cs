@@ -142,8 +142,8 @@ namespace SSM2518
 
             try
             {
-                // Mode 3 marks a block operation, which this chip refuses for every parameter.
-                if ((int)pack.mode == 3)  //'Block' = (3)  
+                // This chip refuses a block operation for every parameter.
+                if (pack.mode == Package.PackageMode.Block)
                 {
                     System.Windows.Forms.MessageBox.Show("Block operation for the parameter \"" + pack.parameterName + "\" is not defined for this IC");
                     return false;
