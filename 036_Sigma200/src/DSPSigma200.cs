@@ -723,7 +723,7 @@ namespace Sigma200
 
                         // The package targets the last data RAM word with the bytes 0xFF, 0xFF.
                         Package SPIWrite = new Package(this);
-                        SPIWrite.mode = 0;
+                        SPIWrite.mode = Package.PackageMode.Write;
                         SPIWrite.parameterName = "SAFELOAD_DATA";
                         SPIWrite.address = dataRam.End;
                         SPIWrite.values= new byte[]{255,255};
@@ -805,8 +805,8 @@ namespace Sigma200
         protected override void SetProgramPack(byte[] values)
         {
             Package ProgramPack = new Package(this);
-            ProgramPack.mode = 0;
-            ProgramPack.protocol = 0;
+            ProgramPack.mode = Package.PackageMode.Write;
+            ProgramPack.protocol = Package.ProtocolType.DefaultProtocol;
             ProgramPack.parameterName = "SAFELOAD_DATA";
             ProgramPack.address = SpiMap.ProgramRam.Start;
             ProgramPack.values = values;
@@ -925,7 +925,7 @@ namespace Sigma200
             // right after the modulo area, at 16384 + modulo size.
             Package OtherPack = new Package(null, this, (UInt32)(_modulo_size + 16384));
             OtherPack.parameterName = "OTHER_PACK";
-            OtherPack.mode = 0;
+            OtherPack.mode = Package.PackageMode.Write;
             if (Paramdata != null) // none before a compile
                 OtherPack.RegisterByteLength = Paramdata.RegisterByteLength;
             // The buffer is 4 bytes per non-modulo word.
@@ -992,48 +992,48 @@ namespace Sigma200
                             // Blocks 0 to 5 start 682 words apart from 8192: 8192, 8874, 9556 and
                             // so on up to 11602.
                             Clear_Block_0.address = (UInt32)(8192 + 682 * i);
-                            Clear_Block_0.mode = 0;
-                            Clear_Block_0.protocol = 0;
+                            Clear_Block_0.mode = Package.PackageMode.Write;
+                            Clear_Block_0.protocol = Package.ProtocolType.DefaultProtocol;
                             Clear_Block_0.values = values3;
                             Write(Clear_Block_0);
                             break;
                         case 1:
                             Clear_Block_1 = new Package(this, this, "Clear_Block_"+i.ToString());
                             Clear_Block_1.address = (UInt32)(8192 + 682 * i);
-                            Clear_Block_1.mode = 0;
-                            Clear_Block_1.protocol = 0;
+                            Clear_Block_1.mode = Package.PackageMode.Write;
+                            Clear_Block_1.protocol = Package.ProtocolType.DefaultProtocol;
                             Clear_Block_1.values = values3;
                             Write(Clear_Block_1);
                             break;
                         case 2:
                             Clear_Block_2 = new Package(this, this, "Clear_Block_"+i.ToString());
                             Clear_Block_2.address = (UInt32)(8192 + 682 * i);
-                            Clear_Block_2.mode = 0;
-                            Clear_Block_2.protocol = 0;
+                            Clear_Block_2.mode = Package.PackageMode.Write;
+                            Clear_Block_2.protocol = Package.ProtocolType.DefaultProtocol;
                             Clear_Block_2.values = values3;
                             Write(Clear_Block_2);
                             break;
                         case 3:
                             Clear_Block_3 = new Package(this, this, "Clear_Block_"+i.ToString());
                             Clear_Block_3.address = (UInt32)(8192 + 682 * i);
-                            Clear_Block_3.mode = 0;
-                            Clear_Block_3.protocol = 0;
+                            Clear_Block_3.mode = Package.PackageMode.Write;
+                            Clear_Block_3.protocol = Package.ProtocolType.DefaultProtocol;
                             Clear_Block_3.values = values3;
                             Write(Clear_Block_3);
                             break;
                         case 4:
                             Clear_Block_4 = new Package(this, this, "Clear_Block_"+i.ToString());
                             Clear_Block_4.address = (UInt32)(8192 + 682 * i);
-                            Clear_Block_4.mode = 0;
-                            Clear_Block_4.protocol = 0;
+                            Clear_Block_4.mode = Package.PackageMode.Write;
+                            Clear_Block_4.protocol = Package.ProtocolType.DefaultProtocol;
                             Clear_Block_4.values = values3;
                             Write(Clear_Block_4);
                             break;
                         case 5:
                             Clear_Block_5 = new Package(this, this, "Clear_Block_"+i.ToString());
                             Clear_Block_5.address = (UInt32)(8192 + 682 * i);
-                            Clear_Block_5.mode = 0;
-                            Clear_Block_5.protocol = 0;
+                            Clear_Block_5.mode = Package.PackageMode.Write;
+                            Clear_Block_5.protocol = Package.ProtocolType.DefaultProtocol;
                             Clear_Block_5.values = values3;
                             Write(Clear_Block_5);
                             break;
@@ -1044,8 +1044,8 @@ namespace Sigma200
                 byte[] values6 = new byte[24];
                 Clear_Block_6 = new Package(this, this, "Clear_Block_6");
                 Clear_Block_6.address = (UInt32)(8192 + 682 * 6);
-                Clear_Block_6.mode = 0;
-                Clear_Block_6.protocol = 0;
+                Clear_Block_6.mode = Package.PackageMode.Write;
+                Clear_Block_6.protocol = Package.ProtocolType.DefaultProtocol;
                 Clear_Block_6.values = values6;
                 Write(Clear_Block_6);
             }
@@ -1088,10 +1088,10 @@ namespace Sigma200
                 // Set modulo size in IC, used in Simulator to update simulators view of memory
                 FixInt32Package ModSizePack = new FixInt32Package(this, this, "SET MODULO SIZE", 28);
                 ModSizePack.DoubleValue = (double)_modulo_size;
-                ModSizePack.mode = 0;
-                ModSizePack.protocol = 0;
+                ModSizePack.mode = Package.PackageMode.Write;
+                ModSizePack.protocol = Package.ProtocolType.DefaultProtocol;
                 Package pack = new Package(this, this, "SET MODULO REGISTER");
-                pack.mode = 0;
+                pack.mode = Package.PackageMode.Write;
                 pack.address = 0xE21F;
                 byte[] temp = new byte[2];
                 temp[0] = ModSizePack.values[2]; // used to flip bytes
@@ -1120,8 +1120,8 @@ namespace Sigma200
             FixInt32Package ModSizePack = new FixInt32Package(this, this, "SET MODULO SIZE", 28);
             ModSizePack.FriendlyName = "Set Modulo Size";
             ModSizePack.DoubleValue = (double)_modulo_size;
-            ModSizePack.mode = 0;
-            ModSizePack.protocol = 0;
+            ModSizePack.mode = Package.PackageMode.Write;
+            ModSizePack.protocol = Package.ProtocolType.DefaultProtocol;
             Write(ModSizePack);
         }
 
@@ -1249,7 +1249,7 @@ namespace Sigma200
                 tmpPack.DoubleValue = value;
                 tmpPack.parameterName = "SAFELOAD_PARM_" + i + "_VALUE";
                 tmpPack.FriendlyName = "SAFELOAD_DATA";
-                tmpPack.mode = 0;
+                tmpPack.mode = Package.PackageMode.Write;
                 Write(tmpPack);
 
                 // The safeload address is the table base plus the row. For example, with base 11,
@@ -1258,7 +1258,7 @@ namespace Sigma200
                 tmpPack.DoubleValue = MaxSafeLoadSize + 6 + i;
                 tmpPack.parameterName = "SAFELOAD_ADDR";
                 tmpPack.FriendlyName = "SAFELOAD_ADDR";
-                tmpPack.mode = 0;
+                tmpPack.mode = Package.PackageMode.Write;
                 Write(tmpPack);
                 // The count variable is named NL or NP depending on the framework option. The name
                 // must match the symbol that the framework code defines.
@@ -1268,7 +1268,7 @@ namespace Sigma200
                     tmpPack.DoubleValue = 1;
                     tmpPack.parameterName = "SAFELOAD_NL";
                     tmpPack.FriendlyName = "SAFELOAD_NL";
-                    tmpPack.mode = 0;
+                    tmpPack.mode = Package.PackageMode.Write;
                     Write(tmpPack);
                 }
                 else
@@ -1277,7 +1277,7 @@ namespace Sigma200
                     tmpPack.DoubleValue = 1;
                     tmpPack.parameterName = "SAFELOAD_NP";
                     tmpPack.FriendlyName = "SAFELOAD_NP";
-                    tmpPack.mode = 0;
+                    tmpPack.mode = Package.PackageMode.Write;
                     Write(tmpPack);
                 }
             }
@@ -1333,7 +1333,7 @@ namespace Sigma200
                 tmpPack.DoubleValue = value;
                 tmpPack.parameterName = "SAFELOAD_PARM_" + i + "_VALUE";
                 tmpPack.FriendlyName = "SAFELOAD_DATA";
-                tmpPack.mode = 0;
+                tmpPack.mode = Package.PackageMode.Write;
                 Write(tmpPack);
             }
             FixInt32Package tmpPack2 = new FixInt32Package(this, this, "SAFELOAD_ADDR", 32);
@@ -1343,7 +1343,7 @@ namespace Sigma200
             tmpPack2.DoubleValue = (double)_fixedAddressTable.WriteAddress;
             tmpPack2.parameterName = "SAFELOAD_ADDR";
             tmpPack2.FriendlyName = "SAFELOAD_ADDR";
-            tmpPack2.mode = 0;
+            tmpPack2.mode = Package.PackageMode.Write;
             Write(tmpPack2);
             if (_numLoadVariableNameChanged)
             {
@@ -1351,7 +1351,7 @@ namespace Sigma200
                 tmpPack2.DoubleValue = (double)_fixedAddressTable.NumberofWrites;
                 tmpPack2.parameterName = "SAFELOAD_NL";
                 tmpPack2.FriendlyName = "SAFELOAD_NL";
-                tmpPack2.mode = 0;
+                tmpPack2.mode = Package.PackageMode.Write;
                 Write(tmpPack2);
             }
             else
@@ -1360,7 +1360,7 @@ namespace Sigma200
                 tmpPack2.DoubleValue = (double)_fixedAddressTable.NumberofWrites;
                 tmpPack2.parameterName = "SAFELOAD_NP";
                 tmpPack2.FriendlyName = "SAFELOAD_NP";
-                tmpPack2.mode = 0;
+                tmpPack2.mode = Package.PackageMode.Write;
                 Write(tmpPack2);
             }
             #endregion
@@ -1427,7 +1427,7 @@ namespace Sigma200
                     fip = new FixInt32Package(this, this, frameWork.DataMapName);
                     fip.DoubleValue = 0;
                     fip.FriendlyName = "SigmaStudio Control; " + frameWork.DataMapName;
-                    fip.mode = 0;
+                    fip.mode = Package.PackageMode.Write;
                     Write(fip);
                 }
                 else if (i < frameWork.MaxSafeLoadSize - 1)
@@ -1436,7 +1436,7 @@ namespace Sigma200
                     fip = new FixInt32Package(this, this, "SAFELOAD_PARM_" + i + "_VALUE");
                     fip.DoubleValue = 0;
                     fip.FriendlyName = "SafeLoad Parameter " + i + "_VALUE";
-                    fip.mode = 0;
+                    fip.mode = Package.PackageMode.Write;
                     Write(fip);
                 }
                 else
@@ -1445,7 +1445,7 @@ namespace Sigma200
                     fip = new FixInt32Package(this, this, "SAFELOAD_PARM_ZERO_ACKS_VALUE");
                     fip.DoubleValue = 0;
                     fip.FriendlyName = "10 Zero Acknowlegements";
-                    fip.mode = 0;
+                    fip.mode = Package.PackageMode.Write;
                     Write(fip);
                 }
             }
@@ -1453,14 +1453,14 @@ namespace Sigma200
             fip = new FixInt32Package(this, this, frameWork.AddressMapName);
             fip.DoubleValue = 0;
             fip.FriendlyName = "SigmaStudio Control; " + frameWork.AddressMapName;
-            fip.mode = 0;
+            fip.mode = Package.PackageMode.Write;
             Write(fip);
 
             // Create Clear Count
             fip = new FixInt32Package(this, this, "SafeLoad_WriteCount");
             fip.DoubleValue = 0;
             fip.FriendlyName = "Internal Simulator Variable";
-            fip.mode = 0;
+            fip.mode = Package.PackageMode.Write;
             Write(fip);
 
             
@@ -1479,7 +1479,7 @@ namespace Sigma200
             tmpPack2.DoubleValue = (double)(MaxSafeLoadSize + 6);
             tmpPack2.parameterName = "SAFELOAD_ADDR";
             tmpPack2.FriendlyName = "SR Fixed Table Write Address";
-            tmpPack2.mode = 0;
+            tmpPack2.mode = Package.PackageMode.Write;
             Write(tmpPack2);
             if (_numLoadVariableNameChanged)
             {
@@ -1487,7 +1487,7 @@ namespace Sigma200
                 tmpPack2.DoubleValue = 0;
                 tmpPack2.parameterName = "SAFELOAD_NL";
                 tmpPack2.FriendlyName = "SR Fixed Table Number of Writes";
-                tmpPack2.mode = 0;
+                tmpPack2.mode = Package.PackageMode.Write;
                 Write(tmpPack2);
             }
             else
@@ -1496,7 +1496,7 @@ namespace Sigma200
                 tmpPack2.DoubleValue = 0;
                 tmpPack2.parameterName = "SAFELOAD_NP";
                 tmpPack2.FriendlyName = "SR Table Number of Writes";
-                tmpPack2.mode = 0;
+                tmpPack2.mode = Package.PackageMode.Write;
                 Write(tmpPack2);
             }
 
@@ -1528,7 +1528,7 @@ namespace Sigma200
                 }
                 
                 
-                tmpPack2.mode = 0;
+                tmpPack2.mode = Package.PackageMode.Write;
                 Write(tmpPack2);
             }
             
@@ -1538,7 +1538,7 @@ namespace Sigma200
                 tmpPack2.DoubleValue = (int)FixedAddressTableAddresses[i];
                 tmpPack2.parameterName = "SAFELOAD_ADDR_" + i + "_VALUE";
                 tmpPack2.FriendlyName = "FAT ADDRESS_" + i;
-                tmpPack2.mode = 0;
+                tmpPack2.mode = Package.PackageMode.Write;
                 Write(tmpPack2);
             }
             
@@ -1547,7 +1547,7 @@ namespace Sigma200
             tmpPack2.DoubleValue = (double)(MaxSafeLoadSize + 6);
             tmpPack2.parameterName = "SAFELOAD_ADDR";
             tmpPack2.FriendlyName = "SR FIXED_TABLE WRITE ADDRESS";
-            tmpPack2.mode = 0;
+            tmpPack2.mode = Package.PackageMode.Write;
             Write(tmpPack2);
             // The read table size comes first, followed by one entry per read row.
             if (FixedAddressTableReadIndices != null && FixedAddressTableReadIndices.Count > 0)
@@ -1556,7 +1556,7 @@ namespace Sigma200
                 tmpPack2.DoubleValue = (double)FixedAddressTableReadIndices.Count;
                 tmpPack2.parameterName = "SAFELOAD_RDPARMSIZE";
                 tmpPack2.FriendlyName = "Read Table Size";
-                tmpPack2.mode = 0;
+                tmpPack2.mode = Package.PackageMode.Write;
                 Write(tmpPack2);
                 for (int i = 0; i < FixedAddressTableReadIndices.Count; i++)
                 {
@@ -1564,7 +1564,7 @@ namespace Sigma200
                     tmpPack2.DoubleValue = (double)(int)FixedAddressTableReadIndices[i];
                     tmpPack2.parameterName = "SAFELOAD_RDPARM_" + i + "_VALUE";
                     tmpPack2.FriendlyName = "Read Parameter_" + i;
-                    tmpPack2.mode = 0;
+                    tmpPack2.mode = Package.PackageMode.Write;
                     Write(tmpPack2);
                 }
             }
@@ -2293,10 +2293,10 @@ namespace Sigma200
             //Set modulo size parameter
             FixInt32Package ModSizePack = new FixInt32Package(this, this, "SET MODULO SIZE", 28);
             ModSizePack.DoubleValue = (double)_modulo_size;
-            ModSizePack.mode = 0;
-            ModSizePack.protocol = 0;
+            ModSizePack.mode = Package.PackageMode.Write;
+            ModSizePack.protocol = Package.ProtocolType.DefaultProtocol;
             Package pack = new Package(this, this, "SET MODULO REGISTER");
-            pack.mode = 0;
+            pack.mode = Package.PackageMode.Write;
             pack.address = 0xE21F;
             byte[] temp = new byte[2];
             temp[0] = ModSizePack.values[2]; // used to flip bytes
