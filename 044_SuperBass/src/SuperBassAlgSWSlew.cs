@@ -47,7 +47,7 @@ namespace SuperBass
 			// mode 0.
 			HPFCoeffs.DoubleValues = new double[]{0.1826841, 0.12647421, 0.088855479, 0.062904862, 0.044533232, 0.031527114, 0.033977151, 0.19804547, 0.69670633, 1.3674433, 2.2220226, 2.9852311, 3.5237057, 3.8942309, 4.0771258, 4.0917289, 3.9828125, 3.8046359, 3.5892178, 3.2647168, 2.9283143, 2.6694572, 2.3898338, 1.9812412, 1.5719368, 1.3098184, 1.0931508, 0.83773108, 0.63345799, 0.49910892, 0.37685093, 0.26679003, 0.18887287};
 			HPFCoeffs.mode = Package.PackageMode.StandardSafeLoad;
-			HPFCoeffs.protocol = 0;
+			HPFCoeffs.protocol = Package.ProtocolType.DefaultProtocol;
 			Dsp.Write(HPFCoeffs);
 					
 			FixInt32Package dnl = new FixInt32Package( this,null,Text+".dnl",5,23);
@@ -56,67 +56,67 @@ namespace SuperBass
 			// = 48000 the exponent is about 0.000602, giving roughly 0.00139.
 			double dnlValue = 1 - Math.Pow(10,(289.128 / (10 * FS)));
 			dnlValue = Math.Abs(dnlValue);
-			dnl.mode = 0;
-			dnl.protocol = 0;
+			dnl.mode = Package.PackageMode.Write;
+			dnl.protocol = Package.ProtocolType.DefaultProtocol;
 			dnl.DoubleValue = dnlValue;
 			Dsp.Write( dnl);
 			
 			// This value scales with 1/FS. At FS = 48000 it is 34.7435 / 4608000, about 7.54e-6.
 			double wc2  = 34.7435 / (96*FS);
 			FixInt32Package freq_div2 = new FixInt32Package( this,null,Text+".freq_div2",5,23);
-			freq_div2.mode = 0;
-			freq_div2.protocol = 0;
+			freq_div2.mode = Package.PackageMode.Write;
+			freq_div2.protocol = Package.ProtocolType.DefaultProtocol;
 			freq_div2.DoubleValue = wc2;
 			Dsp.Write( freq_div2);
 					
 			FixInt32Package KF_p5 = new FixInt32Package( this,null,Text+".KF_p5",5,23);
-			KF_p5.mode = 0;
-			KF_p5.protocol = 0;
+			KF_p5.mode = Package.PackageMode.Write;
+			KF_p5.protocol = Package.ProtocolType.DefaultProtocol;
 			KF_p5.DoubleValue = 0.5;
 			Dsp.Write( KF_p5);
 
 			FixInt32Package minimumDetectionUp = new FixInt32Package( this,null,Text+".minimumD_up",5,23);
-			minimumDetectionUp.mode = 0;
-			minimumDetectionUp.protocol = 0;
+			minimumDetectionUp.mode = Package.PackageMode.Write;
+			minimumDetectionUp.protocol = Package.ProtocolType.DefaultProtocol;
 			minimumDetectionUp.DoubleValue = 12;
 			Dsp.Write( minimumDetectionUp);
 
 			FixInt32Package half = new FixInt32Package( this,null,Text+".half",5,23);
-			half.mode = 0;
-			half.protocol = 0;
+			half.mode = Package.PackageMode.Write;
+			half.protocol = Package.ProtocolType.DefaultProtocol;
 			half.DoubleValue = 0.5;
 			Dsp.Write( half);
 			
 			FixInt32Package dlys_DivNz = new FixInt32Package( this,null,Text+".dlys_DivNz",5,23);
-			dlys_DivNz.mode = 0;
-			dlys_DivNz.protocol = 0;
+			dlys_DivNz.mode = Package.PackageMode.Write;
+			dlys_DivNz.protocol = Package.ProtocolType.DefaultProtocol;
 			dlys_DivNz.DoubleValue = 1.348006154597278;
 			Dsp.Write( dlys_DivNz);
 
 			FixInt32Package _2X_dlyNz = new FixInt32Package( this,null,Text+"._2X_dlyNz",5,23);
-			_2X_dlyNz.mode = 0;
-			_2X_dlyNz.protocol = 0;
+			_2X_dlyNz.mode = Package.PackageMode.Write;
+			_2X_dlyNz.protocol = Package.ProtocolType.DefaultProtocol;
 			// This is twice dlys_DivNz, so change both together.
 			_2X_dlyNz.DoubleValue = 2.696012309194555;
 			Dsp.Write( _2X_dlyNz);
 			
 			FixInt32Package pow_n7 = new FixInt32Package( this,null,Text+".pow_n7",5,23);
-			pow_n7.mode = 0;
-			pow_n7.protocol = 0;
+			pow_n7.mode = Package.PackageMode.Write;
+			pow_n7.protocol = Package.ProtocolType.DefaultProtocol;
 			pow_n7.DoubleValue = Math.Pow(2,-7);
 			Dsp.Write( pow_n7);
 			
 			FixInt32Package deltaLin = new FixInt32Package( this,null,Text+".deltaLin",5,23);
-			deltaLin.mode = 0;
-			deltaLin.protocol = 0;
+			deltaLin.mode = Package.PackageMode.Write;
+			deltaLin.protocol = Package.ProtocolType.DefaultProtocol;
 			// deltaLin and minLin both hold 0.7 but are written as separate parameters, so
 			// changing one leaves the other as is.
 			deltaLin.DoubleValue = 0.7;
 			Dsp.Write( deltaLin);
 			
 			FixInt32Package minLin = new FixInt32Package( this,null,Text+".minLin",5,23);
-			minLin.mode = 0;
-			minLin.protocol = 0;
+			minLin.mode = Package.PackageMode.Write;
+			minLin.protocol = Package.ProtocolType.DefaultProtocol;
 			minLin.DoubleValue = 0.7;
 			Dsp.Write( minLin);
 		}
@@ -136,8 +136,8 @@ namespace SuperBass
 			else
 				val=1;
 			FixInt32Package bypass = new FixInt32Package(this,null,Text+".Bypass",5,23);
-			bypass.mode = 0;
-			bypass.protocol = 0;
+			bypass.mode = Package.PackageMode.Write;
+			bypass.protocol = Package.ProtocolType.DefaultProtocol;
 			bypass.DoubleValue = val;
 			Dsp.Write(bypass);
 		}
@@ -167,7 +167,7 @@ namespace SuperBass
 				lpf.B0,lpf.B1,a1
 			};
 			xcoeffs.mode = Package.PackageMode.StandardSafeLoad;
-			xcoeffs.protocol = 0;
+			xcoeffs.protocol = Package.ProtocolType.DefaultProtocol;
 			Dsp.Write(xcoeffs);
 		}
 		#endregion ISuperBass
@@ -182,8 +182,8 @@ namespace SuperBass
 		public void SetDist(double dist)
 		{
 			FixInt32Package DLTFc = new FixInt32Package(this,null,Text+".D_LTFc",5,23);
-			DLTFc.mode = 0;
-			DLTFc.protocol = 0;
+			DLTFc.mode = Package.PackageMode.Write;
+			DLTFc.protocol = Package.ProtocolType.DefaultProtocol;
 			DLTFc.DoubleValue = dist;
 			Dsp.Write(DLTFc);
 		}
@@ -191,8 +191,8 @@ namespace SuperBass
 		public void SetPostG(double postg)
 		{
 			FixInt32Package PostG = new FixInt32Package(this,null,Text+".slewPostG",5,23);
-			PostG.mode = 0;
-			PostG.protocol = 0;
+			PostG.mode = Package.PackageMode.Write;
+			PostG.protocol = Package.ProtocolType.DefaultProtocol;
 			PostG.DoubleValue = postg;
 			Dsp.Write(PostG);
 		}

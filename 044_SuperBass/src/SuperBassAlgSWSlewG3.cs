@@ -97,7 +97,7 @@ namespace SuperBass
             // The array package uses mode 1 like the crossover coefficients, while single values
             // in this block use mode 0.
             initACoeffs.mode = Package.PackageMode.StandardSafeLoad;
-            initACoeffs.protocol = 0;
+            initACoeffs.protocol = Package.ProtocolType.DefaultProtocol;
             
             // Every parameter name is built from Text plus a fixed suffix, so renaming the block
             // changes the names these writes target. They must match the names emitted by Code.
@@ -112,8 +112,8 @@ namespace SuperBass
             // example. The value shrinks as FS grows.
             toneLevel = Math.Abs(toneLevel);
             FixInt32Package toneLevelP = new FixInt32Package(this, null, Text + Strings.ToneLevelParam, 5, 23);
-            toneLevelP.mode = 0;
-            toneLevelP.protocol = 0;
+            toneLevelP.mode = Package.PackageMode.Write;
+            toneLevelP.protocol = Package.ProtocolType.DefaultProtocol;
             toneLevelP.DoubleValue = toneLevel;
             Dsp.Write(toneLevelP);
 
@@ -121,52 +121,52 @@ namespace SuperBass
             // 7.54e-6.
             double slp = 34.7435 / (96 * (double)FS);
             FixInt32Package slpP = new FixInt32Package(this, null, Text + Strings.SlopeParam, 5, 23);
-            slpP.mode = 0;
-            slpP.protocol = 0;
+            slpP.mode = Package.PackageMode.Write;
+            slpP.protocol = Package.ProtocolType.DefaultProtocol;
             slpP.DoubleValue = slp;
             Dsp.Write(slpP);
 
             FixInt32Package erd0P = new FixInt32Package(this, null, Text + Strings.Erd0Param, 5, 23);
-            erd0P.mode = 0;
-            erd0P.protocol = 0;
+            erd0P.mode = Package.PackageMode.Write;
+            erd0P.protocol = Package.ProtocolType.DefaultProtocol;
             erd0P.DoubleValue = 0.5;
             Dsp.Write(erd0P);
 
             FixInt32Package gainP = new FixInt32Package(this, null, Text + Strings.GainParam, 5, 23);
-            gainP.mode = 0;
-            gainP.protocol = 0;
+            gainP.mode = Package.PackageMode.Write;
+            gainP.protocol = Package.ProtocolType.DefaultProtocol;
             // Most presets here are constants that do not depend on FS. Only the tone level, the
             // slope and the slew pair are recomputed from the sample rate.
             gainP.DoubleValue = 12;
             Dsp.Write(gainP);
 
             FixInt32Package SWxgP = new FixInt32Package(this, null, Text + Strings.SWxgParam, 5, 23);
-            SWxgP.mode = 0;
-            SWxgP.protocol = 0;
+            SWxgP.mode = Package.PackageMode.Write;
+            SWxgP.protocol = Package.ProtocolType.DefaultProtocol;
             SWxgP.DoubleValue = 0.5;
             Dsp.Write(SWxgP);
 
             FixInt32Package lfl3P = new FixInt32Package(this, null, Text + Strings.Lfl3Param, 5, 23);
-            lfl3P.mode = 0;
-            lfl3P.protocol = 0;
+            lfl3P.mode = Package.PackageMode.Write;
+            lfl3P.protocol = Package.ProtocolType.DefaultProtocol;
             lfl3P.DoubleValue = 1.348006154597278;
             Dsp.Write(lfl3P);
 
             FixInt32Package mfk3P = new FixInt32Package(this, null, Text + Strings.Mfk3Param, 5, 23);
-            mfk3P.mode = 0;
-            mfk3P.protocol = 0;
+            mfk3P.mode = Package.PackageMode.Write;
+            mfk3P.protocol = Package.ProtocolType.DefaultProtocol;
             mfk3P.DoubleValue = 2.696012309194555;
             Dsp.Write(mfk3P);
 
             FixInt32Package gn1P = new FixInt32Package(this, null, Text + Strings.Gn1Param, 5, 23);
-            gn1P.mode = 0;
-            gn1P.protocol = 0;
+            gn1P.mode = Package.PackageMode.Write;
+            gn1P.protocol = Package.ProtocolType.DefaultProtocol;
             gn1P.DoubleValue = 0.7;
             Dsp.Write(gn1P);
 
             FixInt32Package gn3P = new FixInt32Package(this, null, Text + Strings.Gn3Param, 5, 23);
-            gn3P.mode = 0;
-            gn3P.protocol = 0;
+            gn3P.mode = Package.PackageMode.Write;
+            gn3P.protocol = Package.ProtocolType.DefaultProtocol;
             gn3P.DoubleValue = 0.7;
             Dsp.Write(gn3P);
 
@@ -184,8 +184,8 @@ namespace SuperBass
             slwLP.Add(a);
             slwLP.Add(b);
 
-            slwk.mode = 0;
-            slwk.protocol = 0;
+            slwk.mode = Package.PackageMode.Write;
+            slwk.protocol = Package.ProtocolType.DefaultProtocol;
             // GetRange(0, 2) takes exactly the two values added above. The count of 2 given to the
             // package at construction must match.
             slwk.DoubleValues = slwLP.GetRange(0, 2).ToArray(typeof(double)) as double[];
@@ -200,8 +200,8 @@ namespace SuperBass
             if (on) val = 0.0;
             else val = 1.0;
             FixInt32Package ss = new FixInt32Package(this, null, Text + Strings.BypassParam, 5, 23);
-            ss.mode = 0;
-            ss.protocol = 0;
+            ss.mode = Package.PackageMode.Write;
+            ss.protocol = Package.ProtocolType.DefaultProtocol;
             ss.DoubleValue = val;
             
             Dsp.Write(ss);
@@ -242,7 +242,7 @@ namespace SuperBass
             sl[8] = wt3;
             p.DoubleValues = sl;
             p.mode = Package.PackageMode.StandardSafeLoad;
-            p.protocol = 0;
+            p.protocol = Package.ProtocolType.DefaultProtocol;
             Dsp.Write(p);
         }
 
@@ -253,8 +253,8 @@ namespace SuperBass
         public void SetDist(double dist)
         {
             FixInt32Package p1 = new FixInt32Package(this, null, Text + Strings.DistParam, 5, 23);
-            p1.mode = 0;
-            p1.protocol = 0;
+            p1.mode = Package.PackageMode.Write;
+            p1.protocol = Package.ProtocolType.DefaultProtocol;
             p1.DoubleValue = dist;
             Dsp.Write(p1);
         }
@@ -265,8 +265,8 @@ namespace SuperBass
         public void SetPostG(double postg)
         {
             FixInt32Package p2 = new FixInt32Package(this, null, Text + Strings.PostGParam, 5, 23);
-            p2.mode = 0;
-            p2.protocol = 0;
+            p2.mode = Package.PackageMode.Write;
+            p2.protocol = Package.ProtocolType.DefaultProtocol;
             p2.DoubleValue = postg;
             Dsp.Write(p2);
         }

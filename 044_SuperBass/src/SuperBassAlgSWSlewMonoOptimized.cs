@@ -63,7 +63,7 @@ namespace SuperBass
 			double foo = 1 - Math.Pow( 10, 289.128 / ( 10 * FS ) );
 			foo = Math.Abs( foo );
 
-			ExtraAttenuation.mode = 0;
+			ExtraAttenuation.mode = Package.PackageMode.Write;
 			ExtraAttenuation.protocol = Package.ProtocolType.DefaultProtocol;
 			ExtraAttenuation.DoubleValue = foo;
 			Dsp.Write( ExtraAttenuation );
@@ -79,7 +79,7 @@ namespace SuperBass
 			double foo = fc / (96 * Fs);
 
 			FixInt32Package S1 = new FixInt32Package( this, null, Text + "_Y2LP_CUT", 5, 23 );
-			S1.mode = 0;
+			S1.mode = Package.PackageMode.Write;
 			S1.protocol = Package.ProtocolType.DefaultProtocol;
 			S1.DoubleValue = foo;
 			Dsp.Write( S1 );
@@ -89,7 +89,7 @@ namespace SuperBass
 			// d0
 			{
 			FixInt32Package S1 = new FixInt32Package( this, null, Text + "_BP_D0_STAGE_2", 5, 23 );
-			S1.mode = 0;
+			S1.mode = Package.PackageMode.Write;
 			S1.protocol = Package.ProtocolType.DefaultProtocol;
 			S1.DoubleValue = 0.5;
 			Dsp.Write( S1 );
@@ -98,7 +98,7 @@ namespace SuperBass
 			// balance
 			{
 			FixInt32Package S1 = new FixInt32Package( this, null, Text + "_DELTA_POLE_2", 5, 23 );
-			S1.mode = 0;
+			S1.mode = Package.PackageMode.Write;
 			S1.protocol = Package.ProtocolType.DefaultProtocol;
 			S1.DoubleValue = 12;
 			Dsp.Write( S1 );
@@ -107,7 +107,7 @@ namespace SuperBass
 			// W13
 			{
 			FixInt32Package S1 = new FixInt32Package( this, null, Text + "_P2_HP45_Q_CUT", 5, 23 );
-			S1.mode = 0;
+			S1.mode = Package.PackageMode.Write;
 			S1.protocol = Package.ProtocolType.DefaultProtocol;
 			S1.DoubleValue = 0.5;
 			Dsp.Write( S1 );
@@ -116,7 +116,7 @@ namespace SuperBass
 			// B1s1c2
 			{
 			FixInt32Package S1 = new FixInt32Package( this, null, Text + "_B1s1_stage_2", 5, 23 );
-			S1.mode = 0;
+			S1.mode = Package.PackageMode.Write;
 			S1.protocol = Package.ProtocolType.DefaultProtocol;
 			S1.DoubleValue = 1.348006154597278;
 			Dsp.Write( S1 );
@@ -125,7 +125,7 @@ namespace SuperBass
 			// B1s1d1
 			{
 			FixInt32Package S1 = new FixInt32Package( this, null, Text + "_B1s1_stage_3", 5, 23 );
-			S1.mode = 0;
+			S1.mode = Package.PackageMode.Write;
 			S1.protocol = Package.ProtocolType.DefaultProtocol;
 			S1.DoubleValue = 2.696012309194555;
 			Dsp.Write( S1 );
@@ -134,7 +134,7 @@ namespace SuperBass
 			// B2S1a2
 			{
 			FixInt32Package S1 = new FixInt32Package( this, null, Text + "_B2S1_STAGE_2", 5, 23 );
-			S1.mode = 0;
+			S1.mode = Package.PackageMode.Write;
 			S1.protocol = Package.ProtocolType.DefaultProtocol;
 			S1.DoubleValue = 0.7;
 			Dsp.Write( S1 );
@@ -143,7 +143,7 @@ namespace SuperBass
 			// B2S1b2
 			{
 			FixInt32Package S1 = new FixInt32Package( this, null, Text + "_B2S1_STAGE_3", 5, 23 );
-			S1.mode = 0;
+			S1.mode = Package.PackageMode.Write;
 			S1.protocol = Package.ProtocolType.DefaultProtocol;
 			S1.DoubleValue = 0.7;
 			Dsp.Write( S1 );
@@ -165,7 +165,7 @@ namespace SuperBass
 			Coef.Add( b0 );
 			Coef.Add( a1 );
 
-			S2.mode = 0;
+			S2.mode = Package.PackageMode.Write;
 			S2.protocol = Package.ProtocolType.DefaultProtocol;
 			// GetRange(0, 2) copies exactly the two coefficients added above.
 			// ToArray(typeof(double)) produces the double[] that DoubleValues takes, and its
@@ -184,7 +184,7 @@ namespace SuperBass
 			if ( on ) foo = 0.0;
 
 			FixInt32Package S3 = new FixInt32Package( this, null, Text + "_BYPASS", 5, 23 );
-			S3.mode = 0;
+			S3.mode = Package.PackageMode.Write;
 			S3.protocol = Package.ProtocolType.DefaultProtocol;
 			S3.DoubleValue = foo;
 			Dsp.Write( S3 );
@@ -226,7 +226,7 @@ namespace SuperBass
 		public void SetDist( double dist )
 		{
 			FixInt32Package S1 = new FixInt32Package( this, null, Text + "_YKF_DIST", 5, 23 );
-			S1.mode = 0;
+			S1.mode = Package.PackageMode.Write;
 			S1.protocol = Package.ProtocolType.DefaultProtocol;
 			// Passed to the chip unscaled and unclamped. The caller must keep the value within the
 			// range the 5.23 fixed-point format can hold.
@@ -239,7 +239,7 @@ namespace SuperBass
 		public void SetPostG(double postg)
 		{
 			FixInt32Package S1 = new FixInt32Package( this, null, Text + "_YKH_GAIN", 5, 23 );
-			S1.mode = 0;
+			S1.mode = Package.PackageMode.Write;
 			S1.protocol = Package.ProtocolType.DefaultProtocol;
 			// Written as a raw gain value, not in dB, and with no range check.
 			S1.DoubleValue = postg;

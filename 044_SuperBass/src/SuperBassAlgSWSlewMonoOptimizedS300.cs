@@ -61,7 +61,7 @@ namespace SuperBass
             pack1.DoubleValues = coeffList;
             // Array packages here use mode 1 and scalar packages use mode 0.
             pack1.mode = Package.PackageMode.StandardSafeLoad;
-            pack1.protocol = 0;
+            pack1.protocol = Package.ProtocolType.DefaultProtocol;
             Dsp.Write( pack1 );
             
             // Initial c_bypass is the derived value below. SetBypass later overwrites the same
@@ -73,8 +73,8 @@ namespace SuperBass
             // The power term is above 1 for any positive FS, so the difference is negative. Abs
             // keeps the written value positive.
             pass = System.Math.Abs( pass );
-            pack0.mode = 0;
-            pack0.protocol = 0;
+            pack0.mode = Package.PackageMode.Write;
+            pack0.protocol = Package.ProtocolType.DefaultProtocol;
             pack0.DoubleValue = pass;
            	Dsp.Write( pack0 );
 
@@ -82,52 +82,52 @@ namespace SuperBass
 			// Scales with sample period. Example: FS = 48000 gives 34.7435 / 4608000 ≈ 7.54e-6.
 			double c_C_Z = 34.7435/ ( 96 * FS );
 			FixInt32Package pack6 = new FixInt32Package( this, null, Text + ":c_C_Z", 8, 24 );
-            pack6.mode = 0;
-            pack6.protocol = 0;
+            pack6.mode = Package.PackageMode.Write;
+            pack6.protocol = Package.ProtocolType.DefaultProtocol;
             pack6.DoubleValue = c_C_Z;
            	Dsp.Write( pack6 );
 
            		
 
 			FixInt32Package pack8 = new FixInt32Package( this, null, Text + ":c_bp_relax_coeff", 8, 24 );
-            pack8.mode = 0;
-            pack8.protocol = 0;
+            pack8.mode = Package.PackageMode.Write;
+            pack8.protocol = Package.ProtocolType.DefaultProtocol;
             pack8.DoubleValue = 1.0/2;
            	Dsp.Write( pack8 );
 			
            	FixInt32Package pack9 = new FixInt32Package( this, null, Text + ":c_gain", 8, 24 );
-            pack9.mode = 0;
-            pack9.protocol = 0;
+            pack9.mode = Package.PackageMode.Write;
+            pack9.protocol = Package.ProtocolType.DefaultProtocol;
             pack9.DoubleValue = 12.0;
            	Dsp.Write( pack9 );
            	
            	FixInt32Package pack10 = new FixInt32Package( this, null, Text + ":c_gain2", 8, 24 );
-            pack10.mode = 0;
-            pack10.protocol = 0;
+            pack10.mode = Package.PackageMode.Write;
+            pack10.protocol = Package.ProtocolType.DefaultProtocol;
             pack10.DoubleValue = 1.0/2;
            	Dsp.Write( pack10 );
 			
 			FixInt32Package pack11 = new FixInt32Package( this, null, Text + ":c_lp_offset", 8, 24 );
-            pack11.mode = 0;
-            pack11.protocol = 0;
+            pack11.mode = Package.PackageMode.Write;
+            pack11.protocol = Package.ProtocolType.DefaultProtocol;
             pack11.DoubleValue = 1.348006154597278;
            	Dsp.Write( pack11 );
            	
  			FixInt32Package pack12 = new FixInt32Package( this, null, Text + ":c_lp_offset2", 8, 24 );
-            pack12.mode = 0;
-            pack12.protocol = 0;
+            pack12.mode = Package.PackageMode.Write;
+            pack12.protocol = Package.ProtocolType.DefaultProtocol;
             pack12.DoubleValue = 2.696012309194555;
            	Dsp.Write( pack12 );
            	
 			FixInt32Package pack13 = new FixInt32Package( this, null, Text + ":c_hp_offset1", 8, 24 );
-            pack13.mode = 0;
-            pack13.protocol = 0;
+            pack13.mode = Package.PackageMode.Write;
+            pack13.protocol = Package.ProtocolType.DefaultProtocol;
             pack13.DoubleValue = 0.7;
            	Dsp.Write( pack13 );
            	
            	FixInt32Package pack14 = new FixInt32Package( this, null, Text + ":c_hp_offset2", 8, 24 );
-            pack14.mode = 0;
-            pack14.protocol = 0;
+            pack14.mode = Package.PackageMode.Write;
+            pack14.protocol = Package.ProtocolType.DefaultProtocol;
             pack14.DoubleValue = 0.7;
            	Dsp.Write( pack14 );
            	
@@ -141,8 +141,8 @@ namespace SuperBass
             double c_1_m_lambda = 1 - c_lambda;
             coeff_4095_vals.Add(c_lambda);
             coeff_4095_vals.Add(c_1_m_lambda);
-            pack22.mode = 0;
-            pack22.protocol = 0;
+            pack22.mode = Package.PackageMode.Write;
+            pack22.protocol = Package.ProtocolType.DefaultProtocol;
             // Sends exactly two values, c_lambda first, then 1 - c_lambda. Adding entries to the
             // list without changing the package size of 2 has no effect.
             pack22.DoubleValues = coeff_4095_vals.GetRange( 0, 2 ).ToArray( typeof( double ) ) as double[];
@@ -167,8 +167,8 @@ namespace SuperBass
 			}
 			
 			FixInt32Package pack = new FixInt32Package( this, null, Text + ":c_bypass", 8, 24 );
-            pack.mode = 0;
-            pack.protocol = 0;
+            pack.mode = Package.PackageMode.Write;
+            pack.protocol = Package.ProtocolType.DefaultProtocol;
             pack.DoubleValue = pass;
            	Dsp.Write( pack );
         }
@@ -202,7 +202,7 @@ namespace SuperBass
 				, lp.B0, lp.B1, lp.B0, -hp.A2, -hp.A1, c_lp_b, c_lp_b, c};
 			pack.DoubleValues = xOverList;
             pack.mode = Package.PackageMode.StandardSafeLoad;
-            pack.protocol = 0;
+            pack.protocol = Package.ProtocolType.DefaultProtocol;
             Dsp.Write( pack );
             
 		}
@@ -213,8 +213,8 @@ namespace SuperBass
 		/// </summary>
 		public void SetDist(double dist){
 			FixInt32Package pack = new FixInt32Package( this, null, Text + ":c_dist", 8, 24 );
-            pack.mode = 0;
-            pack.protocol = 0;
+            pack.mode = Package.PackageMode.Write;
+            pack.protocol = Package.ProtocolType.DefaultProtocol;
             pack.DoubleValue = dist;
            	Dsp.Write( pack );
 		}
@@ -224,8 +224,8 @@ namespace SuperBass
 		/// </summary>
 		public void SetPostG(double postg){
 			FixInt32Package pack = new FixInt32Package( this, null, Text + ":c_postg", 8, 24 );
-            pack.mode = 0;
-            pack.protocol = 0;
+            pack.mode = Package.PackageMode.Write;
+            pack.protocol = Package.ProtocolType.DefaultProtocol;
             pack.DoubleValue = postg;
            	Dsp.Write( pack );
 		}
