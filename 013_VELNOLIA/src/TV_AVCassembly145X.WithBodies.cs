@@ -93,12 +93,12 @@ namespace VELNOLIA
 			if (decay>=0 && decay<decayTimes.Length)
 				decayCoeff = 1.0/(decayTimes[decay]*FSover4);
 			FixInt32Package fi_Decay = new FixInt32Package(this,Dsp,Text + @".SDSP.Decay",8,24);
-			fi_Decay.mode = 0;
+			fi_Decay.mode = Package.PackageMode.Write;
 			fi_Decay.DoubleValue = decayCoeff;
 			Dsp.Write(fi_Decay);
 
 			FixInt32ArrayPackage fia_DecayTimes = new FixInt32ArrayPackage(this,Dsp,Text + @".SDSP.DecayTimes",8,24,13);
-			fia_DecayTimes.mode = 0;
+			fia_DecayTimes.mode = Package.PackageMode.Write;
 			values = new double[13];
 			// The durations are 1/48, 1/240, 1/600 and 1/1200 s. At FS 48000 the four words are
 			// 0.004, 0.02, 0.05 and 0.1.
@@ -113,7 +113,7 @@ namespace VELNOLIA
 			Dsp.Write(fia_DecayTimes);
 
 			FixInt32ArrayPackage fia_Counter = new FixInt32ArrayPackage(this,Dsp,Text + @".SDSP.Counter",32,0,2);
-			fia_Counter.mode = 0;
+			fia_Counter.mode = Package.PackageMode.Write;
 			fia_Counter.DoubleValues = new double[]{10,-1};
 			Dsp.Write(fia_Counter);
 
@@ -161,8 +161,8 @@ namespace VELNOLIA
 			double AttDec = 1.0 - AttDecTemp;
 			temps.Add(AttDecTemp);
 			temps.Add(AttDec);
-			fia_AttDecAddr.mode = 0;
-			fia_AttDecAddr.protocol= 0;
+			fia_AttDecAddr.mode = Package.PackageMode.Write;
+			fia_AttDecAddr.protocol= Package.ProtocolType.DefaultProtocol;
 			// The ArrayList holds boxed doubles, so ToArray(typeof(double)) succeeds; adding any
 			// other type makes it throw InvalidCastException.
 			fia_AttDecAddr.DoubleValues = temps.GetRange(0,2).ToArray(typeof(double)) as double[];
@@ -292,7 +292,7 @@ namespace VELNOLIA
 					temp = 1.0;			//algorithm on  
 
 				 FixInt32Package fi = new FixInt32Package(this,Dsp,Text + @".SDSP.BypassOnOff",8,24);
-				 fi.mode = 0;
+				 fi.mode = Package.PackageMode.Write;
 				 fi.DoubleValue = temp;
 				 Dsp.Write(fi);
 
@@ -312,8 +312,8 @@ namespace VELNOLIA
 
 					 temps.Add(AttDecTemp);
 					 temps.Add(AttDec);
-					 fia_AttDecAddr.mode = 0;
-					 fia_AttDecAddr.protocol= 0;
+					 fia_AttDecAddr.mode = Package.PackageMode.Write;
+					 fia_AttDecAddr.protocol= Package.ProtocolType.DefaultProtocol;
 					 fia_AttDecAddr.DoubleValues = temps.GetRange(0,2).ToArray(typeof(double)) as double[];
 					 Dsp.Write(fia_AttDecAddr);
 			 

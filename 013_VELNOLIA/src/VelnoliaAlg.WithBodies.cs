@@ -288,7 +288,7 @@ namespace VELNOLIA
                 {
                     double num = (double) dataarr[4];
                     FixInt32Package package3 = new FixInt32Package(this, base.Dsp, base.Text + StringTable.Get(0x270), 5, 0x17) {
-                        mode = 0,
+                        mode = Package.PackageMode.Write,
                         DoubleValue = num
                     };
                     base.Dsp.Write(package3);
@@ -302,8 +302,8 @@ namespace VELNOLIA
                     double num2 = 1.0 - item;
                     list.Add(item);
                     list.Add(num2);
-                    package4.mode = 0;
-                    package4.protocol = 0;
+                    package4.mode = Package.PackageMode.Write;
+                    package4.protocol = Package.ProtocolType.DefaultProtocol;
                     package4.DoubleValues = list.GetRange(0, 2).ToArray(typeof(double)) as double[];
                     base.Dsp.Write(package4);
                 }
@@ -543,7 +543,7 @@ namespace VELNOLIA
                 else
                 {
                     FixInt32Package package = new FixInt32Package(this, base.Dsp, base.Text + StringTable.Get(0x270), 5, 0x17) {
-                        mode = 0,
+                        mode = Package.PackageMode.Write,
                         DoubleValue = num
                     };
                     base.Dsp.Write(package);
@@ -556,8 +556,8 @@ namespace VELNOLIA
                     double num3 = 1.0 - item;
                     list.Add(item);
                     list.Add(num3);
-                    package2.mode = 0;
-                    package2.protocol = 0;
+                    package2.mode = Package.PackageMode.Write;
+                    package2.protocol = Package.ProtocolType.DefaultProtocol;
                     package2.DoubleValues = list.GetRange(0, 2).ToArray(typeof(double)) as double[];
                     base.Dsp.Write(package2);
                 }

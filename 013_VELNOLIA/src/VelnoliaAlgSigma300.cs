@@ -118,13 +118,13 @@ namespace VELNOLIA
 					break;
 			}
 			FixInt32Package SigmaDecayRatePackage = new FixInt32Package(this, this.Dsp, this.Text + "_dynamic_eq_decay_rate", 8, 24);
-			SigmaDecayRatePackage.mode = 0;
+			SigmaDecayRatePackage.mode = Package.PackageMode.Write;
 			SigmaDecayRatePackage.DoubleValue = myDecayRateVal;
 			Dsp.Write(SigmaDecayRatePackage);
 			
 			// write decay steady state values
 			FixInt32ArrayPackage SigmaDecaySsPackage = new FixInt32ArrayPackage(this, this.Dsp, Text + "_dynamic_eq_decay_steadystate", 8, 24, 13);
-			SigmaDecaySsPackage.mode = 0;
+			SigmaDecaySsPackage.mode = Package.PackageMode.Write;
 			myValues = new double[13];
 			// The steady-state rates use hold_time/960. Example at 48 kHz: that is 12.5, giving
 			// 1/250, 1/62.5, 1/25 and 1/12.5. Slots 4..12 repeat the last value.
@@ -139,7 +139,7 @@ namespace VELNOLIA
 			
 			// write max boost, max cut, and threshold
 			FixInt32ArrayPackage SigmaMaxBoostMaxCutThreshPackage = new FixInt32ArrayPackage(this, this.Dsp, Text + "_dynamic_eq_max_boost_max_cut_thresh", 32, 0, 2);
-			SigmaMaxBoostMaxCutThreshPackage.mode = 0;
+			SigmaMaxBoostMaxCutThreshPackage.mode = Package.PackageMode.Write;
 			// Fixed values written in a 32.0 format, unlike the 8.24 packages elsewhere.
 			SigmaMaxBoostMaxCutThreshPackage.DoubleValues = new double[2] { 10.0, -1.0 };
 			Dsp.Write(SigmaMaxBoostMaxCutThreshPackage);
@@ -182,8 +182,8 @@ namespace VELNOLIA
 			double sigmabeta = 1 - sigmaalpha;
 			temp.Add(sigmaalpha);
 			temp.Add(sigmabeta);
-			SigmaSsSlewPackage.mode = 0;
-			SigmaSsSlewPackage.protocol = 0;
+			SigmaSsSlewPackage.mode = Package.PackageMode.Write;
+			SigmaSsSlewPackage.protocol = Package.ProtocolType.DefaultProtocol;
 			SigmaSsSlewPackage.DoubleValues = temp.GetRange(0, 2).ToArray(typeof(double)) as double[];
 			Dsp.Write(SigmaSsSlewPackage);
 		}
@@ -415,7 +415,7 @@ namespace VELNOLIA
 			if(bypassonoff_change)
 				bypass_pkg = 1.0;
 			FixInt32Package SigmaBypassPackage = new FixInt32Package(this, this.Dsp, Text + "_DYS_dynamic_eq_bypass", 8, 24);
-			SigmaBypassPackage.mode = 0;
+			SigmaBypassPackage.mode = Package.PackageMode.Write;
 			SigmaBypassPackage.DoubleValue = bypass_pkg;
 			Dsp.Write(SigmaBypassPackage);
 
@@ -426,8 +426,8 @@ namespace VELNOLIA
 			double sigmabeta = 1 - sigmaalpha;
 			temp.Add(sigmaalpha);
 			temp.Add(sigmabeta);
-			SigmaSsSlewPackage.mode = 0;
-			SigmaSsSlewPackage.protocol = 0;
+			SigmaSsSlewPackage.mode = Package.PackageMode.Write;
+			SigmaSsSlewPackage.protocol = Package.ProtocolType.DefaultProtocol;
 			SigmaSsSlewPackage.DoubleValues = temp.GetRange(0, 2).ToArray(typeof(double)) as double[];
 			Dsp.Write(SigmaSsSlewPackage);
 		}
