@@ -344,7 +344,7 @@ namespace Sigma350
         int packCounter = 0;
         // Each row adds a label, an address box and a revision box, in that order.
         Package pack = new Package(this, this, mode.Text);
-        pack.mode = 0;
+        pack.mode = Package.PackageMode.Write;
         int j;
 
         int programSize = ((SequenceInfo)(EEPROM_VAR_INFO.VARIANTInfo)this._Variant.VARIANT_INFO.Filvals[i]).Commands.Count;
@@ -514,7 +514,7 @@ namespace Sigma350
         //Create and Add a Package
         int packCounter = 0;
         Package pack = new Package(this, this, mode.Text);
-        pack.mode = 0;
+        pack.mode = Package.PackageMode.Write;
         int j;
 
         int programSize = ((SequenceInfo)this.VariantEditorCtrl._Modes.Items[i].Tag).Commands.Count;

@@ -796,7 +796,7 @@ namespace Sigma350 {
             // The package length equals the byte count (1..8), and values[i] is taken from
             // _byteList[i].
             this.WriteData = new Package(this,null,(uint)this._writeAddressBox.Value,(int)this._writeNumberBytesBox.Value);
-            this.WriteData.mode = 0;
+            this.WriteData.mode = Package.PackageMode.Write;
             for (int i = 0; i < this.WriteData.values.Length; i++)
             {
                 this.WriteData.values[i] = (byte)((NumericUpDown)this._byteList[i]).Value;
@@ -845,7 +845,7 @@ namespace Sigma350 {
                         val2 = Convert.ToUInt32(Byte3,16);
 
                         this.WriteData = new Package(this,null,addr,2);
-                        this.WriteData.mode = 0;
+                        this.WriteData.mode = Package.PackageMode.Write;
                         this.WriteData.values[0] = (byte)val1;
                         this.WriteData.values[1] = (byte)val2;
                         this.OnWritingData();
@@ -863,7 +863,7 @@ namespace Sigma350 {
                         val3 = Convert.ToUInt32(Byte4,16);
 
                         this.WriteData = new Package(this,null,addr,3);
-                        this.WriteData.mode = 0;
+                        this.WriteData.mode = Package.PackageMode.Write;
                         this.WriteData.values[0] = (byte)val1;
                         this.WriteData.values[1] = (byte)val2;
                         this.WriteData.values[2] = (byte)val3;
@@ -884,7 +884,7 @@ namespace Sigma350 {
                         val4 = Convert.ToUInt32(Byte5,16);
 
                         this.WriteData = new Package(this,null,addr,4);
-                        this.WriteData.mode = 0;
+                        this.WriteData.mode = Package.PackageMode.Write;
                         this.WriteData.values[0] = (byte)val1;
                         this.WriteData.values[1] = (byte)val2;
                         this.WriteData.values[2] = (byte)val3;
@@ -910,7 +910,7 @@ namespace Sigma350 {
                         val6 = Convert.ToUInt32(Byte7,16);
 
                         this.WriteData = new Package(this,null,addr,6);
-                        this.WriteData.mode = 0;
+                        this.WriteData.mode = Package.PackageMode.Write;
                         this.WriteData.values[0] = (byte)val1;
                         this.WriteData.values[1] = (byte)val2;
                         this.WriteData.values[2] = (byte)val3;
@@ -941,7 +941,7 @@ namespace Sigma350 {
                         val8 = Convert.ToUInt32(Byte9,16);
 
                         this.WriteData = new Package(this,null,addr,8);
-                        this.WriteData.mode = 0;
+                        this.WriteData.mode = Package.PackageMode.Write;
                         this.WriteData.values[0] = (byte)val1;
                         this.WriteData.values[1] = (byte)val2;
                         this.WriteData.values[2] = (byte)val3;
@@ -994,7 +994,7 @@ namespace Sigma350 {
         private void CheckBox1CheckedChanged(object sender, System.EventArgs e)
         {
             this._writeData = new Package(this,null,(uint)2645);
-            this._writeData.mode = 0;
+            this._writeData.mode = Package.PackageMode.Write;
             byte[] j = new byte[2]{0x40,0x00};
             this._writeData.values=j;
             this.OnWritingData() ;
@@ -1005,7 +1005,7 @@ namespace Sigma350 {
             // _safeReg is 0..4, so this first write goes to 2624..2628. The second write goes to
             // 2629..2633 for the same register number.
             WriteData = new Package(this,null,(uint)(2624 + _safeReg.Value));
-            WriteData.mode = 0;
+            WriteData.mode = Package.PackageMode.Write;
             byte[] a = new  byte[5];
             // The entry boxes are copied only when the byte count is 5. Otherwise a warning is
             // shown and a keeps its all-zero contents.
@@ -1032,7 +1032,7 @@ namespace Sigma350 {
             addressBytes[1] = (byte) _bv1[_byte0];
         
             WriteData = new Package(this, null, (uint)(2629 + _safeReg.Value));
-            WriteData.mode = 0;
+            WriteData.mode = Package.PackageMode.Write;
             WriteData.values= addressBytes;
 
             OnWritingData();
@@ -1041,7 +1041,7 @@ namespace Sigma350 {
         private void InitSafeTargetClick(object sender, System.EventArgs e)
         {
             this._writeData = new Package(this,null,(uint)2642);
-            this._writeData.mode = 0;
+            this._writeData.mode = Package.PackageMode.Write;
             byte[] j = new byte[2]{0x02,0x20};
             this._writeData.values=j;
             this.OnWritingData() ;
@@ -1054,7 +1054,7 @@ namespace Sigma350 {
         private void InitSafeParamClick(object sender, System.EventArgs e)
         {
             this._writeData = new Package(this,null,(uint)2642);
-            this._writeData.mode = 0;
+            this._writeData.mode = Package.PackageMode.Write;
             byte[] j = new byte[2]{0x02,0x10};
             this._writeData.values=j;
             this.OnWritingData() ;
