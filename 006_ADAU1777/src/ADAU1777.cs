@@ -322,7 +322,7 @@ namespace ADAU1777
           }
           FixInt32Package package = new FixInt32Package(this, this, "NxtAddr", 5, 0x1b);
           package.DoubleValue = 0.0;
-          package.mode = 0;
+          package.mode = Package.PackageMode.Write;
           package.parameterName = "NxtAddr";
           package.address = Convert.ToUInt32(fillerAddress);
           this.otherpacks.Add(package);
@@ -422,7 +422,7 @@ namespace ADAU1777
     {
       FixInt32Package package = new FixInt32Package(this, this, name, 5, 0x1b);
       package.DoubleValue = value;
-      package.mode = 0;
+      package.mode = Package.PackageMode.Write;
       package.parameterName = name;
       package.address = Convert.ToUInt32(address);
       this.otherpacks.Add(package);
@@ -670,8 +670,8 @@ namespace ADAU1777
       }
       uint programStart = ((BaseSpiSpecMap) (this._registers as SigmaRegisters).SpiMap).ProgramRam.Start;
       Package package = new Package(this, null, 0);
-      package.mode = 0;
-      package.protocol = 0;
+      package.mode = Package.PackageMode.Write;
+      package.protocol = Package.ProtocolType.DefaultProtocol;
       package.parameterName = ResourceLookup.GetString(30364);
       package.address = programStart;
       package.values = programBytes;
@@ -820,12 +820,12 @@ namespace ADAU1777
         base.Bank_A_Parameters = new Package(this, this, 0);
         base.Bank_A_Parameters.address = 0xe0;
         base.Bank_A_Parameters.values = buffer;
-        base.Bank_A_Parameters.mode = 0;
+        base.Bank_A_Parameters.mode = Package.PackageMode.Write;
         base.Write(base.Bank_A_Parameters);
         base.Bank_B_Parameters = new Package(this, this, 0);
         base.Bank_B_Parameters.address = 0x180;
         base.Bank_B_Parameters.values = buffer;
-        base.Bank_B_Parameters.mode = 0;
+        base.Bank_B_Parameters.mode = Package.PackageMode.Write;
         base.Write(base.Bank_B_Parameters);
         this.Selected_Bank = "Auto";
       }
@@ -837,7 +837,7 @@ namespace ADAU1777
           base.Bank_A_Parameters = new Package(this, this, 0);
           base.Bank_A_Parameters.address = 0xe0;
           base.Bank_A_Parameters.values = buffer;
-          base.Bank_A_Parameters.mode = 0;
+          base.Bank_A_Parameters.mode = Package.PackageMode.Write;
           base.Write(base.Bank_A_Parameters);
           this.Selected_Bank = "Bank A";
         }
@@ -846,7 +846,7 @@ namespace ADAU1777
           base.Bank_B_Parameters = new Package(this, this, 0);
           base.Bank_B_Parameters.address = 0x180;
           base.Bank_B_Parameters.values = buffer;
-          base.Bank_B_Parameters.mode = 0;
+          base.Bank_B_Parameters.mode = Package.PackageMode.Write;
           base.Write(base.Bank_B_Parameters);
           this.Selected_Bank = "Bank B";
         }
