@@ -93,7 +93,7 @@ namespace ADAV4xxx
 			}
 			else if (pack.address <= 1023 + shiftRam)
 			{
-				if(pack.mode == 0)
+				if(pack.mode == Package.PackageMode.Write)
 				{
 					WriteData((ushort)pack.address, pack.values, pack.values.Length);
 				}
@@ -109,7 +109,7 @@ namespace ADAV4xxx
 			}
 			else if (pack.address >= 4096 + shiftRam & pack.address <= 4159 + shiftRam)
 			{
-				if(pack.mode == 0)
+				if(pack.mode == Package.PackageMode.Write)
 				{
 					// These ranges write a fixed byte count per address regardless of
 					// values.Length, so values must hold at least that many bytes.

@@ -27,7 +27,7 @@ namespace ADAV4xxx
             {
                 // Mode 0 writes directly and mode 1 routes through the safe-load staging
                 // registers; any other mode falls through and returns false.
-                if (pack.mode == 0)
+                if (pack.mode == Package.PackageMode.Write)
                 {
                     pack.status = ComStatus.Ok;
                     return WriteData(pack.address, pack.RegisterByteLength, pack.values, pack.values.Length);
@@ -46,7 +46,7 @@ namespace ADAV4xxx
             //large ram
             else if (pack.address >= 0x1000 + shiftRam && pack.address <= 0x103F + shiftRam)
             {
-                if (pack.mode == 0)
+                if (pack.mode == Package.PackageMode.Write)
                 {
                     pack.status = ComStatus.Ok;
                     // Each large-ram word is five bytes, so only one word is sent per direct write
