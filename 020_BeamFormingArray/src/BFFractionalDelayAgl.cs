@@ -92,13 +92,13 @@ namespace BeamFormingArray
                     // Integer division, so 3 samples gives a distance of 1.
                     p.DoubleValue = (int)arr[1] / 2;
                     p.FriendlyName = "distance";
-                    p.mode = 0;//don't read back since reading back is for UI. Just write the parameter one time.
+                    p.mode = Package.PackageMode.Write;//don't read back since reading back is for UI. Just write the parameter one time.
                     this.Dsp.Write(p);
 
                     FixInt32Package p1 = new FixInt32Package(this, Dsp,Text +".Paramters.distance", 28, 0);//the address M2.8 is used by both 2135 and sigma1
                     p1.DoubleValue = (int)arr[1];
                     p1.FriendlyName = "max delay";
-                    p1.mode = 0;//don't read back since reading back is for UI. Just write the parameter one time.
+                    p1.mode = Package.PackageMode.Write;//don't read back since reading back is for UI. Just write the parameter one time.
                     this.Dsp.Write(p1);
                   
                    

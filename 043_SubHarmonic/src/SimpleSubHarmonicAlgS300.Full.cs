@@ -42,7 +42,7 @@ namespace SubHarmonic
 		{
 			// Write alpha and one minus alpha.
 			FixInt32Package alphaPack = new FixInt32Package(this, Dsp, Text + StringTable.Get(3414), 8, 24);
-			alphaPack.mode = 0;
+			alphaPack.mode = Package.PackageMode.Write;
 			// Alpha and one minus alpha must sum to 1: 0.0026 + 0.9974 = 1.0. Change both
 			// together.
 			alphaPack.DoubleValue = 0.0026;
@@ -51,7 +51,7 @@ namespace SubHarmonic
 			// Built with the same 8 and 24 arguments and mode as alphaPack, so both coefficients
 			// are written the same way.
 			FixInt32Package oneMinusAlphaPack = new FixInt32Package(this, Dsp, Text + StringTable.Get(3426), 8, 24);
-			oneMinusAlphaPack.mode = 0;
+			oneMinusAlphaPack.mode = Package.PackageMode.Write;
 			oneMinusAlphaPack.DoubleValue = 0.9974;
 			Dsp.Write(oneMinusAlphaPack);
 		}

@@ -66,7 +66,7 @@ namespace SubHarmonic {
 		/// </summary>
 		public override void ReceiveData(ArrayList rarr, int repcount){
 			Analog.BaseLib.IC.FixInt32Package freqPackage=new Analog.BaseLib.IC.FixInt32Package((Object)(this),Dsp,(this.Text+"FsFreq"),5,23);
-			freqPackage.mode=0;
+			freqPackage.mode=Analog.BaseLib.IC.Package.PackageMode.Write;
 			freqPackage.DoubleValue=0.0026;
 			Dsp.Write(freqPackage);
 

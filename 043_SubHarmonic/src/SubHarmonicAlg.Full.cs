@@ -47,7 +47,7 @@ namespace SubHarmonic
       FilterCoefficients LP2 = FilterMath.ButterWorthLowPass(130, 0, FS);
 
       FixInt32ArrayPackage pack_coef = new FixInt32ArrayPackage(this, Dsp, Text + "_coef", 5, 23, 16);
-      pack_coef.mode = 0;
+      pack_coef.mode = Package.PackageMode.Write;
       // Three sections of five values each, ordered B0, B1, B2, -A1, -A2 (low-pass, high-pass,
       // low-pass), plus a trailing 0.0026, giving the 16 words declared for _coef in Code.
       // Changing the count here means changing that declaration too.
