@@ -407,9 +407,9 @@ namespace EvviNex.Filters
 
 			for (int i = 1; i <= RepCount; i++)
 			{
-				data = (Pins[2 * i - 1].TFarr as ComplexArr);
+				data = Pins[2 * i - 1].TFarr;
 
-				if ((Pins[2 * i - 1].TFarr as ComplexArr) != null)
+				if (Pins[2 * i - 1].TFarr != null)
 				{
 					// The delay terms are built once from the first available frequency grid and
 					// reused on every later call.
@@ -419,7 +419,7 @@ namespace EvviNex.Filters
 						zminustwo = new ComplexArr(data.WArr, -2);
 						result = new ComplexArr(data.WArr);
 					}
-					if ((Pins[2 * i - 1].TFarr as ComplexArr) != null)
+					if (Pins[2 * i - 1].TFarr != null)
 					{
 						// Only slot 0 is applied. The output response is the input response
 						// multiplied by that one filter's response.
