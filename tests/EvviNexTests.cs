@@ -99,11 +99,12 @@ namespace Tests
 			Assert.Contains("CREATE inputB_1.SSL.Input, DATA_OUTPUT_0", Run.Command("alg", "RMSDynamicsExtGainIndexSelAlg", "DSPSigma200"));
 		}
 
-		/// <summary>The NxM mixer block takes its pins from its [Pins] when placed.</summary>
+		/// <summary>The NxM mixer block (and the stereo RMS compressor with gain output) takes its pins from its [Pins] when placed.</summary>
 		[Fact]
 		public void MixerIsPlacedWithItsPins()
 		{
 			Assert.Contains("algorithm NxNMixS3004p6Alg (NxM Mixer) FS 48000, pins 2", Run.Command("alg", "NxNMixS3004p6Alg", "ADAU1452"));
+			Assert.Contains("pins 5", Run.Command("alg", "StdRMSCompressorExpGainAlgS300", "ADAU1452"));
 		}
 
 		/// <summary>A saved cell opens again with the algorithm it was saved with.</summary>

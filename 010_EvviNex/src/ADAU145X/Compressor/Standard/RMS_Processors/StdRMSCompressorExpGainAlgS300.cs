@@ -32,8 +32,8 @@ namespace EvviNex.ADAU145X.Compressor.Standard.RMS_Processors {
 
         public override BasePin MakePin(
             BasePin.PinDirection dir, BasePin.PinSignal signal, BasePin.PinData data) {
-            BasePin bp = null;
-            // Always returns null, whatever direction, signal or data is asked for.
+            BasePin bp = base.MakePin(dir, signal, data);
+            // Every pin asked for is made and added by the base, as it was asked for.
             return bp;
         }
         public override bool ReserveResources(int a) {
