@@ -97,6 +97,7 @@ namespace Tests
 			foreach (string alg in new[] { "StdRMSCompressorAlg", "StdPeakingCompressorAlg" })
 				Assert.Contains("code of ValuesCell1: 0 lines", Run.Command("alg", alg, "DSPSigma200"));
 			Assert.Contains("CREATE inputB_1.SSL.Input, DATA_OUTPUT_0", Run.Command("alg", "RMSDynamicsExtGainIndexSelAlg", "DSPSigma200"));
+			Assert.Contains("#endif", Run.Command("alg", "RMSDynamicsIndexselAlg", "DSPSigma200"));
 		}
 
 		/// <summary>The NxM mixer block (and the stereo RMS compressor with gain output) takes its pins from its [Pins] when placed.</summary>

@@ -202,8 +202,8 @@ namespace EvviNex
 					arr.Add("\t\"alias(" + Text + i.ToString() + "_Attack,a0,0,1)\"");
 					arr.Add("\t\"alias(" + Text + i.ToString() + "_Release,a0,0,1)\"");
 					arr.Add("\t\"alias(" + Text + i.ToString() + "");
-					arr.Add("#endif");
 				}
+				arr.Add("#endif");
 				
 				for(int i = 0; i<(int) RepCount; i++) {
 					arr.Add("\t\"alias(" + Text + i.ToString() + "_Delta_Address,m0,0,1)\"");
