@@ -66,9 +66,9 @@ namespace EvviNex.Filters.Holters
             {
                 if (signal == BasePin.PinSignal.Analog)
                 {
-                    if (InputPinCount == 0)
+                    if (PinCount == 0)
                     { return base.MakePin(BasePin.PinDirection.Input, signal, BasePin.PinData.Float32); }
-                    else if (InputPinCount == 1)
+                    else if (PinCount == 1)
                     { return base.MakePin(BasePin.PinDirection.Input, signal, BasePin.PinData.Float32); }
                 }
             }
@@ -86,8 +86,8 @@ namespace EvviNex.Filters.Holters
             return null;
         }
 
-        // Fixed at two to match PinsAttribute(2, 1). MakePin relies on this count when it numbers
-        // the inputs.
+        // Fixed at two to match PinsAttribute(2, 1). MakePin numbers the inputs by the pins made so
+        // far (PinCount), not by this count.
         public override long InputPinCount
         {
             get
