@@ -39,6 +39,7 @@ namespace EvviNex
         [System.Reflection.ObfuscationAttribute(Feature = CF.KEEP_IT, ApplyToMembers = true)]
         [System.Security.Permissions.SecurityPermission(System.Security.Permissions.SecurityAction.Demand, SerializationFormatter = true)]
         public LoudnessLHExt42Alg(SerializationInfo info, StreamingContext context)
+            : base(info, context)
         {
             // Restore the state from the specified serialization info.
             this.KindOfAlg = "Loudness";
@@ -51,7 +52,7 @@ namespace EvviNex
             // Save the state of the variable.
             base.GetObjectData(info, context); // Save the internal state of BaseAlgorithm object.
             // GetObjectData writes state through SendAlgInfo, while the deserializing constructor
-            // reads nothing back from info, so only KindOfAlg is set again after a round trip.
+            // reads back only the base state, and sets KindOfAlg again after a round trip.
             SendAlgInfo v_send_alg_info = new SendAlgInfo(this);
             v_send_alg_info.CopyToISerializable(info);
         }
