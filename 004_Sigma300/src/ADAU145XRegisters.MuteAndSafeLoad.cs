@@ -11,8 +11,8 @@ namespace Sigma300
     {
         #region Methods
         /// <summary>
-        /// Index -1 returns the name unchanged; a name ending in "s" loses its second-to-last
-        /// character before the index is appended, so "Regs" with 2 gives "Res2".
+        /// Index -1 returns the name unchanged; a name ending in "s" loses that trailing "s"
+        /// before the index is appended, so "Regs" with 2 gives "Reg2".
         /// </summary>
         protected string CreateName(string memFieldName, int index)
         {
@@ -21,7 +21,7 @@ namespace Sigma300
             else if (!memFieldName.EndsWith("s"))
                 return memFieldName + index.ToString();
             else
-                return memFieldName.Remove(memFieldName.Length - 2, 1) + index.ToString();
+                return memFieldName.Remove(memFieldName.Length - 1, 1) + index.ToString();
         }
         #endregion
 
