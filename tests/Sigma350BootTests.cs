@@ -46,15 +46,19 @@ namespace Tests
 				return; // a window: needs a display (xvfb-run)
 			Device.Clear();
 			Device.Write(0x70, 0xF004u, new byte[] { 0x00, 0x01 }, 2);
-			// PLL_Lock_btnread reads PLL_LOCK (0xF004) back into the register.
+			Device.Write(0x70, 0xF7A0u, new byte[] { 0x00, 0x02 }, 2);
+			// PLL_Lock_btnread reads PLL_LOCK (0xF004) back into the register, MOSI_M_PIN_btn MOSI_M_PIN (0xF7A0).
 			ADAU146xRegisters regs = null;
 			UserInWindow.Command<WinADAU146xReg>(w =>
 			{
 				regs = (ADAU146xRegisters)UserInWindow.Field(w, "_regs1467");
 				UserInWindow.Click(w, "PLL_Lock_btnread");
-			}, () => regs.PLL_LOCK.DataInt == 1, "window", "ADAU1467", "--close");
+				UserInWindow.Click(w, "MOSI_M_PIN_btn");
+			}, () => regs.PLL_LOCK.DataInt == 1 && regs.MOSI_M_PIN.DataInt == 2, "window", "ADAU1467", "--close");
 			Assert.Contains(Device.Log, l => l.Contains("A I2C 0x70 70-41-F0-04 > 00-01"));
 			Assert.Equal(1, regs.PLL_LOCK.DataInt);
+			Assert.Contains(Device.Log, l => l.Contains("A I2C 0x70 70-41-F7-A0 > 00-02"));
+			Assert.Equal(2, regs.MOSI_M_PIN.DataInt);
 		}
 
 		[Fact]

@@ -299,7 +299,7 @@ namespace Sigma350
 		private void MOSIMPinBtnRdClick(object sender, EventArgs e)
 		{
 
-			_regs1467.ASRC_RAMPMAX_OVR.PerformReadBack();
+			_regs1467.MOSI_M_PIN.PerformReadBack();
 		}
 	
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -359,7 +359,7 @@ namespace Sigma350
 				_regs1467.MISO_SDA_M_PIN.PerformReadBack();
 				_regs1467.SS_M_PIN.PerformReadBack();
 
-				_regs1467.ASRC_RAMPMAX_OVR.PerformReadBack();
+				_regs1467.MOSI_M_PIN.PerformReadBack();
 			}
 		}
 		#endregion
