@@ -246,7 +246,7 @@ namespace Sigma350
 
         private void MOSIMPinBtnRdClick(object sender, EventArgs e)
         {
-            _regs1467.ASRC_RAMPMAX_OVR.PerformReadBack();
+            _regs1467.MOSI_M_PIN.PerformReadBack();
         }
 
         private void PinDriveBtnRdClick(object sender, EventArgs e)
@@ -300,7 +300,7 @@ namespace Sigma350
             _regs1467.SCLK_SCL_M_PIN.PerformReadBack();
             _regs1467.MISO_SDA_M_PIN.PerformReadBack();
             _regs1467.SS_M_PIN.PerformReadBack();
-            _regs1467.ASRC_RAMPMAX_OVR.PerformReadBack();
+            _regs1467.MOSI_M_PIN.PerformReadBack();
         }
 
         private void SerialPortsTabSelectedIndexChanged(object sender, EventArgs e)
