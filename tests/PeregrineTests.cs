@@ -79,6 +79,7 @@ namespace Tests
 		[InlineData("CoshSinhCell", "ADAU1787SigmaIC", "CoshSinhAlg")]
 		[InlineData("ExpanderCellPeregrine", "ADAU1787FastIC", "ExpanderPeregrine")]
 		[InlineData("ExpanderCellPeregrine", "ADAU1787FastIC", "ExpanderPeregrineExtHWTrig")]
+		[InlineData("MemWriteExtInCell", "ADAU1787FastIC", "MemWriteExtInAlg")]
 		public void SavedCellOpensWithItsAlgorithm(string cell, string ic, string alg)
 		{
 			if (NoDisplay) return;

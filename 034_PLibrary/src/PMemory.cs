@@ -456,8 +456,8 @@ namespace PLibrary
         {
             base.GetObjectData(info, context);
             // These keys must match those read in the deserialization constructor above.
-            info.AddValue("Cbx", (controlarr[0] as MemWriteCtrl).StateCmbx.SelectedIndex);
-            info.AddValue("NumericAddress", (controlarr[0] as MemWriteCtrl)._addressNumTxbx.Value);
+            info.AddValue("Cbx", (controlarr[0] as MemWriteExtInCtrl).StateCmbx.SelectedIndex);
+            info.AddValue("NumericAddress", (controlarr[0] as MemWriteExtInCtrl)._addressNumTxbx.Value);
             
         }
 
