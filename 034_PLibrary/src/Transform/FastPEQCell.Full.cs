@@ -982,11 +982,11 @@ namespace PLibrary.Transform
                         {
                             this.individualBQarr.Add(1);
                         }
-                        // For types 9 and 10 this record orders the values Frequency, Gain,
-                        // Ripple.
+                        // For types 9 and 10 this record orders the values Frequency, Ripple,
+                        // Gain, as PackData does.
                         this.individualBQarr.Add(((IDataSource)(IUIData)this.uisRep[PFiles.Frequency + currentBank.ToString() + this.mainCtrl.CurrentIndex.ToString()]).Data);
-                        this.individualBQarr.Add(((IDataSource)(IUIData)this.uisRep[PFiles.Gain + currentBank.ToString() + this.mainCtrl.CurrentIndex.ToString()]).Data);
                         this.individualBQarr.Add(((IDataSource)(IUIData)this.uisRep[PFiles.Ripple + currentBank.ToString() + this.mainCtrl.CurrentIndex.ToString()]).Data);
+                        this.individualBQarr.Add(((IDataSource)(IUIData)this.uisRep[PFiles.Gain + currentBank.ToString() + this.mainCtrl.CurrentIndex.ToString()]).Data);
                         break;
                     // Type 11 first copies the graph's first-order types into Onset and Ramp, so
                     // the values sent below reflect the graph. A change to the FrontPanel item
