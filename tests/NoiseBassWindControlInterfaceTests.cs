@@ -157,6 +157,18 @@ namespace Tests
 				Assert.Equal(new[] { -1.0, 2.5, -3.0 }, link.sVal);
 				Assert.Equal(DialogResult.Yes, editor.DialogResult);
 			}
+			// A column pasted from the clipboard fills the rows in its order.
+			using (CyviNor.TableEditor editor = new CyviNor.TableEditor(new List<CyviNor.LinkedControl> { link }))
+			{
+				BindingFlags f = BindingFlags.NonPublic | BindingFlags.Instance;
+				editor.GetType().GetMethod("TableEditor_Load", f).Invoke(editor, new object[] { null, EventArgs.Empty });
+				Aga.Controls.Tree.TreeViewAdv view = (Aga.Controls.Tree.TreeViewAdv)editor.GetType().GetField("TableEditorTreeView", f).GetValue(editor);
+				view.SelectedNode = new Aga.Controls.Tree.TreeNodeAdv { Column = 1 };
+				Clipboard.SetText("4\r\n5\r\n6");
+				editor.GetType().GetMethod("colPaste_handler", f).Invoke(editor, new object[] { null, EventArgs.Empty });
+				editor.GetType().GetMethod("OKButton_Click", f).Invoke(editor, new object[] { null, EventArgs.Empty });
+				Assert.Equal(new[] { 4.0, 5.0, 6.0 }, link.sVal);
+			}
 		}
 	}
 }

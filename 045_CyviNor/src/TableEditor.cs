@@ -531,10 +531,9 @@ namespace CyviNor
             Clipboard.SetText(rtn);
         }
         /// <summary>
-        /// Line breaks of every style split the text, and each token is trimmed. The first token is
-        /// then moved to the end, so "a\nb\nc" is read as b, c, a. Blank tokens are dropped, so a
-        /// trailing newline adds no value. Double.Parse uses the current culture and throws on any
-        /// other non-numeric token.
+        /// Line breaks of every style split the text, and each token is trimmed and read in order,
+        /// so "a\nb\nc" is read as a, b, c. Blank tokens are dropped, so a trailing newline adds no
+        /// value. Double.Parse uses the current culture and throws on any other non-numeric token.
         /// </summary>
         private List<double> parseValues(string values) {
             string[] tokens1 = values.Split(new[] { "\r\n", "\r", "\n" }, StringSplitOptions.None);
@@ -544,14 +543,6 @@ namespace CyviNor
                 tokens1[i] = tokens1[i].Trim();
             }
 
-            // This shift keeps the order of the other tokens. Only the first token changes place.
-            string tempValue = tokens1[0];        
-            for(int i=1; i < tokens1.Length; i++) 
-            {
-                   tokens1[i-1] = tokens1[i];
-            }
-            tokens1[tokens1.Length-1] = tempValue;
-            
             List<double> _values = new List<double>();
             foreach (string token in tokens1) { 
                 if(token !="")
