@@ -166,6 +166,10 @@ namespace Tests
 				view.SelectedNode = new Aga.Controls.Tree.TreeNodeAdv { Column = 1 };
 				Clipboard.SetText("4\r\n5\r\n6");
 				editor.GetType().GetMethod("colPaste_handler", f).Invoke(editor, new object[] { null, EventArgs.Empty });
+				// A copied column pastes back over its inverted values.
+				editor.GetType().GetMethod("colCopy_handler", f).Invoke(editor, new object[] { null, EventArgs.Empty });
+				editor.GetType().GetMethod("colInvert_handler", f).Invoke(editor, new object[] { null, EventArgs.Empty });
+				editor.GetType().GetMethod("colPaste_handler", f).Invoke(editor, new object[] { null, EventArgs.Empty });
 				editor.GetType().GetMethod("OKButton_Click", f).Invoke(editor, new object[] { null, EventArgs.Empty });
 				Assert.Equal(new[] { 4.0, 5.0, 6.0 }, link.sVal);
 			}

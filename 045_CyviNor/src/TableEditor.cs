@@ -161,9 +161,8 @@ namespace CyviNor
             displayMenuStrip.Show(TableEditorTreeView, e.Location);
         }
         /// <summary>
-        /// Copies the column as space-separated values with three decimals, for example 1.5 and 2
-        /// become "1.500 2.000". The separator is a space, and parseValues splits only on line
-        /// breaks.
+        /// Copies the column as values with three decimals, one a line, for example 1.5 and 2
+        /// become "1.500" and "2.000" on two lines, as parseValues reads them back.
         /// </summary>
         private void colCopy_handler(object sender, EventArgs evt)
         {
@@ -173,7 +172,7 @@ namespace CyviNor
             String rtn = "";
             for (int i = 0; i < values.Length; i++)
             {
-                if (i != 0) rtn += " ";
+                if (i != 0) rtn += Environment.NewLine;
                 rtn += values[i].ToString("0.000");
             }
             
