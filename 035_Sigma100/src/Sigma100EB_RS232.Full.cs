@@ -207,7 +207,7 @@ namespace Sigma100
                 {
                     if (packs[i].read)
                     {
-                        ((FixInt32Package)packs[i]).values = MakeSubArray(from, index, index + packs[i].values.Length);
+                        packs[i].values = MakeSubArray(from, index, index + packs[i].values.Length);
                         index += packs[i].values.Length;
                     }
                     if (packs[i].GetType() == typeof(FixInt32Package))

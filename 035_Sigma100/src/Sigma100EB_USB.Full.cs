@@ -328,7 +328,7 @@ namespace Sigma100
 				{
 					if (packs[i].read)
 					{
-						((FixInt32Package)packs[i]).values = MakeSubArray(data, pos, pos + packs[i].values.Length);
+						packs[i].values = MakeSubArray(data, pos, pos + packs[i].values.Length);
 						pos += packs[i].values.Length;
 					}
 					if (packs[i].GetType() == typeof(FixInt32Package))
