@@ -415,7 +415,15 @@ namespace Sigma200
                     // packages flagged as read.
                     if (packs[i].read)
                     {
-                        ((FixInt32Package)packs[i]).Values = this.MakeSubArray(data, index, index + packs[i].values.Length);
+                        byte[] sub = this.MakeSubArray(data, index, index + packs[i].values.Length);
+                        if (packs[i].GetType() == typeof(FixInt32Package))
+                        {
+                            ((FixInt32Package)packs[i]).Values = sub;
+                        }
+                        else
+                        {
+                            packs[i].values = sub;
+                        }
                         index += packs[i].values.Length;
                     }
                     //If analog parts, convert all reading with infoFile (FixInt object)
@@ -500,7 +508,15 @@ namespace Sigma200
                 {
                     if (packs[i].read)
                     {
-                        ((FixInt32Package)packs[i]).Values = this.MakeSubArray(data, index, index + packs[i].values.Length);
+                        byte[] sub = this.MakeSubArray(data, index, index + packs[i].values.Length);
+                        if (packs[i].GetType() == typeof(FixInt32Package))
+                        {
+                            ((FixInt32Package)packs[i]).Values = sub;
+                        }
+                        else
+                        {
+                            packs[i].values = sub;
+                        }
                         index += packs[i].values.Length;
                     }
                     //If analog parts, convert all reading with infoFile (FixInt object)
