@@ -194,9 +194,9 @@ namespace Sigma100
             Flush();
             PackageReturn retPack = new PackageReturn();
             retPack.Name = packs[0].parameterName;
-            // Results go in slot i/2, which assumes packs come in pairs.
-            retPack.ReturnData = new double[packs.Length / 2];
-            retPack.ReturnBytes = new object[packs.Length / 2];
+            // Results go in slot i/2, one per pair of packs; an odd last pack gets its own.
+            retPack.ReturnData = new double[(packs.Length + 1) / 2];
+            retPack.ReturnBytes = new object[(packs.Length + 1) / 2];
             // Read replies arrive together in pack order and are split by each pack's length.
             byte[] from = new byte[length];
             int index = 0;

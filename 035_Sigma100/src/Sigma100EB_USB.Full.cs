@@ -315,9 +315,9 @@ namespace Sigma100
 			}
 			PackageReturn packReturn = new PackageReturn();
 			// Results are stored at i / 2, one slot per pair of packages. With an odd count, the
-			// last FixInt32Package index i / 2 reaches packs.Length / 2, one past the array.
-			packReturn.ReturnData = new double[packs.Length / 2];
-			packReturn.ReturnBytes = new object[packs.Length / 2];
+			// last package has a slot of its own: three packages give two slots.
+			packReturn.ReturnData = new double[(packs.Length + 1) / 2];
+			packReturn.ReturnBytes = new object[(packs.Length + 1) / 2];
 			packReturn.Name = packs[0].parameterName;
 			byte[] data = new byte[rxsize];
 			int pos = 0;

@@ -494,10 +494,10 @@ namespace Sigma200
             }
 
             PackageReturn rt = new PackageReturn();
-            // The result arrays hold half as many entries as there are packages, and package i
-            // lands in slot i / 2, so the layout assumes packages come in pairs.
-            rt.ReturnData = new double[packs.Length / 2];
-            rt.ReturnBytes = new object[packs.Length / 2];
+            // The result arrays hold one entry per pair of packages, and package i lands in slot
+            // i / 2; with an odd count the last package has a slot of its own.
+            rt.ReturnData = new double[(packs.Length + 1) / 2];
+            rt.ReturnBytes = new object[(packs.Length + 1) / 2];
             rt.Name = packs[0].parameterName;
             byte[] data = new byte[psize];
             int index = 0;
