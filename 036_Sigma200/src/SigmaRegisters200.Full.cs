@@ -1670,9 +1670,9 @@ namespace Sigma200
         /// </summary>
         public Package CreateCoreMutedPack(string ownerName, bool write)
         {
-            // The mute goes to registers 32 and 40 first. The pack is then built from register 40.
-            // After that, register 40 is set back to its pre-mute value with events suspended.
-            // These events stay suspended until CoreForceMute runs.
+            // The mute goes to registers 32 and 40 first, with their events suspended. The pack is
+            // then built from register 40. After that, register 40 is set back to its pre-mute
+            // value with events suspended. These events stay suspended until CoreForceMute runs.
             int val = this.CoreForceMuteSuspended(true, false, false, false);
             Package pack = this.DSP_Modes_Regs[40].CreatePack(ownerName, write);
             _DspRegs[40].DataInt = val;
@@ -1705,12 +1705,14 @@ namespace Sigma200
         }
 
         /// <summary>
-        /// Applies the mute without touching SuspendEvents and returns register 40 as it was before
-        /// the mute. CoreForceMute and CreateCoreMutedPack each decide afterwards whether events on
-        /// registers 32 and 40 stay suspended.
+        /// Suspends events on registers 32 and 40, applies the mute and returns register 40 as it
+        /// was before the mute. CoreForceMute and CreateCoreMutedPack each decide afterwards
+        /// whether events on registers 32 and 40 stay suspended.
         /// </summary>
         protected int CoreForceMuteSuspended(bool internalReg, bool dac, bool adc, bool serialIn)
         {
+            _DspRegs[32].SuspendEvents = true;
+            _DspRegs[40].SuspendEvents = true;
             // Register 32 is saved only on the first mute after an unmute. A second mute in a row
             // would otherwise save the mute value 28 and lose the real setting that
             // CoreForceUnMute restores.
