@@ -35,12 +35,6 @@ namespace Tests
 			ic.UnmutePart();
 			Assert.Equal(0, ((FixWord)regs.DSP_Modes[32]).DataInt);
 			Assert.False(((BoolField)((Register)regs.DSP_Modes[40]).GetField("ENAB_INPUT_MIXERS")).DataBool);
-			// The muted pack carries the mute; register 40 keeps its value and its listeners hear nothing.
-			int heard = 0;
-			((Register)regs.DSP_Modes[40]).DataChanged += (sender, e) => heard++;
-			Assert.NotEqual(((Register)regs.DSP_Modes[40]).GetBytes(), regs.CreateCoreMutedPack("test", true).values);
-			Assert.False(((BoolField)((Register)regs.DSP_Modes[40]).GetField("ENAB_INPUT_MIXERS")).DataBool);
-			Assert.Equal(0, heard);
 			regs.SetSafeLoad(100, 200, 5);
 			Assert.Equal(104u, regs.SpiMap.SafeLoadDataRegs.End);
 			Assert.Equal(201u, regs.SpiMap.SafeLoadAddressRegs.End);

@@ -539,9 +539,9 @@ namespace Analog.BaseLib.IC
             // A pack without a register returns false before any stored register is touched.
             if (reg == null)
                 return false;
-            // The pack's address is mapped to a register name and then looked up in MainRegisters,
-            // so the address must belong to a register of this chip. The cast to uint turns an
-            // address of -1 into 4294967295 for the lookup.
+            // The pack's address is looked up in this chip's registers; where it belongs to none of
+            // them, the pack's own register is used. The cast to uint turns an address of -1 into
+            // 4294967295 for the lookup.
             Register _reg = this.Registers == null ? null : this.Registers.GetRegister((uint)reg.RegAddress);
             if (_reg == null) {
                 _reg = reg;
