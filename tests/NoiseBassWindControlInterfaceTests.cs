@@ -157,22 +157,19 @@ namespace Tests
 				Assert.Equal(new[] { -1.0, 2.5, -3.0 }, link.sVal);
 				Assert.Equal(DialogResult.Yes, editor.DialogResult);
 			}
-			// A column pasted from the clipboard fills the rows in its order.
-			using (CyviNor.TableEditor editor = new CyviNor.TableEditor(new List<CyviNor.LinkedControl> { link }))
+			// A column pasted from the clipboard fills the rows in its order; a copied column pastes back.
+			CyviNor.TableEditor pasted = null;
+			UserInWindow.Command<CyviNor.TableEditor>(w =>
 			{
+				pasted = w;
 				BindingFlags f = BindingFlags.NonPublic | BindingFlags.Instance;
-				editor.GetType().GetMethod("TableEditor_Load", f).Invoke(editor, new object[] { null, EventArgs.Empty });
-				Aga.Controls.Tree.TreeViewAdv view = (Aga.Controls.Tree.TreeViewAdv)editor.GetType().GetField("TableEditorTreeView", f).GetValue(editor);
-				view.SelectedNode = new Aga.Controls.Tree.TreeNodeAdv { Column = 1 };
+				((Aga.Controls.Tree.TreeViewAdv)UserInWindow.Field(w, "TableEditorTreeView")).SelectedNode = new Aga.Controls.Tree.TreeNodeAdv { Column = 1 };
 				Clipboard.SetText("4\r\n5\r\n6");
-				editor.GetType().GetMethod("colPaste_handler", f).Invoke(editor, new object[] { null, EventArgs.Empty });
-				// A copied column pastes back over its inverted values.
-				editor.GetType().GetMethod("colCopy_handler", f).Invoke(editor, new object[] { null, EventArgs.Empty });
-				editor.GetType().GetMethod("colInvert_handler", f).Invoke(editor, new object[] { null, EventArgs.Empty });
-				editor.GetType().GetMethod("colPaste_handler", f).Invoke(editor, new object[] { null, EventArgs.Empty });
-				editor.GetType().GetMethod("OKButton_Click", f).Invoke(editor, new object[] { null, EventArgs.Empty });
-				Assert.Equal(new[] { 4.0, 5.0, 6.0 }, link.sVal);
-			}
+				foreach (string menu in new[] { "colPaste_handler", "colCopy_handler", "colInvert_handler", "colPaste_handler" })
+					w.GetType().GetMethod(menu, f).Invoke(w, new object[] { null, EventArgs.Empty });
+				UserInWindow.Click(w, "OKButton");
+			}, () => true, "window", "TableEditor", "Gain1.gain=1,-2.5,3", "--close");
+			Assert.Equal(new[] { 4.0, 5.0, 6.0 }, pasted._linkedParams[0].sVal);
 		}
 	}
 }
