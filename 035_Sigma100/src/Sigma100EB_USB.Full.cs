@@ -495,6 +495,9 @@ namespace Sigma100
 				{
 					regCount++;
 				}
+				// The partial last word is read from a copy padded with zeros to whole words.
+				byte[] values = new byte[regCount * regDataWordLength];
+				pack.values.CopyTo(values, 0);
 				byte[] addresses = GetAddresses(pack, regCount);
 				for (int i = 0; i < regCount; i++)
 				{
@@ -502,10 +505,10 @@ namespace Sigma100
 					if (spiSpecMap.ParameterRam.Contain(pack.address) )
 					{
 						regDataWord[0] = 0;
-						regDataWord[1] = pack.values[i * regDataWordLength];
-						regDataWord[2] = pack.values[i * regDataWordLength + 1];
-						regDataWord[3] = pack.values[i * regDataWordLength + 2];
-						regDataWord[4] = pack.values[i * regDataWordLength + 3];
+						regDataWord[1] = values[i * regDataWordLength];
+						regDataWord[2] = values[i * regDataWordLength + 1];
+						regDataWord[3] = values[i * regDataWordLength + 2];
+						regDataWord[4] = values[i * regDataWordLength + 3];
 					}
 					else if(((SpiSpecMap1940)spiSpecMap).TargetRam.Contain(pack.address))
 					{
