@@ -611,10 +611,10 @@ namespace Sigma200
             if (numberWordInPage < 1)
             {
                 // A package smaller than one page is sent as a single partial page of
-                // values.Length / maxInstructionPerPage words, with no zero padding.
+                // values.Length / maxInstructionPerPage words, each zero padded like a full page.
                 int Pages = pack.values.Length / maxInstructionPerPage;
                 byte[] addressesPage = this.GetAddresses(pack, Pages, true);
-                this.WriteSafeLoad(0, Pages, 0, addressesPage, pack);
+                this.WriteSafeLoad(0, Pages, fixZeroLength, addressesPage, pack);
             }
             else
             {
@@ -712,10 +712,10 @@ namespace Sigma200
             {
                 for (int j = 0; j < safeload.BytesWrite; j++)
                 {
-                    // With one package the page reads consecutive words out of its values; with
-                    // several, word i of the page is the first BytesWrite bytes of package pageNum
-                    // * Size + i.
-                    data[index] = (packs.Length == 1) ? packs[0].values[(pageNum * blockOffset + i) * safeload.BytesWrite + j] : packs[pageNum * blockOffset + i].values[j];
+                    // Each word starts with zeroPading zero bytes. With one package the page reads
+                    // consecutive words of BytesWrite - zeroPading bytes out of its values; with
+                    // several, word i of the page is the first bytes of package pageNum * Size + i.
+                    data[index] = (j < zeroPading) ? (byte)0 : (packs.Length == 1) ? packs[0].values[(pageNum * blockOffset + i) * (safeload.BytesWrite - zeroPading) + j - zeroPading] : packs[pageNum * blockOffset + i].values[j - zeroPading];
                     index++;
                 }
             }

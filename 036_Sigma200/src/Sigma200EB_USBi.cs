@@ -74,12 +74,12 @@ namespace Sigma200
             // With 5 entries per page and 4-byte entries, a page is 20 bytes; 45 bytes gives 2
             // full pages and a 5-byte residue.
             int numPacks = pack.values.Length / oneSLsize;
-            // Data shorter than one page is written as a single page 0 with no shift.
+            // Data shorter than one page is written as a single page 0 with the same shift.
             if (numPacks < 1)
             {
                 int totalEntry = pack.values.Length / EntryBytesWrite;
                 byte[] addresses = GetAddresses(pack, totalEntry,true);
-                return this.WriteSafeLoad(0, totalEntry, 0, addresses, pack);
+                return this.WriteSafeLoad(0, totalEntry, ShiftLeft, addresses, pack);
             }
             /*
              * Step 2.) Write Data
