@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using Analog.BaseLib.Algorithm;
 using Analog.BaseLib.Cell;
@@ -105,6 +106,26 @@ namespace Tests
 			Assert.Contains("algorithm HardClipAlgFast (Hard Clip) FS 48000, pins 2", Run.Command("cell", "HClipperFast", "ADAU1787FastIC"));
 			Assert.Contains("algorithm MemWriteExtInAlg (Memory Write Ext Input) FS 48000, pins 3", Run.Command("cell", "MemWriteExtInCell", "ADAU1787FastIC"));
 			Assert.Contains("algorithm AndOrXorAlgBit (AndOrXorBit) FS 48000, pins 3", Run.Command("cell", "AndOrXorLogic", "ADAU1787FastIC"));
+		}
+
+		/// <summary>Ticking the expander's linear attack box keeps the attack slider's minimum under its maximum, and unticking gives the dB range back.</summary>
+		[Fact]
+		public void ExpanderLinearAttackKeepsTheSliderInOrder()
+		{
+			if (NoDisplay) return;
+			double linMin = 0, linMax = 0, dbMin = 0, dbMax = 0;
+			UserInWindow.Command<PLibrary.Foms.LimiterExpanderSettingsWndw>(w =>
+			{
+				PLibrary.Controls.LimExpCtrl bank = w.BankAGpBx.Controls.OfType<PLibrary.Controls.LimExpCtrl>().First();
+				bank.AttackLinearEnableCkbx.Checked = true;
+				linMin = bank.AttackStepSldr.Min; linMax = bank.AttackStepSldr.Max;
+				bank.AttackLinearEnableCkbx.Checked = false;
+				dbMin = bank.AttackStepSldr.Min; dbMax = bank.AttackStepSldr.Max;
+			}, () => true, "window", "ExpanderCellPeregrine", "ADAU1787FastIC", "--close");
+			Assert.Equal(0.5006, linMin, 4);
+			Assert.Equal(0.9988, linMax, 4);
+			Assert.Equal(0.01, dbMin, 4);
+			Assert.Equal(6.01, dbMax, 4);
 		}
 
 		[Fact]

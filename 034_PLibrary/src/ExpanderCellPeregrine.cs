@@ -398,14 +398,16 @@ namespace PLibrary
                 int index = int.Parse((sender as UIData).Name.Substring((sender as UIData).Name.Length - 1));
                 // Checked means the attack step is shown as linear. The slider max, min and value
                 // are converted together so all three stay in the same unit. The dB-to-linear
-                // mapping is 10^(-dB/20): 6.01 dB becomes about 0.5006.
+                // mapping is 10^(-dB/20): 6.01 dB becomes about 0.5006. It reverses the order in
+                // both directions, so the max takes the converted min and the min the converted max.
+                double attackStepMax = (double)(uisRep[DataNames.AttackStepDb + index.ToString()] as UIData).Data;
                 if ((bool)(sender as UIData).Data == true)
                 {
                     (uisRep[DataNames.AttackStepDb + index.ToString()] as UIData).Data =
-                        Math.Pow(10.0, -(double)(uisRep[DataNames.AttackStepDb + index.ToString()] as UIData).Data / 20.0);
+                        Math.Pow(10.0, -(double)(uisRep[DataNames.AttackStepLinear + index.ToString()] as UIData).Data / 20.0);
 
                     (uisRep[DataNames.AttackStepLinear + index.ToString()] as UIData).Data =
-                        Math.Pow(10.0, -(double)(uisRep[DataNames.AttackStepLinear + index.ToString()] as UIData).Data / 20.0);
+                        Math.Pow(10.0, -attackStepMax / 20.0);
 
                     (uisRep[DataNames.AttackTime + index.ToString()] as UIData).Data =
                         Math.Pow(10.0, -(double)(uisRep[DataNames.AttackTime + index.ToString()] as UIData).Data / 20.0);
@@ -413,10 +415,10 @@ namespace PLibrary
                 else
                 {
                     (uisRep[DataNames.AttackStepDb + index.ToString()] as UIData).Data =
-                        (Math.Log10((double)(uisRep[DataNames.AttackStepDb + index.ToString()] as UIData).Data) * (-20));
+                        (Math.Log10((double)(uisRep[DataNames.AttackStepLinear + index.ToString()] as UIData).Data) * (-20));
 
                     (uisRep[DataNames.AttackStepLinear + index.ToString()] as UIData).Data =
-                        (Math.Log10((double)(uisRep[DataNames.AttackStepLinear + index.ToString()] as UIData).Data) * (-20));
+                        (Math.Log10(attackStepMax) * (-20));
 
                     (uisRep[DataNames.AttackTime + index.ToString()] as UIData).Data =
                         (Math.Log10((double)(uisRep[DataNames.AttackTime + index.ToString()] as UIData).Data) * (-20));
