@@ -1394,26 +1394,29 @@ namespace PLibrary.Transform
             }
         }
 
-        // k runs 0–2. With the column-major order of bitmapBox1Click these are column 0's three
-        // biquads, matching rep 0.
+        // k runs over every column's three biquads in the column-major order of bitmapBox1Click,
+        // column n's three matching rep n.
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void FiltArrFrmClosing(object sender, FormClosingEventArgs e)
         {
             if (fastFilterArrayFrm != null)
             {
                 int k = 0;
-                IUIGroup _uisRep = this.UIsGetRep(0);
-                for (int j = 0; j < 3; j++)
+                for (int _ctrl = 0; _ctrl < controlarr.Count; _ctrl++)
                 {
-                    this.Biquads[k].bitmapBox1.Click -= new EventHandler(this.FilterClick);
-                    (_uisRep["q03l0" + j] as Analog.Data.IUIBindable).Unbind(Biquads[k].mySpin1, "Value");
-                    (_uisRep["q03l0" + j] as Analog.Data.IUIBindable).Unbind(Biquads[k].Freq1NumTxt, "Text");
-                    (_uisRep["gn3l0" + j] as Analog.Data.IUIBindable).Unbind(Biquads[k].mySpin2, "Value");
-                    (_uisRep["gn3l0" + j] as Analog.Data.IUIBindable).Unbind(Biquads[k].Freq2NumTxt, "Text");
-                    (_uisRep["phs00" + j] as Analog.Data.IUIBindable).Unbind(Biquads[k].phase_Shift_ctrl1, "ItemValue");
-                    (_uisRep["gd3n0" + j] as Analog.Data.IUIBindable).Unbind(Biquads[k].tinyCircle1, "ItemValue");
-                    (_uisRep["dndo0" + j] as Analog.Data.IUIBindable).Unbind(Biquads[k].bitmapBox1, "Index");
-                    k++;
+                    IUIGroup _uisRep = this.UIsGetRep(_ctrl);
+                    for (int j = 0; j < 3; j++)
+                    {
+                        this.Biquads[k].bitmapBox1.Click -= new EventHandler(this.FilterClick);
+                        (_uisRep["q03l0" + j] as Analog.Data.IUIBindable).Unbind(Biquads[k].mySpin1, "Value");
+                        (_uisRep["q03l0" + j] as Analog.Data.IUIBindable).Unbind(Biquads[k].Freq1NumTxt, "Text");
+                        (_uisRep["gn3l0" + j] as Analog.Data.IUIBindable).Unbind(Biquads[k].mySpin2, "Value");
+                        (_uisRep["gn3l0" + j] as Analog.Data.IUIBindable).Unbind(Biquads[k].Freq2NumTxt, "Text");
+                        (_uisRep["phs00" + j] as Analog.Data.IUIBindable).Unbind(Biquads[k].phase_Shift_ctrl1, "ItemValue");
+                        (_uisRep["gd3n0" + j] as Analog.Data.IUIBindable).Unbind(Biquads[k].tinyCircle1, "ItemValue");
+                        (_uisRep["dndo0" + j] as Analog.Data.IUIBindable).Unbind(Biquads[k].bitmapBox1, "Index");
+                        k++;
+                    }
                 }
                 if (BankSel != null)
                 {
