@@ -108,9 +108,11 @@ namespace Tests
 			Assert.Contains("algorithm AndOrXorAlgBit (AndOrXorBit) FS 48000, pins 3", Run.Command("cell", "AndOrXorLogic", "ADAU1787FastIC"));
 		}
 
-		/// <summary>Ticking the expander's linear attack box keeps the attack slider's minimum under its maximum, and unticking gives the dB range back.</summary>
-		[Fact]
-		public void ExpanderLinearAttackKeepsTheSliderInOrder()
+		/// <summary>Ticking the expander's or limiter's linear attack box keeps the attack slider's minimum under its maximum, and unticking gives the dB range back.</summary>
+		[Theory]
+		[InlineData("ExpanderCellPeregrine")]
+		[InlineData("LimiterCellPeregrine")]
+		public void LinearAttackKeepsTheSliderInOrder(string cell)
 		{
 			if (NoDisplay) return;
 			double linMin = 0, linMax = 0, dbMin = 0, dbMax = 0;
@@ -121,7 +123,7 @@ namespace Tests
 				linMin = bank.AttackStepSldr.Min; linMax = bank.AttackStepSldr.Max;
 				bank.AttackLinearEnableCkbx.Checked = false;
 				dbMin = bank.AttackStepSldr.Min; dbMax = bank.AttackStepSldr.Max;
-			}, () => true, "window", "ExpanderCellPeregrine", "ADAU1787FastIC", "--close");
+			}, () => true, "window", cell, "ADAU1787FastIC", "--close");
 			Assert.Equal(0.5006, linMin, 4);
 			Assert.Equal(0.9988, linMax, 4);
 			Assert.Equal(0.01, dbMin, 4);

@@ -481,19 +481,21 @@ namespace PLibrary
             // Switches the attack slider's max, min and value between dB and linear with
             // 10^(-x/20), and back with -20*log10(x). For example, the default value 0.01 becomes
             // about 0.99885, and -20*log10(0.99885) gives back about 0.01. Both directions negate,
-            // so the stored numbers only round-trip when the checkbox alternates.
+            // so the stored numbers only round-trip when the checkbox alternates. The mapping
+            // reverses the order, so the max takes the converted min and the min the converted max.
             int cNum = int.Parse((sender as UIData).Name.Substring((sender as UIData).Name.Length - 1));
+            double attackStepMax = (double)(this.uisRep[MAXSLIDERWARP + "AttackStepSizedB_" + cNum.ToString()] as UIData).Data;
 
             if ((bool) (sender as UIData).Data) // linear selected
             {
-                (this.uisRep[MAXSLIDERWARP + "AttackStepSizedB_" + cNum.ToString()] as UIData).Data = Math.Pow(10, -(double)(this.uisRep[MAXSLIDERWARP + "AttackStepSizedB_" + cNum.ToString()] as UIData).Data / 20.0);
-                (this.uisRep[MINSLIDERLIM + "AttackStepSizedB_" + cNum.ToString()] as UIData).Data = Math.Pow(10, -(double)(this.uisRep[MINSLIDERLIM + "AttackStepSizedB_" + cNum.ToString()] as UIData).Data / 20.0);
+                (this.uisRep[MAXSLIDERWARP + "AttackStepSizedB_" + cNum.ToString()] as UIData).Data = Math.Pow(10, -(double)(this.uisRep[MINSLIDERLIM + "AttackStepSizedB_" + cNum.ToString()] as UIData).Data / 20.0);
+                (this.uisRep[MINSLIDERLIM + "AttackStepSizedB_" + cNum.ToString()] as UIData).Data = Math.Pow(10, -attackStepMax / 20.0);
                 (this.uisRep["WarpCurve_" + cNum.ToString()] as UIData).Data = Math.Pow(10, -(double)(this.uisRep["WarpCurve_" + cNum.ToString()] as UIData).Data / 20.0);
             }
             else //Equation B
             {
-                (this.uisRep[MAXSLIDERWARP + "AttackStepSizedB_" + cNum.ToString()] as UIData).Data = (double)Math.Log10((double)(this.uisRep[MAXSLIDERWARP + "AttackStepSizedB_" + cNum.ToString()] as UIData).Data) * -20;
-                (this.uisRep[MINSLIDERLIM + "AttackStepSizedB_" + cNum.ToString()] as UIData).Data = (double)Math.Log10((double)(this.uisRep[MINSLIDERLIM + "AttackStepSizedB_" + cNum.ToString()] as UIData).Data) * -20;
+                (this.uisRep[MAXSLIDERWARP + "AttackStepSizedB_" + cNum.ToString()] as UIData).Data = (double)Math.Log10((double)(this.uisRep[MINSLIDERLIM + "AttackStepSizedB_" + cNum.ToString()] as UIData).Data) * -20;
+                (this.uisRep[MINSLIDERLIM + "AttackStepSizedB_" + cNum.ToString()] as UIData).Data = (double)Math.Log10(attackStepMax) * -20;
                 (this.uisRep["WarpCurve_" + cNum.ToString()] as UIData).Data = (double)Math.Log10((double)(this.uisRep["WarpCurve_" + cNum.ToString()] as UIData).Data) * -20;
             }
         }
