@@ -88,17 +88,21 @@ namespace EvviNex
         }
 
         // Saved entries pair with controls by position. Each is added as an item so it can be
-        // selected before the algorithm is queried.
+        // selected before the algorithm is queried. A null entry (a box saved unselected) and a
+        // control past the end of the list leave the box unselected.
         public override void FinishDeserialize()
         {
             try
             {
                 if (controlarr.Count != 0)
                 {
-                    for (int index = 0; index < controlarr.Count; index++)
+                    for (int index = 0; index < controlarr.Count && index < _savedItemList.Count; index++)
                     {
-                        ((ComboBox) controlarr[index]).Items.Add(_savedItemList[index]);
-                        ((ComboBox) controlarr[index]).SelectedItem = _savedItemList[index];
+                        if (_savedItemList[index] != null)
+                        {
+                            ((ComboBox) controlarr[index]).Items.Add(_savedItemList[index]);
+                            ((ComboBox) controlarr[index]).SelectedItem = _savedItemList[index];
+                        }
                     }
                 }
                 _savedItemList.Clear();
