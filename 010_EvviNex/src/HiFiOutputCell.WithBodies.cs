@@ -95,10 +95,15 @@ namespace EvviNex
             {
                 if (controlarr.Count != 0)
                 {
-                    for (int i = 0; i < controlarr.Count; i++)
+                    // A null entry (a control saved with no selection) and a control past the
+                    // end of the list leave the control unselected.
+                    for (int i = 0; i < controlarr.Count && i < _savedItemList.Count; i++)
                     {
-                        ((ComboBox)(controlarr[i])).Items.Add(_savedItemList[i]);
-                        ((ComboBox)(controlarr[i])).SelectedItem = _savedItemList[i];
+                        if (_savedItemList[i] != null)
+                        {
+                            ((ComboBox)(controlarr[i])).Items.Add(_savedItemList[i]);
+                            ((ComboBox)(controlarr[i])).SelectedItem = _savedItemList[i];
+                        }
                     }
                 }
                 _savedItemList.Clear();
