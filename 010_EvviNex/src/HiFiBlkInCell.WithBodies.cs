@@ -51,10 +51,14 @@ namespace EvviNex
                 HiFiBlkInCell cell = (HiFiBlkInCell) cellNew;
                 ArrayList lDataArray = new ArrayList();
                 // UpdateControl must fill the box before Items[0] is read. With no available
-                // resources, Items is empty and indexing throws.
+                // resources and no choice, Items is empty and the box is left unselected.
                 foreach (object control in cellNew.controlarr)
                 {
                     ((HiFiBlkInCell) cellNew).UpdateControl(control, new EventArgs());
+                    if (((ComboBox) control).Items.Count == 0)
+                    {
+                        continue;
+                    }
                     ((ComboBox) control).SelectedItem = ((ComboBox) control).Items[0];
                     // The list grows by one per box, so the algorithm gets the channels chosen so
                     // far after each box.

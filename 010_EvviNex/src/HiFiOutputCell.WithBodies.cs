@@ -206,7 +206,10 @@ namespace EvviNex
                 {
                     ((HiFiOutputCell)cellNew).UpdateControl(_tmpctrl, new EventArgs());
                     // After UpdateControl the current selection, if any, sits at index 0;
-                    // otherwise the first available channel does. An empty list makes this throw.
+                    // otherwise the first available channel does. An empty list leaves the control
+                    // unselected.
+                    if (_tmpctrl.Items.Count == 0)
+                        continue;
                     _tmpctrl.SelectedItem = _tmpctrl.Items[0];
                     _newselection.Add(_tmpctrl.Items[0]);
                     // The list grows with each control, so the growable output gets every pick
