@@ -67,15 +67,19 @@ namespace EvviNex.Filters
             this.ctrl.BlendUI.ButtonPressed += new EventHandler(this.newButton1_ButtonPressed);
         }
 
-        // The deserialization path builds a fresh control and subscribes ChangeTypes and the blend
-        // button, as the default constructor does. It does not initialise the filters or wire the
-        // filter-click handlers, and it wires CalculateAG, which the default constructor does not.
+        // The deserialization path builds a fresh control and subscribes the duplicate-filter
+        // event, ChangeTypes, the filter clicks and the blend button, as the default constructor
+        // does. It does not initialise the filters, whose labels come from the blocks linked to
+        // the pins, and it wires CalculateAG, which the default constructor does not.
         [MethodImpl(MethodImplOptions.NoInlining)]
         public SingleBlendEQCell(SerializationInfo info, StreamingContext context) : base(info, context)
         {
             this.editor = null;
             this.ctrl = new BEControl();
+            this.ctrl.DuplicateFilt.AddHandler(new EventHandler(this.OnLoadIIRCoeff));
             this.ctrl.ChangeTypes += new EventHandler(this.ChangeTypes);
+            this.ctrl.Filter1Clicked.AddHandler(new EventHandler(this.Filter1Clicked));
+            this.ctrl.Filter2Clicked.AddHandler(new EventHandler(this.Filter2Clicked));
             this.ctrl.BlendUI.ButtonPressed += new EventHandler(this.newButton1_ButtonPressed);
             // The CalculateAG event is routed to the control's own CalcAG handler.
             this.ctrl.CalculateAG.AddHandler(new EventHandler(this.ctrl.CalcAG));
