@@ -43,6 +43,7 @@ namespace Tests
 			Assert.Contains("packages: 3", s100);
 			Assert.Contains("  SubHarmonicCell1_upd @0x0000: 00 80 00 00", s100);   // 1 << 23 in 28.0
 			Assert.Contains("code of SubHarmonicCell1: 201 lines", s100);
+			Assert.Contains("  IIR:dm(i8,m10)=r9;" + Environment.NewLine, s100);   // the end of the loop that 'do IIR until lce' opens
 			string s300 = Run.Command("cell", "SubHarmonicCell", "ADAU1452", "mySpinText1.Value=80");
 			Assert.Contains("  SubHarmonicCell1.1.3414.B0 @0x0000: 00 00 AA 65", s300);  // alpha 0.0026 in 8.24
 			Assert.Contains("  SubHarmonicCell1.1.3426.B0 @0x0000: 00 FF 55 9B", s300);  // 1 - alpha

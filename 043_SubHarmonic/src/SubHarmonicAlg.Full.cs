@@ -236,7 +236,7 @@ namespace SubHarmonic
         code.Add("r9=r9+r15,dm(i6,m6)=r9;");
         code.Add("r9=dm(i8,m10);");
         code.Add("r9=b/r9;");
-        code.Add("dm(i8,m10)=r9;");
+        code.Add("IIR:dm(i8,m10)=r9;");
 
         code.Add("rts;");
 
