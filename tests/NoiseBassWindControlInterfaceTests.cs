@@ -47,6 +47,8 @@ namespace Tests
 			string s300 = Run.Command("cell", "SubHarmonicCell", "ADAU1452", "mySpinText1.Value=80");
 			Assert.Contains("  SubHarmonicCell1.1.3414.B0 @0x0000: 00 00 AA 65", s300);  // alpha 0.0026 in 8.24
 			Assert.Contains("  SubHarmonicCell1.1.3426.B0 @0x0000: 00 FF 55 9B", s300);  // 1 - alpha
+			Assert.Contains("   GUILoadCoefAddr_B0 = 1768" + Environment.NewLine, s300);   // 1766 holds B2, B1, B0, -A2, -A1
+			Assert.Contains("   GUILoadCoefAddr_A1 = 1770" + Environment.NewLine, s300);
 			Assert.Contains("      GUITreeFile = .tree" + Environment.NewLine, s300);   // the pins' tree files, one line each
 		}
 

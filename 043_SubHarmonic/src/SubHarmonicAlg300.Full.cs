@@ -223,21 +223,21 @@ namespace SubHarmonic
 
                 code.Add(@" GUIBandwidth =    0.0");
                 code.Add(@" GUIBandwidth =    0.0");
-                // These must match the base address 1766 written in ReceiveData. Offsets from B0
-                // are 0, 1, 2, 5 and 6 for B0, B1, B2, A1 and A2.
-                code.Add(@" GUILoadCoefAddr_B0 = 1766");
+                // These must match the base address 1766 written in ReceiveData, which writes B2,
+                // B1, B0, -A2, -A1 there: offsets 2, 1, 0, 4 and 3 for B0, B1, B2, A1 and A2.
+                code.Add(@" GUILoadCoefAddr_B0 = 1768");
                 code.Add(@" GUILoadCoefAddr_B1 = 1767");
-                code.Add(@" GUILoadCoefAddr_B2 = 1768");
-                code.Add(@" GUILoadCoefAddr_A1 = 1771");
-                code.Add(@" GUILoadCoefAddr_A2 = 1772");
+                code.Add(@" GUILoadCoefAddr_B2 = 1766");
+                code.Add(@" GUILoadCoefAddr_A1 = 1770");
+                code.Add(@" GUILoadCoefAddr_A2 = 1769");
 
                 code.Add(@" GUIBandwidth =    0.0");
                 // Same offsets applied to the 1778 block written through pack2.
-                code.Add(@" GUILoadCoefAddr_B0 = 1778");
+                code.Add(@" GUILoadCoefAddr_B0 = 1780");
                 code.Add(@" GUILoadCoefAddr_B1 = 1779");
-                code.Add(@" GUILoadCoefAddr_B2 = 1780");
-                code.Add(@" GUILoadCoefAddr_A1 = 1783");
-                code.Add(@" GUILoadCoefAddr_A2 = 1784");
+                code.Add(@" GUILoadCoefAddr_B2 = 1778");
+                code.Add(@" GUILoadCoefAddr_A1 = 1782");
+                code.Add(@" GUILoadCoefAddr_A2 = 1781");
                 code.Add(@"    end");
 
                 code.Add(@"    GUITreeItem = begin /* Gain */");
