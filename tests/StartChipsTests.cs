@@ -155,6 +155,7 @@ namespace Tests
 			Assert.Equal(0, exit);
 			Assert.Contains("compile ADAU1452: failed", text); // the base Sigma300 compile
 			Assert.DoesNotContain("error:", text);
+			Assert.DoesNotContain("error:", InFolder(out exit, "compile", "ADAU1452", "DoubleBandSpkrEQAlgDPS300")); // its bands are not received yet
 		}
 
 		[Fact]

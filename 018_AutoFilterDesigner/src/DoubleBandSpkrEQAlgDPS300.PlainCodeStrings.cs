@@ -270,8 +270,9 @@ namespace AutoFilterDesigner
                 // and delay[chNum - 1].
                 for (int i = 0; i < gendataarr.Filters.GetLength(0); i++)
                 {
-                    List<FilterCoefficients> flts = gendataarr.Filters[i];
-                    List<FilterCoefficients> phaseflts = gendataarr.PhaseFilters[i];
+                    // A band not received yet has no sections.
+                    List<FilterCoefficients> flts = gendataarr.Filters[i] ?? new List<FilterCoefficients>();
+                    List<FilterCoefficients> phaseflts = gendataarr.PhaseFilters[i] ?? new List<FilterCoefficients>();
 
                     // bi carries on across bands, matching the index offset used in ReceiveBand.
                     lofltindex = bi;
@@ -350,9 +351,8 @@ namespace AutoFilterDesigner
                         list.Add(".lock @ `DSP_OBJECTS.four_channel_preamp1'ftp_input;");
                     else
                         list.Add(".lock;");
-                    // flts[0] is read here, so each band needs at least one filter when Code is
-                    // generated.
-                    if ((flts[0].A2 != 0) || (flts[0].B2 != 0))
+                    // Only the band's first filter decides the form (none: the first-order one).
+                    if (flts.Count > 0 && ((flts[0].A2 != 0) || (flts[0].B2 != 0)))
                         list.Add("		.a_p1c_biquad = BB_LoDoubleFixInput_Byte[" + lofltindex.ToString() + "];");
                     else
                         list.Add("		.a_p1c = BB_LoDoubleFixInput_Byte[" + lofltindex.ToString() + "];");

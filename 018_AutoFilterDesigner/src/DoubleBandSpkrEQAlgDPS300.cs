@@ -339,8 +339,9 @@ namespace AutoFilterDesigner
 
                 for (int j = 0; j < gendataarr.Filters.Length; j++)
                 {
-                    List<FilterCoefficients> filters = gendataarr.Filters[j];
-                    List<FilterCoefficients> phaseFilters = gendataarr.PhaseFilters[j];
+                    // A band not received yet has no sections.
+                    List<FilterCoefficients> filters = gendataarr.Filters[j] ?? new List<FilterCoefficients>();
+                    List<FilterCoefficients> phaseFilters = gendataarr.PhaseFilters[j] ?? new List<FilterCoefficients>();
                     int filterStart = filterVar;
                     int phaseStart = phaseVar;
 
@@ -432,9 +433,8 @@ namespace AutoFilterDesigner
                         alCode.Add(LocalizedStrings.U8IPZoo1I(10502));
                     }
 
-                    // Each band needs at least one filter, because filters[0] is read to choose
-                    // the first section's form. An empty band throws here.
-                    if (filters[0].A2 != 0.0 || filters[0].B2 != 0.0)
+                    // Only the band's first filter chooses the form (none: the first-order one).
+                    if (filters.Count > 0 && (filters[0].A2 != 0.0 || filters[0].B2 != 0.0))
                     {
                         alCode.Add(LocalizedStrings.U8IPZoo1I(10534) + filterStart.ToString() + LocalizedStrings.U8IPZoo1I(10586));
                     }
