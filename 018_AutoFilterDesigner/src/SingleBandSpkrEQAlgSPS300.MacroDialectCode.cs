@@ -40,8 +40,8 @@ namespace AutoFilterDesigner
 
         public SingleBandSpkrEQAlgSPS300()
         {
-            // The block starts with an empty coefficient store. Code cannot run until at least one
-            // filter has been received.
+            // The block starts with an empty coefficient store, so Code writes no filter sections
+            // until filters are received.
             this.CheckAlgorithmRegistry();
             gendataarr = new AlgDataStructure();
         }
@@ -499,9 +499,8 @@ namespace AutoFilterDesigner
                         "    ,    ,    ,    ,    ,    ,    ,    ,    ,    ,    ,    ,    ,    ,    ,    ,    ,    ,    " +
                         "    ,    ,    ,    ,    ,    ,    ,    ,    ,    ,    ,    ,    ,    ,    ,    ,    ,    ,    ");
                 // Only the first filter's order decides which switch lines are written here; later
-                // filters do not affect it. With an empty filter list this index throws, so Code
-                // needs at least one received filter.
-                if (gendataarr.Filters[0].A2 != 0 || gendataarr.Filters[0].B2 != 0)
+                // filters do not affect it. With no filter the first-order switch is written.
+                if (gendataarr.Filters.Count > 0 && (gendataarr.Filters[0].A2 != 0 || gendataarr.Filters[0].B2 != 0))
                 {
                     // A second-order first filter gets three switch entries, joined in a single
                     // line.
@@ -520,8 +519,8 @@ namespace AutoFilterDesigner
                 }
                 else
                 {
-                    // A first-order first filter gets a single switch entry, using a different
-                    // switch name.
+                    // A first-order first filter, or none, gets a single switch entry, using a
+                    // different switch name.
                     code.Add("        ,        ,         ,         ,         ,        ,      ,      ,         ,        " +
                         "          ,        ,                    ,    ,   ,   ,        ,    ,    ,    ,    ,    ,    ,     " +
                         "    ,    ,    ,    ,    ,    ,    ,    ,    ,    ,    ,    ,    ,    ,    ,    ,    ,    ,    " +
