@@ -156,6 +156,7 @@ namespace Tests
 			Assert.Contains("compile ADAU1452: failed", text); // the base Sigma300 compile
 			Assert.DoesNotContain("error:", text);
 			Assert.DoesNotContain("error:", InFolder(out exit, "compile", "ADAU1452", "DoubleBandSpkrEQAlgDPS300")); // its bands are not received yet
+			Assert.DoesNotContain("error:", InFolder(out exit, "compile", "ADAU1452", "TriBandSpkrEQAlgDPS300"));
 		}
 
 		[Fact]

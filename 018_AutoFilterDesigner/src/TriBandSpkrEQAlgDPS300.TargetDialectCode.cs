@@ -260,7 +260,8 @@ namespace AutoFilterDesigner
 				int jj = 0;
 				foreach (List<CustomADIControls.FilterCoefficients> l in this.gendataarr.Filters)
 				{
-					List<CustomADIControls.FilterCoefficients> x = l;
+					// A band not received yet has no sections.
+					List<CustomADIControls.FilterCoefficients> x = l ?? new List<CustomADIControls.FilterCoefficients>();
 					int y = x.Count;
 					int tmpCnt = i;
 					tempcmds.Add("FILTER (sin1o) \"LGAIN\";");
@@ -321,9 +322,8 @@ namespace AutoFilterDesigner
 					else
 						tempcmds.Add("VOLUME (sin1o) \"MID_MUTE\" OUTPUT(mute);");
 
-					// The script reads x[0], so each band needs at least one filter. An empty list
-					// throws here.
-					if(x[0].A2 != 0 || x[0].B2 != 0)
+					// Only the band's first filter decides the form (none: FILTER).
+					if(x.Count > 0 && (x[0].A2 != 0 || x[0].B2 != 0))
 						tempcmds.Add("BIQUAD (sin1o) \"BIQUAD_" + tmpCnt.ToString() + "\" OUTPUT(mout);");
 					else
 						tempcmds.Add("FILTER (sin1o) \"BIQUAD_" + tmpCnt.ToString() + "\" OUTPUT(mout);");

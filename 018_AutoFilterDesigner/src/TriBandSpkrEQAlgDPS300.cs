@@ -254,8 +254,10 @@ namespace AutoFilterDesigner
 				int k = 1;
 				// prevSubs advances once per band, giving 0, 1 and 2.
 				int prevSubs = 0;
-				foreach (List<FilterCoefficients> coeffs in gendataarr.Filters)
+				foreach (List<FilterCoefficients> band in gendataarr.Filters)
 				{
+					// A band not received yet has no sections.
+					List<FilterCoefficients> coeffs = band ?? new List<FilterCoefficients>();
 					int coeffCount = coeffs.Count;
 					int prevSubsBandStart = SubNumber;
 					box.Add("allocate UMEM[0]=0x0000:US;");
@@ -320,9 +322,8 @@ namespace AutoFilterDesigner
 					{
 						box.Add("allocate XMEM=.PM_X_MULT_SAV;");
 					}
-					// Only the band's first filter picks the save slot. Reading coeffs[0] requires
-					// at least one filter in every band.
-					if (coeffs[0].A2 != 0 || coeffs[0].B2 != 0)
+					// Only the band's first filter picks the save slot (none: the first-order one).
+					if (coeffs.Count > 0 && (coeffs[0].A2 != 0 || coeffs[0].B2 != 0))
 					{
 						box.Add("allocate XMEM[2039]=.PM_SAV_[" + prevSubsBandStart.ToString() + "];");
 					}
