@@ -243,7 +243,7 @@ namespace AutoFilterDesigner
 				ArrayList tempcmds = new ArrayList();
 				int i;
 				int k;
-				tempcmds.Add("TARGET \"" + this.Text);
+				tempcmds.Add("TARGET \"" + this.Text + "\";");
 				tempcmds.Add("INPUT \"" + ((BasePin) this.Pins[0]).Name + "\" VOLUME(1) FROM SLEW_1  BYPASS;");
 				tempcmds.Add("OUTPUT \"" + ((BasePin) this.Pins[1]).Name + "\" FROM LOW_MUTE;");
 				tempcmds.Add("OUTPUT \"" + ((BasePin) this.Pins[2]).Name + "\" FROM MID_MUTE;");
