@@ -182,8 +182,7 @@ namespace Sigma100
 
         public int E2PromSize
         {
-            // Always reports zero, regardless of the stored size field.
-            get { return 0; }
+            get { return _e2PromSize; }
 
         }
 
