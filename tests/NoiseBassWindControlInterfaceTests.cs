@@ -53,6 +53,15 @@ namespace Tests
 		}
 
 		[Fact]
+		public void SimpleSubHarmonicSetsItsOutputInsideTheProcedure()
+		{
+			if (NoDisplay) return;
+			string text = Run.Command("cell", "SimpleSubHarmonicCell", "ADAU1401");
+			Assert.Contains("  SimpleSubHarmonicCell1BandFactor @0x0000: 00 80 00 00", text);
+			Assert.Contains(" = y1;" + Environment.NewLine + "  \tend;" + Environment.NewLine, text);
+		}
+
+		[Fact]
 		public void SuperBassSendsCrossoverDistortionGainAndBypass()
 		{
 			if (NoDisplay) return;

@@ -143,8 +143,8 @@ namespace SubHarmonic {
 				ar.Add("		z1 = z11 + y0 - fMul(band,yyy);");
 				ar.Add("		y1=xxx;");
 				ar.Add("");
-				ar.Add("	end;");
 				ar.Add("		"+this.Pins[1].Name+" = y1;");
+				ar.Add("	end;");
 
 				return ar;
 			}
