@@ -39,8 +39,9 @@ namespace PLibrary.Transform
         // Bank digit "0"–"2" shared by several methods. Set it before calling UIsActive or
         // packing.
         private string row = "";
-        // Bank digit of the biquad whose editor FilterClick opened.
+        // Bank digit and column of the biquad whose editor FilterClick opened.
         private string suffix = "";
+        private int suffixColumn;
         private System.Collections.Hashtable uisBackWard;
         // Five values per column, handed to the special IIR editor.
         private double[] tabValues;
@@ -495,8 +496,8 @@ namespace PLibrary.Transform
 
         }
 
-        // Sets f01l0 to 0.0 wherever the type field is 0. The loop index serves as both the rep
-        // index and the key suffix. Any exception shows the same message as WriteIIRCoefficients.
+        // Sets f01l0 to 0.0 wherever the type field is 0, in each of the three banks of every
+        // column. Any exception shows the same message as WriteIIRCoefficients.
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void OnFlattenParametricEq(object sender, System.EventArgs evt)
         {
@@ -505,9 +506,12 @@ namespace PLibrary.Transform
                 for (int i = 0; i < controlarr.Count; i++)
                 {
                     IUIGroup _uisRep = this.UIsGetRep(i);
-                    if (Convert.ToInt32((_uisRep["cpm" + (i as object)] as Analog.Data.IUIData).Data) == 0)
+                    for (int j = 0; j < 3; j++)
                     {
-                        (_uisRep["f01l0" + (i as object)] as Analog.Data.IUIData).Data = 0.0;
+                        if (Convert.ToInt32((_uisRep["cpm" + (j as object)] as Analog.Data.IUIData).Data) == 0)
+                        {
+                            (_uisRep["f01l0" + (j as object)] as Analog.Data.IUIData).Data = 0.0;
+                        }
                     }
                 }
             }
@@ -875,11 +879,11 @@ namespace PLibrary.Transform
             System.Collections.ArrayList _ra = new System.Collections.ArrayList();
             System.Windows.Forms.Control _ctrl;
             // A NewButton sender comes from the IIR page of the filter editor through
-            // newButton1ButtonPressed. The bank is then taken from suffix, which FilterClick set,
-            // and the column is always controlarr[0].
+            // newButton1ButtonPressed. The bank and the column are then taken from suffix and
+            // suffixColumn, which FilterClick set.
             if (sender is CustomADIControls.NewButton)
             {
-                _ctrl = (controlarr[0] as CustomADIControls.PEQ.PEQCtrl);
+                _ctrl = (controlarr[suffixColumn] as CustomADIControls.PEQ.PEQCtrl);
                 row = suffix.Substring(0, 1);
             }
             else
@@ -1249,8 +1253,8 @@ namespace PLibrary.Transform
 
                     string rw = n.Substring(2);
                     string clm = n.Substring(0, 2);
-                    // suffix outlives this call. PackIndividualFilter reads it when the IIR button
-                    // of this editor is pressed.
+                    // suffix and suffixColumn outlive this call. PackIndividualFilter reads them when
+                    // the IIR button of this editor is pressed.
                     suffix = "";
                     switch (clm)
                     {
@@ -1263,6 +1267,7 @@ namespace PLibrary.Transform
 
                     }
                     int biqind1 = controlarr.IndexOf(sender);
+                    suffixColumn = Convert.ToInt32(rw);
                     IUIGroup _uisRep = this.UIsGetRep(Convert.ToInt32(rw));
                     filt.Peak.myslider1.MaxChanged += (_uisRep["gn0l0" + suffix] as Analog.Data.IUIBindable).Bind(filt.Peak.myslider1, "Max");
                     filt.Shelf2.myslider1.MaxChanged += (_uisRep["gn0l0" + suffix] as Analog.Data.IUIBindable).Bind(filt.Shelf2.myslider1, "Max");
