@@ -490,10 +490,11 @@ namespace Sigma350
             }
             else //VariantEditorCtrl.xmlEEPROM_Var_image.Variant_Mode_Revision contains the mode key (name)
             {
-              // This needs revisions read from the table, and rev is only filled when the table
-              // had rows.
-              VariantEditorCtrl.xmlEEPROM_Var_image.Variant_Mode_Revision[mode.Text] = rev[i];
-              rev_text.Text = rev[i];
+              // A revision read from the table replaces the stored one; without a row in the table
+              // the stored revision stays and is shown.
+              if (i < rev.Count)
+                VariantEditorCtrl.xmlEEPROM_Var_image.Variant_Mode_Revision[mode.Text] = rev[i];
+              rev_text.Text = VariantEditorCtrl.xmlEEPROM_Var_image.Variant_Mode_Revision[mode.Text];
             }
           }
           else
