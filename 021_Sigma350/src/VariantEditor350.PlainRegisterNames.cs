@@ -478,7 +478,7 @@ namespace Sigma350
             //the variant mode revision dictionary created above should have the revision read from dspseq file at load cofigurator time
             if (!VariantEditorCtrl.xmlEEPROM_Var_image.Variant_Mode_Revision.ContainsKey(mode.Text))
             {
-              if (rev.Count > 0)
+              if (i < rev.Count)
               {
                 rev_text.Text = rev[i];
               }
@@ -586,7 +586,7 @@ namespace Sigma350
         this._Variant.Variant_Names.Add(mode.Text);
 
         // Addresses typed by the user override the computed or loaded ones.
-        if (update)
+        if (update && i < addresses.Count)
         {
           address_text.Text = addresses[i];
         }
