@@ -116,14 +116,35 @@ namespace Tests
 		{
 			if (!Display)
 				return;
-			string[] headers = null;
+			string[] headers = null, shown = null;
 			string text = UserInWindow.Command<CyviNor.TableEditor>(w =>
 			{
 				Aga.Controls.Tree.TreeViewAdv view = (Aga.Controls.Tree.TreeViewAdv)UserInWindow.Field(w, "TableEditorTreeView");
 				headers = view.Columns.Select(c => c.Header).ToArray();
+				// The display menu holds the window while open: once it shows, its entry Gain1 > gain
+				// is clicked and the menu closed with Escape.
+				Timer menuOpen = new Timer { Interval = 50 };
+				menuOpen.Tick += delegate
+				{
+					menuOpen.Stop();
+					try
+					{
+						ContextMenu menu = (ContextMenu)UserInWindow.Field(w, "_displayMenu");
+						menu.MenuItems.Cast<MenuItem>().Single(m => m.Text == "Gain1").MenuItems[0].PerformClick();
+						shown = view.Columns.Where(c => c.IsVisible).Select(c => c.Header).ToArray();
+					}
+					finally
+					{
+						Message escape = Message.Create(w.Handle, 0x100, (IntPtr)Keys.Escape, IntPtr.Zero);
+						w.PreProcessMessage(ref escape);
+					}
+				};
+				menuOpen.Start();
+				UserInWindow.Click(w, "displayButton");
 			}, () => true, "window", "TableEditor", "Gain1.gain=1,-2.5,3", "Vol1.level=0,0.5", "--close");
 			Assert.Contains("window TableEditor", text);
 			Assert.Equal(new[] { "Step", "Gain1.gain", "Vol1.level" }, headers);
+			Assert.Equal(new[] { "Gain1.gain" }, shown);
 		}
 
 		/// <summary>Runs a command in a fresh folder (a compile writes its files there); gives output and messages.</summary>

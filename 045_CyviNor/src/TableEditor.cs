@@ -628,13 +628,13 @@ namespace CyviNor
             tsmi.Checked = !tsmi.Checked;
 
 
-            if (!_tableModel._keys.Contains(tsmi.Name))
+            if (!_tableModel._keys.Contains(tsmi.Text))
             {
-                _tableModel._keys.Add(tsmi.Name);
+                _tableModel._keys.Add(tsmi.Text);
             }
             else 
             {
-               _tableModel._keys.Remove(tsmi.Name);
+               _tableModel._keys.Remove(tsmi.Text);
             }
 
             foreach (TreeColumn tc in TableEditorTreeView._tree.Columns)
