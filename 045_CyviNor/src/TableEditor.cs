@@ -268,8 +268,8 @@ namespace CyviNor
             export(columnIndex);
         }
         /// <summary>
-        /// For a colour column, slots 1 to 3 become 255 minus themselves (200 becomes 55) and slot
-        /// 0 is left unchanged. Any other column has its values negated.
+        /// For a colour column, slots 0 to 2 (red, green, blue) become 255 minus themselves (200
+        /// becomes 55) and slot 3 (alpha) is left unchanged. Any other column has its values negated.
         /// </summary>
         private void colInvert_handler(object sender, EventArgs evt)
         {
@@ -283,7 +283,7 @@ namespace CyviNor
                 {
                     values[i][1] = 255 - values[i][1];
                     values[i][2] = 255 - values[i][2];
-                    values[i][3] = 255 - values[i][3];
+                    values[i][0] = 255 - values[i][0];
                 }
             }
             else
